@@ -1,0 +1,51 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Node that turns a managed Single array into a native array handle.
+	/// </summary>
+	[VisualLogicBlock("ToFloatArray", "UnityEngine/AndroidJNI", ParentName = "AndroidJNI Do")]
+	[VisualLogicBlockDescription(@"AndroidJNI.ToFloatArray()
+
+Input parameters:
+ - array (Single[])
+
+Output parameters:
+ - array (Single[])
+ - result (IntPtr)
+")]
+	public class AndroidJNIToFloatArrayDo : LogicBlock
+	{
+		public Variable arrayIn;
+		public Variable arrayOut;
+
+		[Parameter(VariableType.Out, typeof(System.IntPtr), Name = "result")]
+		public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// The cast needs an exact Single[]; a null input casts to null and is passed to the
+			// bridge as is.
+			result.Value = AndroidJNI.ToFloatArray((System.Single[])arrayIn.Value);
+			// This forwards the same array reference; it is set only after result, so a throw
+			// leaves both outputs unchanged.
+			arrayOut.Value = arrayIn.Value;
+			ActivateTrigger();
+			ActivateCustomTriggers();
+		}
+
+		public override bool GetUseCustomTriggers()
+		{
+			return true;
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	using Obvobex.Elrivik.Runtime;
+	using System;
+	using UnityEngine;
+
+	public partial class AnimationClipaverageDurationGet
+	{
+		[EntryTrigger]
+		public void In()
+		{
+			const bool CsCompChecking = true;
+			AnimationClip AnimationClip = AnimationClipIn.Value as AnimationClip;
+			// After the early return isSetData is always true, so the duration is always read.
+			Boolean isSetData = (AnimationClip == null) ? false : true;
+			if (isSetData == false)
+			{
+				errorMessage.Value = "AnimationClip is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (isSetData == CsCompChecking)
+			{
+				averagedurationOut.Value = AnimationClip.averageDuration;
+			}
+
+			ActivateTrigger();
+		}
+	}
+}

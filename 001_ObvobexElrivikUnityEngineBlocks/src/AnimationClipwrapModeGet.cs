@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Outputs the clip wrap mode, or routes to Error without a clip.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute("Return wrapMode (WrapMode) property of AnimationClip")]
+    [VisualLogicBlockAttribute("wrapMode", "UnityEngine/AnimationClip", ParentName = "AnimationClip Get")]
+	public class AnimationClipwrapModeGet : LogicBlock 
+	{
+		public Variable AnimationClipIn;
+		public Variable wrapmodeOut;
+		
+		[ParameterAttribute(VariableType.Out, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool YES = true;
+			// Non-clip inputs become null and take the Error path.
+			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
+			// Null is true when a clip is present.
+			bool Null = _AnimationClip != null;
+			
+			if (!Null)
+			{
+				errorMessage.Value = "AnimationClip is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (Null == YES)
+			{
+				// wrapmodeOut is written only when a clip is present.
+				wrapmodeOut.Value = _AnimationClip.wrapMode;
+				ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+    /// <summary>
+    /// Block that reads how the curve behaves after its last key.
+    /// </summary>
+    [VisualLogicBlock("postWrapMode", "UnityEngine/AnimationCurve", ParentName = "AnimationCurve Get")]
+    [VisualLogicBlockDescription("Return postWrapMode (WrapMode) property of AnimationCurve")]
+    public class AnimationCurvepostWrapModeGet : LogicBlock {
+        public Variable AnimationCurveIn;
+
+        public Variable postwrapmodeOut;
+
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData() {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In() {
+            // A null input or one of another type both become null here and go to Error.
+            AnimationCurve AnimationCurveValue = AnimationCurveIn.Value as AnimationCurve;
+
+            if(AnimationCurveValue != null) {
+                // The value is boxed as WrapMode, so downstream readers must cast to that enum.
+                postwrapmodeOut.Value = AnimationCurveValue.postWrapMode;
+                ActivateTrigger();
+            }
+            else {
+                // Exit is never fired on this path, so postwrapmodeOut keeps whatever it held
+                // before.
+                errorMessage.Value = "AnimationCurve is NULL";
+                ActivateTrigger("Error");
+            }
+        }
+    }
+}

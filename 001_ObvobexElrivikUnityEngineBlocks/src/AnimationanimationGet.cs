@@ -1,0 +1,57 @@
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+    using Runtime;
+    /// <summary>
+    /// Obsolete block returning the animation property of the given Animation, so the output is
+    /// typed as Animation.
+    /// </summary>
+    [VisualLogicBlockDescription("Return animation (Animation) property of Animation"), Obsolete]
+	[VisualLogicBlock("animation", "UnityEngine/Animation", ParentName = "[Inherited] Animation Get")]
+    public class AnimationanimationGet : LogicBlock {
+        public Variable AnimationIn;
+
+        [Parameter(VariableType.OutputParameter, typeof(UnityEngine.Animation), Name = "animation")]
+        public Variable animationOut;
+
+        [Parameter(VariableType.OutputParameter, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        /// <summary>
+        /// Register both outputs; "Error" must stay spelled as in the ActivateTrigger call below.
+        /// </summary>
+        public override void OnInitializeDefaultData() {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        #region Triggers
+        [EntryTrigger]
+        public void In() {
+            
+            var _checkingBool = true;
+            // The "as" cast gives null for non-Animation values, which are reported as "Animation
+            // is NULL".
+            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
+            bool _result = _checkingItem != null;
+            if (!_result) {
+                // The message is set before Error fires so downstream blocks see it.
+                errorMessage.Value = "Animation is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            else {
+                if (_result == _checkingBool) {
+                    
+                 // This never fails on a valid Animation; the value may still be null.
+                 animationOut.Value = _checkingItem.animation;
+                ActivateTrigger();
+                }
+            }
+        } 
+        #endregion
+
+        #region Parameters
+        #endregion
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+    using Runtime;
+    /// <summary>
+    /// Obsolete block returning the networkView property of an Animation.
+    /// </summary>
+    [VisualLogicBlockDescription("Return networkView (NetworkView) property of Animation"), Obsolete]
+	[VisualLogicBlock("networkView", "UnityEngine/Animation", ParentName = "[Inherited] Animation Get")]
+    public class AnimationnetworkViewGet : LogicBlock {
+        public Variable AnimationIn;
+
+        [Parameter(VariableType.OutputParameter, typeof(UnityEngine.NetworkView), Name = "networkView")]
+        public Variable networkviewOut;
+
+        [Parameter(VariableType.OutputParameter, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        /// <summary>
+        /// Both output triggers are registered by name; In relies on "Error" matching exactly.
+        /// </summary>
+        public override void OnInitializeDefaultData() {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        #region Triggers
+        [EntryTrigger]
+        public void In() {
+            
+            var _checkingBool = true;
+            // The Unity object null check also catches destroyed Animations, which then report as
+            // NULL.
+            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
+            bool _result = _checkingItem != null;
+            if (!_result) {
+                // The message must be set before Error fires so handlers read the new value.
+                errorMessage.Value = "Animation is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            else {
+                if (_result == _checkingBool) {
+                    
+                 // The value is null when the component is missing, yet Exit still fires.
+                 networkviewOut.Value = _checkingItem.networkView;
+                ActivateTrigger();
+                }
+            }
+        } 
+        #endregion
+
+        #region Parameters
+        #endregion
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+    using Runtime;
+    /// <summary>
+    /// Obsolete block returning the renderer property of an Animation.
+    /// </summary>
+    [VisualLogicBlockDescription("Return renderer (Renderer) property of Animation"), Obsolete]
+	[VisualLogicBlock("renderer", "UnityEngine/Animation", ParentName = "[Inherited] Animation Get")]
+    public class AnimationrendererGet : LogicBlock {
+        public Variable AnimationIn;
+
+        [Parameter(VariableType.OutputParameter, typeof(UnityEngine.Renderer), Name = "renderer")]
+        public Variable rendererOut;
+
+        [Parameter(VariableType.OutputParameter, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        /// <summary>
+        /// "Exit" and "Error" must match the trigger names used in In.
+        /// </summary>
+        public override void OnInitializeDefaultData() {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        #region Triggers
+        [EntryTrigger]
+        public void In() {
+            
+            var _checkingBool = true;
+            // A null, destroyed or non-Animation input makes the check below false.
+            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
+            bool _result = _checkingItem != null;
+            if (!_result) {
+                // The message is assigned before Error fires, so wired blocks read the current
+                // text.
+                errorMessage.Value = "Animation is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            else {
+                if (_result == _checkingBool) {
+                    
+                 // The output can be null when there is no renderer; Exit still fires.
+                 rendererOut.Value = _checkingItem.renderer;
+                ActivateTrigger();
+                }
+            }
+        } 
+        #endregion
+
+        #region Parameters
+        #endregion
+    }
+}

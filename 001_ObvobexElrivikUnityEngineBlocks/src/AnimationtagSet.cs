@@ -1,0 +1,60 @@
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+    using Runtime;
+    /// <summary>
+    /// Obsolete block that sets an Animation's tag and passes the same Animation on.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets tag (String) property of Animation"), Obsolete]
+	[VisualLogicBlock("tag", "UnityEngine/Animation", ParentName = "[Inherited] Animation Set")]
+    public class AnimationtagSet : LogicBlock {
+        public Variable AnimationIn;
+
+        [Parameter(VariableType.InputParameter, typeof(string), Name = "tag")]
+        public Variable tagIn;
+
+        public Variable AnimationOut;
+
+        [Parameter(VariableType.OutputParameter, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        /// <summary>
+        /// Both outputs are registered by name; In fires "Error" using this exact string.
+        /// </summary>
+        public override void OnInitializeDefaultData() {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        #region Triggers
+        [EntryTrigger]
+        public void In() {
+            
+            var _checkingBool = true;
+            // A wrong-typed input casts to null and is reported as a null Animation.
+            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
+            bool _result = _checkingItem != null;
+            if (!_result) {
+                // The message is written before Error fires, and the tag is left unchanged.
+                errorMessage.Value = "Animation is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            else {
+                if (_result == _checkingBool) {
+                    
+                    // The cast throws if tagIn does not hold a string; a null value passes the
+                    // cast.
+                    _checkingItem.tag = (string)tagIn.Value;
+				// This outputs the same instance, so downstream blocks see the updated tag.
+				AnimationOut.Value = _checkingItem;
+                ActivateTrigger();
+                }
+            }
+        } 
+        #endregion
+
+        #region Parameters
+        #endregion
+    }
+}

@@ -1,0 +1,46 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("wrapMode", "UnityEngine/Animation", ParentName = "Animation Set")]
+	[VisualLogicBlockDescription("Sets wrapMode (WrapMode) property of Animation")]
+	public class AnimationwrapModeSet : LogicBlock {
+
+		public Variable AnimationIn;
+
+		public Variable wrapModeIn;
+
+		public Variable AnimationOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In(){
+			// Null, destroyed and wrong-typed inputs all take the Error path.
+			Animation Animation = AnimationIn.Value as Animation;
+
+			if(Animation == null){
+				this.errorMessage.Value = "Animation is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+
+			if(Animation){
+				// Unboxing throws if the input is null or holds an incompatible type. No Error
+				// trigger fires in that case.
+				Animation.wrapMode = (WrapMode)wrapModeIn.Value;
+				// The instance is passed on only after the assignment succeeds.
+				AnimationOut.Value = Animation;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+[VisualLogicBlock("GetVector", "UnityEngine/Animator", ParentName = "Animator Do")]
+[VisualLogicBlockDescription(@"Animator.GetVector()
+
+Input parameters:
+ - Animator Instance (Animator)
+ - name (String)
+
+Output parameters:
+ - name (String)
+ - result (Vector3)
+")]
+public class AnimatorGetVectorDo : LogicBlock
+{
+    public Variable AnimatorIn;
+
+    [Parameter(VariableType.Output, typeof(String), Name="Error Message")]
+    public Variable errorMessage;
+    
+    [Parameter(VariableType.Input, typeof(String), Name="name")]
+    public Variable nameIn;
+    
+    [Parameter(VariableType.Output, typeof(String), Name="name")]
+    public Variable nameOut;
+    
+    [Parameter(VariableType.Output, typeof(UnityEngine.Vector3), Name="result")]
+    public Variable result;
+
+    public override void OnInitializeDefaultData()
+    {
+        RegisterOutputTrigger("Exit");
+        RegisterOutputTrigger("Error");
+    }
+
+    /// <summary>
+    /// Entrance method to the LogicBlock
+    /// </summary>
+    [EntryTrigger]
+    public void In()
+    {       
+        // A missing or wrongly typed Animator becomes null here and is reported on Error instead
+        // of throwing.
+        UnityEngine.Animator animator = this.AnimatorIn.Value as UnityEngine.Animator;
+        if (animator == null)
+        {
+            this.errorMessage.Value = "Animator Instance is NULL";
+            ActivateTrigger("Error");
+            return;
+        }
+
+        // nameIn must hold a string or null; any other type throws, because only the Animator
+        // input is checked.
+        this.result.Value = animator.GetVector((String)this.nameIn.Value);
+        this.nameOut.Value = this.nameIn.Value;
+        ActivateTrigger();
+    }
+}
+
+}

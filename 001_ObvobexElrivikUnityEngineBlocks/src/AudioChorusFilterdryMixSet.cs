@@ -1,0 +1,52 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Writes dryMix and hands the same filter on to AudioChorusFilterOut so Set blocks can be
+	/// chained.
+	/// </summary>
+	[VisualLogicBlock("dryMix", "UnityEngine/AudioChorusFilter", ParentName="AudioChorusFilter Set")]
+	[VisualLogicBlockDescription("Sets dryMix (Single) property of AudioChorusFilter")]
+	public class AudioChorusFilterdryMixSet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+		public Variable AudioChorusFilterIn;
+		public Variable dryMixIn;
+		public Variable AudioChorusFilterOut;
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+var trueValue = true;
+
+			var varAudioChorusFilter = AudioChorusFilterIn.Value as UnityEngine.AudioChorusFilter;
+
+			if((varAudioChorusFilter!=null) == trueValue)
+			{
+				// The unboxing cast throws unless the input holds a boxed float; a double or int
+				// value is rejected.
+				varAudioChorusFilter.dryMix =  (float)this.dryMixIn.Value;
+				AudioChorusFilterOut.Value = varAudioChorusFilter;
+			    ActivateTrigger();
+			    return;
+			}
+
+			// No value is written to the filter on this path; only the message and the Error
+			// trigger change.
+			if(!(varAudioChorusFilter!=null))
+			{
+				errorMessage.Value = "AudioChorusFilter is NULL";
+				ActivateTrigger("Error");
+			    return;
+			}
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the clip's channel count; a missing or non-clip input fires Error and leaves
+	/// channelsOut unchanged.
+	/// </summary>
+	[VisualLogicBlockDescription("Return channels (Int32) property of AudioClip"), VisualLogicBlock( "channels", "UnityEngine/AudioClip", ParentName = "AudioClip Get" )]
+	public class AudioClipchannelsGet : LogicBlock
+	{
+		public Variable AudioClipIn;
+		public Variable channelsOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData() {
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			var res = true;
+			// The "as" cast turns a wrong-typed input into null, so it takes the same Error path
+			// as a missing clip.
+			var targ = AudioClipIn.Value as AudioClip;
+			var cond = targ != null;
+			if ( !cond ) {
+				errorMessage.Value = "AudioClip is NULL" ;
+				ActivateTrigger("Error");
+				return;
+			}
+			if ( cond == res ) {
+				channelsOut.Value = targ.channels;
+				ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

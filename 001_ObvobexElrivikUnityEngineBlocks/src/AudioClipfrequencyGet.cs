@@ -1,0 +1,44 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the clip's frequency; a missing or non-clip input fires Error and leaves frequencyOut
+	/// unchanged.
+	/// </summary>
+	[VisualLogicBlockDescription("Return frequency (Int32) property of AudioClip"), VisualLogicBlock( "frequency", "UnityEngine/AudioClip", ParentName = "AudioClip Get" )]
+	public class AudioClipfrequencyGet : LogicBlock
+	{
+		public Variable AudioClipIn;
+		public Variable frequencyOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData() {
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			var res = true;
+			// The "as" cast turns a wrong-typed input into null, so it takes the same Error path
+			// as a missing clip.
+			var targ = AudioClipIn.Value as AudioClip;
+			var cond = targ != null;
+			if ( !cond ) {
+				errorMessage.Value = "AudioClip is NULL" ;
+				ActivateTrigger("Error");
+				return;
+			}
+			if ( cond == res ) {
+				frequencyOut.Value = targ.frequency;
+				ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the clip's length property; a missing or non-clip input fires Error instead of Exit.
+	/// </summary>
+	[VisualLogicBlockDescription("Return length (Single) property of AudioClip"), VisualLogicBlock( "length", "UnityEngine/AudioClip", ParentName = "AudioClip Get" )]
+	public class AudioCliplengthGet : LogicBlock
+	{
+		public Variable AudioClipIn;
+		public Variable lengthOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData() {
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			var res = true;
+			// The "as" cast turns a wrong-typed input into null, so it takes the same Error path
+			// as a missing clip.
+			var targ = AudioClipIn.Value as AudioClip;
+			var cond = targ != null;
+			if ( !cond ) {
+				errorMessage.Value = "AudioClip is NULL" ;
+				ActivateTrigger("Error");
+				return;
+			}
+			if ( cond == res ) {
+				lengthOut.Value = targ.length;
+				ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

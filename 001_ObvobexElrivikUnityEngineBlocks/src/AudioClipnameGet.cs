@@ -1,0 +1,46 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the name inherited from the base object; marked Obsolete and grouped under the
+	/// inherited Get menu.
+	/// </summary>
+	[VisualLogicBlockDescription("Return name (String) property of AudioClip"), VisualLogicBlock( "name", "UnityEngine/AudioClip", ParentName = "[Inherited] AudioClip Get"), System.Obsolete]
+	public class AudioClipnameGet : LogicBlock
+	{
+		public Variable AudioClipIn;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "name")]
+		public Variable nameOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData() {
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			var res = true;
+			// The "as" cast turns a wrong-typed input into null, so it takes the same Error path
+			// as a missing clip.
+			var targ = AudioClipIn.Value as AudioClip;
+			var cond = targ != null;
+			if ( !cond ) {
+				errorMessage.Value = "AudioClip is NULL" ;
+				ActivateTrigger("Error");
+				return;
+			}
+			if ( cond == res ) {
+				nameOut.Value = targ.name;
+				ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

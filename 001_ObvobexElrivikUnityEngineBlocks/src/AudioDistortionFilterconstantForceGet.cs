@@ -1,0 +1,42 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlockDescription("Return constantForce (ConstantForce) property of AudioDistortionFilter")]
+    [VisualLogicBlock("constantForce", "UnityEngine/AudioDistortionFilter", ParentName="[Inherited] AudioDistortionFilter Get")]
+	[Obsolete]
+    public class AudioDistortionFilterconstantForceGet : LogicBlock
+    {
+		public Variable AudioDistortionFilterIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.ConstantForce), Name = "constantForce")]
+		public Variable constantforceOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		public override void OnInitializeDefaultData()
+		{
+		    RegisterOutputTrigger("Exit");
+		    RegisterOutputTrigger("Error");
+		}
+        [EntryTrigger]
+        public void In()
+        {
+			bool dataType = true;
+			
+			// A missing filter or a wrong-typed value both lead to the Error trigger.
+			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
+			bool valueIsNull = AudioDistortionFilter == null;
+			if (valueIsNull)
+			{
+                errorMessage.Value = "AudioDistortionFilter is NULL";
+                ActivateTrigger("Error");
+			}
+			else if (!valueIsNull == dataType)
+			{
+                // A null constantForce still goes out through Exit rather than Error.
+                constantforceOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).constantForce;
+                ActivateTrigger();
+			}
+        }
+    }
+}

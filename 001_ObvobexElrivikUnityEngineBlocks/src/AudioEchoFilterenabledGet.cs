@@ -1,0 +1,50 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the enabled flag; on a missing filter only Error fires and enabledOut keeps its
+	/// earlier value.
+	/// </summary>
+	[VisualLogicBlockAttribute ("enabled", "UnityEngine/AudioEchoFilter", ParentName = "[Inherited] AudioEchoFilter Get")]
+	[VisualLogicBlockDescriptionAttribute ("Return enabled (Boolean) property of AudioEchoFilter")]
+	[System.ObsoleteAttribute]
+	public class AudioEchoFilterenabledGet : LogicBlock
+	{
+		public Variable AudioEchoFilterIn;
+		[Parameter(VariableType.Output, typeof(bool),Name="enabled")] public Variable enabledOut;
+		[Parameter(VariableType.Output, typeof(string),Name="Error Message")] public Variable errorMessage;
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+
+		[EntryTrigger]
+		public void In ()
+		{
+			bool ifTrue = true;
+			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool ifVar1 = tw0 != null;
+			if(!ifVar1)
+			{
+				{
+					// The "as" cast also yields null for any object that is not an
+					// AudioEchoFilter, so a wrong type lands here too.
+					errorMessage.Value = "AudioEchoFilter is NULL";
+					ActivateTrigger("Error");
+					return;
+				}
+			}
+
+			if (ifVar1 == ifTrue) 
+			{
+				enabledOut.Value = tw0.enabled;
+				ActivateTrigger();
+			}
+
+		}
+		
+	}
+}

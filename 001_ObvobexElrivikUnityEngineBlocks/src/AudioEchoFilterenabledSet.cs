@@ -1,0 +1,54 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Toggles enabled on the incoming filter and forwards that same filter, so chained blocks see
+	/// the change.
+	/// </summary>
+	[VisualLogicBlockAttribute ("enabled", "UnityEngine/AudioEchoFilter", ParentName = "[Inherited] AudioEchoFilter Set")]
+	[VisualLogicBlockDescriptionAttribute ("Sets enabled (Boolean) property of AudioEchoFilter")]
+	[System.ObsoleteAttribute]
+	public class AudioEchoFilterenabledSet : LogicBlock
+	{
+		public Variable AudioEchoFilterIn;
+		[Parameter(VariableType.Input, typeof(bool),Name="enabled")] public Variable enabledIn;
+		public Variable AudioEchoFilterOut;
+		[Parameter(VariableType.Output, typeof(string),Name="Error Message")] public Variable errorMessage;
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+
+		[EntryTrigger]
+		public void In ()
+		{
+			bool ifTrue = true;
+			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool ifVar1 = tw0 != null;
+			if(!ifVar1)
+			{
+				{
+					// Error returns before the write, so the enabled input is never read on this
+					// path.
+					errorMessage.Value = "AudioEchoFilter is NULL";
+					ActivateTrigger("Error");
+					return;
+				}
+			}
+
+			if (ifVar1 == ifTrue) 
+			{
+				// The unboxing cast throws unless the input holds a boxed bool; a null input
+				// throws as well.
+				tw0.enabled = (bool)enabledIn.Value;
+				AudioEchoFilterOut.Value = tw0;
+				ActivateTrigger();
+			}
+
+		}
+		
+	}
+}

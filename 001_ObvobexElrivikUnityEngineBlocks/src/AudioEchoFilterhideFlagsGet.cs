@@ -1,0 +1,62 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+		/// <summary>
+		/// Return hideFlags (HideFlags) property of AudioEchoFilter
+		/// </summary>
+		[VisualLogicBlock("hideFlags", "UnityEngine/AudioEchoFilter" , ParentName = "[Inherited] AudioEchoFilter Get" )]
+		[ VisualLogicBlockDescription("Return hideFlags (HideFlags) property of AudioEchoFilter") ]
+		[Obsolete]
+		public class AudioEchoFilterhideFlagsGet : LogicBlock
+		{
+			/// <summary>
+			/// Accepts any value; anything that is not an AudioEchoFilter, or null, leads to the
+			/// Error output.
+			/// </summary>
+			public Variable AudioEchoFilterIn;
+			
+			//parameters
+			[Parameter( VariableType.Out, typeof( UnityEngine.HideFlags ), Name = "hideFlags" )]
+			public Variable hideflagsOut;
+			[Parameter( VariableType.Out, typeof( string ), Name = "Error Message" )]
+			public Variable errorMessage;
+			
+			public override void OnInitializeDefaultData()
+			{
+				// Output names registered here must match the strings passed to ActivateTrigger,
+				// such as "Error".
+				RegisterOutputTrigger("Exit");
+				RegisterOutputTrigger("Error");
+			}
+		
+			[EntryTrigger]
+			public void In()
+			{
+				var enable = true;
+				// A value of another type, or null, becomes null here instead of throwing.
+				var aefilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+		
+		
+				// With enable true, this is the same as aefilter == null, including a destroyed
+				// component.
+				if (enable != (aefilter != null))
+				{
+					errorMessage.Value = "AudioEchoFilter is NULL";
+					ActivateTrigger("Error");
+					return;
+				}
+		
+				if (enable != true)
+				{
+					return;
+				}
+
+				// HideFlags is an enum, so the output holds a boxed value.
+				hideflagsOut.Value = aefilter.hideFlags;
+
+				ActivateTrigger();
+			}
+		}
+}

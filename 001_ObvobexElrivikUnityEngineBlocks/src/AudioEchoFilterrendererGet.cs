@@ -1,0 +1,50 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Outputs the Renderer on the filter's object; when there is none, null goes out and Exit
+	/// fires.
+	/// </summary>
+	[VisualLogicBlockAttribute ("renderer", "UnityEngine/AudioEchoFilter", ParentName = "[Inherited] AudioEchoFilter Get")]
+	[VisualLogicBlockDescriptionAttribute ("Return renderer (Renderer) property of AudioEchoFilter")]
+	[System.ObsoleteAttribute]
+	public class AudioEchoFilterrendererGet : LogicBlock
+	{
+		public Variable AudioEchoFilterIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.Renderer),Name="renderer")] public Variable rendererOut;
+		[Parameter(VariableType.Output, typeof(string),Name="Error Message")] public Variable errorMessage;
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+
+		[EntryTrigger]
+		public void In ()
+		{
+			bool ifTrue = true;
+			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool ifVar1 = tw0 != null;
+			if(!ifVar1)
+			{
+				{
+					// A missing or wrongly typed input ends here, and rendererOut keeps its
+					// earlier value.
+					errorMessage.Value = "AudioEchoFilter is NULL";
+					ActivateTrigger("Error");
+					return;
+				}
+			}
+
+			if (ifVar1 == ifTrue) 
+			{
+				rendererOut.Value = tw0.renderer;
+				ActivateTrigger();
+			}
+
+		}
+		
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.BaseTypes;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime.Interfaces;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Sets AudioReverbZone.maxDistance and passes the same zone on.
+/// </summary>
+[VisualLogicBlock("maxDistance", "UnityEngine/AudioReverbZone", ParentName = "AudioReverbZone Set")]
+    [VisualLogicBlockDescription("Sets maxDistance (Single) property of AudioReverbZone")]
+    public class AudioReverbZonemaxDistanceSet : LogicBlock
+    {
+        public Variable AudioReverbZoneIn;
+
+        public Variable maxDistanceIn;
+ 
+        public Variable AudioReverbZoneOut;
+
+        [Parameter(VariableType.Out, typeof(String), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger()]
+        public void In()
+        {
+// The as-cast yields null for a missing input and for a wrong type. Either case takes the Error
+// exit before maxDistanceIn is read.
+var AudioReverbZoneIn_c = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+var AudioReverbZoneIn_r = AudioReverbZoneIn_c != null;
+if (!AudioReverbZoneIn_r) {
+errorMessage.Value = "AudioReverbZone is NULL";
+ActivateTrigger("Error");
+return;
+} else if (AudioReverbZoneIn_r == true) {
+// Unboxing needs an exact boxed float. A boxed double such as 15.0 or an int such as 15 throws
+// InvalidCastException.
+AudioReverbZoneIn_c.maxDistance =  (float) maxDistanceIn.Value;
+// The same zone goes out so further set blocks can chain on it.
+AudioReverbZoneOut.Value = AudioReverbZoneIn_c;
+ActivateTrigger();
+}
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads reflections from a reverb zone into reflectionsOut and then fires Exit.
+	/// </summary>
+	[VisualLogicBlock("reflections", "UnityEngine/AudioReverbZone", ParentName="AudioReverbZone Get")]
+	[VisualLogicBlockDescription("Return reflections (Int32) property of AudioReverbZone")]
+	public class AudioReverbZonereflectionsGet : LogicBlock
+	{
+		public Variable AudioReverbZoneIn;
+		public Variable reflectionsOut;
+	    
+		[Parameter(VariableType.String, typeof (string),Name="Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData ()
+	    {
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+
+		[EntryTrigger]
+		public void In ()
+		{
+			bool b=true;
+			// The "as" cast gives null for a missing value and also for any non-AudioReverbZone
+			// object, so both take the Error path.
+			AudioReverbZone _AudioReverbZoneIn=AudioReverbZoneIn.Value as AudioReverbZone;
+			if(_AudioReverbZoneIn==null) 
+			{
+				// Written before Error fires so handlers on that exit can read it.
+				errorMessage.Value="AudioReverbZone is NULL"; 
+			}
+			if(_AudioReverbZoneIn==null)
+			{
+				ActivateTrigger("Error");
+			}
+			else if(_AudioReverbZoneIn!=null==b)
+			{
+				// The output is written before Exit fires, so blocks wired to Exit see the current
+				// reflections value.
+				reflectionsOut.Value=_AudioReverbZoneIn.reflections;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.BaseTypes;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime.Interfaces;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Sets AudioReverbZone.reverbPreset and passes the same zone on.
+/// </summary>
+[VisualLogicBlock("reverbPreset", "UnityEngine/AudioReverbZone", ParentName = "AudioReverbZone Set")]
+    [VisualLogicBlockDescription("Sets reverbPreset (AudioReverbPreset) property of AudioReverbZone")]
+    public class AudioReverbZonereverbPresetSet : LogicBlock
+    {
+        public Variable AudioReverbZoneIn;
+
+        public Variable reverbPresetIn;
+ 
+        public Variable AudioReverbZoneOut;
+
+        [Parameter(VariableType.Out, typeof(String), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger()]
+        public void In()
+        {
+// The as-cast yields null for a missing input and for a wrong type. Either case takes the Error
+// exit before reverbPresetIn is read.
+var AudioReverbZoneIn_c = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+var AudioReverbZoneIn_r = AudioReverbZoneIn_c != null;
+if (!AudioReverbZoneIn_r) {
+errorMessage.Value = "AudioReverbZone is NULL";
+ActivateTrigger("Error");
+return;
+} else if (AudioReverbZoneIn_r == true) {
+// This unboxing cast throws on null. It also throws on a boxed value of another type, such as a
+// plain int, so the input must hold an AudioReverbPreset.
+AudioReverbZoneIn_c.reverbPreset =  (UnityEngine.AudioReverbPreset) reverbPresetIn.Value;
+// The same zone goes out so further set blocks can chain on it.
+AudioReverbZoneOut.Value = AudioReverbZoneIn_c;
+ActivateTrigger();
+}
+        }
+    }
+}

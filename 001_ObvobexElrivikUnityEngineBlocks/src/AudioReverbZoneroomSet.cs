@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.BaseTypes;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime.Interfaces;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Sets AudioReverbZone.room and passes the same zone on.
+/// </summary>
+[VisualLogicBlock("room", "UnityEngine/AudioReverbZone", ParentName = "AudioReverbZone Set")]
+    [VisualLogicBlockDescription("Sets room (Int32) property of AudioReverbZone")]
+    public class AudioReverbZoneroomSet : LogicBlock
+    {
+        public Variable AudioReverbZoneIn;
+
+        public Variable roomIn;
+ 
+        public Variable AudioReverbZoneOut;
+
+        [Parameter(VariableType.Out, typeof(String), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger()]
+        public void In()
+        {
+// The as-cast yields null for a missing input and for a wrong type. Either case takes the Error
+// exit before roomIn is read.
+var AudioReverbZoneIn_c = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+var AudioReverbZoneIn_r = AudioReverbZoneIn_c != null;
+if (!AudioReverbZoneIn_r) {
+errorMessage.Value = "AudioReverbZone is NULL";
+ActivateTrigger("Error");
+return;
+} else if (AudioReverbZoneIn_r == true) {
+// Unboxing needs an exact boxed int. A boxed long or float such as -1000f throws
+// InvalidCastException.
+AudioReverbZoneIn_c.room =  (int) roomIn.Value;
+// The same zone goes out so further set blocks can chain on it.
+AudioReverbZoneOut.Value = AudioReverbZoneIn_c;
+ActivateTrigger();
+}
+        }
+    }
+}

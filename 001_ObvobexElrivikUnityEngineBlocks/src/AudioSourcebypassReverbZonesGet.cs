@@ -1,0 +1,82 @@
+using System;	
+
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+   /// <summary>
+   /// Block that reads bypassReverbZones from the incoming AudioSource into bypassreverbzonesOut
+   /// without changing the source.
+   /// </summary>
+   [VisualLogicBlock("bypassReverbZones", "UnityEngine/AudioSource", ParentName = "AudioSource Get")]      
+   [VisualLogicBlockDescription("Return bypassReverbZones (Boolean) property of AudioSource")]
+   public class AudioSourcebypassReverbZonesGet : LogicBlock
+   {
+		// Input parameter(s)
+
+		public Variable AudioSourceIn; 
+
+		// Output parameter(s) 
+
+		public Variable bypassreverbzonesOut; 
+
+
+		// Local parameter(s)
+
+		[Parameter(VariableType.Output, typeof(string), Name="Error Message")]
+		public Variable errorMessage; 
+
+		 
+		/// <summary>
+		/// The block outputs.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+
+			RegisterOutputTrigger("Error");
+		}
+
+		/// <summary>
+		/// The main block execution routine.
+		/// </summary>
+		[EntryTrigger]
+		public void In()
+		{
+			bool result = (bool)true;
+
+			// Block assertion(s)
+
+			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			 		
+			// 'as' gives null for a value of another type, and Unity's != counts a destroyed
+			// component as null.
+			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+
+			// On failure only Error fires, and bypassreverbzonesOut is left with its earlier
+			// value.
+			if (!resultAudioSourceInAssert) {
+
+				errorMessage.Value = "AudioSource is NULL";
+
+            	// Report UnityEngine assertion error 
+
+				ActivateTrigger("Error");
+			}
+		
+			// Perform block execution based on the assertion(s)
+
+			if (resultAudioSourceInAssert == result)
+			{
+				// Output value(s) and triggers
+
+				bypassreverbzonesOut.Value                      = AudioSourceInAssert.bypassReverbZones;
+	            
+    	        // Reached only on success, after the flag is copied, so Error and this trigger
+    	        // never both fire.
+    	        ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Writes the maximum distance to the source and outputs the same source instance for chaining.
+	/// </summary>
+	[VisualLogicBlockDescription("Sets maxDistance (Single) property of AudioSource")]
+	[VisualLogicBlock("maxDistance", "UnityEngine/AudioSource", ParentName = "AudioSource Set")]
+	public class AudioSourcemaxDistanceSet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+			public Variable AudioSourceIn;
+			public Variable maxDistanceIn;
+			public Variable AudioSourceOut;
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool expected = true;
+			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			// This is Unity's null check, so a destroyed source goes to the Error trigger instead
+			// of throwing.
+			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
+			if (!__valid_object)
+			{
+				errorMessage.Value = "AudioSource is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (__valid_object == expected)
+			{
+				// The input must be a boxed float. Any other numeric box throws at this unboxing
+				// cast.
+				__result.maxDistance = (float)maxDistanceIn.Value;
+				AudioSourceOut.Value = __result;
+				ActivateTrigger();
+			}
+		}		
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the minimum distance into mindistanceOut. On error, this output keeps its previous
+	/// value.
+	/// </summary>
+	[VisualLogicBlockDescription("Return minDistance (Single) property of AudioSource")]
+	[VisualLogicBlock("minDistance", "UnityEngine/AudioSource", ParentName = "AudioSource Get")]
+	public class AudioSourceminDistanceGet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+			public Variable AudioSourceIn;
+			public Variable mindistanceOut;
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool expected = true;
+			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			// This is Unity's null check, which also catches destroyed sources and values that are
+			// not an AudioSource.
+			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
+			if (!__valid_object)
+			{
+				errorMessage.Value = "AudioSource is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (__valid_object == expected)
+			{
+				// The float is copied into the output once, so it does not track later changes to
+				// the source.
+				mindistanceOut.Value = __result.minDistance;
+				ActivateTrigger();
+			}
+		}		
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads pan into panOut. When the source is missing, the output is not written.
+	/// </summary>
+	[VisualLogicBlockDescription("Return pan (Single) property of AudioSource")]
+	[VisualLogicBlock("pan", "UnityEngine/AudioSource", ParentName = "AudioSource Get")]
+	public class AudioSourcepanGet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+			public Variable AudioSourceIn;
+			public Variable panOut;
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool expected = true;
+			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			// This is Unity's null check, covering destroyed sources as well as non-AudioSource
+			// values.
+			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
+			if (!__valid_object)
+			{
+				errorMessage.Value = "AudioSource is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (__valid_object == expected)
+			{
+				// The float is boxed into the output once, when the block runs.
+				panOut.Value = __result.pan;
+				ActivateTrigger();
+			}
+		}		
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the rolloff mode as the enum value into rolloffmodeOut. On error, the output is left
+	/// unchanged.
+	/// </summary>
+	[VisualLogicBlock("rolloffMode", "UnityEngine/AudioSource", ParentName = "AudioSource Get")]
+	[VisualLogicBlockDescription("Return rolloffMode (AudioRolloffMode) property of AudioSource")]
+	public class AudioSourcerolloffModeGet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+			public Variable AudioSourceIn;
+			public Variable rolloffmodeOut;
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool expected = true;
+			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			// This is Unity's null check, so a destroyed source takes the Error path too.
+			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
+			if (!__valid_object)
+			{
+				errorMessage.Value = "AudioSource is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (__valid_object == expected)
+			{
+				// The output holds a boxed AudioRolloffMode, not an int.
+				rolloffmodeOut.Value = __result.rolloffMode;
+				ActivateTrigger();
+			}
+		}		
+	}
+}

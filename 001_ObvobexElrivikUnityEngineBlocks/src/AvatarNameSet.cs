@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.BaseTypes;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime.Interfaces;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Sets the inherited name of an Avatar and passes the same instance on.
+/// </summary>
+[VisualLogicBlock("name", "UnityEngine/Avatar", ParentName = "[Inherited] Avatar Set")]
+    [VisualLogicBlockDescription("Sets name (String) property of Avatar")]
+    [Obsolete]
+    public class AvatarnameSet : LogicBlock
+    {
+        public Variable AvatarIn;
+
+        [Parameter(VariableType.In, typeof(String), Name = "name")]
+        public Variable nameIn;
+ 
+        public Variable AvatarOut;
+
+        [Parameter(VariableType.Out, typeof(String), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger()]
+        public void In()
+        {
+// The as-cast yields null both for a missing input and for a non-Avatar object. Either case takes
+// the Error exit before nameIn is read.
+var AvatarIn_c = AvatarIn.Value as UnityEngine.Avatar;
+var AvatarIn_r = AvatarIn_c != null;
+if (!AvatarIn_r) {
+errorMessage.Value = "Avatar is NULL";
+ActivateTrigger("Error");
+return;
+} else if (AvatarIn_r == true) {
+// This reference cast throws if nameIn holds a non-string, while a null value passes through as
+// null.
+AvatarIn_c.name =  (string) nameIn.Value;
+// The same instance goes out so further set blocks can chain on it.
+AvatarOut.Value = AvatarIn_c;
+ActivateTrigger();
+}
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads the rigidbody shortcut from a Behaviour and passes it out.
+    /// </summary>
+    [VisualLogicBlockAttribute("rigidbody", "UnityEngine/Behaviour", ParentName = "[Inherited] Behaviour Get")]
+    [VisualLogicBlockDescription("Return rigidbody (Rigidbody) property of Behaviour")]
+    [ObsoleteAttribute()]
+    public class BehaviourrigidbodyGet : LogicBlock //rigidbody
+    {
+        #region Parameters
+
+        [Parameter(VariableType.HUB, typeof(UnityEngine.Behaviour), Name = "Behaviour")]
+        public Variable BehaviourIn;
+
+        [Parameter(VariableType.OUTPUT, typeof(UnityEngine.Rigidbody), Name = "rigidbody")]
+        public Variable rigidbodyOut;
+        [Parameter(VariableType.OUTPUT, typeof(String), Name = "Error Message")]
+        public Variable errorMessage;
+
+        #endregion
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+
+            RegisterOutputTrigger("Error");
+        }
+        [EntryTrigger]
+        public void In()
+        {
+            // A value that is not a Behaviour also casts to null, so a wrong type takes the Error
+            // path.
+            UnityEngine.Behaviour rBehaviour = BehaviourIn.Value as UnityEngine.Behaviour;
+            if (rBehaviour == null)
+            {
+                // The message is only written on failure, so after a success it still holds the
+                // text from the last failure.
+                errorMessage.Value = "Behaviour is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            // This can be null when no Rigidbody is attached, and the block still leaves through
+            // the normal trigger.
+            rigidbodyOut.Value = rBehaviour.rigidbody;
+            ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+	[VisualLogicBlockDescription( @"BitStream.Serialize()
+
+Input parameters:
+ - BitStream Instance (BitStream)
+ - value (Int16)
+
+Output parameters:
+ - value (Int16)
+" )]
+	[VisualLogicBlock( "Serialize", "UnityEngine/BitStream", ParentName = "BitStream Do" )]
+	public class BitStreamSerializeDo2 : LogicBlock {
+
+
+		public Variable BitStreamIn;
+		[Parameter( VariableType.Out, typeof( string ), Name = "Error Message" )]
+		public Variable errorMessage;
+		public Variable valueIn;
+		public Variable valueOut;
+		public Variable result;
+
+		public override void OnInitializeDefaultData() {
+			RegisterOutputTrigger( "Exit" );
+			RegisterOutputTrigger( "Error" );
+		}
+
+		[EntryTrigger]
+		public void In() {
+			BitStream bitstream = BitStreamIn.Value as BitStream;
+			if (bitstream == null) {
+				errorMessage.Value = "BitStream Instance is NULL";
+				ActivateTrigger( "Error" );
+				return;
+			}
+			// The unboxing must match the type exactly, so a boxed int in valueIn throws here
+			// rather than narrowing to short.
+			short value = (short)valueIn.Value;
+			bitstream.Serialize( ref value );
+			valueOut.Value = value;
+			result.Value = bitstream;
+			ActivateTrigger();
+		}
+	}
+}

@@ -1,0 +1,69 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Language;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Core;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block for the three-argument SendMessageUpwards with value and SendMessageOptions inputs.
+	/// </summary>
+	[System.Obsolete]
+	[VisualLogicBlockDescription("BoxCollider2D.SendMessageUpwards()\r\n\r\nInput parameters:\r\n - BoxCollider2D Instance (BoxCollider2D)\r\n - methodName (String)\r\n - value (Object)\r\n - options (SendMessageOptions)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n - value (System.Object)\r\n - options (SendMessageOptions)\r\n")]
+	[VisualLogicBlockAttribute("SendMessageUpwards", "UnityEngine/BoxCollider2D", ParentName = "[Inherited] BoxCollider2D Do")]
+	public class BoxCollider2DSendMessageUpwardsDo : LogicBlock
+	{
+		public Variable BoxCollider2DIn;
+		[Parameter(VariableType.OUT, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		[Parameter(VariableType.IN, typeof(string), Name = "methodName")]
+		public Variable methodNameIn;
+		[Parameter(VariableType.OUT, typeof(string), Name = "methodName")]
+		public Variable methodNameOut;
+
+		[Parameter(VariableType.IN, typeof(System.Object), Name = "value")]
+		public Variable valueIn;
+		[Parameter(VariableType.OUT, typeof(System.Object), Name = "value")]
+		public Variable valueOut;
+
+		[Parameter(VariableType.IN, typeof(UnityEngine.SendMessageOptions), Name = "options")]
+		public Variable optionsIn;
+		[Parameter(VariableType.OUT, typeof(UnityEngine.SendMessageOptions), Name = "options")]
+		public Variable optionsOut;
+
+		public Variable result;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+		[EntryTrigger]
+		public void In()
+		{
+			// A missing or wrong-typed collider goes to the Error exit, so no message is sent.
+			UnityEngine.BoxCollider2D instance = BoxCollider2DIn.Value as UnityEngine.BoxCollider2D;
+			if (instance == null)
+			{
+				this.errorMessage.Value = "BoxCollider2D Instance is NULL";
+		        ActivateTrigger("Error");
+			    return;
+			}
+			
+			// options is unboxed directly, so a null or wrong-typed value throws before the
+			// message is sent.
+			instance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			methodNameOut.Value = methodNameIn.Value;
+			// Passes value through as the same object.
+			valueOut.Value = valueIn.Value;
+			optionsOut.Value = optionsIn.Value;
+			// result holds the collider, so later blocks can chain further calls on it.
+			result.Value = instance;
+			
+			ActivateTrigger();
+		}
+	}
+}

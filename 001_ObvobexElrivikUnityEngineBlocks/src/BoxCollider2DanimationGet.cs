@@ -1,0 +1,66 @@
+using System;
+using System.Runtime;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Getter block for the animation property, exposed through an output declared as
+    /// typeof(Animation).
+    /// </summary>
+    [VisualLogicBlock(
+    	"animation",
+    	"UnityEngine/BoxCollider2D",
+    	ParentName = "[Inherited] BoxCollider2D Get"
+    )]
+    [VisualLogicBlockDescription("Return animation (Animation) property of BoxCollider2D")]
+    [Obsolete]
+    public class BoxCollider2DanimationGet:LogicBlock
+    {
+    	public Variable BoxCollider2DIn;
+        
+        [Parameter(
+	        VariableType.Output,
+	        typeof(Animation),
+	        Name = "animation"
+	    )]
+        public Variable animationOut;
+
+		[Parameter(
+	        VariableType.Output,
+	        typeof(string),
+	        Name = "Error Message"
+	    )]
+	    public Variable errorMessage;
+	    
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        
+        [EntryTrigger]
+        public void In()
+        {
+            bool expected = true;
+            // Wrong-typed, destroyed and missing inputs all report "BoxCollider2D is NULL".
+            BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
+            bool isValid = (boxCollider != null);
+            if (!isValid)
+            {
+                errorMessage.Value = "BoxCollider2D is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            if (isValid == expected)
+            {
+                // The output is written before the trigger. A null result does not take the Error
+                // path.
+                animationOut.Value = boxCollider.animation;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+    /// gets collider2D (Collider2D) property of BoxCollider
+    /// </summary>
+    [VisualLogicBlock ("collider2D", "UnityEngine/BoxCollider", ParentName="[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription ("Return collider2D (Collider2D) property of BoxCollider")]
+    public class BoxCollidercollider2DGet: LogicBlock
+    {
+	    public Variable BoxColliderIn;
+	    [Parameter(VariableType.Output, typeof(Collider2D), Name = "collider2D")]
+        public Variable collider2dOut;
+	    [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+	    public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+	    
+	    [EntryTrigger]
+	    public void In()
+        {
+            var condition = true;
+            // The 'as' cast turns any value that is not a BoxCollider into null, so a wrongly
+            // typed input follows the error path.
+            var BoxColliderInValue = BoxColliderIn.Value as UnityEngine.BoxCollider;
+
+            // Unity's overloaded == also treats a destroyed collider as null. The error message is
+            // written before the Error exit fires, so that exit can read it.
+            if(BoxColliderInValue == null)
+            {
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            // UnityEngine.Object converts implicitly to bool, which is true while the object
+            // exists. This line compares that result with true.
+            if(BoxColliderInValue == condition)
+            {
+        		collider2dOut.Value = BoxColliderInValue.collider2D;  
+	            ActivateTrigger();
+            }
+        }
+    }
+} 

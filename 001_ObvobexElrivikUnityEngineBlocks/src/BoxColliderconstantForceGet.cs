@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+    /// gets constantForce (ConstantForce) property of BoxCollider
+    /// </summary>
+    [System.Obsolete]
+    [VisualLogicBlock ("constantForce", "UnityEngine/BoxCollider", ParentName="[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription ("Return constantForce (ConstantForce) property of BoxCollider")]
+    public class BoxColliderconstantForceGet: LogicBlock
+    {
+	    public Variable BoxColliderIn;
+	    [Parameter(VariableType.Output, typeof(ConstantForce), Name = "constantForce")]
+        public Variable constantforceOut;
+	    [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+	    public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+	    
+	    [EntryTrigger]
+	    public void In()
+        {
+            var condition = true;
+            // The 'as' cast turns any value that is not a BoxCollider into null, so a wrongly
+            // typed input follows the error path.
+            var BoxColliderInValue = BoxColliderIn.Value as UnityEngine.BoxCollider;
+
+            // Unity's overloaded == also treats a destroyed collider as null. The error message is
+            // written before the Error exit fires, so that exit can read it.
+            if(BoxColliderInValue == null)
+            {
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            // UnityEngine.Object converts implicitly to bool, which is true while the object
+            // exists. This line compares that result with true before reading.
+            if(BoxColliderInValue == condition)
+            {
+        		constantforceOut.Value = BoxColliderInValue.constantForce;  
+	            ActivateTrigger();
+            }
+        }
+    }
+} 

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Converts a screen point to a world position with the given camera. The input position is
+    /// forwarded unchanged next to the result.
+    /// </summary>
+    [VisualLogicBlock("ScreenToWorldPoint", "UnityEngine/Camera", ParentName = "Camera Do")]
+    [VisualLogicBlockDescription("Camera.ScreenToWorldPoint()\r\n\r\nInput parameters:\r\n - Camera Instance (Camera)\r\n - position (Vector3)\r\n\r\nOutput parameters:\r\n - position (Vector3)\r\n - result (Vector3)\r\n")]
+    public class CameraScreenToWorldPointDo : LogicBlock
+    {
+        public Variable CameraIn;
+        [Parameter(VariableType.Out, typeof(System.String), Name = "Error Message")]
+        public Variable errorMessage;
+        [Parameter(VariableType.In, typeof(Vector3), Name = "position")]
+        public Variable positionIn;
+        [Parameter(VariableType.Out, typeof(Vector3), Name = "position")]
+        public Variable positionOut;
+        [Parameter(VariableType.Out, typeof(Vector3), Name = "result")]
+        public Variable result;
+
+        public override void OnInitializeDefaultData()
+        {
+            // triggers
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            // A missing or non-Camera input reports an error and leaves every output untouched.
+            Camera instance = CameraIn.Value as Camera;
+            if (null == instance)
+            {
+                errorMessage.Value = "Camera Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            // The unboxing cast throws if the position input is not a Vector3.
+            result.Value = instance.ScreenToWorldPoint((Vector3)positionIn.Value);
+            // The input is passed through only after the conversion has succeeded.
+            positionOut.Value = positionIn.Value;
+            ActivateTrigger();
+        }
+    }
+
+
+}

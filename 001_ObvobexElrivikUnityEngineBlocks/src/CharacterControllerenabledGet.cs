@@ -1,0 +1,51 @@
+using System;
+using Obvobex.Elrivik;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+	
+	/// <summary>
+	/// Reads enabled from the connected controller. Only one of Exit or Error fires per call.
+	/// </summary>
+	[VisualLogicBlockDescription("Return enabled (Boolean) property of CharacterController")]
+	[VisualLogicBlock("enabled", "UnityEngine/CharacterController", ParentName="[Inherited] CharacterController Get")]
+	public class CharacterControllerenabledGet : LogicBlock {
+		
+		
+		public Variable CharacterControllerIn;
+		
+		[Parameter(VariableType.Out, typeof(bool), Name="enabled")]
+		public Variable enabledOut;
+		
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData() {
+			// Both output names are registered here so the graph can wire Exit and Error.
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In() {
+			CharacterController char_controller;
+			
+			// Can `char_controller` be connected
+			char_controller = CharacterControllerIn.Value as CharacterController;
+			// The as cast gives null for a missing input or a value of another type, so both take
+			// the Error path.
+			if ((char_controller != null)) {
+				enabledOut.Value = char_controller.enabled;
+				// Activate block exit action
+				ActivateTrigger();
+			}
+			else {
+				// Output value is left untouched on this path.
+				errorMessage.Value = "CharacterController is NULL";
+				// Activate block error action
+				ActivateTrigger("Error");
+				return ;
+			}
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Type = Obvobex.Elrivik.Runtime.VariableType;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads the inherited hingeJoint property of a ClothRenderer and passes it on.
+	/// </summary>
+	[VisualLogicBlockDescription("Return hingeJoint (HingeJoint) property of ClothRenderer")]
+	[System.Obsolete]
+	[VisualLogicBlock("hingeJoint", "UnityEngine/ClothRenderer", ParentName="[Inherited] ClothRenderer Get")]
+	public class ClothRendererhingeJointGet : LogicBlock
+	{
+		public Variable ClothRendererIn;
+		[Parameter(Type.Output, typeof(UnityEngine.HingeJoint), Name = "hingeJoint")]
+		public Variable hingejointOut;
+		[Parameter(Type.Output, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+			bool expected = true;
+			// The 'as' cast gives null for an empty input and for a value of another type, so both
+			// take the error path.
+			UnityEngine.ClothRenderer clothRenderer = this.ClothRendererIn.Value as UnityEngine.ClothRenderer;
+			bool isNotNull = clothRenderer != null;
+			if(!isNotNull)
+			{
+				// hingejointOut is left untouched on this path.
+				this.errorMessage.Value = "ClothRenderer is NULL";
+				this.ActivateTrigger("Error");
+			}
+			else if(isNotNull == expected)
+			{
+				// A null HingeJoint is passed on as is; only a missing ClothRenderer triggers the
+				// error path.
+				this.hingejointOut.Value = (UnityEngine.HingeJoint)clothRenderer.hingeJoint;
+				this.ActivateTrigger();
+			}
+		}
+	}
+}

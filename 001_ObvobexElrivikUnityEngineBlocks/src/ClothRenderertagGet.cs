@@ -1,0 +1,47 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Type = Obvobex.Elrivik.Runtime.VariableType;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads the inherited tag string of a ClothRenderer and passes it on.
+	/// </summary>
+	[System.Obsolete]
+	[VisualLogicBlockDescription("Return tag (String) property of ClothRenderer")]
+	[VisualLogicBlock("tag", "UnityEngine/ClothRenderer", ParentName="[Inherited] ClothRenderer Get")]
+	public class ClothRenderertagGet : LogicBlock
+	{
+		public Variable ClothRendererIn;
+		[Parameter(Type.Output, typeof(global::System.String), Name = "tag")]
+		public Variable tagOut;
+		[Parameter(Type.Output, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+			bool expected = true;
+			// The 'as' cast gives null for an empty input and for a value of another type, so both
+			// take the error path.
+			UnityEngine.ClothRenderer clothRenderer = this.ClothRendererIn.Value as UnityEngine.ClothRenderer;
+			bool isNotNull = clothRenderer != null;
+			if(!isNotNull)
+			{
+				// tagOut is left untouched on this path.
+				this.errorMessage.Value = "ClothRenderer is NULL";
+				this.ActivateTrigger("Error");
+			}
+			else if(isNotNull == expected)
+			{
+				// The tag is written out before the exit trigger fires, so downstream blocks see
+				// it.
+				this.tagOut.Value = (global::System.String)clothRenderer.tag;
+				this.ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+
+	/// <summary>
+	/// SendMessageUpwards variant that takes a method name and options, but no value.
+	/// </summary>
+	[VisualLogicBlockDescription("Collider2D.SendMessageUpwards()\r\n\r\nInput parameters:\r\n - Collider2D Instance (Collider2D)\r\n - methodName (String)\r\n - options (SendMessageOptions)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n - options (SendMessageOptions)\r\n")]
+	[VisualLogicBlock("SendMessageUpwards", "UnityEngine/Collider2D", ParentName = "[Inherited] Collider2D Do")]
+	[System.Obsolete]
+	public class Collider2DSendMessageUpwardsDo3 : LogicBlock
+	{
+		public Variable Collider2DIn;
+
+		[Parameter(VariableType.ValueOut, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		[Parameter(VariableType.ValueIn, typeof(string), Name = "methodName")]
+		public Variable methodNameIn;
+
+		[Parameter(VariableType.ValueOut, typeof(string), Name = "methodName")]
+		public Variable methodNameOut;
+
+		[Parameter(VariableType.ValueIn, typeof(SendMessageOptions), Name = "options")]
+		public Variable optionsIn;
+
+		[Parameter(VariableType.ValueOut, typeof(SendMessageOptions), Name = "options")]
+		public Variable optionsOut;
+
+		public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// A null or wrong-typed collider input is routed to Error.
+			Collider2D collider2D = this.Collider2DIn.Value as Collider2D;
+			if (collider2D == null)
+			{
+				// Error returns before the message is sent or any output is written.
+				this.errorMessage.Value = "Collider2D Instance is NULL";
+				base.ActivateTrigger("Error");
+				return;
+			}
+			// optionsIn must hold a SendMessageOptions, because unboxing null or another type
+			// throws.
+			collider2D.SendMessageUpwards((string)this.methodNameIn.Value, (SendMessageOptions)this.optionsIn.Value);
+			this.methodNameOut.Value = this.methodNameIn.Value;
+			// The echoes run after the send, so they are not written if the send throws.
+			this.optionsOut.Value = this.optionsIn.Value;
+			// result holds the collider, so it can be chained on.
+			this.result.Value = collider2D;
+			base.ActivateTrigger();
+		}
+	}
+}

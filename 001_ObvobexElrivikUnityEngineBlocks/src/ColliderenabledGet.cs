@@ -1,0 +1,55 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads Collider.enabled. A missing collider fires Error instead.
+	/// </summary>
+	[VisualLogicBlockDescription("Return enabled (Boolean) property of Collider")]
+	[VisualLogicBlock("enabled", "UnityEngine/Collider", ParentName = "Collider Get")]
+    public class ColliderenabledGet:LogicBlock
+	{
+		[Parameter(VariableType.Input, typeof(Collider), Name = "Collider")]
+		public Variable ColliderIn;
+		
+		[Parameter(VariableType.Output, typeof(bool), Name = "enabled")]
+		public Variable enabledOut;
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		
+	
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			bool ne = true;
+			// 'as' maps a non-Collider value to null, so a wrong type also goes to the Error path.
+			var collider = ColliderIn.Value as Collider;
+			// Unity's equality also treats a destroyed collider as null.
+			bool rn = collider != null;
+			
+			if(!rn)
+			{
+				errorMessage.Value = "Collider is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else
+			if(rn == ne) {
+			// Only reached for a live collider.
+			enabledOut.Value = collider.enabled;
+			ActivateTrigger();} {
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,59 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Writes Collider.isTrigger and passes the collider on.
+	/// </summary>
+	[VisualLogicBlockDescription("Sets isTrigger (Boolean) property of Collider")]
+	[VisualLogicBlock("isTrigger", "UnityEngine/Collider", ParentName = "Collider Set")]
+    public class ColliderisTriggerSet:LogicBlock
+	{
+		[Parameter(VariableType.Input, typeof(Collider), Name = "Collider")]
+		public Variable ColliderIn;
+		
+		[Parameter(VariableType.Input, typeof(bool), Name = "isTrigger")]
+		public Variable isTriggerIn;
+		
+		[Parameter(VariableType.Output, typeof(Collider), Name = "Collider")]
+		public Variable ColliderOut;
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		
+	
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			bool ne = true;
+			// 'as' maps a missing, destroyed or non-Collider value to the Error path.
+			var collider = ColliderIn.Value as Collider;
+			bool rn = collider != null;
+			
+			if(!rn)
+			{
+				errorMessage.Value = "Collider is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else
+			if(rn == ne) {
+			// The input must hold a bool, or the unboxing cast throws.
+			collider.isTrigger = (bool)isTriggerIn.Value;
+			// Passes on the same object, so blocks further down see the change.
+			ColliderOut.Value = collider;
+			ActivateTrigger();} {
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription(@"Return transform (Transform) property of Collision2D")]
+	[VisualLogicBlock("transform", "UnityEngine/Collision2D", ParentName = "Collision2D Get")]
+	public class Collision2DtransformGet : LogicBlock
+	{
+		public Variable Collision2DIn;
+
+		[Parameter(VariableType.Out, typeof(Transform), Name = "transform")] 
+		public Variable transformOut;
+
+		[Parameter(VariableType.Out, typeof(String), Name = "Error Message")] 
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger()]
+		public void In()
+		{
+			// A missing or wrongly typed input becomes null here and is routed to Error.
+			var source = Collision2DIn.Value as Collision2D;
+			if (source == null)
+			{
+				errorMessage.Value = "Collision2D is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			// The transform is read only after the null guard, so Exit fires only with a real
+			// collision.
+			transformOut.Value = source.transform;
+			ActivateTrigger();
+		}
+	}
+}

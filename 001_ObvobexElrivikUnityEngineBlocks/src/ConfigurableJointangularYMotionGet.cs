@@ -1,0 +1,49 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Getter block for angularYMotion. It only reads the joint.
+    /// </summary>
+    [VisualLogicBlock("angularYMotion", "UnityEngine/ConfigurableJoint", ParentName = "ConfigurableJoint Get")]
+    [VisualLogicBlockDescription("Return angularYMotion (ConfigurableJointMotion) property of ConfigurableJoint")]
+    public class ConfigurableJointangularYMotionGet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+        public Variable angularymotionOut;
+        [Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            const bool success = true;
+            // `as` gives null for a missing input and for a value of another type, so both reach
+            // Error. Unity's null check also counts a destroyed joint as null.
+            var component = ConfigurableJointIn.Value as ConfigurableJoint;
+            bool componentExists = component != null;
+
+            if (!componentExists)
+            {
+                errorMessage.Value = "ConfigurableJoint is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            if (componentExists == success)
+            {
+                // The value is written before the trigger fires, so the next blocks see it.
+                angularymotionOut.Value = component.angularYMotion;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads the joint's collider2D into collider2dOut; a missing or wrong-typed input
+    /// goes to Error instead.
+    /// </summary>
+    [VisualLogicBlock("collider2D", "UnityEngine/ConfigurableJoint", ParentName = "[Inherited] ConfigurableJoint Get")]
+    [VisualLogicBlockDescription("Return collider2D (Collider2D) property of ConfigurableJoint")]
+    public class ConfigurableJointcollider2DGet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+
+        [Parameter(VariableType.Out, typeof(UnityEngine.Collider2D), Name = "collider2D")]
+        public Variable collider2dOut;
+
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool condition = (true);
+
+            // The as cast yields null for any non-joint value, so a wrong type ends up on the
+            // Error path too.
+            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (HIn != null);
+
+            if (!b)
+            {
+                // errorMessage is written only on this path, so after a successful run it still
+                // holds any earlier message.
+                errorMessage.Value = ("ConfigurableJoint is NULL");
+                ActivateTrigger("Error");
+                // The early return leaves collider2dOut unchanged and skips the parameterless
+                // trigger.
+                return;
+            }
+
+            if (b == condition)
+            {
+                collider2dOut.Value = (HIn.collider2D);
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads the joint's guiText into guitextOut; a missing or wrong-typed input goes to
+    /// Error instead.
+    /// </summary>
+    [VisualLogicBlock("guiText", "UnityEngine/ConfigurableJoint", ParentName = "[Inherited] ConfigurableJoint Get")]
+    [VisualLogicBlockDescription("Return guiText (GUIText) property of ConfigurableJoint")]
+    [Obsolete]
+    public class ConfigurableJointguiTextGet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+
+        [Parameter(VariableType.Out, typeof(UnityEngine.GUIText), Name = "guiText")]
+        public Variable guitextOut;
+
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool condition = (true);
+
+            // The as cast yields null for any non-joint value, so a wrong type ends up on the
+            // Error path too.
+            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (HIn != null);
+
+            if (!b)
+            {
+                // errorMessage is written only on this path, so after a successful run it still
+                // holds any earlier message.
+                errorMessage.Value = ("ConfigurableJoint is NULL");
+                ActivateTrigger("Error");
+                // The early return leaves guitextOut unchanged and skips the parameterless
+                // trigger.
+                return;
+            }
+
+            if (b == condition)
+            {
+                guitextOut.Value = (HIn.guiText);
+                ActivateTrigger();
+            }
+        }
+    }
+}

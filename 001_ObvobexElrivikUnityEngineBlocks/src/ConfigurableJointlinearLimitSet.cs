@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Setter block for linearLimit. The whole struct is replaced at once.
+    /// </summary>
+    [VisualLogicBlock("linearLimit", "UnityEngine/ConfigurableJoint", ParentName = "ConfigurableJoint Set")]
+    [VisualLogicBlockDescription("Sets linearLimit (SoftJointLimit) property of ConfigurableJoint")]
+    public class ConfigurableJointlinearLimitSet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+        public Variable linearLimitIn;
+        public Variable ConfigurableJointOut;
+        [Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            const bool success = true;
+            // A missing joint, a value of another type or a destroyed joint goes to Error, and the
+            // joint is not changed.
+            var component = ConfigurableJointIn.Value as ConfigurableJoint;
+            bool componentExists = component != null;
+
+            if (!componentExists)
+            {
+                errorMessage.Value = "ConfigurableJoint is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            if (componentExists == success)
+            {
+                // Unboxing needs a boxed SoftJointLimit. A null or another type throws here,
+                // before any output is set.
+                component.linearLimit = (SoftJointLimit)linearLimitIn.Value;
+                // The joint is passed on only after the write, so later blocks see the new limit.
+                ConfigurableJointOut.Value = component;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads the joint's networkView into networkviewOut; a missing or wrong-typed input
+    /// goes to Error instead.
+    /// </summary>
+    [VisualLogicBlock("networkView", "UnityEngine/ConfigurableJoint", ParentName = "[Inherited] ConfigurableJoint Get")]
+    [VisualLogicBlockDescription("Return networkView (NetworkView) property of ConfigurableJoint")]
+    [Obsolete]
+    public class ConfigurableJointnetworkViewGet : LogicBlock
+    {
+        public Variable ConfigurableJointIn;
+
+        [Parameter(VariableType.Out, typeof(UnityEngine.NetworkView), Name = "networkView")]
+        public Variable networkviewOut;
+
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool condition = (true);
+
+            // The as cast yields null for any non-joint value, so a wrong type ends up on the
+            // Error path too.
+            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (HIn != null);
+
+            if (!b)
+            {
+                // errorMessage is written only on this path, so after a successful run it still
+                // holds any earlier message.
+                errorMessage.Value = ("ConfigurableJoint is NULL");
+                ActivateTrigger("Error");
+                // The early return leaves networkviewOut unchanged and skips the parameterless
+                // trigger.
+                return;
+            }
+
+            if (b == condition)
+            {
+                networkviewOut.Value = (HIn.networkView);
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("guiTexture", "UnityEngine/ConstantForce", ParentName = "[Inherited] ConstantForce Get")]
+	[VisualLogicBlockDescription("Return guiTexture (GUITexture) property of ConstantForce")]
+	[Obsolete]
+	public class ConstantForceguiTextureGet : LogicBlock
+	{
+		public Variable ConstantForceIn;
+		[Parameter(VariableType.Output, typeof(GUITexture), Name = "guiTexture")]
+		public Variable guitextureOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+			bool boxedTrue = true;
+			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
+			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
+			// as null as well as a missing one. Because of the "as" cast, a value of another type
+			// also takes the Error path.
+			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!boxed)
+			{
+				errorMessage.Value = "ConstantForce is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if (boxed == boxedTrue)
+			{
+				// This is only reached after the check above, so constantForce is never null here.
+				guitextureOut.Value = constantForce.guiTexture;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[Obsolete]
+	[VisualLogicBlock("name", "UnityEngine/ConstantForce", ParentName = "[Inherited] ConstantForce Get")]
+	[VisualLogicBlockDescription("Return name (String) property of ConstantForce")]
+	public class ConstantForcenameGet : LogicBlock
+	{
+		public Variable ConstantForceIn;
+		[Parameter(VariableType.Output, typeof(string), Name = "name")]
+		public Variable nameOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+			bool boxedTrue = true;
+			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
+			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
+			// as null. Because of the "as" cast, an input of the wrong type also takes the Error
+			// path.
+			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!boxed)
+			{
+				errorMessage.Value = "ConstantForce is NULL";
+				// On error the name output is not written, so it keeps its earlier value.
+				ActivateTrigger("Error");
+				return;
+			}
+			if (boxed == boxedTrue)
+			{
+				nameOut.Value = constantForce.name;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("attachedRigidbody", "UnityEngine/EdgeCollider2D", ParentName = "[Inherited] EdgeCollider2D Get")]
+    [VisualLogicBlockDescription("Return attachedRigidbody (Rigidbody2D) property of EdgeCollider2D")]
+    public class EdgeCollider2DattachedRigidbodyGet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+    
+        public Variable attachedrigidbodyOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // An input of another type also gives null and takes the Error trigger.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		// This value may be null when no body is attached; it is still sent out through Exit,
+    		// not Error.
+    		attachedrigidbodyOut.Value = t_EdgeCollider2D_0.attachedRigidbody;
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("bounds", "UnityEngine/EdgeCollider2D", ParentName = "[Inherited] EdgeCollider2D Get")]
+    [VisualLogicBlockDescription("Return bounds (Bounds) property of EdgeCollider2D")]
+    public class EdgeCollider2DboundsGet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+    
+        public Variable boundsOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // An input of another type also gives null and takes the Error trigger.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		// Bounds is a struct, so the output is a snapshot that does not follow later collider
+    		// moves.
+    		boundsOut.Value = t_EdgeCollider2D_0.bounds;
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("edgeCount", "UnityEngine/EdgeCollider2D", ParentName = "EdgeCollider2D Get")]
+    [VisualLogicBlockDescription("Return edgeCount (Int32) property of EdgeCollider2D")]
+    public class EdgeCollider2DedgeCountGet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+    
+        public Variable edgecountOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // Null or a value of another type both fail the "as" cast and end on the Error
+            // trigger.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	// Always true once the early return is passed, so Exit fires for every valid collider.
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		edgecountOut.Value = t_EdgeCollider2D_0.edgeCount;
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

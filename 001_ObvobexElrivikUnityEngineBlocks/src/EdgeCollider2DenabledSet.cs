@@ -1,0 +1,58 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Marked obsolete, so using this type gives a compiler warning.
+    /// </summary>
+    [VisualLogicBlock("enabled", "UnityEngine/EdgeCollider2D", ParentName = "[Inherited] EdgeCollider2D Set") ][System.Obsolete] 
+    [VisualLogicBlockDescription("Sets enabled (Boolean) property of EdgeCollider2D")]
+    public class EdgeCollider2DenabledSet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+        [Parameter(VariableType.In, typeof(bool), Name = "enabled")]
+        public Variable enabledIn;
+    
+        public Variable EdgeCollider2DOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // An input of another type also gives null and takes the Error trigger.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		// Unboxing cast, so the input must hold a bool; a null or other type throws instead of
+    		// reaching Error.
+    		t_EdgeCollider2D_0.enabled = (bool)enabledIn.Value;
+                // The same collider is passed on with its enabled state changed.
+                EdgeCollider2DOut.Value = t_EdgeCollider2D_0;
+    
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("pointCount", "UnityEngine/EdgeCollider2D", ParentName = "EdgeCollider2D Get")]
+    [VisualLogicBlockDescription("Return pointCount (Int32) property of EdgeCollider2D")]
+    public class EdgeCollider2DpointCountGet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+    
+        public Variable pointcountOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // Null or a non-EdgeCollider2D input makes this null and ends on the Error trigger.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	// Always true here, because a false flag has already returned above.
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		pointcountOut.Value = t_EdgeCollider2D_0.pointCount;
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("points", "UnityEngine/EdgeCollider2D", ParentName = "EdgeCollider2D Get")]
+    [VisualLogicBlockDescription("Return points (Vector2[]) property of EdgeCollider2D")]
+    public class EdgeCollider2DpointsGet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+    
+        public Variable pointsOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // An input of another type also gives null here and is reported as NULL.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		// Unity returns a copy of the points, so editing this array downstream leaves the
+    		// collider unchanged.
+    		pointsOut.Value = t_EdgeCollider2D_0.points;
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

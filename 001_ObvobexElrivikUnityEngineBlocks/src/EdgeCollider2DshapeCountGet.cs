@@ -1,0 +1,49 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("shapeCount", "UnityEngine/EdgeCollider2D", ParentName = "[Inherited] EdgeCollider2D Get")]
+    [VisualLogicBlockDescription("Return shapeCount (Int32) property of EdgeCollider2D")]
+    public class EdgeCollider2DshapeCountGet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+    
+        public Variable shapecountOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // An input of another type also gives null and takes the Error trigger.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	// Always true after the early return, so Exit fires for every valid collider.
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		shapecountOut.Value = t_EdgeCollider2D_0.shapeCount;
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("sharedMaterial", "UnityEngine/EdgeCollider2D", ParentName = "[Inherited] EdgeCollider2D Get")]
+    [VisualLogicBlockDescription("Return sharedMaterial (PhysicsMaterial2D) property of EdgeCollider2D")]
+    public class EdgeCollider2DsharedMaterialGet : LogicBlock
+    {
+        public Variable EdgeCollider2DIn;
+    
+    
+        public Variable sharedmaterialOut;
+    
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+    	public Variable errorMessage;
+    	
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+   	    	
+        [EntryTrigger]
+        public void In()
+        {
+    		bool t_bExitFlag = true;
+    
+            // An input of another type also gives null and takes the Error trigger.
+            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool b_0 = (t_EdgeCollider2D_0 != null);
+    
+        	if (b_0 == false)
+        	{
+        		errorMessage.Value = "EdgeCollider2D is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+      
+        	if (b_0 == t_bExitFlag)
+        	{
+    
+    		// This value may be null when no material is assigned; it still leaves through Exit.
+    		sharedmaterialOut.Value = t_EdgeCollider2D_0.sharedMaterial;
+    		ActivateTrigger();
+    	}
+        }
+    }
+}

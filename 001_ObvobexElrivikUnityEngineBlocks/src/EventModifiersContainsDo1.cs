@@ -1,0 +1,70 @@
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[Obvobex.Elrivik.Runtime.VisualLogicBlock("Build Flags", "UnityEngine/[Enumerations]/EventModifiers", ParentName = "EventModifiers Do")]
+	[Obvobex.Elrivik.Runtime.VisualLogicBlockDescription ("Builds value from selected flags")]
+	public class EventModifiersContainsDo1 : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+		public Obvobex.Elrivik.Runtime.Variable NoneIn;
+		public Obvobex.Elrivik.Runtime.Variable ShiftIn;
+		public Obvobex.Elrivik.Runtime.Variable ControlIn;
+		public Obvobex.Elrivik.Runtime.Variable AltIn;
+		public Obvobex.Elrivik.Runtime.Variable CommandIn;
+		public Obvobex.Elrivik.Runtime.Variable NumericIn;
+		public Obvobex.Elrivik.Runtime.Variable CapsLockIn;
+		public Obvobex.Elrivik.Runtime.Variable FunctionKeyIn;
+		public Obvobex.Elrivik.Runtime.Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+		}
+
+		[Obvobex.Elrivik.Runtime.EntryTrigger]
+		public void In()
+		{
+			// A new EventModifiers starts at zero, so with every input false the result is the
+			// empty flag set.
+			EventModifiers tresult = new EventModifiers();
+
+			// The None branch assigns rather than ORs, but since it runs first on an empty value
+			// it adds nothing; later flags still combine, so Shift plus Control gives Shift |
+			// Control.
+			if ((bool) NoneIn.Value)
+				tresult = EventModifiers.None;
+
+			if ((bool) ShiftIn.Value)
+				tresult |= EventModifiers.Shift;
+
+			if ((bool) ControlIn.Value)
+				tresult |= EventModifiers.Control;
+
+			if ((bool) AltIn.Value)
+				tresult |= EventModifiers.Alt;
+
+			if ((bool) CommandIn.Value)
+				tresult |= EventModifiers.Command;
+
+			if ((bool) NumericIn.Value)
+				tresult |= EventModifiers.Numeric;
+
+			if ((bool) CapsLockIn.Value)
+				tresult |= EventModifiers.CapsLock;
+
+			if ((bool) FunctionKeyIn.Value)
+				tresult |= EventModifiers.FunctionKey;
+
+			result.Value = tresult;
+		
+			// Fires the default trigger, the first one registered ("Exit"), before any custom
+			// triggers.
+			ActivateTrigger();
+			ActivateCustomTriggers ();
+		}
+		public override bool GetUseCustomTriggers ()
+		{
+			return true;
+		}
+	}
+}

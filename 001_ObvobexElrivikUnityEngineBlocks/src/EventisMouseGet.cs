@@ -1,0 +1,61 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    
+    using System;
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+
+    /// <summary>
+    /// Visual block that reads Event.isMouse into ismouseOut; a missing event fires Error.
+    /// </summary>
+    [VisualLogicBlock(
+        "isMouse", 
+        "UnityEngine/Event", 
+        ParentName="Event Get"
+    )]
+    [VisualLogicBlockDescription(@"Return isMouse (Boolean) property of Event")]
+    public class EventisMouseGet : LogicBlock
+    {
+        
+        public Variable EventIn;
+
+        [Parameter(VariableType.OUT, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;        
+        
+        public Variable ismouseOut;
+        
+        
+        public override void OnInitializeDefaultData()
+        {
+            
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        
+        [EntryTrigger]
+        public void In()
+        {
+            // Null and wrong-type inputs both end up null and take the Error path.
+            var __Event = EventIn.Value as UnityEngine.Event;
+            switch(__Event != null ? 1 : 0)
+            {
+                
+                case 0:
+                {
+                    // ismouseOut is not written here and may hold a value from an earlier run.
+                    errorMessage.Value = "Event is NULL";
+                    ActivateTrigger("Error");
+                    break;
+                }
+                case 1:
+                {
+                    
+                    // Output is written before Exit fires so the next block reads it.
+                    ismouseOut.Value = __Event.isMouse;
+                    ActivateTrigger();
+                    break;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Editor block that outputs the guiText of a FixedJoint, or an error message through the Error
+    /// trigger when there is none.
+    /// </summary>
+    [VisualLogicBlock("guiText", @"UnityEngine/FixedJoint", ParentName = "[Inherited] FixedJoint Get")]
+    [VisualLogicBlockDescription(@"Return guiText (GUIText) property of FixedJoint")]
+	[Obsolete]
+    public class FixedJointguiTextGet : LogicBlock
+    {
+        public Variable FixedJointIn;
+[Parameter(VariableType.Output,typeof(GUIText),Name="guiText")]
+public Variable guitextOut;
+[Parameter(VariableType.Output,typeof(string),Name="Error Message")]
+public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+    [EntryTrigger]
+    public void In()
+    {
+        const bool HasReasonToCheckResult = true;
+        
+        // The as cast yields null for a wrong type as well as an empty input, so both take the
+        // Error path.
+        FixedJoint obj = FixedJointIn.Value as FixedJoint;
+
+        bool isNonNull = obj != null;
+        if (!isNonNull)
+        {
+            errorMessage.Value = "FixedJoint is NULL";
+            ActivateTrigger("Error");
+            return;
+        }
+        else if (isNonNull == HasReasonToCheckResult)
+        {
+            // This can be null if the GameObject has no such component, and the normal trigger
+            // still fires.
+            guitextOut.Value = obj.guiText;
+            ActivateTrigger();
+        }
+    }
+    }
+}

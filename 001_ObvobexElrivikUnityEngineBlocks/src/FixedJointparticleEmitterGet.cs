@@ -1,0 +1,53 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Editor block that outputs the particleEmitter of a FixedJoint, or an error message through
+    /// the Error trigger when there is none.
+    /// </summary>
+    [VisualLogicBlock("particleEmitter", @"UnityEngine/FixedJoint", ParentName = "[Inherited] FixedJoint Get")]
+    [VisualLogicBlockDescription(@"Return particleEmitter (ParticleEmitter) property of FixedJoint")]
+    [Obsolete]
+    public class FixedJointparticleEmitterGet : LogicBlock
+    {
+        public Variable FixedJointIn;
+[Parameter(VariableType.Output,typeof(ParticleEmitter),Name="particleEmitter")]
+public Variable particleemitterOut;
+[Parameter(VariableType.Output,typeof(string),Name="Error Message")]
+public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+    [EntryTrigger]
+    public void In()
+    {
+        const bool HasReasonToCheckResult = true;
+        
+        // The as cast yields null for a wrong type as well as an empty input, so both take the
+        // Error path.
+        FixedJoint obj = FixedJointIn.Value as FixedJoint;
+
+        bool isNonNull = obj != null;
+        if (!isNonNull)
+        {
+            errorMessage.Value = "FixedJoint is NULL";
+            ActivateTrigger("Error");
+            return;
+        }
+        else if (isNonNull == HasReasonToCheckResult)
+        {
+            // This can be null if the GameObject has no such component, and the normal trigger
+            // still fires.
+            particleemitterOut.Value = obj.particleEmitter;
+            ActivateTrigger();
+        }
+    }
+    }
+}

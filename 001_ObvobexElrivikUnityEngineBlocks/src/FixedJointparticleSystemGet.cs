@@ -1,0 +1,51 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Editor block that outputs the particleSystem of a FixedJoint, or an error message through
+    /// the Error trigger when there is none.
+    /// </summary>
+    [VisualLogicBlock("particleSystem", @"UnityEngine/FixedJoint", ParentName = "[Inherited] FixedJoint Get")]
+    [VisualLogicBlockDescription(@"Return particleSystem (ParticleSystem) property of FixedJoint")]
+    public class FixedJointparticleSystemGet : LogicBlock
+    {
+        public Variable FixedJointIn;
+[Parameter(VariableType.Output,typeof(ParticleSystem),Name="particleSystem")]
+public Variable particlesystemOut;
+[Parameter(VariableType.Output,typeof(string),Name="Error Message")]
+public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+    [EntryTrigger]
+    public void In()
+    {
+        const bool HasReasonToCheckResult = true;
+        
+        // The as cast yields null for a wrong type as well as an empty input, so both take the
+        // Error path.
+        FixedJoint obj = FixedJointIn.Value as FixedJoint;
+
+        bool isNonNull = obj != null;
+        if (!isNonNull)
+        {
+            errorMessage.Value = "FixedJoint is NULL";
+            ActivateTrigger("Error");
+            return;
+        }
+        else if (isNonNull == HasReasonToCheckResult)
+        {
+            // This can be null if the GameObject has no such component, and the normal trigger
+            // still fires.
+            particlesystemOut.Value = obj.particleSystem;
+            ActivateTrigger();
+        }
+    }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+   	/// <summary>
+	/// GUILayer.BroadcastMessage()
+	/// 
+	/// Input parameters:
+	///  - GUILayer Instance (GUILayer)
+	///  - methodName (String)
+	///  - parameter (Object)
+	///  - options (SendMessageOptions)
+	/// 
+	/// Output parameters:
+	///  - methodName (String)
+	///  - parameter (System.Object)
+	///  - options (SendMessageOptions)
+	/// </summary>
+	[VisualLogicBlockAttribute("BroadcastMessage", "UnityEngine/GUILayer", ParentName = "[Inherited] GUILayer Do")]
+	[VisualLogicBlockDescription(@"GUILayer.BroadcastMessage()
+
+Input parameters:
+ - GUILayer Instance (GUILayer)
+ - methodName (String)
+ - parameter (Object)
+ - options (SendMessageOptions)
+
+Output parameters:
+ - methodName (String)
+ - parameter (System.Object)
+ - options (SendMessageOptions)
+")]
+	[Obsolete]
+	public class GUILayerBroadcastMessageDo : LogicBlock
+	{
+		public Variable GUILayerIn;
+		
+		[Parameter(VariableType.Output, typeof(string), Name="Error Message")]
+		public Variable errorMessage;
+		
+		[Parameter(VariableType.Input, typeof(string), Name="methodName")]
+		public Variable methodNameIn;
+		
+		[Parameter(VariableType.Output, typeof(string), Name="methodName")]
+		public Variable methodNameOut;
+		
+		[Parameter(VariableType.Input, typeof(object), Name="parameter")]
+		public Variable parameterIn;
+		
+		[Parameter(VariableType.Output, typeof(object), Name="parameter")]
+		public Variable parameterOut;
+		
+		[Parameter(VariableType.Input, typeof(UnityEngine.SendMessageOptions), Name="options")]
+		public Variable optionsIn;
+		
+		[Parameter(VariableType.Output, typeof(UnityEngine.SendMessageOptions), Name="options")]
+		public Variable optionsOut;
+		
+		public Variable result;
+	
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			// An 'as' cast turns a missing or non-GUILayer input into null, so both cases take the
+			// Error path.
+			GUILayer GUILayerInValue = GUILayerIn.Value as GUILayer;
+
+			if(GUILayerInValue == null)
+			{
+				// The message is set before the trigger fires so that Error handlers can read it.
+				errorMessage.Value = "GUILayer Instance is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+
+			// The method name and parameter are cast with 'as' and never throw, but the options
+			// unboxing throws on null or on any type other than SendMessageOptions, and that
+			// exception bypasses the Error trigger.
+			GUILayerInValue.BroadcastMessage(methodNameIn.Value as System.String, parameterIn.Value as object, (UnityEngine.SendMessageOptions) optionsIn.Value);
+
+
+			// The inputs pass through unchanged and only after the broadcast returns, so on an
+			// exception the outputs keep their old values.
+			methodNameOut.Value = methodNameIn.Value;
+			parameterOut.Value = parameterIn.Value;
+			optionsOut.Value = optionsIn.Value;
+			
+			// Result carries the instance, so later blocks can reuse it.
+			result.Value = GUILayerInValue;
+
+			this.ActivateTrigger();
+		}
+	}
+}

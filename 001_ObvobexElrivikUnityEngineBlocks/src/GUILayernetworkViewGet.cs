@@ -1,0 +1,48 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[Obvobex.Elrivik.Runtime.VisualLogicBlockDescription("Return networkView (NetworkView) property of GUILayer")]
+	[System.Obsolete]
+	[VisualLogicBlock("networkView", "UnityEngine/GUILayer", ParentName = "[Inherited] GUILayer Get")]
+	public class GUILayernetworkViewGet : LogicBlock
+	{
+		public Variable GUILayerIn;
+		[Parameter(VariableType.Output, typeof(NetworkView), Name = "networkView")]
+		public Variable networkviewOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			bool value = true;
+			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
+			// Same as (defaultValue != null) != true. Unity equality also treats destroyed
+			// components as null here.
+			if (defaultValue != null != value)
+			{
+				// This is written before the trigger so the "Error" path reads it, not a leftover
+				// message.
+				errorMessage.Value = "GUILayer is NULL";
+				ActivateTrigger("Error");
+				return;
+			} 
+			if(defaultValue != null == value)
+			{
+				// The GUILayer is live at this point. The NetworkView output is null if that
+				// component is absent.
+				this.networkviewOut.Value = defaultValue.networkView;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("renderer", "UnityEngine/GUILayer", ParentName = "[Inherited] GUILayer Get")]
+	[Obvobex.Elrivik.Runtime.VisualLogicBlockDescription("Return renderer (Renderer) property of GUILayer")]
+	[System.Obsolete]
+	public class GUILayerrendererGet : LogicBlock
+	{
+		public Variable GUILayerIn;
+		[Parameter(VariableType.Output, typeof(Renderer), Name = "renderer")]
+		public Variable rendererOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			bool value = true;
+			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
+			// Parses as (defaultValue != null) != true. It catches null, a non-GUILayer value, and
+			// destroyed objects alike.
+			if (defaultValue != null != value)
+			{
+				// The message is set before firing "Error" so connected blocks can read it.
+				errorMessage.Value = "GUILayer is NULL";
+				ActivateTrigger("Error");
+				return;
+			} 
+			if(defaultValue != null == value)
+			{
+				// The GUILayer is guaranteed live here, but the Renderer output may be null.
+				this.rendererOut.Value = defaultValue.renderer;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("tag", "UnityEngine/GUILayer", ParentName = "[Inherited] GUILayer Get")]
+	[Obvobex.Elrivik.Runtime.VisualLogicBlockDescription("Return tag (String) property of GUILayer")]
+	[System.Obsolete]
+	public class GUILayertagGet : LogicBlock
+	{
+		public Variable GUILayerIn;
+		[Parameter(VariableType.Output, typeof(string), Name = "tag")]
+		public Variable tagOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			bool value = true;
+			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
+			// Same as (defaultValue != null) != true. The "as" cast sends a wrong input type here
+			// too.
+			if (defaultValue != null != value)
+			{
+				// The message is set before "Error" fires so handlers see this call's text.
+				errorMessage.Value = "GUILayer is NULL";
+				ActivateTrigger("Error");
+				return;
+			} 
+			if(defaultValue != null == value)
+			{
+				// The GUILayer is live at this point, so the tag comes from its GameObject.
+				this.tagOut.Value = defaultValue.tag;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("tag", "UnityEngine/GUILayer", ParentName = "[Inherited] GUILayer Set")]
+	[System.Obsolete]
+	[Obvobex.Elrivik.Runtime.VisualLogicBlockDescription("Sets tag (String) property of GUILayer")]
+	public class GUILayertagSet : LogicBlock
+	{
+		public Variable GUILayerIn;
+		[Parameter(VariableType.Input, typeof(string), Name = "tag")]
+		public Variable tagIn;
+		public Variable GUILayerOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+		
+		[EntryTrigger]
+		public void In ()
+		{
+			bool value = true;
+			UnityEngine.GUILayer defaultValue = GUILayerIn.Value as UnityEngine.GUILayer;
+			// Parses as (defaultValue != null) != true: the input is missing, mistyped or
+			// destroyed.
+			if (defaultValue != null != value) {
+				// This is assigned before the trigger so the "Error" path reads the current
+				// message.
+				errorMessage.Value = "GUILayer is NULL";
+				base.ActivateTrigger ("Error");
+			
+			} 
+			if (defaultValue != null == value) {
+				// The cast to string requires tagIn to hold a string or null; any other type
+				// throws InvalidCastException.
+				defaultValue.tag = (string)tagIn.Value;
+				// Passes the same GUILayer through so later blocks can chain on the modified
+				// component.
+				this.GUILayerOut.Value = defaultValue;
+				base.ActivateTrigger ();
+			}
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockAttribute("padding", "UnityEngine/GUIStyle", ParentName = "GUIStyle Get")]
+    [VisualLogicBlockDescription("Return padding (RectOffset) property of GUIStyle")]
+    public class GUIStylepaddingGet : LogicBlock
+    {
+		public Variable GUIStyleIn;
+
+		public Variable paddingOut;
+
+        [Parameter(VariableType.OUTPUT, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+        	RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+        	// Null and non-GUIStyle inputs both end up on the Error path.
+        	var GUIStyleInValue = GUIStyleIn.Value as GUIStyle;
+        	if(GUIStyleInValue == null)
+        	{
+        		errorMessage.Value = "GUIStyle is NULL";
+        		ActivateTrigger("Error");
+        		return;
+        	}
+        	// RectOffset is a reference type, so this output shares the style's padding object.
+        	paddingOut.Value = GUIStyleInValue.padding;
+        	ActivateTrigger();
+        }
+    }
+}

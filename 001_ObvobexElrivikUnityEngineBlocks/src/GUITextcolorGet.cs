@@ -1,0 +1,37 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Debugging;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	public partial class GUITextcolorGet
+	{		
+        /// <summary>
+        /// Reads color from the given GUIText. A missing or destroyed element sets the message and
+        /// fires Error.
+        /// </summary>
+        [EntryTrigger]
+        public void In()
+        {
+        	bool boolTrue = true;
+
+ 			GUIText	temp0 = GUITextIn.Value as GUIText;
+        	bool 	temp1 = temp0 != null;
+        	if (!temp1)
+        	{
+        		errorMessage.Value = "GUIText is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+        		
+        	if (temp1 == boolTrue)
+        	{
+				// Color is a struct, so the output receives a boxed copy; later edits to it do not
+				// affect the element.
+				colorOut.Value = temp0.color;
+					
+				ActivateTrigger();
+			}
+		}
+	}
+}

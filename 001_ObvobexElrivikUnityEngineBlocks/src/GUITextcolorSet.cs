@@ -1,0 +1,37 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Debugging;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	public partial class GUITextcolorSet
+	{		
+        /// <summary>
+        /// Assigns color on the supplied GUIText and forwards that same element for chaining. A
+        /// null input fires Error without writing.
+        /// </summary>
+        [EntryTrigger]
+        public void In()
+        {
+        	bool boolTrue = true;
+
+ 			GUIText	temp0 = GUITextIn.Value as GUIText;
+        	bool 	temp1 = temp0 != null;
+        	if (!temp1)
+        	{
+        		errorMessage.Value = "GUIText is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+        		
+        	if (temp1 == boolTrue)
+        	{
+				// The input must be a boxed Color, or unboxing throws before Exit.
+				temp0.color	= (Color)colorIn.Value;
+				GUITextOut.Value = temp0;
+					
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock ("hingeJoint", @"UnityEngine/GUIText", ParentName = "[Inherited] GUIText Get")]
+[Obsolete]
+[VisualLogicBlockDescription ("Return hingeJoint (HingeJoint) property of GUIText")]
+	public class GUITexthingeJointGet: LogicBlock
+	{
+		[Parameter (VariableType.Input, typeof (UnityEngine.GUIText), Name = "GUIText")]
+		public Variable GUITextIn;
+		[Parameter (VariableType.Output, typeof (UnityEngine.HingeJoint), Name = "hingeJoint")]
+		public Variable hingejointOut;
+		[Parameter (VariableType.Output, typeof (string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+			var myGUITextIn = GUITextIn.Value as UnityEngine.GUIText;
+
+			if (myGUITextIn == null)
+			{
+				this.errorMessage.Value = "GUIText is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+
+			this.hingejointOut.Value = myGUITextIn.hingeJoint;
+			ActivateTrigger();
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Debugging;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("lineSpacing", "UnityEngine/GUIText", ParentName = "GUIText Set")]
+    [VisualLogicBlockDescription("Sets lineSpacing (Single) property of GUIText")]
+    public partial class GUITextlineSpacingSet : LogicBlock
+    {
+        [Parameter(VariableType.Input, typeof(GUIText), Name = "GUIText")]
+        public Variable GUITextIn;
+
+		[Parameter(VariableType.Input, typeof(float), Name = "lineSpacing")]
+        public Variable lineSpacingIn;
+        
+        [Parameter(VariableType.Output, typeof(GUIText), Name = "GUIText")]
+        public Variable GUITextOut;
+
+        [Parameter (VariableType.Output, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            base.RegisterOutputTrigger("Exit");
+            base.RegisterOutputTrigger("Error");            
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Debugging;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	public partial class GUITextrichTextGet
+	{		
+        /// <summary>
+        /// Reads the richText flag from the given GUIText. A null or destroyed input reports an
+        /// error instead of a value.
+        /// </summary>
+        [EntryTrigger]
+        public void In()
+        {
+        	bool boolTrue = true;
+
+ 			GUIText	temp0 = GUITextIn.Value as GUIText;
+        	bool 	temp1 = temp0 != null;
+        	if (!temp1)
+        	{
+        		errorMessage.Value = "GUIText is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+        		
+        	if (temp1 == boolTrue)
+        	{
+				// The output is only set on success; on the Error path it keeps its earlier value.
+				richtextOut.Value = temp0.richText;
+					
+				ActivateTrigger();
+			}
+		}
+	}
+}

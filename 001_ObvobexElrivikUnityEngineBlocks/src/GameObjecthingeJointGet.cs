@@ -1,0 +1,44 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlockDescription("Return hingeJoint (HingeJoint) property of GameObject")]
+    [VisualLogicBlock ( "hingeJoint", "UnityEngine/GameObject", ParentName = "GameObject Get" )]
+    
+   public class GameObjecthingeJointGet :LogicBlock {
+		public Variable GameObjectIn;
+		[Parameter(VariableType.Out, typeof(HingeJoint), Name = "hingeJoint")]
+public 		Variable hingejointOut;
+        [Parameter(VariableType.Out, typeof(String), Name = "Error Message")]
+public 		Variable errorMessage;
+  		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger( "Exit" );
+			RegisterOutputTrigger( "Error" );
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool __bool__ = false;
+			// The "as" cast gives null for a missing value and for a non-GameObject value. Unity's
+			// overloaded null check also treats a destroyed object as null.
+			var g = GameObjectIn.Value as UnityEngine.GameObject;
+			 __bool__ = g !=null;
+			if( !__bool__ )
+			{
+				errorMessage.Value = "GameObject is NULL";
+				ActivateTrigger( "Error" );
+				return;
+			}
+			if( __bool__ == true)
+			{
+				// The output is set before Exit fires. It may hold null when no HingeJoint is
+				// attached.
+				hingejointOut.Value=g.hingeJoint;
+			ActivateTrigger();
+			}
+		}
+	}
+} 

@@ -1,0 +1,48 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Getter only for isTeared: reads the Boolean from the cloth on its input into istearedOut,
+	/// taking the Error exit when the input holds no InteractiveCloth.
+	/// </summary>
+	[VisualLogicBlock("isTeared", "UnityEngine/InteractiveCloth", ParentName = "InteractiveCloth Get")]
+	[VisualLogicBlockDescription("Return isTeared (Boolean) property of InteractiveCloth")]
+	public class InteractiveClothisTearedGet : LogicBlock
+	{
+		public Variable InteractiveClothIn;
+		public Variable istearedOut;
+		[Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			var bexit = true;
+
+			// A missing input and a value of another type both become null and go to Error.
+			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = _assignedVar != null;
+
+			if(!valid)
+			{
+				errorMessage.Value = "InteractiveCloth is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if(valid == bexit)
+			{
+				istearedOut.Value = _assignedVar.isTeared;
+			}
+			// Fires the default "Exit" trigger once the value is in istearedOut.
+			ActivateTrigger();
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Parameters;
+using Boolean = System.Boolean;
+using Enum = System.Enum;
+using Single = System.Single;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Graph block that returns the camera shortcut of the supplied cloth's GameObject; marked
+	/// Obsolete.
+	/// </summary>
+	[VisualLogicBlockDescription("Return camera (Camera) property of InteractiveCloth")]
+	[VisualLogicBlock("camera", "UnityEngine/InteractiveCloth", ParentName = "[Inherited] InteractiveCloth Get")]
+	[Obsolete]
+	public class InteractiveClothcameraGet : LogicBlock
+	{
+		public Variable InteractiveClothIn;
+		public Variable cameraOut;
+
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			Boolean c = true;
+			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			Boolean singleMaterial = InteractiveCloth != null;
+			if (!singleMaterial)
+			{
+				errorMessage.Value = "InteractiveCloth is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if (singleMaterial == c)
+			{
+				// Null when no Camera is attached; only a missing cloth is treated as an error, a
+				// missing camera is not.
+				cameraOut.Value = InteractiveCloth.camera;
+				ActivateTrigger();
+			}
+		}
+	}
+}

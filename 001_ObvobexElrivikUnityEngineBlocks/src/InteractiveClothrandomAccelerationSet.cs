@@ -1,0 +1,54 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Parameters;
+using Boolean = System.Boolean;
+using Enum = System.Enum;
+using Single = System.Single;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Graph block that writes randomAcceleration on the supplied cloth and forwards that same
+	/// cloth through InteractiveClothOut for chaining.
+	/// </summary>
+	[VisualLogicBlock("randomAcceleration", "UnityEngine/InteractiveCloth", ParentName = "[Inherited] InteractiveCloth Set")]
+	[VisualLogicBlockDescription("Sets randomAcceleration (Vector3) property of InteractiveCloth")]
+	public class InteractiveClothrandomAccelerationSet : LogicBlock
+	{
+		public Variable InteractiveClothIn;
+		public Variable randomAccelerationIn;
+		public Variable InteractiveClothOut;
+
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			Boolean c = true;
+			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			Boolean singleMaterial = InteractiveCloth != null;
+			if (!singleMaterial)
+			{
+				errorMessage.Value = "InteractiveCloth is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if (singleMaterial == c)
+			{
+				// Unboxing to Vector3 throws when the input is unset or of another type; that case
+				// never reaches the Error trigger.
+				InteractiveCloth.randomAcceleration = (Vector3)randomAccelerationIn.Value;
+				InteractiveClothOut.Value = InteractiveCloth;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.Runtime.Parameters;
+using Boolean = System.Boolean;
+using Enum = System.Enum;
+using Single = System.Single;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Graph block that returns the rigidbody shortcut of the supplied cloth's GameObject; marked
+	/// Obsolete.
+	/// </summary>
+	[VisualLogicBlock("rigidbody", "UnityEngine/InteractiveCloth", ParentName = "[Inherited] InteractiveCloth Get")]
+	[VisualLogicBlockDescription("Return rigidbody (Rigidbody) property of InteractiveCloth")]
+	[Obsolete]
+	public class InteractiveClothrigidbodyGet : LogicBlock
+	{
+		public Variable InteractiveClothIn;
+
+		[Parameter(VariableType.Output, typeof(Rigidbody), Name = "rigidbody")]
+		public Variable rigidbodyOut;
+
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			Boolean c = true;
+			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			Boolean singleMaterial = InteractiveCloth != null;
+			if (!singleMaterial)
+			{
+				errorMessage.Value = "InteractiveCloth is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if (singleMaterial == c)
+			{
+				// The output may be null when the GameObject has no Rigidbody; that still fires
+				// Exit, not Error.
+				rigidbodyOut.Value = InteractiveCloth.rigidbody;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using Obvobex.Elrivik;
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Node that finds one component of the given Type on the joint's object or its parents; a
+    /// missing joint fires Error.
+    /// </summary>
+    [ObsoleteAttribute]
+	[VisualLogicBlockAttribute("GetComponentInParent", "UnityEngine/Joint", ParentName="[Inherited] Joint Do")]
+	[VisualLogicBlockDescription("Joint.GetComponentInParent()\r\n\r\nInput parameters:\r\n - Joint Instance (Joint)\r\n - t (Type)\r\n\r\nOutput parameters:\r\n - t (Type)\r\n - result (Component)\r\n")]
+	public class JointGetComponentInParentDo : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+	    public Variable JointIn;
+	    [Parameter(VariableType.Output, typeof(string), Name="Error Message")]
+	        public Variable errorMessage;
+	        [Parameter(VariableType.Input, typeof(Type), Name="t")]
+	        public Variable tIn;
+	        [Parameter(VariableType.Output, typeof(Type), Name="t")]
+	        public Variable tOut;
+	        [Parameter(VariableType.Output, typeof(Component), Name="result")]
+	        public Variable result;
+	        
+	          public override void OnInitializeDefaultData()
+	          {
+	              base.RegisterOutputTrigger("Exit");
+	              base.RegisterOutputTrigger("Error");
+	          }
+	          
+	          [EntryTrigger]
+	          public void In()
+	          {
+	              // "as" turns a wrong-typed input into null, which is then reported as a missing
+	              // joint.
+	              Joint input0 = JointIn.Value as Joint;
+	          if (input0 == null)
+		      {
+	          errorMessage.Value = "Joint Instance is NULL";
+	          base.ActivateTrigger("Error");
+	          return;
+	      }
+	              
+	              // The result is null when no match exists, and Exit still fires; nothing treats
+	              // that as a failure.
+	              result.Value = input0.GetComponentInParent((Type)tIn.Value);
+	              
+	              // The Type input is passed through so later nodes can reuse it.
+	              tOut.Value = tIn.Value;
+	              
+	              base.ActivateTrigger();
+	          }
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that outputs whether Unity calculates the connected anchor by itself, or reports an
+	/// error when no joint is wired in.
+	/// </summary>
+	[VisualLogicBlockAttribute("autoConfigureConnectedAnchor", "UnityEngine/Joint", ParentName = "Joint Get")]
+	[VisualLogicBlockDescriptionAttribute("Return autoConfigureConnectedAnchor (Boolean) property of Joint")]
+	public class JointautoConfigureConnectedAnchorGet : LogicBlock
+	{
+		public Variable JointIn;
+
+		public Variable autoconfigureconnectedanchorOut;
+
+		[ParameterAttribute(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			// The "as" cast turns a missing joint or a wrong type into null, so both take the
+			// Error path.
+			Joint obj = JointIn.Value as Joint;
+			bool bIsNotNull = (obj != null);
+			if (!bIsNotNull)
+	{
+			errorMessage.Value = "Joint is NULL";
+			ActivateTrigger("Error");
+			return;
+	}
+			if (bIsNotNull == true)
+	{
+			autoconfigureconnectedanchorOut.Value = obj.autoConfigureConnectedAnchor;
+			ActivateTrigger();
+			return;
+	}
+		}
+
+	}
+}

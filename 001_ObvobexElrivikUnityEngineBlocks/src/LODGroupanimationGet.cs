@@ -1,0 +1,49 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlockDescription("Return animation (Animation) property of LODGroup")]
+	[VisualLogicBlock("animation", "UnityEngine/LODGroup", ParentName="[Inherited] LODGroup Get")]
+	[System.Obsolete]
+	public class LODGroupanimationGet : LogicBlock
+	{
+		public Variable LODGroupIn;
+
+        [Parameter(VariableType.Return, typeof(UnityEngine.Animation), Name="animation")]
+        public Variable animationOut;
+
+        [Parameter(VariableType.Return, typeof(string), Name="Error Message")]
+        public Variable errorMessage;
+
+		 public override void OnInitializeDefaultData()
+        {
+             RegisterOutputTrigger("Exit");
+             RegisterOutputTrigger("Error");
+        }
+       
+        [EntryTrigger]
+        public void In()
+        {
+                bool betweenBrackets2 = true;
+                // Missing and wrong-typed inputs both become null through "as".
+                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
+                if(!valinvarLODGroupIn_valinvar_nulltest)
+                {
+                        errorMessage.Value = "LODGroup is NULL";
+                        ActivateTrigger("Error");
+                        // The early return keeps Exit from firing after Error.
+                        return;
+                }
+                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                {
+                        // This is reached only with a non-null group. The output is assigned
+                        // before Exit fires.
+                        animationOut.Value = (UnityEngine.Animation)LODGroupIn_valinvar.animation;
+                        ActivateTrigger();
+                }
+        }
+	}
+}

@@ -1,0 +1,49 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("enabled", "UnityEngine/LODGroup", ParentName="LODGroup Get")]
+    [VisualLogicBlockDescription("Return enabled (Boolean) property of LODGroup")]
+	public class LODGroupenabledGet : LogicBlock
+	{
+		public Variable LODGroupIn;
+
+        [Parameter(VariableType.Return, typeof(Boolean), Name="enabled")]
+        public Variable enabledOut;
+
+        [Parameter(VariableType.Return, typeof(string), Name="Error Message")]
+        public Variable errorMessage;
+
+		 public override void OnInitializeDefaultData()
+        {
+             RegisterOutputTrigger("Exit");
+             RegisterOutputTrigger("Error");           
+        }
+       
+        [EntryTrigger]
+        public void In()
+        {
+                bool betweenBrackets2 = true;
+                // The "as" cast gives null for a missing value and for a value of another type, so
+                // both take the Error path.
+                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
+                if(!valinvarLODGroupIn_valinvar_nulltest)
+                {
+                        errorMessage.Value = "LODGroup is NULL";
+                        ActivateTrigger("Error");
+                        // Returning here keeps Exit from firing when Error has fired.
+                        return;
+                }
+                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                {
+                        // This is reached only with a non-null group, because the flag must be
+                        // true after the early return.
+                        enabledOut.Value = (bool)LODGroupIn_valinvar.enabled;
+                        ActivateTrigger();
+                }
+        }
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("guiTexture", "UnityEngine/LODGroup", ParentName="[Inherited] LODGroup Get")]
+	[System.Obsolete]
+    [VisualLogicBlockDescription("Return guiTexture (GUITexture) property of LODGroup")]
+	public class LODGroupguiTextureGet : LogicBlock
+	{
+		public Variable LODGroupIn;
+
+        [Parameter(VariableType.Return, typeof(UnityEngine.GUITexture), Name="guiTexture")]
+        public Variable guitextureOut;
+
+        [Parameter(VariableType.Return, typeof(string), Name="Error Message")]
+        public Variable errorMessage;
+
+		 public override void OnInitializeDefaultData()
+        {
+             RegisterOutputTrigger("Exit");
+             RegisterOutputTrigger("Error");
+        }
+       
+        [EntryTrigger]
+        public void In()
+        {
+                bool betweenBrackets2 = true;
+                // Missing and wrong-typed inputs both become null through "as".
+                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
+                if(!valinvarLODGroupIn_valinvar_nulltest)
+                {
+                        errorMessage.Value = "LODGroup is NULL";
+                        ActivateTrigger("Error");
+                        // The early return ensures only Error fires and the output is left as it
+                        // was.
+                        return;
+                }
+                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                {
+                        // This is reached only with a non-null group. The output is assigned
+                        // before Exit fires.
+                        guitextureOut.Value = (UnityEngine.GUITexture)LODGroupIn_valinvar.guiTexture;
+                        ActivateTrigger();
+                }
+        }
+	}
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlockDescription("Return rigidbody2D (Rigidbody2D) property of LODGroup")]
+	[VisualLogicBlock("rigidbody2D", "UnityEngine/LODGroup", ParentName="[Inherited] LODGroup Get")]
+	public class LODGrouprigidbody2DGet : LogicBlock
+	{
+		public Variable LODGroupIn;
+
+        [Parameter(VariableType.Return, typeof(UnityEngine.Rigidbody2D), Name="rigidbody2D")]
+        public Variable rigidbody2dOut;
+
+        [Parameter(VariableType.Return, typeof(string), Name="Error Message")]
+        public Variable errorMessage;
+
+		 public override void OnInitializeDefaultData()
+        {
+             RegisterOutputTrigger("Exit");
+             RegisterOutputTrigger("Error");
+        }
+       
+        [EntryTrigger]
+        public void In()
+        {
+                bool betweenBrackets2 = true;
+                // A wrong-typed or missing input both become null through "as".
+                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
+                if(!valinvarLODGroupIn_valinvar_nulltest)
+                {
+                        errorMessage.Value = "LODGroup is NULL";
+                        ActivateTrigger("Error");
+                        // Returning here means only Error fires for a bad input.
+                        return;
+                }
+                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                {
+                        // This is reached only with a non-null group. Exit fires after the output
+                        // is assigned.
+                        rigidbody2dOut.Value = (UnityEngine.Rigidbody2D)LODGroupIn_valinvar.rigidbody2D;
+                        ActivateTrigger();
+                }
+        }
+	}
+}

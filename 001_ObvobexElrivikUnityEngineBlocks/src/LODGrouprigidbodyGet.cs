@@ -1,0 +1,49 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("rigidbody", "UnityEngine/LODGroup", ParentName="[Inherited] LODGroup Get")]
+	[System.Obsolete]
+    [VisualLogicBlockDescription("Return rigidbody (Rigidbody) property of LODGroup")]
+	public class LODGrouprigidbodyGet : LogicBlock
+	{
+		public Variable LODGroupIn;
+
+        [Parameter(VariableType.Return, typeof(UnityEngine.Rigidbody), Name="rigidbody")]
+        public Variable rigidbodyOut;
+
+        [Parameter(VariableType.Return, typeof(string), Name="Error Message")]
+        public Variable errorMessage;
+
+		 public override void OnInitializeDefaultData()
+        {
+             RegisterOutputTrigger("Exit");
+             RegisterOutputTrigger("Error");
+        }
+       
+        [EntryTrigger]
+        public void In()
+        {
+                bool betweenBrackets2 = true;
+                // A wrong-typed or missing input both end up as null through "as".
+                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
+                if(!valinvarLODGroupIn_valinvar_nulltest)
+                {
+                        errorMessage.Value = "LODGroup is NULL";
+                        ActivateTrigger("Error");
+                        // The early return keeps Exit from firing on the Error path.
+                        return;
+                }
+                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                {
+                        // The output is set before Exit so that connected blocks read the current
+                        // value.
+                        rigidbodyOut.Value = (UnityEngine.Rigidbody)LODGroupIn_valinvar.rigidbody;
+                        ActivateTrigger();
+                }
+        }
+	}
+}

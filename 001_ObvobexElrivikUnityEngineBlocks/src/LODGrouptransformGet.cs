@@ -1,0 +1,49 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlockDescription("Return transform (Transform) property of LODGroup")]
+	[VisualLogicBlock("transform", "UnityEngine/LODGroup", ParentName="[Inherited] LODGroup Get")]
+	[System.Obsolete]
+	public class LODGrouptransformGet : LogicBlock
+	{
+		public Variable LODGroupIn;
+
+        [Parameter(VariableType.Return, typeof(UnityEngine.Transform), Name="transform")]
+        public Variable transformOut;
+
+        [Parameter(VariableType.Return, typeof(string), Name="Error Message")]
+        public Variable errorMessage;
+
+		 public override void OnInitializeDefaultData()
+        {
+             RegisterOutputTrigger("Exit");
+             RegisterOutputTrigger("Error");
+        }
+       
+        [EntryTrigger]
+        public void In()
+        {
+                bool betweenBrackets2 = true;
+                // A missing value and a non-LODGroup value both become null here.
+                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
+                if(!valinvarLODGroupIn_valinvar_nulltest)
+                {
+                        errorMessage.Value = "LODGroup is NULL";
+                        ActivateTrigger("Error");
+                        // The early return ensures that exactly one of Error or Exit fires.
+                        return;
+                }
+                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                {
+                        // This is reached only with a non-null group. The output is written before
+                        // Exit fires.
+                        transformOut.Value = (UnityEngine.Transform)LODGroupIn_valinvar.transform;
+                        ActivateTrigger();
+                }
+        }
+	}
+}

@@ -1,0 +1,57 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+	/// <summary>
+	/// Returns every component of the given Type on the LensFlare's GameObject and its children as
+	/// an array.
+	/// </summary>
+	[Obsolete]
+	[VisualLogicBlock("GetComponentsInChildren", "UnityEngine/LensFlare", ParentName = "[Inherited] LensFlare Do")]
+	[VisualLogicBlockDescription("LensFlare.GetComponentsInChildren()\r\n\r\nInput parameters:\r\n - LensFlare Instance (LensFlare)\r\n - t (Type)\r\n\r\nOutput parameters:\r\n - t (Type)\r\n - result (Component[])\r\n")]
+	public class LensFlareGetComponentsInChildrenDo : LogicBlock {
+		public Variable LensFlareIn;
+
+		// error output support - appear always
+		[Parameter(VariableType.Outcoming, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		[Parameter(VariableType.Incoming, typeof(System.Type), Name = "t")]
+		public Variable tIn;
+		  
+
+		[Parameter(VariableType.Outcoming, typeof(System.Type), Name = "t")]
+		public Variable tOut;
+
+		[Parameter(VariableType.Outcoming, typeof(UnityEngine.Component[]), Name = "result")]
+		public Variable result;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+		[EntryTrigger]
+		public void In () { 
+			// Wrong-typed or empty input becomes null here and goes to Error instead of throwing.
+			UnityEngine.LensFlare lensflare = (LensFlareIn.Value as UnityEngine.LensFlare);
+			if (lensflare == null)
+			{
+				errorMessage.Value = "LensFlare Instance is NULL";
+				ActivateTrigger ("Error");
+				return;
+			}
+	
+			// An empty array, not Error, is the outcome when nothing matches; the normal exit
+			// fires either way.
+			result.Value =lensflare.GetComponentsInChildren((System.Type)(tIn.Value));		
+			// The type is echoed only on success, so on Error the t output keeps its earlier
+			// value.
+			tOut.Value=(tIn.Value);
+			ActivateTrigger();		
+		}
+	}
+
+}

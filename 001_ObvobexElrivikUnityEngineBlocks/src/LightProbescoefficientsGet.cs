@@ -1,0 +1,42 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return coefficients (Single[]) property of LightProbes")]
+	[VisualLogicBlock("coefficients", "UnityEngine/LightProbes", ParentName = "LightProbes Get")]
+	public class LightProbescoefficientsGet : LogicBlock
+	{
+		public Variable LightProbesIn;
+		public Variable coefficientsOut;
+		[Parameter(VariableType.Value, typeof(String), Name = "Error Message")]
+		public Variable errorMessage;
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+			// The comparison with b0 is always true once p1 is true, so the else-if acts as a
+			// plain else.
+			bool b0 = true;
+			LightProbes p0 = LightProbesIn.Value as LightProbes;
+			bool p1 = p0 != null;
+			if (!p1)
+			{
+				errorMessage.Value = "LightProbes is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (p1 == b0)
+			{
+				// The coefficients are read on every activation. Nothing from an earlier run is
+				// reused.
+				coefficientsOut.Value = p0.coefficients;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+/// <summary>
+/// Reads receiveShadows, or fires Error with a message when no LineRenderer is given.
+/// </summary>
+[VisualLogicBlockDescription("Return receiveShadows (Boolean) property of LineRenderer")]
+	[VisualLogicBlock("receiveShadows", "UnityEngine/LineRenderer", ParentName = "[Inherited] LineRenderer Get")]	
+	public class LineRendererreceiveShadowsGet : LogicBlock {
+		public Variable LineRendererIn;
+		[Parameter(VariableType.OutputPin, typeof(System.Boolean), Name = "receiveShadows")]
+		public Variable receiveshadowsOut;
+        [Parameter(VariableType.OutputPin, typeof(System.String), Name = "Error Message")]
+        public Variable errorMessage;
+
+		public override void OnInitializeDefaultData() {
+    		base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			bool retbool = true;
+			// The as cast turns a missing or wrongly typed input into null, so it takes the Error
+			// path rather than throwing.
+			LineRenderer lr = LineRendererIn.Value as LineRenderer;
+
+			bool isLineRendererNotNull = lr != null;
+
+			if (isLineRendererNotNull == false) {
+				// The message is set before Error fires, so handlers on Error can read it.
+				this.errorMessage.Value = "LineRenderer is NULL";
+				base.ActivateTrigger("Error");
+				return;
+			}
+
+			if (isLineRendererNotNull == retbool) {
+				this.receiveshadowsOut.Value = lr.receiveShadows;
+				base.ActivateTrigger();
+				return;
+			}
+		}
+}
+}

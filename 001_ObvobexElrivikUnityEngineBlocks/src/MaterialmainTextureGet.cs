@@ -1,0 +1,73 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Return mainTexture (Texture) property of Material
+    /// </summary>
+    [VisualLogicBlockDescription("Return mainTexture (Texture) property of Material"),
+    VisualLogicBlock("mainTexture",
+        "UnityEngine/Material", ParentName = "Material Get")]
+    public class MaterialmainTextureGet : LogicBlock
+    {
+
+        /// <summary>
+        /// Material
+        /// </summary>
+        public Variable MaterialIn;
+        
+        /// <summary>
+        /// mainTexture
+        /// </summary>
+        public Variable maintextureOut;
+        
+        /// <summary>
+        /// Error Message (String)
+        /// </summary>
+        [Parameter(VariableType.Out, typeof(System.String), Name = "Error Message")]
+        public Variable errorMessage;
+
+
+        /// <summary>
+        /// Register input and output trigger
+        /// </summary>
+        public override void OnInitializeDefaultData()
+        {
+            // The bare ActivateTrigger() below fires Exit, which is why Exit is registered first.
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        /// <summary>
+        /// Entry trigger
+        /// </summary>
+        [EntryTrigger]
+        public void In()
+        {
+            bool TRUE = true;
+
+            // A missing or wrong-typed input becomes null and goes to Error.
+            UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
+
+            var temp = (obj0 != null);
+            if (!temp)
+            {
+                errorMessage.Value = "Material is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            // Always true after the early return.
+            if (temp == TRUE)
+            {
+                
+                 
+                // The output may be null when the material has no main texture; Exit still fires.
+                maintextureOut.Value = obj0.mainTexture; 
+				
+				ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockAttribute("animation", "UnityEngine/MeshFilter", ParentName="[Inherited] MeshFilter Get")]
+	[VisualLogicBlockDescriptionAttribute("Return animation (Animation) property of MeshFilter")]
+	[Obsolete]
+	public class MeshFilteranimationGet : LogicBlock
+	{
+		public Obvobex.Elrivik.Runtime.Variable MeshFilterIn;
+		[ParameterAttribute(VariableType.Out, typeof(Animation), Name = "animation")]
+		public Obvobex.Elrivik.Runtime.Variable animationOut;
+		[ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Obvobex.Elrivik.Runtime.Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			var three = true;
+			// A value that is not a MeshFilter becomes null through "as", so a wrong type takes
+			// the same Error path as an empty input.
+			MeshFilter MeshFilter0 = MeshFilterIn.Value as MeshFilter;
+			var five = MeshFilter0 != null;
+		if (!five) 
+		{
+			errorMessage.Value = "MeshFilter is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
+		else if (five == three) 
+		{
+			// The output is written before the trigger fires so that nodes run from it read the
+			// new value.
+			animationOut.Value = (UnityEngine.Animation) MeshFilter0.animation;
+			ActivateTrigger();
+			return;
+		}
+		}
+	}
+}

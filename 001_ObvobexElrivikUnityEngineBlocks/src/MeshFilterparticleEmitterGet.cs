@@ -1,0 +1,49 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescriptionAttribute("Return particleEmitter (ParticleEmitter) property of MeshFilter")]
+	[VisualLogicBlockAttribute("particleEmitter", "UnityEngine/MeshFilter", ParentName="[Inherited] MeshFilter Get")]
+	[Obsolete]
+	public class MeshFilterparticleEmitterGet : LogicBlock
+	{
+		public Obvobex.Elrivik.Runtime.Variable MeshFilterIn;
+		[ParameterAttribute(VariableType.Out, typeof(ParticleEmitter), Name = "particleEmitter")]
+		public Obvobex.Elrivik.Runtime.Variable particleemitterOut;
+		[ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Obvobex.Elrivik.Runtime.Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			// The names "Exit" and "Error" must match the strings used by ActivateTrigger calls.
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			var three = true;
+			// A value that is not a MeshFilter becomes null through "as", so a wrong type takes
+			// the same Error path as an empty input.
+			MeshFilter MeshFilter0 = MeshFilterIn.Value as MeshFilter;
+			var five = MeshFilter0 != null;
+		if (!five) 
+		{
+			errorMessage.Value = "MeshFilter is NULL";
+			ActivateTrigger("Error");
+			return;
+		}
+		else if (five == three) 
+		{
+			// The output is written before the trigger fires so that nodes run from it read the
+			// new value.
+			particleemitterOut.Value = (UnityEngine.ParticleEmitter) MeshFilter0.particleEmitter;
+			ActivateTrigger();
+			return;
+		}
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that writes the bone weights array of the incoming mesh and forwards the mesh.
+	/// </summary>
+	[VisualLogicBlockAttribute("boneWeights", "UnityEngine/Mesh", ParentName = "Mesh Set")]
+	[VisualLogicBlockDescriptionAttribute("Sets boneWeights (BoneWeight[]) property of Mesh")]
+	public class MeshboneWeightsSet : LogicBlock
+	{
+		
+		public Variable MeshIn;
+		
+		public Variable boneWeightsIn;
+		
+		public Variable MeshOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		
+		{
+			var trueChecked = true;
+			// Null and non-Mesh inputs both end up null here and take the error path.
+			var Case0 = MeshIn.Value as UnityEngine.Mesh;
+			var Case0_conditionValue = Case0 != null;
+			
+			// Returns before any write, so neither the mesh nor MeshOut changes on error.
+			if (!Case0_conditionValue)
+			{
+				errorMessage.Value = "Mesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (Case0_conditionValue == trueChecked)
+			{
+				// A BoneWeight[] or null is accepted. Any other type throws InvalidCastException.
+				Case0.boneWeights = (UnityEngine.BoneWeight[])boneWeightsIn.Value;
+				MeshOut.Value = Case0;
+				ActivateTrigger();
+			}
+		}
+	}
+}

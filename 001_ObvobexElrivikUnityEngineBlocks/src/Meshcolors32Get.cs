@@ -1,0 +1,51 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads the colors32 array of the incoming mesh.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute("Return colors32 (Color32[]) property of Mesh")]
+	[VisualLogicBlockAttribute("colors32", "UnityEngine/Mesh", ParentName = "Mesh Get")]
+	public class Meshcolors32Get : LogicBlock
+	{
+		
+		public Variable MeshIn;
+		
+		public Variable colors32Out;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		
+		{
+			var trueChecked = true;
+			// Null and non-Mesh inputs both end up null here and take the error path.
+			var Case0 = MeshIn.Value as UnityEngine.Mesh;
+			var Case0_conditionValue = Case0 != null;
+			
+			// On error, colors32Out keeps its previous value.
+			if (!Case0_conditionValue)
+			{
+				errorMessage.Value = "Mesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (Case0_conditionValue == trueChecked)
+			{
+				colors32Out.Value = Case0.colors32;
+				ActivateTrigger();
+			}
+		}
+	}
+}

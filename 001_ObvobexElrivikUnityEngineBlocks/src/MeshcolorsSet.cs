@@ -1,0 +1,58 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that writes the colors array of the incoming mesh, declared in the editor as a Color[]
+	/// input, and forwards the mesh.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute("Sets colors (Color[]) property of Mesh")]
+	[VisualLogicBlockAttribute("colors", "UnityEngine/Mesh", ParentName = "Mesh Set")]
+	public class MeshcolorsSet : LogicBlock
+	{
+		
+		public Variable MeshIn;
+
+		[Parameter(VariableType.In, typeof(UnityEngine.Color[]), Name = "colors")]
+		public Variable colorsIn;
+		
+		public Variable MeshOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		
+		{
+			var trueChecked = true;
+			// Null and non-Mesh inputs both end up null here and take the error path.
+			var Case0 = MeshIn.Value as UnityEngine.Mesh;
+			var Case0_conditionValue = Case0 != null;
+			
+			// Returns before any write, so neither the mesh nor MeshOut changes on error.
+			if (!Case0_conditionValue)
+			{
+				errorMessage.Value = "Mesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (Case0_conditionValue == trueChecked)
+			{
+				// A Color[] or null is accepted. A Color32[] is a different array type and throws
+				// InvalidCastException here.
+				Case0.colors = (UnityEngine.Color[])colorsIn.Value;
+				MeshOut.Value = Case0;
+				ActivateTrigger();
+			}
+		}
+	}
+}

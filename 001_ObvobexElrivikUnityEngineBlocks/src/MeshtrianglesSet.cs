@@ -1,0 +1,57 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that writes the triangle index array of the incoming mesh and forwards the mesh.
+	/// </summary>
+	[VisualLogicBlockAttribute("triangles", "UnityEngine/Mesh", ParentName = "Mesh Set")]
+	[VisualLogicBlockDescriptionAttribute("Sets triangles (Int32[]) property of Mesh")]
+	public class MeshtrianglesSet : LogicBlock
+	{
+		
+		public Variable MeshIn;
+		
+		public Variable trianglesIn;
+		
+		public Variable MeshOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		
+		{
+			var trueChecked = true;
+			// Null and non-Mesh inputs both end up null here and take the error path.
+			var Case0 = MeshIn.Value as UnityEngine.Mesh;
+			var Case0_conditionValue = Case0 != null;
+			
+			// Returns before any write, so neither the mesh nor MeshOut changes on error.
+			if (!Case0_conditionValue)
+			{
+				errorMessage.Value = "Mesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (Case0_conditionValue == trueChecked)
+			{
+				// Only an int[] or null casts. A long[] or a boxed list throws
+				// InvalidCastException.
+				Case0.triangles = (Int32[])trianglesIn.Value;
+				MeshOut.Value = Case0;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that writes the uv1 array of the incoming mesh and forwards the same mesh object.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute("Sets uv1 (Vector2[]) property of Mesh")]
+	[VisualLogicBlockAttribute("uv1", "UnityEngine/Mesh", ParentName = "Mesh Set")]
+	public class Meshuv1Set : LogicBlock
+	{
+		
+		public Variable MeshIn;
+		
+		public Variable uv1In;
+		
+		public Variable MeshOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		
+		{
+			var trueChecked = true;
+			// Unity overloads != for its objects, so a destroyed mesh also fails this check.
+			var Case0 = MeshIn.Value as UnityEngine.Mesh;
+			var Case0_conditionValue = Case0 != null;
+			
+			// Returns before any write, so neither the mesh nor MeshOut changes on error.
+			if (!Case0_conditionValue)
+			{
+				errorMessage.Value = "Mesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (Case0_conditionValue == trueChecked)
+			{
+				// The input must hold a Vector2[] or null. Any other type throws
+				// InvalidCastException.
+				Case0.uv1 = (UnityEngine.Vector2[])uv1In.Value;
+				MeshOut.Value = Case0;
+				ActivateTrigger();
+			}
+		}
+	}
+}

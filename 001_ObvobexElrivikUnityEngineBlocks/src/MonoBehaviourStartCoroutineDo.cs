@@ -1,0 +1,68 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("StartCoroutine", "UnityEngine/MonoBehaviour", ParentName = "MonoBehaviour Do")]
+	[VisualLogicBlockDescription(@"MonoBehaviour.StartCoroutine()
+
+Input parameters:
+ - MonoBehaviour Instance (MonoBehaviour)
+ - routine (IEnumerator)
+
+Output parameters:
+ - routine (IEnumerator)
+ - result (Coroutine)
+")]
+	public class MonoBehaviourStartCoroutineDo : LogicBlock
+	{
+		
+		// Input variables
+		public Variable MonoBehaviourIn;
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]			public Variable errorMessage;
+		public Variable routineIn;
+		
+		// Output variables
+		public Variable routineOut;
+		public Variable result;
+		
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		#region Entry triggers
+
+		[EntryTrigger]
+		public void In()
+		{
+			var component = MonoBehaviourIn.Value as MonoBehaviour;
+			Boolean flag = component != null;
+
+			if (!flag) {
+				errorMessage.Value = "MonoBehaviour Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+		// Read all variables
+		var localresult = component.StartCoroutine( (System.Collections.IEnumerator)routineIn.Value );
+		
+		// Calculation
+		
+		// Write all variables
+		result.Value = localresult;
+		routineOut.Value = routineIn.Value;
+		
+		// Activate the Output Trigger
+		ActivateTrigger();
+		}
+
+		#endregion Entry triggers
+		
+		// Custom implementation/attribute fields start
+		// Custom implementation/attribute fields stop		
+	}
+}

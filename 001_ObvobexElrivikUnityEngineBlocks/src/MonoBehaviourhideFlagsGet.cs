@@ -1,0 +1,63 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("hideFlags", "UnityEngine/MonoBehaviour", ParentName = "[Inherited] MonoBehaviour Get")]
+	[VisualLogicBlockDescription("Return hideFlags (HideFlags) property of MonoBehaviour")]
+	[Obsolete]
+	public class MonoBehaviourhideFlagsGet : LogicBlock
+	{
+		
+		// Input variables
+		public Variable MonoBehaviourIn;
+		
+		// Output variables
+		[Parameter(VariableType.Output, typeof(HideFlags), Name = "hideFlags")]			public Variable hideflagsOut;
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]			public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		#region Entry triggers
+
+		[EntryTrigger]
+		public void In()
+		{
+			const Boolean OKx = true;
+
+			var component = MonoBehaviourIn.Value as MonoBehaviour;
+			Boolean flag = component != null;
+
+			if (!flag) {
+				errorMessage.Value = "MonoBehaviour is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (flag == OKx) {
+
+		// Read all variables
+		var localMonoBehaviourOut = component.hideFlags;
+		
+		// Calculation
+		
+		// Write all variables
+		hideflagsOut.Value = localMonoBehaviourOut;
+		
+		// Activate the Output Trigger
+		ActivateTrigger();
+
+			}
+		}
+
+		#endregion Entry triggers
+		
+		// Custom implementation/attribute fields start
+		// Custom implementation/attribute fields stop		
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("tag", "UnityEngine/MonoBehaviour", ParentName = "[Inherited] MonoBehaviour Set")]
+	[VisualLogicBlockDescription("Sets tag (String) property of MonoBehaviour")]
+	[Obsolete]
+	public class MonoBehaviourtagSet : LogicBlock
+	{
+		
+		// Input variables
+		public Variable MonoBehaviourIn;
+		[Parameter(VariableType.Input, typeof(String), Name = "tag")]			public Variable tagIn;
+		
+		// Output variables
+		public Variable MonoBehaviourOut;
+		[Parameter(VariableType.Output, typeof(String), Name = "Error Message")]			public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		#region Entry triggers
+
+		[EntryTrigger]
+		public void In()
+		{
+			const Boolean OKx = true;
+
+			var component = MonoBehaviourIn.Value as MonoBehaviour;
+			Boolean flag = component != null;
+
+			if (!flag) {
+				errorMessage.Value = "MonoBehaviour is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (flag == OKx) {
+
+		// Read all variables
+		var localMonoBehaviourOut = component;
+		
+		// Calculation
+		component.tag = (String)tagIn.Value;
+		
+		// Write all variables
+		MonoBehaviourOut.Value = localMonoBehaviourOut;
+		
+		// Activate the Output Trigger
+		ActivateTrigger();
+
+			}
+		}
+
+		#endregion Entry triggers
+		
+		// Custom implementation/attribute fields start
+		// Custom implementation/attribute fields stop		
+	}
+}

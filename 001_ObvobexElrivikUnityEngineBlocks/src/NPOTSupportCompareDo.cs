@@ -1,0 +1,41 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("Compare",
+    path: "UnityEngine/[Enumerations]/NPOTSupport",
+    ParentName = "NPOTSupport Do")]
+	[VisualLogicBlockDescription(
+	@"Compares the two NPOTSupport enumerations")]        
+    public class NPOTSupportCompareDo : LogicBlock
+    {
+        public Variable lhs;
+        public Variable rhs;
+        [Parameter(VariableType.Ingoing, typeof(System.Boolean), Name = "result")]
+        public Variable result;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("TRUE");
+            RegisterOutputTrigger("FALSE");
+        }		
+
+	    [EntryTrigger]
+        public void In()
+        {
+            // Both inputs are unboxed to the enum, so a null or other-typed input throws here
+            // instead of going to FALSE.
+            result.Value = ((UnityEngine.NPOTSupport)lhs.Value == (UnityEngine.NPOTSupport)rhs.Value);           
+                    
+            if ((bool)result.Value)
+            {
+                ActivateTrigger();
+            }
+            else
+            {
+                ActivateTrigger("FALSE");
+            }
+        }
+    }
+}

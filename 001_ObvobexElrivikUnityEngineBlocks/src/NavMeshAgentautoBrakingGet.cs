@@ -1,0 +1,46 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("autoBraking", "UnityEngine/NavMeshAgent", ParentName = "NavMeshAgent Get")]
+	[VisualLogicBlockDescription("Return autoBraking (Boolean) property of NavMeshAgent")]
+	public class NavMeshAgentautoBrakingGet : LogicBlock
+	{
+		public Variable NavMeshAgentIn;
+
+		public Variable autobrakingOut;
+		
+		[Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+	    	// A missing or wrong-typed input gives null here, and the block then fires Error.
+	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var condition1 = point != null;
+	    	if (condition1 != true) 
+	    	{
+	    	    errorMessage.Value = "NavMeshAgent is NULL";
+	    	    ActivateTrigger("Error");
+	    	    return;
+	    	}
+	    	if (condition1 == true) 
+	    	{
+	    	    // The bool is boxed, so the output is a snapshot of the value at this call.
+	    	    autobrakingOut.Value = point.autoBraking;
+	    	    ActivateTrigger();
+	    	}
+
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Sets autoBraking (Boolean) property of NavMeshAgent")]
+	[VisualLogicBlock("autoBraking", "UnityEngine/NavMeshAgent", ParentName = "NavMeshAgent Set")]
+	public class NavMeshAgentautoBrakingSet : LogicBlock
+	{
+		public Variable NavMeshAgentIn;
+        
+		public Variable autoBrakingIn;
+        
+		public Variable NavMeshAgentOut;
+        
+				
+		[Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+	    	// The "as" cast gives null for a missing input or one of another type, and either one
+	    	// goes to Error.
+	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var condition1 = point != null;
+	    	if (condition1 != true) 
+	    	{
+	    	    errorMessage.Value = "NavMeshAgent is NULL";
+	    	    ActivateTrigger("Error");
+	    	    return;
+	    	}
+	    	if (condition1 == true) 
+	    	{
+	    	    // The unboxing cast throws if the input is null or not a bool, so no output is set
+	    	    // and Exit does not fire.
+	    	    point.autoBraking = (bool)autoBrakingIn.Value;
+	    	    // Passes the same agent on so Set blocks can be chained.
+	    	    NavMeshAgentOut.Value = point;
+	    	    ActivateTrigger();
+	    	}
+
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("autoTraverseOffMeshLink", "UnityEngine/NavMeshAgent", ParentName = "NavMeshAgent Set")]
+	[VisualLogicBlockDescription("Sets autoTraverseOffMeshLink (Boolean) property of NavMeshAgent")]
+	public class NavMeshAgentautoTraverseOffMeshLinkSet : LogicBlock
+	{
+		public Variable NavMeshAgentIn;
+        
+		public Variable autoTraverseOffMeshLinkIn;
+        
+		public Variable NavMeshAgentOut;
+        
+				
+		[Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+	    	// A null input or a value of another type gives null here, so the setter is never
+	    	// reached without an agent.
+	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var condition1 = point != null;
+	    	if (condition1 != true) 
+	    	{
+	    	    errorMessage.Value = "NavMeshAgent is NULL";
+	    	    ActivateTrigger("Error");
+	    	    return;
+	    	}
+	    	if (condition1 == true) 
+	    	{
+	    	    // The unboxing cast needs a boxed bool: a null or another type throws before the
+	    	    // output is set or Exit fires.
+	    	    point.autoTraverseOffMeshLink = (bool)autoTraverseOffMeshLinkIn.Value;
+	    	    // Passes the same agent on so Set blocks can be chained.
+	    	    NavMeshAgentOut.Value = point;
+	    	    ActivateTrigger();
+	    	}
+
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return baseOffset (Single) property of NavMeshAgent")]
+	[VisualLogicBlock("baseOffset", "UnityEngine/NavMeshAgent", ParentName = "NavMeshAgent Get")]
+	public class NavMeshAgentbaseOffsetGet : LogicBlock
+	{
+		public Variable NavMeshAgentIn;
+
+		public Variable baseoffsetOut;
+		
+		[Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+	    	// A null or wrong-typed input gives null here and routes to Error, so Exit never fires
+	    	// without an agent.
+	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var condition1 = point != null;
+	    	if (condition1 != true) 
+	    	{
+	    	    errorMessage.Value = "NavMeshAgent is NULL";
+	    	    ActivateTrigger("Error");
+	    	    return;
+	    	}
+	    	if (condition1 == true) 
+	    	{
+	    	    // The float is boxed, so readers have to unbox it as float.
+	    	    baseoffsetOut.Value = point.baseOffset;
+	    	    ActivateTrigger();
+	    	}
+
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return nextOffMeshLinkData (OffMeshLinkData) property of NavMeshAgent")]
+	[VisualLogicBlock("nextOffMeshLinkData", "UnityEngine/NavMeshAgent", ParentName = "NavMeshAgent Get")]
+	public class NavMeshAgentnextOffMeshLinkDataGet : LogicBlock
+	{
+		public Variable NavMeshAgentIn;
+
+		public Variable nextoffmeshlinkdataOut;
+		
+		[Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+	    	// The "as" cast turns a missing input or one of another type into null, and the Error
+	    	// trigger handles it.
+	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var condition1 = point != null;
+	    	if (condition1 != true) 
+	    	{
+	    	    errorMessage.Value = "NavMeshAgent is NULL";
+	    	    ActivateTrigger("Error");
+	    	    return;
+	    	}
+	    	if (condition1 == true) 
+	    	{
+	    	    // OffMeshLinkData is a struct, so downstream blocks get a boxed copy taken at this
+	    	    // call.
+	    	    nextoffmeshlinkdataOut.Value = point.nextOffMeshLinkData;
+	    	    ActivateTrigger();
+	    	}
+
+		}
+	}
+}

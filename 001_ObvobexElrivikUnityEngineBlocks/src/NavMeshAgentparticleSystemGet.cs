@@ -1,0 +1,49 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	using Obvobex.Elrivik.Runtime;
+	using UnityEngine;
+
+	/// <summary>
+	/// Reads the particleSystem of the agent's GameObject through Component. This one has no
+	/// obsolete mark.
+	/// </summary>
+	[VisualLogicBlockDescriptionAttribute("Return particleSystem (ParticleSystem) property of NavMeshAgent")]
+	[VisualLogicBlockAttribute("particleSystem", "UnityEngine/NavMeshAgent", ParentName = "[Inherited] NavMeshAgent Get")]
+	public class NavMeshAgentparticleSystemGet : LogicBlock
+	{
+		public Variable NavMeshAgentIn;
+		
+		[ParameterAttribute(VariableType.OutputProperty, typeof(UnityEngine.ParticleSystem), Name="particleSystem")]
+		public Variable particlesystemOut;
+		
+		[ParameterAttribute(VariableType.OutputProperty, typeof(string), Name="Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			bool __validCheckFlag__ = true;
+			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool _nm_ValidCheck = nmInstance != null;
+			// A null agent, whether unset or of the wrong type, fills the message and fires Error.
+			// The output keeps its earlier value.
+			if (_nm_ValidCheck == false)
+			{
+				errorMessage.Value = "NavMeshAgent is NULL";
+				this.ActivateTrigger ("Error");
+				return ;
+			}
+			// The property read happens only for a valid agent, since the null case returned
+			// above.
+			if (_nm_ValidCheck == __validCheckFlag__) {particlesystemOut.Value = (nmInstance as Component).particleSystem;
+			this.ActivateTrigger ();
+			}
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Parent search without includeInactive, so Unity's default applies to inactive parents.
+	/// </summary>
+	[VisualLogicBlock("GetComponentsInParent", "UnityEngine/NavMeshObstacle", 
+		ParentName="[Inherited] NavMeshObstacle Do")]
+	[VisualLogicBlockDescription(@"NavMeshObstacle.GetComponentsInParent()
+
+Input parameters:
+ - NavMeshObstacle Instance (NavMeshObstacle)
+ - t (Type)
+
+Output parameters:
+ - t (Type)
+ - result (Component[])
+")]
+	[Obsolete]
+	public class NavMeshObstacleGetComponentsInParentDo : LogicBlock
+	{
+
+		[Parameter(VariableType.Input, typeof(NavMeshObstacle), Name="NavMeshObstacle Instance")]
+		public Variable NavMeshObstacleIn;
+
+		[Parameter(VariableType.Output, typeof(string), Name="Error Message")]
+		public Variable errorMessage;
+
+		[Parameter(VariableType.Input, typeof(Type), Name="t")]
+		public Variable tIn;
+
+		[Parameter(VariableType.Output, typeof(Type), Name="t")]
+		public Variable tOut;
+
+		[Parameter(VariableType.Output, typeof(Component[]), Name="result")]
+		public Variable result;
+
+
+		public override void OnInitializeDefaultData(){
+
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In(){
+			var objIn = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			if(objIn == null)
+			{
+				errorMessage.Value = "NavMeshObstacle Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			// An empty array means no match. The result is only written when the obstacle is
+			// non-null.
+			result.Value = objIn.GetComponentsInParent((Type)tIn.Value);
+			tOut.Value = tIn.Value;
+			ActivateTrigger();
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+  /// <summary>
+  /// Smallest SendMessageUpwards overload: only the method name, so the receiver is called with no
+  /// argument.
+  /// </summary>
+  [VisualLogicBlock("SendMessageUpwards", "UnityEngine/NavMeshObstacle", ParentName = "[Inherited] NavMeshObstacle Do")]
+  [VisualLogicBlockDescription(
+      "NavMeshObstacle.SendMessageUpwards()\r\n\r\nInput parameters:\r\n - NavMeshObstacle Instance (NavMeshObstacle)\r\n - methodName (String)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n")]
+  [Obsolete]
+  public class NavMeshObstacleSendMessageUpwardsDo2 : LogicBlock
+  {
+    [Parameter(VariableType.In, typeof (NavMeshObstacle), Name = "NavMeshObstacle Instance")]
+    public Variable NavMeshObstacleIn;
+    [Parameter(VariableType.Out, typeof (string), Name = "Error Message")]
+    public Variable errorMessage;
+    [Parameter(VariableType.In, typeof (string), Name = "methodName")]
+    public Variable methodNameIn;
+    [Parameter(VariableType.Out, typeof (string), Name = "methodName")]
+    public Variable methodNameOut;
+    [Parameter(VariableType.Out, typeof (NavMeshObstacle), Name = "NavMeshObstacle")]
+    public Variable result;
+
+    public override void OnInitializeDefaultData()
+    {
+      this.RegisterOutputTrigger("Exit");
+      this.RegisterOutputTrigger("Error");
+    }
+
+    [EntryTrigger]
+    public void In()
+    {
+      NavMeshObstacle navMeshObstacleIn = this.NavMeshObstacleIn.Value as NavMeshObstacle;
+      // A missing or destroyed component goes to Error and no message is sent.
+      if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
+      {
+        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.ActivateTrigger("Error");
+      }
+      else
+      {
+        ((Component) navMeshObstacleIn).SendMessageUpwards((string) this.methodNameIn.Value);
+        this.methodNameOut.Value = this.methodNameIn.Value;
+        // The instance is passed on so later blocks can chain on it.
+        this.result.Value = (object) navMeshObstacleIn;
+        this.ActivateTrigger();
+      }
+    }
+  }
+}

@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads carvingMoveThreshold as a Single. The output field name is spelled in lower
+	/// case, but the pin is still shown as "carvingMoveThreshold".
+	/// </summary>
+	[VisualLogicBlock("carvingMoveThreshold", "UnityEngine/NavMeshObstacle", ParentName = "NavMeshObstacle Get")]
+	[VisualLogicBlockDescriptionAttribute("Return carvingMoveThreshold (Single) property of NavMeshObstacle")]
+	public class NavMeshObstaclecarvingMoveThresholdGet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+		[Parameter(VariableType.InputVariable, typeof(UnityEngine.NavMeshObstacle), Name = "NavMeshObstacle")]
+		public Variable NavMeshObstacleIn;
+
+
+		[Parameter(VariableType.OutputVariable, typeof(System.Single), Name = "carvingMoveThreshold")]
+		public Variable carvingmovethresholdOut;
+		[Parameter(VariableType.OutputVariable, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			const bool expectedTestResult = true;
+			// The "as" cast gives null for a missing input and also for an object of another type,
+			// so both go to the Error trigger.
+			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool testResult = _NavMeshObstacle != null;
+			if (testResult == false)
+			{
+				// On error the threshold output is not written and keeps its earlier value.
+				errorMessage.Value = "NavMeshObstacle is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (testResult == expectedTestResult)
+			{
+				carvingmovethresholdOut.Value = _NavMeshObstacle.carvingMoveThreshold;
+				ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

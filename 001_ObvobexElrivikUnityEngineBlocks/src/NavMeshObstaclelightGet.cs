@@ -1,0 +1,57 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads the inherited light property. It is marked Obsolete, so references to it
+	/// produce warnings.
+	/// </summary>
+	[VisualLogicBlock("light", "UnityEngine/NavMeshObstacle", ParentName = "[Inherited] NavMeshObstacle Get")]
+	[Obsolete]
+	[VisualLogicBlockDescriptionAttribute("Return light (Light) property of NavMeshObstacle")]
+	public class NavMeshObstaclelightGet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+		[Parameter(VariableType.InputVariable, typeof(UnityEngine.NavMeshObstacle), Name = "NavMeshObstacle")]
+		public Variable NavMeshObstacleIn;
+
+
+		[Parameter(VariableType.OutputVariable, typeof(UnityEngine.Light), Name = "light")]
+		public Variable lightOut;
+		[Parameter(VariableType.OutputVariable, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			const bool expectedTestResult = true;
+			// The "as" cast gives null for a missing input and also for an object of another type,
+			// so both go to the Error trigger.
+			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool testResult = _NavMeshObstacle != null;
+			if (testResult == false)
+			{
+				// On error lightOut is not written and keeps its earlier value.
+				errorMessage.Value = "NavMeshObstacle is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+			if (testResult == expectedTestResult)
+			{
+				// Whatever the property returns, including null, goes out on Exit. Only a missing
+				// obstacle leads to Error.
+				lightOut.Value = _NavMeshObstacle.light;
+				ActivateTrigger();
+				return;
+			}
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads NetworkView.isMine as a Boolean.
+    /// </summary>
+    [VisualLogicBlockAttribute("isMine", "UnityEngine/NetworkView", ParentName = "NetworkView Get")]
+    [VisualLogicBlockDescriptionAttribute("Return isMine (Boolean) property of NetworkView")]
+    public class NetworkViewisMineGet : LogicBlock
+    {
+        public Variable NetworkViewIn;
+        public Variable ismineOut;
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool bool0 = true;
+            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
+            bool bool2 = networkview1 != null;
+            if(!bool2)
+            {
+                errorMessage.Value = ("NetworkView is NULL");
+                ActivateTrigger("Error");
+                return;
+            }
+            else if(bool2 == bool0)
+            {
+                bool bool3 = networkview1.isMine;
+                // The value is boxed as a bool, and it is written only when the view is not null.
+                ismineOut.Value = bool3;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads NetworkView.owner and sends it on as a NetworkPlayer.
+    /// </summary>
+    [VisualLogicBlockDescriptionAttribute("Return owner (NetworkPlayer) property of NetworkView")]
+    [VisualLogicBlockAttribute("owner", "UnityEngine/NetworkView", ParentName = "NetworkView Get")]
+    public class NetworkViewownerGet : LogicBlock
+    {
+        public Variable NetworkViewIn;
+        public Variable ownerOut;
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool bool0 = true;
+            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
+            bool bool2 = networkview1 != null;
+            if(!bool2)
+            {
+                errorMessage.Value = ("NetworkView is NULL");
+                ActivateTrigger("Error");
+                return;
+            }
+            else if(bool2 == bool0)
+            {
+                NetworkPlayer networkplayer3 = networkview1.owner;
+                // NetworkPlayer is a struct, so the output holds a boxed copy taken at the moment
+                // this block fires.
+                ownerOut.Value = networkplayer3;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}

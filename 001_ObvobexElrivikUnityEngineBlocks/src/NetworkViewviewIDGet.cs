@@ -1,0 +1,47 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads NetworkView.viewID and sends it on as a NetworkViewID.
+    /// </summary>
+    [VisualLogicBlockDescriptionAttribute("Return viewID (NetworkViewID) property of NetworkView")]
+    [VisualLogicBlockAttribute("viewID", "UnityEngine/NetworkView", ParentName = "NetworkView Get")]
+    public class NetworkViewviewIDGet : LogicBlock
+    {
+        public Variable NetworkViewIn;
+        public Variable viewidOut;
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool bool0 = true;
+            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
+            bool bool2 = networkview1 != null;
+            if(!bool2)
+            {
+                errorMessage.Value = ("NetworkView is NULL");
+                ActivateTrigger("Error");
+                return;
+            }
+            else if(bool2 == bool0)
+            {
+                NetworkViewID networkviewid3 = networkview1.viewID;
+                // NetworkViewID is a struct, so the output holds a boxed copy. Later changes to
+                // the view do not show up in it.
+                viewidOut.Value = networkviewid3;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// The "as" cast turns a wrongly typed input into null, which is routed to Error rather than
+	/// throwing.
+	/// </summary>
+	[VisualLogicBlock("name", "UnityEngine/Object", ParentName = "Object Get")]
+	[VisualLogicBlockDescription("Return name (String) property of UnityEngine.Object")]
+	public class ObjectnameGet : LogicBlock
+	{
+		[Parameter(VariableType.Out, typeof(string), Name = "name")]
+		public Variable nameOut;
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		public Variable ObjectIn;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			Boolean truth = true;
+			var object_1 = ObjectIn.Value as UnityEngine.Object;
+			// UnityEngine.Object overrides !=, so an object that has been destroyed also compares
+			// equal to null and goes to Error.
+			if ((Boolean)(object_1 != null) == truth)
+			{
+				nameOut.Value = object_1.name;
+				ActivateTrigger();
+			}
+			else if((Boolean)(object_1 != null) != truth)
+			{
+				errorMessage.Value = "Object is NULL";
+				ActivateTrigger("Error");
+			}
+		}
+	}
+	[VisualLogicBlock("name", "UnityEngine/Object", ParentName = "Object Set")]
+	[VisualLogicBlockDescription("Sets name (String) property of UnityEngine.Object")]
+	public class ObjectnameSet : LogicBlock
+	{
+		[Parameter(VariableType.In, typeof(string), Name = "name")]
+		public Variable nameIn;
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		public Variable ObjectIn;
+		public Variable ObjectOut;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			Boolean truth = true;
+			var object_1 = ObjectIn.Value as UnityEngine.Object;
+			if ((Boolean)(object_1 != null) == truth)
+			{
+				// A null name input reaches the setter unchanged; only a null object is caught.
+				object_1.name = (String)nameIn.Value;
+				// Passing out the same reference lets later blocks keep working on the renamed
+				// object.
+				ObjectOut.Value = object_1;
+				ActivateTrigger();
+			}
+			else if((Boolean)(object_1 != null) != truth)
+			{
+				errorMessage.Value = "Object is NULL";
+				ActivateTrigger("Error");
+			}
+		}
+	}
+	[VisualLogicBlock("hideFlags", "UnityEngine/Object", ParentName = "Object Get")]
+	[VisualLogicBlockDescription("Return hideFlags (HideFlags) property of UnityEngine.Object")]
+	public class ObjecthideFlagsGet : LogicBlock
+	{
+		[Parameter(VariableType.Out, typeof(HideFlags), Name = "hideFlags")]
+		public Variable hideflagsOut;
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		public Variable ObjectIn;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			Boolean truth = true;
+			var object_1 = ObjectIn.Value as UnityEngine.Object;
+			if ((Boolean)(object_1 != null) == truth)
+			{
+				// Read only after the null check, so an Error leaves the previous output value in
+				// place.
+				hideflagsOut.Value = object_1.hideFlags;
+				ActivateTrigger();
+			}
+			else if((Boolean)(object_1 != null) != truth)
+			{
+				errorMessage.Value = "Object is NULL";
+				ActivateTrigger("Error");
+			}
+		}
+	}
+}

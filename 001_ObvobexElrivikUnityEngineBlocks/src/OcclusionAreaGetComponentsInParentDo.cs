@@ -1,0 +1,64 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that collects every component of type t on the occlusion area and its parents.
+	/// </summary>
+	[VisualLogicBlock("GetComponentsInParent", "UnityEngine/OcclusionArea", ParentName = "[Inherited] OcclusionArea Do")]
+    [VisualLogicBlockDescription(@"OcclusionArea.GetComponentsInParent()
+
+Input parameters:
+ - OcclusionArea Instance (OcclusionArea)
+ - t (Type)
+
+Output parameters:
+ - t (Type)
+ - result (Component[])
+")]
+    [Obsolete]
+	public class OcclusionAreaGetComponentsInParentDo : LogicBlock
+	{
+		public Variable OcclusionAreaIn;
+		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		[Parameter(VariableType.Input, typeof(Type), Name = "t")]
+		public Variable tIn;
+		[Parameter(VariableType.Output, typeof(Type), Name = "t")]
+		public Variable tOut;
+
+		[Parameter(VariableType.Output, typeof(Component[]), Name = "result")]
+		public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// "as" turns both a missing value and a value of the wrong type into null, so either
+			// one fires Error.
+			var OcclusionAreaInValue = OcclusionAreaIn.Value as OcclusionArea;
+			// Unity's overloaded equality also counts a destroyed object as null, so it fires
+			// Error too.
+			if (OcclusionAreaInValue == null)
+			{
+				errorMessage.Value = "OcclusionArea Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			// The lookup runs before the pass-through, so an exception here leaves every output
+			// unchanged.
+			result.Value = OcclusionAreaInValue.GetComponentsInParent((Type)tIn.Value);
+			tOut.Value = tIn.Value;
+
+			ActivateTrigger();
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlockAttribute("animation", "UnityEngine/OcclusionPortal", ParentName = "[Inherited] OcclusionPortal Get")]
+    [VisualLogicBlockDescription("Return animation (Animation) property of OcclusionPortal")]
+    [System.Obsolete]
+	public class OcclusionPortalanimationGet : LogicBlock
+	{
+		/// <summary>
+		/// Input values of any other type are read as null by the cast in In().
+		/// </summary>
+		public Variable OcclusionPortalIn;
+
+        [Parameter(VariableType.Output, typeof(UnityEngine.Animation), Name = "animation")]
+		public Variable animationOut;
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+			
+		}
+		
+		
+        [EntryTrigger()]
+		public void In()
+		{
+			bool expected = true;			
+			UnityEngine.OcclusionPortal occlusionportalT = OcclusionPortalIn.Value as UnityEngine.OcclusionPortal;
+			
+			// Casting to UnityEngine.Object makes the check use Unity's overloaded equality, so
+			// destroyed portals also take the Error path.
+			bool hasPortal = ((UnityEngine.Object) occlusionportalT != (UnityEngine.Object)  null);
+			
+			if ( ! hasPortal )
+			{
+				this.errorMessage.Value = "OcclusionPortal is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+			else if (hasPortal == expected)
+			{
+				// The value is passed through as returned, and the output is written only on the
+				// success path.
+				this.animationOut.Value = occlusionportalT.animation;
+				
+			
+				this.ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Marked obsolete; reads the AudioSource beside the animator through the inherited audio
+	/// member. Output is set only on success.
+	/// </summary>
+	[Obsolete, VisualLogicBlockDescription("Return audio (AudioSource) property of ParticleAnimator"), VisualLogicBlock("audio", "UnityEngine/ParticleAnimator", ParentName = "[Inherited] ParticleAnimator Get")]
+	public class ParticleAnimatoraudioGet : LogicBlock
+	{
+		#region Declarations
+		public Variable ParticleAnimatorIn;
+		[Parameter(VariableType.UnspecifiedInput, typeof(AudioSource), Name = "audio")]
+		public Variable audioOut;
+		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion //Declarations
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		//Inputs
+		#region In
+		[EntryTrigger]
+		public void In()
+		{
+			const bool kValid = true;
+
+			// The as-cast maps null and foreign-typed inputs alike to null, which fires Error.
+			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = Ref_ParticleAnimator != null;
+			if (!valid)
+			{
+				errorMessage.Value = "ParticleAnimator is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (valid == kValid)
+			{
+				// No AudioSource yields a null output that still leaves through Exit.
+				audioOut.Value = Ref_ParticleAnimator.audio;
+
+				ActivateTrigger();
+			}
+		}
+		#endregion In
+
+	}
+}

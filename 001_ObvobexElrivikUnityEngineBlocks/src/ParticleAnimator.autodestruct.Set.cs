@@ -1,0 +1,59 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Node that writes the autodestruct flag on a supplied ParticleAnimator and passes the
+	/// animator on for chaining.
+	/// </summary>
+	[VisualLogicBlock("autodestruct", "UnityEngine/ParticleAnimator", ParentName = "ParticleAnimator Set")]
+	[VisualLogicBlockDescription("Sets autodestruct (Boolean) property of ParticleAnimator")]
+	public class ParticleAnimatorautodestructSet : LogicBlock
+	{
+		#region Declarations
+		public Variable ParticleAnimatorIn;
+		public Variable autodestructIn;
+		public Variable ParticleAnimatorOut;
+		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion //Declarations
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		//Inputs
+		#region In
+		[EntryTrigger]
+		public void In()
+		{
+			const bool kValid = true;
+
+			// A null or wrongly typed input becomes null, so the flag is left as it was and Error
+			// fires.
+			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = Ref_ParticleAnimator != null;
+			if (!valid)
+			{
+				errorMessage.Value = "ParticleAnimator is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (valid == kValid)
+			{
+				// The unboxing cast throws unless the input holds a bool; a null input throws too,
+				// outside the Error path.
+				Ref_ParticleAnimator.autodestruct = (System.Boolean) autodestructIn.Value;
+				
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+
+				ActivateTrigger();
+			}
+		}
+		#endregion In
+
+	}
+}

@@ -1,0 +1,57 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Node that writes the colorAnimation array on a supplied ParticleAnimator and outputs the
+	/// same animator for chaining.
+	/// </summary>
+	[VisualLogicBlockDescription("Sets colorAnimation (Color[]) property of ParticleAnimator")]
+	[VisualLogicBlock("colorAnimation", "UnityEngine/ParticleAnimator", ParentName = "ParticleAnimator Set")]
+	public class ParticleAnimatorcolorAnimationSet : LogicBlock
+	{
+		#region Declarations
+		public Variable ParticleAnimatorIn;
+		public Variable colorAnimationIn;
+		public Variable ParticleAnimatorOut;
+		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion //Declarations
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		//Inputs
+		#region In
+		[EntryTrigger]
+		public void In()
+		{
+			const bool kValid = true;
+
+			// A null or non-animator input fails here and fires Error, so nothing is assigned.
+			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = Ref_ParticleAnimator != null;
+			if (!valid)
+			{
+				errorMessage.Value = "ParticleAnimator is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (valid == kValid)
+			{
+				// A reference cast: a null input passes through as null, and an input that is not
+				// a Color array throws.
+				Ref_ParticleAnimator.colorAnimation = (UnityEngine.Color[]) colorAnimationIn.Value;
+				
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+
+				ActivateTrigger();
+			}
+		}
+		#endregion In
+
+	}
+}

@@ -1,0 +1,57 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using System;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Marked obsolete; reads the ConstantForce component on the animator's GameObject. Output is
+	/// set only when an animator is supplied.
+	/// </summary>
+	[Obsolete, VisualLogicBlockDescription("Return constantForce (ConstantForce) property of ParticleAnimator"), VisualLogicBlock("constantForce", "UnityEngine/ParticleAnimator", ParentName = "[Inherited] ParticleAnimator Get")]
+	public class ParticleAnimatorconstantForceGet : LogicBlock
+	{
+		#region Declarations
+		public Variable ParticleAnimatorIn;
+		[Parameter(VariableType.UnspecifiedInput, typeof(ConstantForce), Name = "constantForce")]
+		public Variable constantforceOut;
+		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion //Declarations
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		//Inputs
+		#region In
+		[EntryTrigger]
+		public void In()
+		{
+			const bool kValid = true;
+
+			// Null or wrongly typed input becomes null, so Error fires and the output keeps its
+			// earlier value.
+			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = Ref_ParticleAnimator != null;
+			if (!valid)
+			{
+				errorMessage.Value = "ParticleAnimator is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (valid == kValid)
+			{
+				// A missing ConstantForce component yields null and still fires Exit; only a
+				// missing animator counts as an error.
+				constantforceOut.Value = Ref_ParticleAnimator.constantForce;
+
+				ActivateTrigger();
+			}
+		}
+		#endregion In
+
+	}
+}

@@ -1,0 +1,55 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the Rigidbody2D next to the animator through the inherited member. Unlike its siblings
+	/// it is not marked obsolete.
+	/// </summary>
+	[VisualLogicBlockDescription("Return rigidbody2D (Rigidbody2D) property of ParticleAnimator"), VisualLogicBlock("rigidbody2D", "UnityEngine/ParticleAnimator", ParentName = "[Inherited] ParticleAnimator Get")]
+	public class ParticleAnimatorrigidbody2DGet : LogicBlock
+	{
+		#region Declarations
+		public Variable ParticleAnimatorIn;
+		[Parameter(VariableType.UnspecifiedInput, typeof(Rigidbody2D), Name = "rigidbody2D")]
+		public Variable rigidbody2dOut;
+		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion //Declarations
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		//Inputs
+		#region In
+		[EntryTrigger]
+		public void In()
+		{
+			const bool kValid = true;
+
+			// Missing or wrongly typed input becomes null and fires Error.
+			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = Ref_ParticleAnimator != null;
+			if (!valid)
+			{
+				errorMessage.Value = "ParticleAnimator is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (valid == kValid)
+			{
+				// A null result, meaning no Rigidbody2D, still goes out through Exit; only a
+				// missing animator raises Error.
+				rigidbody2dOut.Value = Ref_ParticleAnimator.rigidbody2D;
+
+				ActivateTrigger();
+			}
+		}
+		#endregion In
+
+	}
+}

@@ -1,0 +1,58 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Node that writes rndForce on a supplied ParticleAnimator and passes the same animator on, so
+	/// further Set nodes can be chained after it.
+	/// </summary>
+	[VisualLogicBlock("rndForce", "UnityEngine/ParticleAnimator", ParentName = "ParticleAnimator Set")]
+	[VisualLogicBlockDescription("Sets rndForce (Vector3) property of ParticleAnimator")]
+	public class ParticleAnimatorrndForceSet : LogicBlock
+	{
+		#region Declarations
+		public Variable ParticleAnimatorIn;
+		public Variable rndForceIn;
+		public Variable ParticleAnimatorOut;
+		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion //Declarations
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		//Inputs
+		#region In
+		[EntryTrigger]
+		public void In()
+		{
+			const bool kValid = true;
+
+			// The as-cast yields null for a missing input and for any object that is not a
+			// ParticleAnimator, so both take the Error path.
+			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = Ref_ParticleAnimator != null;
+			if (!valid)
+			{
+				errorMessage.Value = "ParticleAnimator is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else if (valid == kValid)
+			{
+				// The unboxing cast throws if the input does not hold a Vector3, and no Error
+				// trigger fires then.
+				Ref_ParticleAnimator.rndForce = (UnityEngine.Vector3) rndForceIn.Value;
+				
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+
+				ActivateTrigger();
+			}
+		}
+		#endregion In
+
+	}
+}

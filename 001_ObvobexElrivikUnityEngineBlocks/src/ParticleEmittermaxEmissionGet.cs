@@ -1,0 +1,44 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("maxEmission", "UnityEngine/ParticleEmitter", ParentName = "ParticleEmitter Get")]
+	[VisualLogicBlockDescription("Return maxEmission (Single) property of ParticleEmitter")]
+	public class ParticleEmittermaxEmissionGet : LogicBlock
+	{
+		public Variable ParticleEmitterIn;
+
+		public Variable maxemissionOut;
+
+		[Parameter(VariableType.OutputLocal, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			// A wrong type or a destroyed emitter becomes null here and is reported as NULL.
+			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
+			bool flag2 = particleEmitter != null;
+			if (flag2 != flag)
+			{
+				errorMessage.Value = "ParticleEmitter is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				// On the Error path this output is not written and keeps its earlier value from a
+				// previous run.
+				maxemissionOut.Value = particleEmitter.maxEmission;
+				ActivateTrigger();
+			}
+		}
+	}
+}

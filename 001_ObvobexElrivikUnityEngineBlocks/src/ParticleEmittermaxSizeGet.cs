@@ -1,0 +1,43 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return maxSize (Single) property of ParticleEmitter")]
+	[VisualLogicBlock("maxSize", "UnityEngine/ParticleEmitter", ParentName = "ParticleEmitter Get")]
+	public class ParticleEmittermaxSizeGet : LogicBlock
+	{
+		public Variable ParticleEmitterIn;
+
+		public Variable maxsizeOut;
+
+		[Parameter(VariableType.OutputLocal, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			// A wrong type or a destroyed emitter becomes null here and is reported as NULL.
+			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
+			bool flag2 = particleEmitter != null;
+			if (flag2 != flag)
+			{
+				errorMessage.Value = "ParticleEmitter is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				// On the Error path this output is not written and keeps its earlier value.
+				maxsizeOut.Value = particleEmitter.maxSize;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("minEmission", "UnityEngine/ParticleEmitter", ParentName = "ParticleEmitter Set")]
+	[VisualLogicBlockDescription("Sets minEmission (Single) property of ParticleEmitter")]
+	public class ParticleEmitterminEmissionSet : LogicBlock
+	{
+		public Variable ParticleEmitterIn;
+
+		public Variable minEmissionIn;
+
+		public Variable ParticleEmitterOut;
+
+		[Parameter(VariableType.OutputLocal, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			// A wrong type or a destroyed emitter becomes null here and goes to the Error trigger.
+			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
+			bool flag2 = particleEmitter != null;
+			if (flag2 != flag)
+			{
+				errorMessage.Value = "ParticleEmitter is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				// minEmissionIn must hold a boxed float, because unboxing a double or an int
+				// throws and is not caught here.
+				particleEmitter.minEmission = (float)minEmissionIn.Value;
+				// The same emitter instance is passed on, so the next block sees the new value.
+				ParticleEmitterOut.Value = particleEmitter;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return rigidbody2D (Rigidbody2D) property of ParticleRenderer")]
+	[VisualLogicBlock("rigidbody2D","UnityEngine/ParticleRenderer", ParentName="[Inherited] ParticleRenderer Get")]
+	public class ParticleRendererrigidbody2DGet : LogicBlock
+	{
+		public Variable ParticleRendererIn;
+		[Parameter(VariableType.DynamicResult,typeof(UnityEngine.Rigidbody2D),Name="rigidbody2D")]
+		public Variable rigidbody2dOut;
+		[Parameter(VariableType.DynamicResult,typeof(string),Name="Error Message")]
+		public Variable errorMessage;
+		/// <summary>
+		/// In fires "Error" by name, so that name must stay registered here.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger()]
+		public void In()
+		{
+			// A missing, wrong-typed or destroyed renderer gives null here, so each of them takes
+			// the Error path.
+			UnityEngine.ParticleRenderer particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var succeed = particleRenderer != null;
+			if(!succeed)
+			{
+				errorMessage.Value = "ParticleRenderer is NULL";
+				ActivateTrigger("Error");
+			}
+			else if(succeed==true)
+			{
+				// No attached Rigidbody2D gives null, which still fires the default trigger and
+				// leaves the error message unchanged.
+				rigidbody2dOut.Value = particleRenderer.rigidbody2D;
+				ActivateTrigger();
+			}
+		}
+	}
+
+}

@@ -1,0 +1,57 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    ///<summary>
+    ///Return isPlaying (Boolean) property of ParticleSystem
+    ///</summary>
+    [VisualLogicBlock("isPlaying", "UnityEngine/ParticleSystem", ParentName = "ParticleSystem Get")]
+    [VisualLogicBlockDescription("Return isPlaying (Boolean) property of ParticleSystem")]
+    public class ParticleSystemisPlayingGet : LogicBlock
+    {
+        /// <summary>
+        /// A null input, a value of another type or a destroyed ParticleSystem takes the Error
+        /// exit.
+        /// </summary>
+        public Variable ParticleSystemIn;
+        public Variable isplayingOut;
+    
+        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+    
+    
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+    
+        [EntryTrigger]
+        public void In()
+        {
+            var trueConst = true;
+            var particlesystem = ParticleSystemIn.Value as ParticleSystem;
+            // Comparing as UnityEngine.Object treats a destroyed component as null.
+            var test = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
+            
+            if (!test)
+            {
+                errorMessage.Value = "ParticleSystem is NULL";
+                
+
+                ActivateTrigger("Error");
+                return;
+            }
+            
+            // After the early return this test always holds, so the Exit path always runs.
+            if (test == trueConst)
+            {
+                // The value is read once here and does not follow later changes.
+                isplayingOut.Value = particlesystem.isPlaying;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return bounciness (Single) property of PhysicsMaterial2D")]
+	[VisualLogicBlock("bounciness", "UnityEngine/PhysicsMaterial2D", ParentName = "PhysicsMaterial2D Get")]
+	public class PhysicsMaterial2DbouncinessGet : LogicBlock {
+
+		public Variable PhysicsMaterial2DIn;
+
+		[Parameter(VariableType.Out, typeof (float), Name = "bounciness")]
+		public Variable bouncinessOut;
+
+		[Parameter(VariableType.Out, typeof (string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+
+			// This flag is always true, so the inner check repeats the null test.
+			bool boolPhysicsMaterial2DIn99 = true;
+			// A wrong type becomes null through as, so it goes to the Error output rather than
+			// throwing.
+			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn99 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			// Comparing as UnityEngine.Object uses Unity's equality, which also treats destroyed
+			// objects as null.
+			bool cond1PhysicsMaterial2DIn99 = (UnityEngine.Object)instancePhysicsMaterial2DIn99 != (UnityEngine.Object)null;
+			
+			if (!cond1PhysicsMaterial2DIn99)
+			{
+				errorMessage.Value = "PhysicsMaterial2D is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else
+			{
+				if(cond1PhysicsMaterial2DIn99 == boolPhysicsMaterial2DIn99)
+				{
+					// Runs only for a live material.
+					bouncinessOut.Value = instancePhysicsMaterial2DIn99.bounciness;
+
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Sets friction (Single) property of PhysicsMaterial2D")]
+	[VisualLogicBlock("friction", "UnityEngine/PhysicsMaterial2D", ParentName = "PhysicsMaterial2D Set")]
+	public class PhysicsMaterial2DfrictionSet : LogicBlock {
+
+		public Variable PhysicsMaterial2DIn;
+		public Variable frictionIn;
+		public Variable PhysicsMaterial2DOut;
+
+		[Parameter(VariableType.Out, typeof (string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+
+			// Always true, so the nested check adds nothing beyond the null test.
+			bool boolPhysicsMaterial2DIn81 = true;
+			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn81 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			// Also catches wrong types, turned into null by as, and destroyed objects.
+			bool cond1PhysicsMaterial2DIn81 = (UnityEngine.Object)instancePhysicsMaterial2DIn81 != (UnityEngine.Object)null;
+			
+			if (!cond1PhysicsMaterial2DIn81)
+			{
+				errorMessage.Value = "PhysicsMaterial2D is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else
+			{
+				if(cond1PhysicsMaterial2DIn81 == boolPhysicsMaterial2DIn81)
+				{
+					// An input that is not a boxed float throws here, outside any catch.
+					instancePhysicsMaterial2DIn81.friction = (float) frictionIn.Value;
+
+					// The output holds the same material that was changed, not a copy.
+					PhysicsMaterial2DOut.Value = instancePhysicsMaterial2DIn81;
+
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return hideFlags (HideFlags) property of PhysicsMaterial2D")]
+	[VisualLogicBlock("hideFlags", "UnityEngine/PhysicsMaterial2D", ParentName = "[Inherited] PhysicsMaterial2D Get")]
+	[System.Obsolete]
+	public class PhysicsMaterial2DhideFlagsGet : LogicBlock {
+
+		public Variable PhysicsMaterial2DIn;
+
+		[Parameter(VariableType.Out, typeof (HideFlags), Name = "hideFlags")]
+		public Variable hideflagsOut;
+
+		[Parameter(VariableType.Out, typeof (string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+
+			// Always true, so the nested test repeats the null check.
+			bool boolPhysicsMaterial2DIn68 = true;
+			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn68 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			// Unity's equality catches destroyed objects as well as null and wrong types.
+			bool cond1PhysicsMaterial2DIn68 = (UnityEngine.Object)instancePhysicsMaterial2DIn68 != (UnityEngine.Object)null;
+			
+			if (!cond1PhysicsMaterial2DIn68)
+			{
+				errorMessage.Value = "PhysicsMaterial2D is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else
+			{
+				if(cond1PhysicsMaterial2DIn68 == boolPhysicsMaterial2DIn68)
+				{
+					// The enum value is boxed into the output.
+					hideflagsOut.Value = instancePhysicsMaterial2DIn68.hideFlags;
+
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Sets hideFlags (HideFlags) property of PhysicsMaterial2D")]
+	[VisualLogicBlock("hideFlags", "UnityEngine/PhysicsMaterial2D", ParentName = "[Inherited] PhysicsMaterial2D Set")]
+	[System.Obsolete]
+	public class PhysicsMaterial2DhideFlagsSet : LogicBlock {
+
+		public Variable PhysicsMaterial2DIn;
+
+		[Parameter(VariableType.In, typeof(HideFlags), Name = "hideFlags")]
+		public Variable hideFlagsIn;
+		public Variable PhysicsMaterial2DOut;
+
+		[Parameter(VariableType.Out, typeof (string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+
+			// Always true, so the nested check matches the null test.
+			bool boolPhysicsMaterial2DIn68 = true;
+			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn68 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			// A wrong type or a destroyed material goes to Error.
+			bool cond1PhysicsMaterial2DIn68 = (UnityEngine.Object)instancePhysicsMaterial2DIn68 != (UnityEngine.Object)null;
+			
+			if (!cond1PhysicsMaterial2DIn68)
+			{
+				errorMessage.Value = "PhysicsMaterial2D is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else
+			{
+				if(cond1PhysicsMaterial2DIn68 == boolPhysicsMaterial2DIn68)
+				{
+					// Needs a boxed HideFlags; other boxed types throw here, outside any catch.
+					instancePhysicsMaterial2DIn68.hideFlags = (HideFlags) hideFlagsIn.Value;
+
+					// The same changed material flows on.
+					PhysicsMaterial2DOut.Value = instancePhysicsMaterial2DIn68;
+
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

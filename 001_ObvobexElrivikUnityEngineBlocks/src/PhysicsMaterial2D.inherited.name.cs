@@ -1,0 +1,54 @@
+using UnityEngine;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return name (String) property of PhysicsMaterial2D")]
+	[VisualLogicBlock("name", "UnityEngine/PhysicsMaterial2D", ParentName = "[Inherited] PhysicsMaterial2D Get")]
+	[System.Obsolete]
+	public class PhysicsMaterial2DnameGet : LogicBlock {
+
+		public Variable PhysicsMaterial2DIn;
+
+		[Parameter(VariableType.Out, typeof (string), Name = "name")]
+		public Variable nameOut;
+
+		[Parameter(VariableType.Out, typeof (string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[EntryTrigger]
+		public void In()
+		{
+
+			// Always true, so the nested test just repeats the null check.
+			bool boolPhysicsMaterial2DIn48 = true;
+			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn48 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			// Unity's equality treats destroyed objects as null, so they are reported as NULL as
+			// well.
+			bool cond1PhysicsMaterial2DIn48 = (UnityEngine.Object)instancePhysicsMaterial2DIn48 != (UnityEngine.Object)null;
+			
+			if (!cond1PhysicsMaterial2DIn48)
+			{
+				errorMessage.Value = "PhysicsMaterial2D is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			else
+			{
+				if(cond1PhysicsMaterial2DIn48 == boolPhysicsMaterial2DIn48)
+				{
+					// Runs only for a live material of the right type.
+					nameOut.Value = instancePhysicsMaterial2DIn48.name;
+
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

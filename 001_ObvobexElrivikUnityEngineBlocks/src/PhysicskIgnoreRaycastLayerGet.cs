@@ -1,0 +1,22 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Getter block for a fixed layer value, with no input needed.
+	/// </summary>
+	[VisualLogicBlock(Name = "kIgnoreRaycastLayer", Category = "UnityEngine/Physics", ParentName = "Physics Get")]
+	[VisualLogicBlockDescription("Return kIgnoreRaycastLayer (Int32) field of Physics")]
+	public class PhysicskIgnoreRaycastLayerGet : LogicBlock
+	{
+		[ParameterEvents(OnGetValueDelegate = "kIgnoreRaycastLayerOut_onGetValue")]
+		public Variable kIgnoreRaycastLayer;
+		
+		public void kIgnoreRaycastLayerOut_onGetValue(VariableEventArgs args)
+		{
+			// 4 equals 1 << 2, a single-bit mask for layer 2.
+			args.variableValue = 4;
+		}
+	}
+}

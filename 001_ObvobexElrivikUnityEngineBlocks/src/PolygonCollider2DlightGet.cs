@@ -1,0 +1,41 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks { 
+    /// <summary>
+    /// Marked Obsolete, so any use of this type raises a compiler warning.
+    /// </summary>
+    [VisualLogicBlockDescription("Return light (Light) property of PolygonCollider2D")]
+    [VisualLogicBlock("light", "UnityEngine/PolygonCollider2D", ParentName = "[Inherited] PolygonCollider2D Get")]
+    [System.Obsolete]
+	public class PolygonCollider2DlightGet : LogicBlock
+	{
+		public Variable PolygonCollider2DIn;
+		[Parameter(VariableType.Output, typeof(Light), Name = "light")]
+		public Variable lightOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+        
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+        [EntryTrigger]
+		public void In() {
+			bool T = true;
+			// The "as" cast makes a missing or wrong-type input take the same Error path.
+			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
+			bool n = (o != null);
+			if (n == false) { 
+				errorMessage.Value = "PolygonCollider2D is NULL";
+				ActivateTrigger("Error");
+			} else if (n == T ) { 
+				// The value is stored as returned. Only the collider itself is checked for null.
+				lightOut.Value = o.light; 
+				ActivateTrigger();
+			}
+		}
+	}
+}

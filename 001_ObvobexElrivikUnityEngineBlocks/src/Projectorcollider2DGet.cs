@@ -1,0 +1,49 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+
+    [VisualLogicBlockAttribute("collider2D", "UnityEngine/Projector", ParentName = "[Inherited] Projector Get")]
+    [VisualLogicBlockDescriptionAttribute("Return collider2D (Collider2D) property of Projector")]
+    public class Projectorcollider2DGet : LogicBlock
+    {
+        public Variable ProjectorIn;
+
+        [Parameter(VariableType.Output, typeof(Collider2D), Name = "collider2D")] //// OUT1
+        public Variable collider2dOut; /*OUT1*/
+
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")] //// OUT-ERR1
+        public Variable errorMessage; /*OUT-ERR1*/
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool breakVar = true;
+
+            // A value that is not a Projector, such as another component type, becomes null
+            // through this cast and takes the Error path. Unity's overloaded != also treats a
+            // destroyed Projector as null.
+            var projectorcollider2dget = this.ProjectorIn.Value as UnityEngine.Projector;
+            var entry = projectorcollider2dget != null;
+
+            if (!entry)
+            {
+                this.errorMessage.Value = "Projector is NULL"; // error Message
+                this.ActivateTrigger("Error");
+            }
+            else if (entry == breakVar)
+            {
+                // This can be null when the GameObject has no Collider2D. Exit still fires, and
+                // the null goes to the output.
+                this.collider2dOut.Value = projectorcollider2dget.collider2D;              /* OUT1 */
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using System;
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+
+    [Obsolete]
+    [VisualLogicBlockAttribute("guiText", "UnityEngine/Projector", ParentName = "[Inherited] Projector Get")]
+    [VisualLogicBlockDescriptionAttribute("Return guiText (GUIText) property of Projector")]
+    public class ProjectorguiTextGet : LogicBlock
+    {
+        public Variable ProjectorIn;
+
+        [Parameter(VariableType.Output, typeof(GUIText), Name = "guiText")] //// OUT1
+        public Variable guitextOut; /*OUT1*/
+
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")] //// OUT-ERR1
+        public Variable errorMessage; /*OUT-ERR1*/
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool breakVar = true;
+
+            // A value that is not a Projector, such as another component type, becomes null
+            // through this cast and takes the Error path. Unity's overloaded != also treats a
+            // destroyed Projector as null.
+            var projectorguitextget = this.ProjectorIn.Value as UnityEngine.Projector;
+            var entry = projectorguitextget != null;
+
+            if (!entry)
+            {
+                this.errorMessage.Value = "Projector is NULL"; // error Message
+                this.ActivateTrigger("Error");
+            }
+            else if (entry == breakVar)
+            {
+                // This can be null when the GameObject has no GUIText. Exit still fires, and the
+                // null goes to the output.
+                this.guitextOut.Value = projectorguitextget.guiText;              /* OUT1 */
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

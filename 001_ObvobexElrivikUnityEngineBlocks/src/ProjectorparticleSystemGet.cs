@@ -1,0 +1,49 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+
+    [VisualLogicBlockAttribute("particleSystem", "UnityEngine/Projector", ParentName = "[Inherited] Projector Get")]
+    [VisualLogicBlockDescriptionAttribute("Return particleSystem (ParticleSystem) property of Projector")]
+    public class ProjectorparticleSystemGet : LogicBlock
+    {
+        public Variable ProjectorIn;
+
+        [Parameter(VariableType.Output, typeof(ParticleSystem), Name = "particleSystem")] //// OUT1
+        public Variable particlesystemOut; /*OUT1*/
+
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")] //// OUT-ERR1
+        public Variable errorMessage; /*OUT-ERR1*/
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool breakVar = true;
+
+            // A value that is not a Projector, such as another component type, becomes null
+            // through this cast and takes the Error path. Unity's overloaded != also treats a
+            // destroyed Projector as null.
+            var projectorparticlesystemget = this.ProjectorIn.Value as UnityEngine.Projector;
+            var entry = projectorparticlesystemget != null;
+
+            if (!entry)
+            {
+                this.errorMessage.Value = "Projector is NULL"; // error Message
+                this.ActivateTrigger("Error");
+            }
+            else if (entry == breakVar)
+            {
+                // This can be null when the GameObject has no ParticleSystem attached. Exit still
+                // fires, and the null goes to the output.
+                this.particlesystemOut.Value = projectorparticlesystemget.particleSystem;              /* OUT1 */
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

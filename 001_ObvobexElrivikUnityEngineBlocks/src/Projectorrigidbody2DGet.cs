@@ -1,0 +1,49 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+
+    [VisualLogicBlockAttribute("rigidbody2D", "UnityEngine/Projector", ParentName = "[Inherited] Projector Get")]
+    [VisualLogicBlockDescriptionAttribute("Return rigidbody2D (Rigidbody2D) property of Projector")]
+    public class Projectorrigidbody2DGet : LogicBlock
+    {
+        public Variable ProjectorIn;
+
+        [Parameter(VariableType.Output, typeof(Rigidbody2D), Name = "rigidbody2D")] //// OUT1
+        public Variable rigidbody2dOut; /*OUT1*/
+
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")] //// OUT-ERR1
+        public Variable errorMessage; /*OUT-ERR1*/
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool breakVar = true;
+
+            // A value that is not a Projector, such as another component type, becomes null
+            // through this cast and takes the Error path. Unity's overloaded != also treats a
+            // destroyed Projector as null.
+            var projectorrigidbody2dget = this.ProjectorIn.Value as UnityEngine.Projector;
+            var entry = projectorrigidbody2dget != null;
+
+            if (!entry)
+            {
+                this.errorMessage.Value = "Projector is NULL"; // error Message
+                this.ActivateTrigger("Error");
+            }
+            else if (entry == breakVar)
+            {
+                // This can be null when the GameObject has no Rigidbody2D. Exit still fires, and
+                // the null goes to the output.
+                this.rigidbody2dOut.Value = projectorrigidbody2dget.rigidbody2D;              /* OUT1 */
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using System;
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+
+    [Obsolete]
+    [VisualLogicBlockAttribute("rigidbody", "UnityEngine/Projector", ParentName = "[Inherited] Projector Get")]
+    [VisualLogicBlockDescriptionAttribute("Return rigidbody (Rigidbody) property of Projector")]
+    public class ProjectorrigidbodyGet : LogicBlock
+    {
+        public Variable ProjectorIn;
+
+        [Parameter(VariableType.Output, typeof(Rigidbody), Name = "rigidbody")] //// OUT1
+        public Variable rigidbodyOut; /*OUT1*/
+
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")] //// OUT-ERR1
+        public Variable errorMessage; /*OUT-ERR1*/
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool breakVar = true;
+
+            // A value that is not a Projector, such as another component type, becomes null
+            // through this cast and takes the Error path. Unity's overloaded != also treats a
+            // destroyed Projector as null.
+            var projectorrigidbodyget = this.ProjectorIn.Value as UnityEngine.Projector;
+            var entry = projectorrigidbodyget != null;
+
+            if (!entry)
+            {
+                this.errorMessage.Value = "Projector is NULL"; // error Message
+                this.ActivateTrigger("Error");
+            }
+            else if (entry == breakVar)
+            {
+                // This can be null when the GameObject has no matching component. Exit still
+                // fires, and the null goes to the output.
+                this.rigidbodyOut.Value = projectorrigidbodyget.rigidbody;              /* OUT1 */
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using System;
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+
+    [Obsolete]
+    [VisualLogicBlockAttribute("transform", "UnityEngine/Projector", ParentName = "[Inherited] Projector Get")]
+    [VisualLogicBlockDescriptionAttribute("Return transform (Transform) property of Projector")]
+    public class ProjectortransformGet : LogicBlock
+    {
+        public Variable ProjectorIn;
+
+        [Parameter(VariableType.Output, typeof(Transform), Name = "transform")] //// OUT1
+        public Variable transformOut; /*OUT1*/
+
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")] //// OUT-ERR1
+        public Variable errorMessage; /*OUT-ERR1*/
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool breakVar = true;
+
+            // A value that is not a Projector, such as another component type, becomes null
+            // through this cast and takes the Error path. Unity's overloaded != also treats a
+            // destroyed Projector as null.
+            var projectortransformget = this.ProjectorIn.Value as UnityEngine.Projector;
+            var entry = projectortransformget != null;
+
+            if (!entry)
+            {
+                this.errorMessage.Value = "Projector is NULL"; // error Message
+                this.ActivateTrigger("Error");
+            }
+            else if (entry == breakVar)
+            {
+                // A live component always has a transform, so on this path Exit fires with a
+                // non-null Transform.
+                this.transformOut.Value = projectortransformget.transform;              /* OUT1 */
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using UnityEngine;
+
+    using Obvobex.Elrivik.Runtime;
+}

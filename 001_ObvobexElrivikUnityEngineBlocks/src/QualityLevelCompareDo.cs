@@ -1,0 +1,38 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+/// <summary>
+/// Fires TRUE when both QualityLevel values are equal and FALSE otherwise, and also outputs the
+/// bool.
+/// </summary>
+[VisualLogicBlockDescription("Compares the two QualityLevel enumerations")]
+    [VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/QualityLevel", ParentName = "QualityLevel Do")]
+    [Obsolete]
+    public class QualityLevelCompareDo : LogicBlock {
+        public Variable lhs;
+        public Variable rhs;
+        [Parameter(VariableType.OutputPin, typeof(System.Boolean), Name = "result")]
+        public Variable result;
+
+        public override void OnInitializeDefaultData() {
+            base.RegisterOutputTrigger("TRUE");
+            base.RegisterOutputTrigger("FALSE");
+    }
+
+    [EntryTrigger]
+        public void In() {
+            // Both casts unbox, so a null or wrongly typed input throws before either trigger
+            // fires.
+            result.Value = ((QualityLevel)lhs.Value == (QualityLevel)rhs.Value);
+            if ((bool)result.Value) {
+                // The default trigger is taken to be TRUE, the first one registered.
+                base.ActivateTrigger();
+            } else {
+                base.ActivateTrigger("FALSE");
+            }
+    }
+}
+}

@@ -1,0 +1,49 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Node that replaces y on a copy of the quaternion. The result is not renormalized.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets y (Single) field of Quaternion")]
+    [VisualLogicBlock("y", "Math/Quaternion", ParentName = "Quaternion Set")]
+    public class QuaternionySet: LogicBlock
+    {
+        //in
+        public Variable QuaternionIn;
+        public Variable yIn;
+        public Variable QuaternionOut;
+        [Parameter(VariableType.Out, typeof(string),Name="Error Message")]
+        public Variable errorMessage;
+        
+        public override void OnInitializeDefaultData ()
+        {
+            RegisterOutputTrigger("Exit");
+        }
+
+        #region TriggersHandlers
+        [EntryTrigger]
+        public void In()
+        {
+            // Because of the struct copy, QuaternionIn itself is never changed.
+            Quaternion localQuaternion = (Quaternion)QuaternionIn.Value;
+
+            // yIn must be a boxed float. Other numeric types make the cast throw.
+            localQuaternion.y = (float)yIn.Value;
+
+            // The caller must write this result back if the new value should persist.
+            QuaternionOut.Value = localQuaternion;
+
+            ActivateTrigger();
+            ActivateCustomTriggers();
+        }
+
+        public override bool GetUseCustomTriggers()
+        {
+            return true;
+        }
+        #endregion     
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Return antiAliasing (Int32) property of RenderTexture
+	/// </summary>
+	[VisualLogicBlock("antiAliasing", "UnityEngine/RenderTexture", ParentName = "RenderTexture Get")]
+	[VisualLogicBlockDescription("Return antiAliasing (Int32) property of RenderTexture")]
+	public class RenderTextureantiAliasingGet : LogicBlock
+	{
+		public Variable RenderTextureIn;
+		public Variable antialiasingOut;
+
+		[Parameter(VariableType.InOut, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			RenderTexture _RenderTextureIn;
+			// Both an empty input and a non-RenderTexture value become null here and are reported
+			// with the same message.
+			_RenderTextureIn = RenderTextureIn.Value as RenderTexture;
+			bool flag2 = _RenderTextureIn != null;
+			if (!flag2)
+			{
+				// The message must be set before the trigger fires so that listeners on Error see
+				// it.
+				errorMessage.Value = "RenderTexture is NULL";
+				ActivateTrigger("Error");
+			}
+			else
+			{
+				if (flag2 == flag)
+				{
+					// The int is boxed into the output variable, so readers must unbox it as int
+					// and not as long or float.
+					antialiasingOut.Value = _RenderTextureIn.antiAliasing;
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

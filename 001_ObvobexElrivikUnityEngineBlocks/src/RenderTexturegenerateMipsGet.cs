@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Return generateMips (Boolean) property of RenderTexture
+	/// </summary>
+	[VisualLogicBlock("generateMips", "UnityEngine/RenderTexture", ParentName = "RenderTexture Get")]
+	[VisualLogicBlockDescription("Return generateMips (Boolean) property of RenderTexture")]
+	public class RenderTexturegenerateMipsGet : LogicBlock
+	{
+		public Variable RenderTextureIn;
+		public Variable generatemipsOut;
+
+		[Parameter(VariableType.InOut, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			RenderTexture _RenderTextureIn;
+			// Both an empty input and a non-RenderTexture value become null here and are reported
+			// with the same message.
+			_RenderTextureIn = RenderTextureIn.Value as RenderTexture;
+			bool flag2 = _RenderTextureIn != null;
+			if (!flag2)
+			{
+				// The message must be set before the trigger fires so that listeners on Error see
+				// it.
+				errorMessage.Value = "RenderTexture is NULL";
+				ActivateTrigger("Error");
+			}
+			else
+			{
+				if (flag2 == flag)
+				{
+					// The bool is boxed into the output variable. Later changes to the texture do
+					// not update this stored value.
+					generatemipsOut.Value = _RenderTextureIn.generateMips;
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,58 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Sets generateMips (Boolean) property of RenderTexture
+	/// </summary>
+	[VisualLogicBlock("generateMips", "UnityEngine/RenderTexture", ParentName = "RenderTexture Set")]
+	[VisualLogicBlockDescription("Sets generateMips (Boolean) property of RenderTexture")]
+	public class RenderTexturegenerateMipsSet : LogicBlock
+	{
+		public Variable RenderTextureIn;
+		public Variable generateMipsIn;
+		public Variable RenderTextureOut;
+
+		[Parameter(VariableType.InOut, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			RenderTexture _RenderTextureIn;
+			// Both an empty input and a non-RenderTexture value become null here and are reported
+			// with the same message.
+			_RenderTextureIn = RenderTextureIn.Value as RenderTexture;
+			bool flag2 = _RenderTextureIn != null;
+			if (!flag2)
+			{
+				// The message must be set before the trigger fires so that listeners on Error see
+				// it.
+				errorMessage.Value = "RenderTexture is NULL";
+				ActivateTrigger("Error");
+			}
+			else
+			{
+				if (flag2 == flag)
+				{
+					// This is an unboxing cast. It throws if the input is empty or holds anything
+					// other than a boxed bool.
+					_RenderTextureIn.generateMips = (bool)generateMipsIn.Value;
+					// The output is the same texture object, not a copy, so the new setting is
+					// shared with every other holder.
+					RenderTextureOut.Value = _RenderTextureIn;
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,58 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Sets useMipMap (Boolean) property of RenderTexture
+	/// </summary>
+	[VisualLogicBlock("useMipMap", "UnityEngine/RenderTexture", ParentName = "RenderTexture Set")]
+	[VisualLogicBlockDescription("Sets useMipMap (Boolean) property of RenderTexture")]
+	public class RenderTextureuseMipMapSet : LogicBlock
+	{
+		public Variable RenderTextureIn;
+		public Variable useMipMapIn;
+		public Variable RenderTextureOut;
+
+		[Parameter(VariableType.InOut, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			RenderTexture _RenderTextureIn;
+			// Both an empty input and a non-RenderTexture value become null here and are reported
+			// with the same message.
+			_RenderTextureIn = RenderTextureIn.Value as RenderTexture;
+			bool flag2 = _RenderTextureIn != null;
+			if (!flag2)
+			{
+				// The message must be set before the trigger fires so that listeners on Error see
+				// it.
+				errorMessage.Value = "RenderTexture is NULL";
+				ActivateTrigger("Error");
+			}
+			else
+			{
+				if (flag2 == flag)
+				{
+					// This is an unboxing cast. It throws if the input is empty or holds anything
+					// other than a boxed bool.
+					_RenderTextureIn.useMipMap = (bool)useMipMapIn.Value;
+					// The output is the same texture object, so the change reaches every holder of
+					// it.
+					RenderTextureOut.Value = _RenderTextureIn;
+					ActivateTrigger();
+				}
+			}
+		}
+	}
+}

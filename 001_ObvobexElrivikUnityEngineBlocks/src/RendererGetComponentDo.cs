@@ -1,0 +1,72 @@
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Visual block that looks up a component by System.Type on the renderer's object, echoing the
+    /// type.
+    /// </summary>
+    [Obvobex.Elrivik.Runtime.VisualLogicBlockDescription(
+        "Renderer.GetComponent()\r\n\r\nInput parameters:\r\n - Renderer Instance (Renderer)\r\n - type (Type)\r\n\r\nOutput parameters:\r\n - type (Type)\r\n - result (Component)\r\n"
+        )]
+    [Obvobex.Elrivik.Runtime.VisualLogicBlock("GetComponent", "UnityEngine/Renderer",
+        ParentName = "[Inherited] Renderer Do")]
+    [System.Obsolete]
+    public class RendererGetComponentDo : Obvobex.Elrivik.Runtime.LogicBlock
+    {
+        #region Parameters
+
+        [Obvobex.Elrivik.Runtime.Parameter(Obvobex.Elrivik.Runtime.VariableType.s_Input, typeof (Renderer),
+            Name = "Renderer Instance")]
+        public Obvobex.Elrivik.Runtime.Variable RendererIn;
+
+        [Obvobex.Elrivik.Runtime.Parameter(Obvobex.Elrivik.Runtime.VariableType.s_Output, typeof (string),
+            Name = "Error Message")]
+        public Obvobex.Elrivik.Runtime.Variable errorMessage;
+
+        [Obvobex.Elrivik.Runtime.Parameter(Obvobex.Elrivik.Runtime.VariableType.s_Input, typeof (System.Type),
+            Name = "type")]
+        public Obvobex.Elrivik.Runtime.Variable typeIn;
+
+        [Obvobex.Elrivik.Runtime.Parameter(Obvobex.Elrivik.Runtime.VariableType.s_Output, typeof (System.Type),
+            Name = "type")]
+        public Obvobex.Elrivik.Runtime.Variable typeOut;
+
+        [Obvobex.Elrivik.Runtime.Parameter(Obvobex.Elrivik.Runtime.VariableType.s_Output, typeof (Component),
+            Name = "result")]
+        public Obvobex.Elrivik.Runtime.Variable result;
+
+        #endregion Parameters
+
+
+        public override void OnInitializeDefaultData()
+        {
+            // Exit is fired by the parameterless ActivateTrigger; Error only when the renderer is
+            // missing.
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+
+        [Obvobex.Elrivik.Runtime.EntryTrigger]
+        public void In()
+        {
+            // Only the renderer is checked; a missing type is not reported through Error.
+            Renderer r = RendererIn.Value as Renderer;
+
+            if (r == null)
+            {
+                // The message is set before Error fires so that listeners can read it.
+                errorMessage.Value = "Renderer Instance is NULL";
+                ActivateTrigger("Error");
+
+                return;
+            }
+            // The result is null when no component of that type is attached, and Exit still fires.
+            result.Value = r.GetComponent((System.Type)typeIn.Value);
+            // The type is echoed unchanged so that a chained lookup can reuse it.
+            typeOut.Value = typeIn.Value;
+            ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("angularDrag", "UnityEngine/Rigidbody2D", ParentName = "Rigidbody2D Set")]
+	[VisualLogicBlockDescription("Sets angularDrag (Single) property of Rigidbody2D")]
+	public class Rigidbody2DangularDragSet : LogicBlock
+	{
+		public Variable Rigidbody2DIn;
+		public Variable angularDragIn;
+		public Variable Rigidbody2DOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		#pragma warning disable 628	
+		[EntryTrigger]
+		public void In()
+		{
+			var assertionChk = true;
+			var node = Rigidbody2DIn.Value as Rigidbody2D;
+			var check = node != null;
+			// A missing body leaves everything unchanged and fires only Error.
+			if (check == !assertionChk)
+			{
+			errorMessage.Value = "Rigidbody2D is NULL";
+			ActivateTrigger("Error");
+			return;
+			}
+			else if (check == assertionChk)
+			{
+			// Unboxing needs a boxed float exactly. Other numeric types throw here.
+			node.angularDrag = (float)angularDragIn.Value;
+			// The same body is forwarded for further set blocks.
+			Rigidbody2DOut.Value = node;
+			ActivateTrigger();
+			}
+		}
+		#pragma warning restore 628
+	}
+}

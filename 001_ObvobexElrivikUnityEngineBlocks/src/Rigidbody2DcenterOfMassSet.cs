@@ -1,0 +1,48 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Sets centerOfMass (Vector2) property of Rigidbody2D")]
+	[VisualLogicBlock("centerOfMass", "UnityEngine/Rigidbody2D", ParentName = "Rigidbody2D Set")]
+	public class Rigidbody2DcenterOfMassSet : LogicBlock
+	{
+		public Variable Rigidbody2DIn;
+		public Variable centerOfMassIn;
+		public Variable Rigidbody2DOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		#pragma warning disable 628	
+		[EntryTrigger]
+		public void In()
+		{
+			var assertionChk = true;
+			var node = Rigidbody2DIn.Value as Rigidbody2D;
+			var check = node != null;
+			// Unity's null check also catches destroyed bodies. The `as` cast turns any
+			// non-Rigidbody2D input into null.
+			if (check == !assertionChk)
+			{
+			errorMessage.Value = "Rigidbody2D is NULL";
+			ActivateTrigger("Error");
+			return;
+			}
+			else if (check == assertionChk)
+			{
+			// The unboxing cast needs a boxed Vector2. Any other boxed type, including Vector3,
+			// throws here.
+			node.centerOfMass = (Vector2)centerOfMassIn.Value;
+			// The same body is forwarded so further set blocks can act on it.
+			Rigidbody2DOut.Value = node;
+			ActivateTrigger();
+			}
+		}
+		#pragma warning restore 628
+	}
+}

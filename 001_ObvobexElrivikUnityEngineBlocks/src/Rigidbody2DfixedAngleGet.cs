@@ -1,0 +1,45 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return fixedAngle (Boolean) property of Rigidbody2D")]
+	[VisualLogicBlock("fixedAngle", "UnityEngine/Rigidbody2D", ParentName = "Rigidbody2D Get")]
+	public class Rigidbody2DfixedAngleGet : LogicBlock
+	{
+		public Variable Rigidbody2DIn;
+		public Variable fixedangleOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		#pragma warning disable 628	
+		[EntryTrigger]
+		public void In()
+		{
+			var assertionChk = true;
+			var node = Rigidbody2DIn.Value as Rigidbody2D;
+			var check = node != null;
+			// A missing, destroyed or wrongly typed body sets the message and fires Error. The
+			// output is left unwritten.
+			if (check == !assertionChk)
+			{
+			errorMessage.Value = "Rigidbody2D is NULL";
+			ActivateTrigger("Error");
+			return;
+			}
+			else if (check == assertionChk)
+			{
+			// The bool is boxed into the output as a snapshot taken at this moment.
+			fixedangleOut.Value = node.fixedAngle;
+			ActivateTrigger();
+			}
+		}
+		#pragma warning restore 628
+	}
+}

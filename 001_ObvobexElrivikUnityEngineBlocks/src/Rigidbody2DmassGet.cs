@@ -1,0 +1,47 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("mass", "UnityEngine/Rigidbody2D", ParentName = "Rigidbody2D Get")]
+	[VisualLogicBlockDescription("Return mass (Single) property of Rigidbody2D")]
+	public class Rigidbody2DmassGet : LogicBlock
+	{
+		public Variable Rigidbody2DIn;
+		[Parameter(VariableType.Output, typeof(float), Name = "mass")]
+		public Variable massOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		#pragma warning disable 628	
+		[EntryTrigger]
+		public void In()
+		{
+			var assertionChk = true;
+			var node = Rigidbody2DIn.Value as Rigidbody2D;
+			var check = node != null;
+			// A missing, destroyed or wrongly typed input all end here. The message is written
+			// before Error fires, so listeners on Error can read it.
+			if (check == !assertionChk)
+			{
+			errorMessage.Value = "Rigidbody2D is NULL";
+			ActivateTrigger("Error");
+			return;
+			}
+			else if (check == assertionChk)
+			{
+			// The value is read when the block runs. It is a snapshot and does not follow later
+			// changes to the body.
+			massOut.Value = node.mass;
+			ActivateTrigger();
+			}
+		}
+		#pragma warning restore 628
+	}
+}

@@ -1,0 +1,45 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("worldCenterOfMass", "UnityEngine/Rigidbody2D", ParentName = "Rigidbody2D Get")]
+	[VisualLogicBlockDescription("Return worldCenterOfMass (Vector2) property of Rigidbody2D")]
+	public class Rigidbody2DworldCenterOfMassGet : LogicBlock
+	{
+		public Variable Rigidbody2DIn;
+		public Variable worldcenterofmassOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		#pragma warning disable 628	
+		[EntryTrigger]
+		public void In()
+		{
+			var assertionChk = true;
+			var node = Rigidbody2DIn.Value as Rigidbody2D;
+			var check = node != null;
+			// A null, destroyed or wrongly typed input fires Error with a message. No output value
+			// is written in that case.
+			if (check == !assertionChk)
+			{
+			errorMessage.Value = "Rigidbody2D is NULL";
+			ActivateTrigger("Error");
+			return;
+			}
+			else if (check == assertionChk)
+			{
+			// This is a Vector2 copy taken at this moment. It is in world space, unlike the local
+			// centerOfMass block.
+			worldcenterofmassOut.Value = node.worldCenterOfMass;
+			ActivateTrigger();
+			}
+		}
+		#pragma warning restore 628
+	}
+}

@@ -1,0 +1,40 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{	[VisualLogicBlockDescription("Return constraints (RigidbodyConstraints) property of Rigidbody")]
+	[VisualLogicBlock("constraints", "UnityEngine/Rigidbody", ParentName = "Rigidbody Get")]
+	public class RigidbodyconstraintsGet : LogicBlock
+	{
+		public Variable RigidbodyIn;
+		public Variable constraintsOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool hasRigidbody = true;
+			// A wrong type gives null through as, and a destroyed body equals null through Unity's
+			// equality.
+			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
+			bool testRigidbody = asRigidbody != null;
+			if(!testRigidbody) {
+				errorMessage.Value = "Rigidbody is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if(testRigidbody == hasRigidbody) {
+				constraintsOut.Value = asRigidbody.constraints;
+				ActivateTrigger();
+				
+			}		
+	}
+	}
+}

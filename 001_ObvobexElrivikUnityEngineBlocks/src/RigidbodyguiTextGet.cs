@@ -1,0 +1,49 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[Obsolete]
+	[VisualLogicBlock("guiText", "UnityEngine/Rigidbody", ParentName="[Inherited] Rigidbody Get")]
+	[VisualLogicBlockDescription("Return guiText (GUIText) property of Rigidbody")]
+	public class RigidbodyguiTextGet:LogicBlock
+	{
+		public Variable RigidbodyIn;
+		
+		[Parameter(VariableType.Output, typeof(GUIText), Name="guiText")]
+		public Variable guitextOut;
+
+		[Parameter(VariableType.Output, typeof(String), Name="Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool ret = true;
+			// Any input that is not a Rigidbody also becomes null here, so a wrong type takes the
+			// Error path like a missing one.
+			Rigidbody obj = RigidbodyIn.Value as Rigidbody;
+			if(obj == null)
+			{
+				// The message is set before Error fires so linked blocks read it; the guiText
+				// output keeps its earlier value.
+				errorMessage.Value = "Rigidbody is NULL";
+        			ActivateTrigger("Error");
+        			return;	
+			}
+			else if(ret == (obj != null))
+			{
+        			guitextOut.Value = obj.guiText;
+
+				ActivateTrigger();
+			}
+		}
+	}
+}

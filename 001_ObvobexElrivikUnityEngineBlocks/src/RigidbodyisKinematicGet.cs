@@ -1,0 +1,40 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{	[VisualLogicBlockDescription("Return isKinematic (Boolean) property of Rigidbody")]
+	[VisualLogicBlock("isKinematic", "UnityEngine/Rigidbody", ParentName = "Rigidbody Get")]
+	public class RigidbodyisKinematicGet : LogicBlock
+	{
+		public Variable RigidbodyIn;
+		public Variable iskinematicOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool hasRigidbody = true;
+			// The as-cast yields null for wrong types, and Unity equality treats destroyed bodies
+			// as null, so both are reported as NULL.
+			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
+			bool testRigidbody = asRigidbody != null;
+			if(!testRigidbody) {
+				errorMessage.Value = "Rigidbody is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if(testRigidbody == hasRigidbody) {
+				iskinematicOut.Value = asRigidbody.isKinematic;
+				ActivateTrigger();
+				
+			}		
+	}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescription("Return transform (Transform) property of Rigidbody")]
+	[VisualLogicBlock("transform", "UnityEngine/Rigidbody", ParentName="[Inherited] Rigidbody Get")]
+	[Obsolete]
+	public class RigidbodytransformGet:LogicBlock
+	{
+		public Variable RigidbodyIn;
+		
+		[Parameter(VariableType.Output, typeof(Transform), Name="transform")]
+		public Variable transformOut;
+
+		[Parameter(VariableType.Output, typeof(String), Name="Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool ret = true;
+			// Any input that is not a Rigidbody also becomes null here, so a wrong type takes the
+			// Error path like a missing one.
+			Rigidbody obj = RigidbodyIn.Value as Rigidbody;
+			if(obj == null)
+			{
+				// The message is set before Error fires so linked blocks read it; the transform
+				// output keeps its earlier value.
+				errorMessage.Value = "Rigidbody is NULL";
+        			ActivateTrigger("Error");
+        			return;	
+			}
+			else if(ret == (obj != null))
+			{
+        			transformOut.Value = obj.transform;
+
+				ActivateTrigger();
+			}
+		}
+	}
+}

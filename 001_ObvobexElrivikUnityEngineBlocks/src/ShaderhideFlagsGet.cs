@@ -1,0 +1,48 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[Obsolete]
+	[VisualLogicBlockDescription("Return hideFlags (HideFlags) property of Shader")]
+	[VisualLogicBlock("hideFlags", "UnityEngine/Shader", ParentName = "[Inherited] Shader Get")]
+	public class ShaderhideFlagsGet : LogicBlock
+	{
+		public Variable ShaderIn;
+
+		[Parameter(VariableType.Out, typeof(HideFlags), Name = "hideFlags")]
+		public Variable hideflagsOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// flag is always true; the second branch is just the non-null case.
+			bool flag = true;
+			// A null input and a value of another type both become null and go to Error.
+			Shader shader = ShaderIn.Value as Shader;
+			bool flag2 = shader != null;
+			if (!flag2)
+			{
+				errorMessage.Value = "Shader is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				// The enum value is stored boxed in hideflagsOut, whose parameter type is
+				// HideFlags.
+				hideflagsOut.Value = shader.hideFlags;
+				ActivateTrigger();
+			}
+		}
+	}
+}

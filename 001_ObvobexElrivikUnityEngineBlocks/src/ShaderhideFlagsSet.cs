@@ -1,0 +1,51 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[Obsolete]
+	[VisualLogicBlock("hideFlags", "UnityEngine/Shader", ParentName = "[Inherited] Shader Set")]
+	[VisualLogicBlockDescription("Sets hideFlags (HideFlags) property of Shader")]
+	public class ShaderhideFlagsSet : LogicBlock
+	{
+		public Variable ShaderIn;
+
+		[Parameter(VariableType.In, typeof(HideFlags), Name = "hideFlags")]
+		public Variable hideFlagsIn;
+
+		public Variable ShaderOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// flag is always true, so only the null check chooses the branch.
+			bool flag = true;
+			Shader shader = ShaderIn.Value as Shader;
+			bool flag2 = shader != null;
+			if (!flag2)
+			{
+				errorMessage.Value = "Shader is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				// The flags are unboxed directly, so an unset value throws before ShaderOut or
+				// Exit.
+				shader.hideFlags = (HideFlags)hideFlagsIn.Value;
+				// The same instance is forwarded, carrying the new flags to chained blocks.
+				ShaderOut.Value = shader;
+				ActivateTrigger();
+			}
+		}
+	}
+}

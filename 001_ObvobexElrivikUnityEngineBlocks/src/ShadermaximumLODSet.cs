@@ -1,0 +1,48 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("maximumLOD", "UnityEngine/Shader", ParentName = "Shader Set")]
+	[VisualLogicBlockDescription("Sets maximumLOD (Int32) property of Shader")]
+	public class ShadermaximumLODSet : LogicBlock
+	{
+		public Variable ShaderIn;
+
+		public Variable maximumLODIn;
+
+		public Variable ShaderOut;
+
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			// flag is always true, so the else-if is equivalent to a plain else.
+			bool flag = true;
+			Shader shader = ShaderIn.Value as Shader;
+			bool flag2 = shader != null;
+			if (!flag2)
+			{
+				errorMessage.Value = "Shader is NULL";
+				ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				// The int is unboxed before the assignment, so a bad value throws before ShaderOut
+				// or Exit are set.
+				shader.maximumLOD = (int)maximumLODIn.Value;
+				// The same shader instance is passed on, so chained blocks see the change.
+				ShaderOut.Value = shader;
+				ActivateTrigger();
+			}
+		}
+	}
+}

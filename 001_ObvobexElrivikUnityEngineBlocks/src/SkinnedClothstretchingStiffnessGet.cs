@@ -1,0 +1,45 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Visual-logic block that reads stretchingStiffness of a SkinnedCloth, listed under the
+    /// inherited Get group.
+    /// </summary>
+    [VisualLogicBlockDescription("Return stretchingStiffness (Single) property of SkinnedCloth")]
+    [VisualLogicBlock("stretchingStiffness", "UnityEngine/SkinnedCloth", ParentName = "[Inherited] SkinnedCloth Get")]
+    public class SkinnedClothstretchingStiffnessGet : LogicBlock
+    {
+        public Variable SkinnedClothIn;
+        [Parameter(VariableType.Out, typeof (string), Name = "Error Message")]
+        public Variable errorMessage;
+        public Variable stretchingstiffnessOut;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var SkinnedCloth = SkinnedClothIn.Value as SkinnedCloth;
+            // A missing input or one of another type both become null here, leaving the output
+            // untouched and firing "Error".
+            if (SkinnedCloth == null)
+            {
+                errorMessage.Value = "SkinnedCloth is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            // The float is boxed into the output, so consumers must unbox it as float.
+            stretchingstiffnessOut.Value = SkinnedCloth.stretchingStiffness;
+
+            ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Listed under the inherited Get group; passes the enabled flag out through Exit with no
+	/// renderer output.
+	/// </summary>
+	[VisualLogicBlockDescription("Return enabled (Boolean) property of SkinnedMeshRenderer")]
+	[VisualLogicBlock("enabled", "UnityEngine/SkinnedMeshRenderer", ParentName = "[Inherited] SkinnedMeshRenderer Get")]
+	public class SkinnedMeshRendererenabledGet : LogicBlock
+	{
+		public override void OnInitializeDefaultData()
+		{
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
+			// A null, wrong-typed or destroyed renderer all report an error instead of reading the
+			// flag.
+			bool flag2 = skinnedMeshRenderer != null;
+			if (!flag2)
+			{
+				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
+				base.ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				this.enabledOut.Value = skinnedMeshRenderer.enabled;
+				base.ActivateTrigger();
+			}
+		}
+
+		public SkinnedMeshRendererenabledGet()
+		{
+		}
+
+		public Variable SkinnedMeshRendererIn;
+
+		[Parameter(VariableType.Output, typeof(bool), Name = "enabled")]
+		public Variable enabledOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+	}
+}

@@ -1,0 +1,54 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Sets skin quality and passes the same renderer on so further Set blocks can follow.
+	/// </summary>
+	[VisualLogicBlock("quality", "UnityEngine/SkinnedMeshRenderer", ParentName = "SkinnedMeshRenderer Set")]
+	[VisualLogicBlockDescription("Sets quality (SkinQuality) property of SkinnedMeshRenderer")]
+	public class SkinnedMeshRendererqualitySet : LogicBlock
+	{
+		public override void OnInitializeDefaultData()
+		{
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
+			bool flag2 = skinnedMeshRenderer != null;
+			if (!flag2)
+			{
+				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
+				base.ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				// The input is unboxed straight to SkinQuality; any other boxed type throws rather
+				// than firing Error.
+				skinnedMeshRenderer.quality = (SkinQuality)this.qualityIn.Value;
+				// The output is written only on success, so after an error it keeps whatever value
+				// it held before.
+				this.SkinnedMeshRendererOut.Value = skinnedMeshRenderer;
+				base.ActivateTrigger();
+			}
+		}
+
+		public SkinnedMeshRendererqualitySet()
+		{
+		}
+
+		public Variable SkinnedMeshRendererIn;
+
+		public Variable qualityIn;
+
+		public Variable SkinnedMeshRendererOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+	}
+}

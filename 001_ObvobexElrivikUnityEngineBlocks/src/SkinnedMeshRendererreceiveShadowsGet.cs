@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Listed under the inherited Get group; passes the receiveShadows flag out as a bool through
+	/// Exit.
+	/// </summary>
+	[VisualLogicBlock("receiveShadows", "UnityEngine/SkinnedMeshRenderer", ParentName = "[Inherited] SkinnedMeshRenderer Get")]
+	[VisualLogicBlockDescription("Return receiveShadows (Boolean) property of SkinnedMeshRenderer")]
+	public class SkinnedMeshRendererreceiveShadowsGet : LogicBlock
+	{
+		public override void OnInitializeDefaultData()
+		{
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
+			// A null, wrong-typed or destroyed renderer all report an error instead of reading the
+			// flag.
+			bool flag2 = skinnedMeshRenderer != null;
+			if (!flag2)
+			{
+				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
+				base.ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				this.receiveshadowsOut.Value = skinnedMeshRenderer.receiveShadows;
+				base.ActivateTrigger();
+			}
+		}
+
+		public SkinnedMeshRendererreceiveShadowsGet()
+		{
+		}
+
+		public Variable SkinnedMeshRendererIn;
+
+		[Parameter(VariableType.Output, typeof(bool), Name = "receiveShadows")]
+		public Variable receiveshadowsOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+	}
+}

@@ -1,0 +1,42 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+
+[VisualLogicBlockAttribute ( "rigidbody2D", "UnityEngine/SkinnedMeshRenderer", ParentName = "[Inherited] SkinnedMeshRenderer Get"  )
+   ,VisualLogicBlockDescriptionAttribute( "Return rigidbody2D (Rigidbody2D) property of SkinnedMeshRenderer" )]
+public class SkinnedMeshRendererrigidbody2DGet : LogicBlock {
+   public Variable SkinnedMeshRendererIn;
+   [Parameter( VariableType.Output, typeof(UnityEngine.Rigidbody2D), Name = "rigidbody2D" )]
+   public Variable rigidbody2dOut;
+   [Parameter( VariableType.Output, typeof(string), Name = "Error Message" )]
+   public Variable errorMessage;
+
+   [EntryTrigger]
+   public void In() {
+      bool kptrue = true;
+      // Missing and wrong-type inputs both arrive as null and fire Error.
+      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool ii = ( sKin != null );
+      if ( !ii ) {
+         errorMessage.Value = "SkinnedMeshRenderer is NULL";
+         ActivateTrigger("Error");
+         return;
+      }
+      if ( ii == kptrue ) {
+         // A missing Rigidbody2D gives a null output but still takes the success exit.
+         rigidbody2dOut.Value = sKin.rigidbody2D;
+         ActivateTrigger();
+         return;
+      }
+   }
+
+   /// <summary>
+   /// Both output triggers used in In are registered.
+   /// </summary>
+   public override void OnInitializeDefaultData() {
+      RegisterOutputTrigger( "Exit" );
+      RegisterOutputTrigger( "Error" );
+   }
+
+} // end SkinnedMeshRendererrigidbody2DGet
+} // end namespace

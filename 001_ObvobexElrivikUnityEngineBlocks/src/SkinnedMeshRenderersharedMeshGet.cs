@@ -1,0 +1,49 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the sharedMesh and passes it out; the output may be null if no mesh is assigned, and
+	/// that still goes through Exit.
+	/// </summary>
+	[VisualLogicBlockDescription("Return sharedMesh (Mesh) property of SkinnedMeshRenderer")]
+	[VisualLogicBlock("sharedMesh", "UnityEngine/SkinnedMeshRenderer", ParentName = "SkinnedMeshRenderer Get")]
+	public class SkinnedMeshRenderersharedMeshGet : LogicBlock
+	{
+		public override void OnInitializeDefaultData()
+		{
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool flag = true;
+			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
+			// Only the renderer is checked; an empty mesh slot is not an error.
+			bool flag2 = skinnedMeshRenderer != null;
+			if (!flag2)
+			{
+				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
+				base.ActivateTrigger("Error");
+			}
+			else if (flag2 == flag)
+			{
+				this.sharedmeshOut.Value = skinnedMeshRenderer.sharedMesh;
+				base.ActivateTrigger();
+			}
+		}
+
+		public SkinnedMeshRenderersharedMeshGet()
+		{
+		}
+
+		public Variable SkinnedMeshRendererIn;
+
+		public Variable sharedmeshOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+	}
+}

@@ -1,0 +1,42 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+
+[VisualLogicBlockDescriptionAttribute( "Return sortingLayerID (Int32) property of SkinnedMeshRenderer" )
+   ,VisualLogicBlockAttribute ( "sortingLayerID", "UnityEngine/SkinnedMeshRenderer", ParentName = "[Inherited] SkinnedMeshRenderer Get"  )]
+public class SkinnedMeshRenderersortingLayerIDGet : LogicBlock {
+   public Variable SkinnedMeshRendererIn;
+   [Parameter( VariableType.Output, typeof(int), Name = "sortingLayerID" )]
+   public Variable sortinglayeridOut;
+   [Parameter( VariableType.Output, typeof(string), Name = "Error Message" )]
+   public Variable errorMessage;
+
+   [EntryTrigger]
+   public void In() {
+      bool kptrue = true;
+      // Wrong-type and null inputs take the same Error branch because "as" gives null for both.
+      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool ii = ( sKin != null );
+      if ( !ii ) {
+         errorMessage.Value = "SkinnedMeshRenderer is NULL";
+         ActivateTrigger("Error");
+         return;
+      }
+      if ( ii == kptrue ) {
+         // The int is boxed into the output Variable; consumers must unbox it as int.
+         sortinglayeridOut.Value = sKin.sortingLayerID;
+         ActivateTrigger();
+         return;
+      }
+   }
+
+   /// <summary>
+   /// The Exit and Error outputs used in In are declared here.
+   /// </summary>
+   public override void OnInitializeDefaultData() {
+      RegisterOutputTrigger( "Exit" );
+      RegisterOutputTrigger( "Error" );
+   }
+
+} // end SkinnedMeshRenderersortingLayerIDGet
+} // end namespace

@@ -1,0 +1,48 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+
+[VisualLogicBlockAttribute ( "useLightProbes", "UnityEngine/SkinnedMeshRenderer", ParentName = "[Inherited] SkinnedMeshRenderer Set"  )
+   ,VisualLogicBlockDescriptionAttribute( "Sets useLightProbes (Boolean) property of SkinnedMeshRenderer" )]
+public class SkinnedMeshRendereruseLightProbesSet : LogicBlock {
+   public Variable SkinnedMeshRendererIn;
+   [Parameter( VariableType.Input, typeof(bool), Name = "useLightProbes" )]
+   public Variable useLightProbesIn;
+   public Variable SkinnedMeshRendererOut;
+   [Parameter( VariableType.Output, typeof(string), Name = "Error Message" )]
+   public Variable errorMessage;
+
+   [EntryTrigger]
+   public void In() {
+      bool kptrue = true;
+      // A null input or a value that is not a SkinnedMeshRenderer both make sKin null through the
+      // "as" cast, so both take the Error exit.
+      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool ii = ( sKin != null );
+      if ( !ii ) {
+         errorMessage.Value = "SkinnedMeshRenderer is NULL";
+         ActivateTrigger("Error");
+         return;
+      }
+      if ( ii == kptrue ) {
+         // The unboxing cast throws if the input holds null or a non-bool value; in that case
+         // neither exit fires.
+         sKin.useLightProbes = (bool)useLightProbesIn.Value;
+         // The same renderer is passed on so that later blocks can chain further sets on it.
+         SkinnedMeshRendererOut.Value = sKin;
+         ActivateTrigger();
+         return;
+      }
+   }
+
+   /// <summary>
+   /// Registers the Exit and Error outputs; ActivateTrigger() with no name and
+   /// ActivateTrigger("Error") in In depend on them.
+   /// </summary>
+   public override void OnInitializeDefaultData() {
+      RegisterOutputTrigger( "Exit" );
+      RegisterOutputTrigger( "Error" );
+   }
+
+} // end SkinnedMeshRendereruseLightProbesSet
+} // end namespace

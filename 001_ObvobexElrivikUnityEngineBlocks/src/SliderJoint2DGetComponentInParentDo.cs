@@ -1,0 +1,63 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [Obsolete]
+    [VisualLogicBlock("GetComponentInParent", "UnityEngine/SliderJoint2D", ParentName = "[Inherited] SliderJoint2D Do")]
+    [VisualLogicBlockDescription(@"SliderJoint2D.GetComponentInParent()
+
+Input parameters:
+ - SliderJoint2D Instance (SliderJoint2D)
+ - t (Type)
+
+Output parameters:
+ - t (Type)
+ - result (Component)
+")]
+	public class SliderJoint2DGetComponentInParentDo : LogicBlock
+	{
+        /// <summary>
+        /// A value that is not a SliderJoint2D goes to the error path with the same message as
+        /// null.
+        /// </summary>
+        public Obvobex.Elrivik.Runtime.Variable SliderJoint2DIn;
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+        public Obvobex.Elrivik.Runtime.Variable errorMessage;
+        [Parameter(VariableType.Input, typeof(Type), Name = "t")]
+        public Obvobex.Elrivik.Runtime.Variable tIn;
+        [Parameter(VariableType.Output, typeof(Type), Name = "t")]
+        public Obvobex.Elrivik.Runtime.Variable tOut;
+        [Parameter(VariableType.Output, typeof(Component), Name = "result")]
+        public Obvobex.Elrivik.Runtime.Variable result;
+
+	    public override void OnInitializeDefaultData()
+	    {
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+	    }
+
+		[EntryTrigger]
+		public void In()
+		{
+		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+
+		    if (bTypeObj == null)
+		    {
+                errorMessage.Value = "SliderJoint2D Instance is NULL";
+                ActivateTrigger("Error");
+		        return;
+            }            
+            // This overload is called without includeInactive; when no ancestor holds the type the
+            // result is null, and Exit still fires.
+            result.Value = bTypeObj.GetComponentInParent((Type)tIn.Value);
+            // The type is echoed only on success; when the joint is missing the previous output
+            // value stays.
+            tOut.Value = tIn.Value;
+
+		    ActivateTrigger();
+		}
+	}
+
+}

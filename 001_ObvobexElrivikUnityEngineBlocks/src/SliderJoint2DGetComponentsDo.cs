@@ -1,0 +1,63 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    [VisualLogicBlock("GetComponents", "UnityEngine/SliderJoint2D", ParentName = "[Inherited] SliderJoint2D Do")]
+    [VisualLogicBlockDescription(@"SliderJoint2D.GetComponents()
+
+Input parameters:
+ - SliderJoint2D Instance (SliderJoint2D)
+ - type (Type)
+
+Output parameters:
+ - type (Type)
+ - result (Component[])
+")]
+    [Obsolete]
+	public class SliderJoint2DGetComponentsDo : LogicBlock
+	{
+        /// <summary>
+        /// A value that is not a SliderJoint2D goes to the error path with the same message as
+        /// null.
+        /// </summary>
+        public Obvobex.Elrivik.Runtime.Variable SliderJoint2DIn;
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+        public Obvobex.Elrivik.Runtime.Variable errorMessage;
+        [Parameter(VariableType.Input, typeof(Type), Name = "type")]
+        public Obvobex.Elrivik.Runtime.Variable typeIn;
+        [Parameter(VariableType.Output, typeof(Type), Name = "type")]
+        public Obvobex.Elrivik.Runtime.Variable typeOut;
+        [Parameter(VariableType.Output, typeof(Component[]), Name = "result")]
+        public Obvobex.Elrivik.Runtime.Variable result;
+
+	    public override void OnInitializeDefaultData()
+	    {
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+	    }
+
+		[EntryTrigger]
+		public void In()
+		{
+		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+
+		    if (bTypeObj == null)
+		    {
+                errorMessage.Value = "SliderJoint2D Instance is NULL";
+                ActivateTrigger("Error");
+		        return;
+            }            
+            // Only components on the joint's own GameObject are returned; when none match the
+            // result is an empty array.
+            result.Value = bTypeObj.GetComponents((Type)typeIn.Value);
+            // The type is echoed only after the call returns, so on the error path it keeps its
+            // earlier value.
+            typeOut.Value = typeIn.Value;
+
+		    ActivateTrigger();
+		}
+	}
+
+}

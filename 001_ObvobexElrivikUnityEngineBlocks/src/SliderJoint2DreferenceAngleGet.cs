@@ -1,0 +1,54 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+//
+// Version 1.0.0
+//
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Read-only block. referenceAngle has no matching Set block here.
+    /// </summary>
+    [VisualLogicBlockDescription("Return referenceAngle (Single) property of SliderJoint2D")]
+    [VisualLogicBlock("referenceAngle", "UnityEngine/SliderJoint2D", ParentName = "SliderJoint2D Get")]
+    public class SliderJoint2DreferenceAngleGet : LogicBlock
+    {
+        public Variable SliderJoint2DIn;
+        public Variable referenceangleOut;
+
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger()]
+        public void In()
+        {
+            Boolean Flag__0 = true;
+
+            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+
+            // A null input or a non-SliderJoint2D value both lead to the Error branch.
+            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+
+            if (false == Flag__1)
+            {
+                errorMessage.Value = "SliderJoint2D is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+            else if (Flag__1.Equals(Flag__0))
+            {
+                // The float is boxed into referenceangleOut.
+                referenceangleOut.Value = VisualScriptingModule__0.referenceAngle;
+                ActivateTrigger();
+            }
+        }
+    }
+}

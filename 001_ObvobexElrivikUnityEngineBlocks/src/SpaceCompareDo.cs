@@ -1,0 +1,40 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.Internal;
+using Object = UnityEngine.Object;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Branches on whether two Space values are equal, also exposing the result as a bool.
+/// </summary>
+[VisualLogicBlockDescription("Compares the two Space enumerations")]
+[VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/Space", ParentName = "Space Do")]
+public class SpaceCompareDo : LogicBlock
+{
+	public Variable lhs; 
+	public Variable rhs; 
+	[Parameter(VariableType.Out, typeof(bool), Name = "result")] 
+	public Variable result; 
+
+	public override void OnInitializeDefaultData()
+	{
+		RegisterOutputTrigger("TRUE");
+		RegisterOutputTrigger("FALSE");
+	}
+	
+	[EntryTrigger]
+	public void In()
+	{
+		// Both inputs must hold boxed values of this enum; anything else throws.
+		result.Value = ((Space)lhs.Value == (Space)rhs.Value);
+		if ((bool)result.Value)
+		{
+			ActivateTrigger();
+			return;
+		}
+		ActivateTrigger("FALSE");
+	}
+}
+}

@@ -1,0 +1,51 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads the Component.animation shortcut from the collider's GameObject. The block is marked
+	/// Obsolete.
+	/// </summary>
+	[VisualLogicBlockDescription("Return animation (Animation) property of SphereCollider")]
+	[VisualLogicBlock("animation", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Get")]
+	[Obsolete]
+	public class SphereCollideranimationGet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.Animation), Name = "animation")]
+		public Variable animationOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			// Unity's overloaded comparison treats destroyed components as null, so they are
+			// reported through Error.
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			
+			// Only the message and the Error trigger are set on this path. Exit does not fire.
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+
+			// If the GameObject has no Animation component, a null value is output and Exit fires.
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// AnimationOut = SphereColliderLocal1.animation
+				animationOut.Value = (SphereColliderLocal1 as Component).animation;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Outputs the Rigidbody the collider is attached to, taken from the inherited Collider
+	/// property.
+	/// </summary>
+	[VisualLogicBlockDescription("Return attachedRigidbody (Rigidbody) property of SphereCollider")]
+	[VisualLogicBlock("attachedRigidbody", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Get")]
+	public class SphereColliderattachedRigidbodyGet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.Rigidbody), Name = "attachedRigidbody")]
+		public Variable attachedrigidbodyOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			// A destroyed collider compares equal to null under Unity's operator, so it reaches
+			// Error and not an exception.
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+
+			// With no Rigidbody attached, the output is null and Exit still fires. A missing body
+			// is not treated as an error.
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// RigidbodyOut = SphereColliderLocal1.attachedRigidbody
+				attachedrigidbodyOut.Value = (SphereColliderLocal1 as Collider).attachedRigidbody;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

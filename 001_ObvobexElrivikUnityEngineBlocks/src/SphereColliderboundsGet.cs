@@ -1,0 +1,47 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Outputs the world-space Bounds of the collider from the inherited property. This output port
+	/// has no Parameter attribute, unlike the others.
+	/// </summary>
+	[VisualLogicBlockDescription("Return bounds (Bounds) property of SphereCollider")]
+	[VisualLogicBlock("bounds", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Get")]
+	public class SphereColliderboundsGet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		public Variable boundsOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			// A destroyed or wrongly typed input compares equal to null here and takes the Error
+			// path.
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			
+			// On error, boundsOut is not written and keeps its earlier value.
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// BoundsOut = SphereColliderLocal1.bounds
+				boundsOut.Value = (SphereColliderLocal1 as Collider).bounds;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Turns the collider on or off through the inherited Collider.enabled and then outputs the
+	/// same collider.
+	/// </summary>
+	[VisualLogicBlockDescription("Sets enabled (Boolean) property of SphereCollider")]
+	[VisualLogicBlock("enabled", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Set")]
+	public class SphereColliderenabledSet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		[Parameter(VariableType.Input, typeof(bool), Name = "enabled")]
+		public Variable enabledIn;
+		public Variable SphereColliderOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			// Input that is not a SphereCollider becomes null and is reported with the same "is
+			// NULL" message.
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+			
+			// The unboxing cast to bool throws if enabledIn is empty or holds another type. The
+			// collider output is set only after the write succeeds.
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// SphereColliderLocal1.enabled = enabledIn
+				(SphereColliderLocal1 as Collider).enabled = (bool)enabledIn.Value;
+
+				// SphereColliderOut = SphereColliderLocal1
+				SphereColliderOut.Value = SphereColliderLocal1;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Sets the inherited isTrigger flag from the bool input and forwards the same collider so
+	/// later blocks can keep working on it.
+	/// </summary>
+	[VisualLogicBlockDescription("Sets isTrigger (Boolean) property of SphereCollider")]
+	[VisualLogicBlock("isTrigger", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Set")]
+	public class SphereColliderisTriggerSet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		[Parameter(VariableType.Input, typeof(bool), Name = "isTrigger")]
+		public Variable isTriggerIn;
+		public Variable SphereColliderOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			// A null, destroyed or wrongly typed input all give null here and take the Error path.
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+			
+			// The cast to bool throws on an empty or non-bool input. If that happens, neither
+			// SphereColliderOut nor Exit is reached.
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// SphereColliderLocal1.isTrigger = isTriggerIn
+				(SphereColliderLocal1 as Collider).isTrigger = (bool)isTriggerIn.Value;
+
+				// SphereColliderOut = SphereColliderLocal1
+				SphereColliderOut.Value = SphereColliderLocal1;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Outputs the collider's material through the inherited Collider property, as distinct from
+	/// the sharedMaterial block.
+	/// </summary>
+	[VisualLogicBlockDescription("Return material (PhysicMaterial) property of SphereCollider")]
+	[VisualLogicBlock("material", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Get")]
+	public class SphereCollidermaterialGet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.PhysicMaterial), Name = "material")]
+		public Variable materialOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			// Unity's overloaded comparison makes a destroyed collider count as null, so it ends
+			// in Error.
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			
+			// On Error, materialOut keeps whatever value the previous successful run left in it.
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// PhysicMaterialOut = SphereColliderLocal1.material
+				materialOut.Value = (SphereColliderLocal1 as Collider).material;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

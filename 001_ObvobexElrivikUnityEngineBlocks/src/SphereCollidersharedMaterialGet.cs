@@ -1,0 +1,48 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Outputs sharedMaterial, the PhysicMaterial asset referenced by the collider, which is a
+	/// separate property from material.
+	/// </summary>
+	[VisualLogicBlockDescription("Return sharedMaterial (PhysicMaterial) property of SphereCollider")]
+	[VisualLogicBlock("sharedMaterial", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Get")]
+	public class SphereCollidersharedMaterialGet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.PhysicMaterial), Name = "sharedMaterial")]
+		public Variable sharedmaterialOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			// A destroyed collider also compares equal to null, so reading a removed component
+			// fires Error and does not throw.
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			
+			// Exit is never fired on this path, and the sharedMaterial output is left unchanged.
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// PhysicMaterialOut = SphereColliderLocal1.sharedMaterial
+				sharedmaterialOut.Value = (SphereColliderLocal1 as Collider).sharedMaterial;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Returns the Transform of the GameObject the collider sits on, through the Component base
+	/// class. The block is marked Obsolete.
+	/// </summary>
+	[VisualLogicBlockDescription("Return transform (Transform) property of SphereCollider")]
+	[VisualLogicBlock("transform", "UnityEngine/SphereCollider", ParentName = "[Inherited] SphereCollider Get")]
+	[Obsolete]
+	public class SphereCollidertransformGet : LogicBlock
+	{
+		public Variable SphereColliderIn;
+		[Parameter(VariableType.Output, typeof(UnityEngine.Transform), Name = "transform")]
+		public Variable transformOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In() {
+			const bool isColliderNullLocal29 = true;
+			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			// Unity's overloaded != treats a destroyed collider as null, so the block reports
+			// Error rather than throwing.
+			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			
+			if (!isColliderNullLocal30)
+			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
+
+			// A live component always has a transform, so on this path the output is set and Exit
+			// fires.
+			if (isColliderNullLocal30 == isColliderNullLocal29)
+			{
+				// TransformOut = SphereColliderLocal1.transform
+				transformOut.Value = (SphereColliderLocal1 as Component).transform;
+
+				// Activate Trigger
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,45 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+	using System;
+	using Obvobex.Elrivik.Runtime;
+
+
+	/// <summary>
+	/// Block that reads the inherited renderer of a SpringJoint; it fires Exit when a joint is
+	/// given and Error otherwise.
+	/// </summary>
+	[VisualLogicBlock ("renderer", "UnityEngine/SpringJoint", ParentName = "[Inherited] SpringJoint Get")]
+	[VisualLogicBlockDescription ("Return renderer (Renderer) property of SpringJoint")][System.Obsolete]
+	public class SpringJointrendererGet : LogicBlock
+	{
+		public Variable SpringJointIn;
+
+		[Parameter (VariableType.Out, typeof (UnityEngine.Renderer), Name = "renderer")]
+		public Variable rendererOut;
+		[Parameter (VariableType.Out, typeof (string), Name = "Error Message")]
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+		
+		[EntryTrigger]
+		public void In ()
+		{
+			bool CONST_TRUE = true;
+			// The "as" cast yields null both for an empty input and for a value that is not a
+			// SpringJoint, so both take the Error path.
+			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
+			bool if1 = (SpringJoint != null);
+			if (!if1) {
+				errorMessage.Value = "SpringJoint is NULL";
+				// Only the Error trigger fires here and rendererOut keeps its previous value.
+				ActivateTrigger ("Error");
+			} else if (if1 == CONST_TRUE) {
+				rendererOut.Value = SpringJoint.renderer;
+				ActivateTrigger ();
+			}
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.Internal;
+using Object = UnityEngine.Object;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Branches on whether two SpriteMeshType values are equal, also exposing the result as a bool.
+/// </summary>
+[VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/SpriteMeshType", ParentName = "SpriteMeshType Do")]
+[VisualLogicBlockDescription("Compares the two SpriteMeshType enumerations")]
+public class SpriteMeshTypeCompareDo : LogicBlock
+{
+	public Variable lhs; 
+	public Variable rhs; 
+	[Parameter(VariableType.Out, typeof(bool), Name = "result")] 
+	public Variable result; 
+
+	public override void OnInitializeDefaultData()
+	{
+		RegisterOutputTrigger("TRUE");
+		RegisterOutputTrigger("FALSE");
+	}
+	
+	[EntryTrigger]
+	public void In()
+	{
+		// Both inputs must hold boxed values of this enum; anything else throws.
+		result.Value = ((SpriteMeshType)lhs.Value == (SpriteMeshType)rhs.Value);
+		if ((bool)result.Value)
+		{
+			ActivateTrigger();
+			return;
+		}
+		ActivateTrigger("FALSE");
+	}
+}
+}

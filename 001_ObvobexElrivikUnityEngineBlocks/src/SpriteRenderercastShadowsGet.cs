@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Listed in the "[Inherited]" group. The block reads castShadows as a bool into
+    /// castshadowsOut, then fires Exit.
+    /// </summary>
+    [VisualLogicBlock("castShadows", "UnityEngine/SpriteRenderer", ParentName = "[Inherited] SpriteRenderer Get")]
+    [VisualLogicBlockDescription("Return castShadows (Boolean) property of SpriteRenderer")]
+    public class SpriteRenderercastShadowsGet : LogicBlock
+    {
+        public Variable SpriteRendererIn;
+        [Parameter(Obvobex.Elrivik.Runtime.VariableType.Out, typeof(bool), Name = "castShadows")]
+        public Variable castshadowsOut;
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+        
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+			bool success = true;
+                
+            // The "as" cast turns a missing input, or an input of the wrong type, into null, so it
+            // takes the Error path.
+            UnityEngine.SpriteRenderer SpriteRenderer = SpriteRendererIn.Value as UnityEngine.SpriteRenderer;
+            bool isNotNull = (SpriteRenderer != null);
+            if (!isNotNull)
+            {
+				// On failure castshadowsOut is left unchanged, and only Error fires.
+				this.errorMessage.Value = "SpriteRenderer is NULL";
+                this.ActivateTrigger("Error");
+                return;
+            }
+            else
+            if (isNotNull == success)
+            {
+                this.castshadowsOut.Value = SpriteRenderer.castShadows;
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

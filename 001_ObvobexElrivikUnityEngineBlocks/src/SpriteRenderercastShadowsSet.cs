@@ -1,0 +1,55 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Listed in the "[Inherited]" group. The block writes castShadows on the renderer and passes
+    /// the same renderer on.
+    /// </summary>
+    [VisualLogicBlock("castShadows", "UnityEngine/SpriteRenderer", ParentName = "[Inherited] SpriteRenderer Set")]
+    [VisualLogicBlockDescription("Sets castShadows (Boolean) property of SpriteRenderer")]
+    public class SpriteRenderercastShadowsSet : LogicBlock
+    {
+        public Variable SpriteRendererIn;
+        [Parameter(Obvobex.Elrivik.Runtime.VariableType.In, typeof(bool), Name = "castShadows")]
+        public Variable castShadowsIn;
+        public Variable SpriteRendererOut;
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+        
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+			bool success = true;
+                
+            UnityEngine.SpriteRenderer SpriteRenderer = SpriteRendererIn.Value as UnityEngine.SpriteRenderer;
+            bool isNotNull = (SpriteRenderer != null);
+            if (!isNotNull)
+            {
+				this.errorMessage.Value = "SpriteRenderer is NULL";
+                this.ActivateTrigger("Error");
+                return;
+            }
+            else
+            if (isNotNull == success)
+            {
+                // Unboxing to bool throws NullReferenceException when castShadowsIn holds null. It
+                // throws InvalidCastException for any type other than bool.
+                SpriteRenderer.castShadows = (bool)this.castShadowsIn.Value;
+                // The output is set before Exit fires, so the next block receives the updated
+                // renderer.
+                this.SpriteRendererOut.Value = SpriteRenderer;
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

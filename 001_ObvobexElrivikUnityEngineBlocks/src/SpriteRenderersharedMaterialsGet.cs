@@ -1,0 +1,51 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Listed in the "[Inherited]" group. The block reads the sharedMaterials array into
+    /// sharedmaterialsOut. It has no Set counterpart.
+    /// </summary>
+    [VisualLogicBlock("sharedMaterials", "UnityEngine/SpriteRenderer", ParentName = "[Inherited] SpriteRenderer Get")]
+    [VisualLogicBlockDescription("Return sharedMaterials (Material[]) property of SpriteRenderer")]
+    public class SpriteRenderersharedMaterialsGet : LogicBlock
+    {
+        public Variable SpriteRendererIn;
+        [Parameter(Obvobex.Elrivik.Runtime.VariableType.Out, typeof(UnityEngine.Material[]), Name = "sharedMaterials")]
+        public Variable sharedmaterialsOut;
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+        
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+			bool success = true;
+                
+            // The "as" cast turns a missing input, or an input of the wrong type, into null, so it
+            // takes the Error path.
+            UnityEngine.SpriteRenderer SpriteRenderer = SpriteRendererIn.Value as UnityEngine.SpriteRenderer;
+            bool isNotNull = (SpriteRenderer != null);
+            if (!isNotNull)
+            {
+				// On failure sharedmaterialsOut is left unchanged, and only Error fires.
+				this.errorMessage.Value = "SpriteRenderer is NULL";
+                this.ActivateTrigger("Error");
+                return;
+            }
+            else
+            if (isNotNull == success)
+            {
+                this.sharedmaterialsOut.Value = SpriteRenderer.sharedMaterials;
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

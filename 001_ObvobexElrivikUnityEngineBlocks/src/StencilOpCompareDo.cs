@@ -1,0 +1,41 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.Internal;
+using UnityEngine.Rendering;
+using Object = UnityEngine.Object;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Branches on whether two StencilOp values are equal, also exposing the result as a bool.
+/// </summary>
+[VisualLogicBlockDescription("Compares the two StencilOp enumerations")]
+[VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/StencilOp", ParentName = "StencilOp Do")]
+public class StencilOpCompareDo : LogicBlock
+{
+	public Variable lhs; 
+	public Variable rhs; 
+	[Parameter(VariableType.Out, typeof(bool), Name = "result")] 
+	public Variable result; 
+
+	public override void OnInitializeDefaultData()
+	{
+		RegisterOutputTrigger("TRUE");
+		RegisterOutputTrigger("FALSE");
+	}
+	
+	[EntryTrigger]
+	public void In()
+	{
+		// Both inputs must hold boxed values of this enum; anything else throws.
+		result.Value = ((StencilOp)lhs.Value == (StencilOp)rhs.Value);
+		if ((bool)result.Value)
+		{
+			ActivateTrigger();
+			return;
+		}
+		ActivateTrigger("FALSE");
+	}
+}
+}

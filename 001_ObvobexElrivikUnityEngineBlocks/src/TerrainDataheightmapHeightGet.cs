@@ -1,0 +1,59 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+using Object = System.Object;
+using ValueType = Obvobex.Elrivik.Runtime.ValueType;
+
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads TerrainData.heightmapHeight as an int. A missing input, or one of the wrong type,
+	/// fires Error and leaves the output unchanged.
+	/// </summary>
+	[VisualLogicBlock("heightmapHeight", "UnityEngine/TerrainData" , ParentName = "TerrainData Get" )]
+
+[VisualLogicBlockDescription("Return heightmapHeight (Int32) property of TerrainData" )]
+public class TerrainDataheightmapHeightGet : LogicBlock
+	{
+		[Parameter(VariableType.Input, typeof(TerrainData), Name = "TerrainData")]
+		public Variable TerrainDataIn ;
+		[Parameter(VariableType.Output, typeof(int), Name = "heightmapHeight")]
+		public Variable heightmapheightOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+public void In()
+{
+#region RequiredVariables
+			bool _constant_0 = true; 
+			// The "as" cast makes any value that is not a TerrainData null, so it takes the Error
+			// path instead of throwing.
+			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
+			bool boolCheckObjectisNull = variableTerrainData != null;
+
+if(boolCheckObjectisNull != _constant_0)
+	{ 
+		errorMessage.Value = "TerrainData is NULL";
+		ActivateTrigger("Error");
+	}
+else if(boolCheckObjectisNull == _constant_0)
+	{
+		// Runs only after the null check, so the property read cannot hit a null reference.
+		heightmapheightOut.Value = variableTerrainData.heightmapHeight; 
+ 						 
+				ActivateTrigger();
+			}
+#endregion
+}
+	}
+}

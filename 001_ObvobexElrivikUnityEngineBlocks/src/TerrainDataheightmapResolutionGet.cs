@@ -1,0 +1,59 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+using Object = System.Object;
+using ValueType = Obvobex.Elrivik.Runtime.ValueType;
+
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads TerrainData.heightmapResolution as an int. A missing input, or one of the wrong type,
+	/// fires Error and leaves the output unchanged.
+	/// </summary>
+	[VisualLogicBlock("heightmapResolution", "UnityEngine/TerrainData" , ParentName = "TerrainData Get" )]
+
+[VisualLogicBlockDescription("Return heightmapResolution (Int32) property of TerrainData" )]
+public class TerrainDataheightmapResolutionGet : LogicBlock
+	{
+		[Parameter(VariableType.Input, typeof(TerrainData), Name = "TerrainData")]
+		public Variable TerrainDataIn ;
+		[Parameter(VariableType.Output, typeof(int), Name = "heightmapResolution")]
+		public Variable heightmapresolutionOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+public void In()
+{
+#region RequiredVariables
+			bool _constant_0 = true; 
+			// The "as" cast makes any value that is not a TerrainData null, so it takes the Error
+			// path instead of throwing.
+			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
+			bool boolCheckObjectisNull = variableTerrainData != null;
+
+if(boolCheckObjectisNull != _constant_0)
+	{ 
+		errorMessage.Value = "TerrainData is NULL";
+		ActivateTrigger("Error");
+	}
+else if(boolCheckObjectisNull == _constant_0)
+	{
+		// Runs only after the null check, so the property read cannot hit a null reference.
+		heightmapresolutionOut.Value = variableTerrainData.heightmapResolution; 
+ 						 
+				ActivateTrigger();
+			}
+#endregion
+}
+	}
+}

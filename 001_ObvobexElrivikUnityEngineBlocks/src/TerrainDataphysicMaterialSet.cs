@@ -1,0 +1,65 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+using Object = System.Object;
+using ValueType = Obvobex.Elrivik.Runtime.ValueType;
+
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Assigns TerrainData.physicMaterial and passes the same TerrainData on, so Set blocks can be
+	/// chained.
+	/// </summary>
+	[VisualLogicBlock("physicMaterial", "UnityEngine/TerrainData" , ParentName = "TerrainData Set" )]
+
+[VisualLogicBlockDescription("Sets physicMaterial (PhysicMaterial) property of TerrainData" )]
+public class TerrainDataphysicMaterialSet : LogicBlock
+	{
+		[Parameter(VariableType.Input, typeof(TerrainData), Name = "TerrainData")]
+		public Variable TerrainDataIn ;
+		[Parameter(VariableType.Input, typeof(PhysicMaterial), Name = "physicMaterial")]
+		public Variable physicMaterialIn ;
+		[Parameter(VariableType.Output, typeof(TerrainData), Name = "TerrainData")]
+		public Variable TerrainDataOut;		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+public void In()
+{
+#region RequiredVariables
+			bool _constant_0 = true; 
+			// Any non-TerrainData input becomes null here and is reported as NULL, not as a type
+			// mismatch.
+			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
+			bool boolCheckObjectisNull = variableTerrainData != null;
+
+if(boolCheckObjectisNull != _constant_0)
+	{ 
+		errorMessage.Value = "TerrainData is NULL";
+		ActivateTrigger("Error");
+	}
+else if(boolCheckObjectisNull == _constant_0)
+	{
+		// This reference cast lets a null input through and clears the material. A value of
+		// another type throws InvalidCastException here.
+		variableTerrainData.physicMaterial = (PhysicMaterial) physicMaterialIn.Value; 
+		 
+
+// This is the same object that was modified, not a copy.
+TerrainDataOut.Value = variableTerrainData;				 
+				ActivateTrigger();
+			}
+#endregion
+}
+	}
+}

@@ -1,0 +1,59 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+using Object = System.Object;
+using ValueType = Obvobex.Elrivik.Runtime.ValueType;
+
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads TerrainData.wavingGrassSpeed as a float. A missing input, or one of the wrong type,
+	/// fires Error and leaves the output unchanged.
+	/// </summary>
+	[VisualLogicBlockDescription("Return wavingGrassSpeed (Single) property of TerrainData" )]
+[VisualLogicBlock ("wavingGrassSpeed", "UnityEngine/TerrainData" , ParentName = "TerrainData Get" )]
+
+public class TerrainDatawavingGrassSpeedGet : LogicBlock
+	{
+		[Parameter(VariableType.Input, typeof(TerrainData), Name = "TerrainData")]
+		public Variable TerrainDataIn ;
+		[Parameter(VariableType.Output, typeof(float), Name = "wavingGrassSpeed")]
+		public Variable wavinggrassspeedOut;
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+public void In()
+{
+#region RequiredVariables
+			bool _constant_0 = true; 
+			// The "as" cast makes any value that is not a TerrainData null, so it takes the Error
+			// path instead of throwing.
+			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
+			bool boolCheckObjectisNull = variableTerrainData != null;
+
+if(boolCheckObjectisNull != _constant_0)
+	{ 
+		errorMessage.Value = "TerrainData is NULL";
+		ActivateTrigger("Error");
+	}
+else if(boolCheckObjectisNull == _constant_0)
+	{
+		// Runs only after the null check, so the property read cannot hit a null reference.
+		wavinggrassspeedOut.Value = variableTerrainData.wavingGrassSpeed; 
+ 						 
+				ActivateTrigger();
+			}
+#endregion
+}
+	}
+}

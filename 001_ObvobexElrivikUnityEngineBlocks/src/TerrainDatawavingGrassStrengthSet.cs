@@ -1,0 +1,65 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+using Object = System.Object;
+using ValueType = Obvobex.Elrivik.Runtime.ValueType;
+
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Assigns TerrainData.wavingGrassStrength and outputs the same TerrainData so further blocks
+	/// can use it.
+	/// </summary>
+	[VisualLogicBlock("wavingGrassStrength", "UnityEngine/TerrainData" , ParentName = "TerrainData Set" )]
+
+[VisualLogicBlockDescription("Sets wavingGrassStrength (Single) property of TerrainData" )]
+public class TerrainDatawavingGrassStrengthSet : LogicBlock
+	{
+		[Parameter(VariableType.Input, typeof(TerrainData), Name = "TerrainData")]
+		public Variable TerrainDataIn ;
+		[Parameter(VariableType.Input, typeof(float), Name = "wavingGrassStrength")]
+		public Variable wavingGrassStrengthIn ;
+		[Parameter(VariableType.Output, typeof(TerrainData), Name = "TerrainData")]
+		public Variable TerrainDataOut;		
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+public void In()
+{
+#region RequiredVariables
+			bool _constant_0 = true; 
+			// A missing input, or one of the wrong type, becomes null and fires Error without
+			// touching the terrain.
+			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
+			bool boolCheckObjectisNull = variableTerrainData != null;
+
+if(boolCheckObjectisNull != _constant_0)
+	{ 
+		errorMessage.Value = "TerrainData is NULL";
+		ActivateTrigger("Error");
+	}
+else if(boolCheckObjectisNull == _constant_0)
+	{
+		// Unboxing needs an exact boxed float. A null, double or int value throws here, even
+		// though 1 and 1f look alike.
+		variableTerrainData.wavingGrassStrength =(float) wavingGrassStrengthIn.Value; 
+		 
+
+// This is the same object that was modified, not a copy.
+TerrainDataOut.Value = variableTerrainData;				 
+				ActivateTrigger();
+			}
+#endregion
+}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Name-only form of SendMessage; the receiving method is called without an argument.
+	/// </summary>
+	[VisualLogicBlock("SendMessage", "UnityEngine/Terrain", ParentName = "[Inherited] Terrain Do"), VisualLogicBlockDescription("Terrain.SendMessage()\r\n\r\nInput parameters:\r\n - Terrain Instance (Terrain)\r\n - methodName (String)\r\n\r\nOutput parameters:\r\n - methodName (String)\r\n"), Obsolete()]
+		public class TerrainSendMessageDo2 : LogicBlock
+		{
+			public Variable TerrainIn;
+
+			[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+			public Variable errorMessage;
+
+			[Parameter(VariableType.In, typeof(string), Name = "methodName")]
+			public Variable methodNameIn;
+
+			[Parameter(VariableType.Out, typeof(string), Name = "methodName")]
+			public Variable methodNameOut;
+
+			public Variable result;
+
+		    public override void OnInitializeDefaultData()
+			{
+				RegisterOutputTrigger("Exit");
+				RegisterOutputTrigger("Error");
+			}
+
+		    [EntryTrigger]
+            public void In()
+            {
+				// Any non-Terrain input is treated the same as a missing one.
+				Terrain term = TerrainIn.Value as Terrain;
+				if (term == null)
+				{
+					errorMessage.Value = "Terrain Instance is NULL";
+					ActivateTrigger("Error");
+					return;
+				}
+				// A null name cast from the variable passes straight to Unity unchecked.
+				term.SendMessage(((string)methodNameIn.Value));
+				methodNameOut.Value = methodNameIn.Value;
+				result.Value = term;
+				ActivateTrigger();
+                return;
+            }
+
+        }
+}

@@ -1,0 +1,114 @@
+#pragma warning disable 649 // Disable 'variable = null' warning
+#pragma warning disable 612 // Disable Obsolete warnings
+#pragma warning disable 168 // Disable Unused variable warnings
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+	using UnityEngine;
+	using Obvobex.Elrivik.Runtime;
+
+#region Suppress_Compiler_Warnings
+#pragma warning disable
+#pragma warning restore 
+#endregion
+
+	// Elrivik Generation Attributes
+	[VisualLogicBlockDescription(@"Terrain.SendMessageUpwards()
+
+Input parameters:
+ - Terrain Instance (Terrain)
+ - methodName (String)
+ - value (Object)
+ - options (SendMessageOptions)
+
+Output parameters:
+ - methodName (String)
+ - value (System.Object)
+ - options (SendMessageOptions)
+")]
+	[System.ObsoleteAttribute]
+	[VisualLogicBlock("SendMessageUpwards", "UnityEngine/Terrain", ParentName = "[Inherited] Terrain Do")]
+	public class TerrainSendMessageUpwardsDo : LogicBlock
+	{
+
+		// Input Variable Do not Delete
+		public Variable TerrainIn;
+
+		// Output triggers Error
+
+
+		// Exit triggers
+
+		[Parameter(VariableType.Metadata, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+
+		/// <summary>
+		/// Input and metadata pins share the name "methodName"; the field suffix tells them apart.
+		/// </summary>
+		[Parameter(VariableType.Input, typeof(string), Name = "methodName")]
+		public Variable methodNameIn;
+		[Parameter(VariableType.Metadata, typeof(string), Name = "methodName")]
+		public Variable methodNameOut;
+
+		/// <summary>
+		/// The value is passed through as an object, so any type reaches the receiving method
+		/// unchanged.
+		/// </summary>
+		[Parameter(VariableType.Input, typeof(object), Name = "value")]
+		public Variable valueIn;
+		[Parameter(VariableType.Metadata, typeof(object), Name = "value")]
+		public Variable valueOut;
+
+		/// <summary>
+		/// The cast on options throws if this pin holds no SendMessageOptions value.
+		/// </summary>
+		[Parameter(VariableType.Input, typeof(SendMessageOptions), Name = "options")]
+		public Variable optionsIn;
+		[Parameter(VariableType.Metadata, typeof(SendMessageOptions), Name = "options")]
+		public Variable optionsOut;
+
+		public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			// The exit and error triggers are registered up front so they can be wired before In
+			// runs.
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+
+		[EntryTrigger]
+		public void In()
+		{
+			{
+				// The "as" cast sends an unset or non-Terrain input to the Error path below.
+				var _this = TerrainIn.Value as UnityEngine.Terrain;
+
+				if (_this == null)
+				{
+					errorMessage.Value = "Terrain Instance is NULL";
+					// Returning here skips the send and every output write.
+					ActivateTrigger("Error");
+					return;
+				}
+
+				// The message goes to this object and then to each ancestor. The options decide
+				// whether a missing receiver is reported.
+				_this.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value), ((SendMessageOptions)optionsIn.Value));
+				methodNameOut.Value = methodNameIn.Value;
+				valueOut.Value = valueIn.Value;
+				optionsOut.Value = optionsIn.Value;
+				// The result output holds the terrain itself, since the send returns nothing.
+				result.Value = _this;
+
+			}
+			// Exit fires only after the send has completed synchronously and the inputs are
+			// echoed.
+			ActivateTrigger();
+		}
+	}
+}
+#pragma warning restore 649 // Restore Disable 'variable = null' warning
+#pragma warning restore 612 // Restore Disable Obsolete warnings
+#pragma warning restore 168 // Restore Disable Unused variable warnings

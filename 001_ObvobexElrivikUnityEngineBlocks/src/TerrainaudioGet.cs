@@ -1,0 +1,57 @@
+using UnityEngine;
+using System;
+using Obvobex.Elrivik.Runtime;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that outputs the terrain's audio accessor on Exit, or a message on Error when no
+    /// Terrain is given.
+    /// </summary>
+    [VisualLogicBlock("audio", "UnityEngine/Terrain", ParentName = "[Inherited] Terrain Get")]
+    [System.Obsolete]
+    [VisualLogicBlockDescription("Return audio (AudioSource) property of Terrain")]
+    public class TerrainaudioGet : LogicBlock
+    {
+        public Variable TerrainIn;
+        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.AudioSource), Name = "audio")]
+        public Variable audioOut;
+        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+
+        [EntryTrigger]
+        public void In()
+        {
+            bool __result = true;
+
+            // A missing input or a non-Terrain value casts to null, and both take the Error exit.
+            Terrain terrain = TerrainIn.Value as Terrain;
+            bool terrainIsNotNull = (terrain != null);
+
+            if (!terrainIsNotNull)
+            {
+                errorMessage.Value = "Terrain is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            // Always true here, because the null case has already returned.
+            if (terrainIsNotNull == __result)
+            {
+                // Exit still fires even when the value read here is null.
+                audioOut.Value = terrain.audio;
+                ActivateTrigger();
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+using System;
+
+ using Obvobex.Elrivik.Runtime;
+
+
+
+/// <summary>
+/// Block that reads a boolean setting from a landscape. Its output is declared as Boolean through
+/// the Parameter attribute.
+/// </summary>
+[VisualLogicBlock( "castShadows", "UnityEngine/Terrain", ParentName="Terrain Get" )]
+[VisualLogicBlockDescription( "Return castShadows (Boolean) property of Terrain" )]
+public class TerraincastShadowsGet : LogicBlock
+{
+public Variable TerrainIn;
+[Parameter(VariableType.Output, typeof(System.Boolean), Name="castShadows")]
+public Variable castshadowsOut;
+[Parameter(VariableType.Output, typeof(string), Name="Error Message")]
+public Variable errorMessage;
+   public override void OnInitializeDefaultData()
+   {
+      RegisterOutputTrigger("Exit");
+      RegisterOutputTrigger("Error");
+   }
+
+   [EntryTrigger]
+   public void In()
+   {
+      bool conditionValue = true;
+      UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
+      // Both missing and destroyed Terrains count as null under Unity's comparison.
+      bool conditionResult = terrain != null;
+      if (!conditionResult){
+      errorMessage.Value = "Terrain is NULL";
+      ActivateTrigger("Error");
+      return;
+      }
+      else if (conditionResult == conditionValue){
+      // The bool is boxed into the output. After an Error this output is left unchanged.
+      castshadowsOut.Value = terrain.castShadows;
+      ActivateTrigger();
+      }
+      else{
+      			}
+   }
+
+} }

@@ -1,0 +1,55 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads treeCrossFadeLength from the given terrain. It fires Error when no terrain
+	/// is given.
+	/// </summary>
+	[VisualLogicBlock("treeCrossFadeLength", "UnityEngine/Terrain", ParentName = "Terrain Get")]
+	[VisualLogicBlockDescription("Return treeCrossFadeLength (Single) property of Terrain")]
+	public class TerraintreeCrossFadeLengthGet : LogicBlock
+	{
+		public Variable TerrainIn;
+		public Variable treecrossfadelengthOut;
+
+		[Parameter(VariableType.String, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+
+		public override void  OnInitializeDefaultData()
+	    {
+		    RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+	    }
+
+		[EntryTrigger]
+		public void In()
+		{
+			bool condition = true;
+
+			// The as cast gives null for a missing, wrong-typed or destroyed terrain.
+			Terrain TerrainInValue = TerrainIn.Value as Terrain;
+			bool condition_isNotNull = (TerrainInValue != null);
+
+            // On error treecrossfadelengthOut is untouched and only Error fires.
+            if (!condition_isNotNull)
+            {
+                errorMessage.Value = "Terrain is NULL";
+                ActivateTrigger("Error");
+                return;
+			}
+
+			if (condition_isNotNull == condition)
+			{
+				treecrossfadelengthOut.Value = TerrainInValue.treeCrossFadeLength ;
+				ActivateTrigger();
+				return;
+			}
+
+
+		}
+	}
+}

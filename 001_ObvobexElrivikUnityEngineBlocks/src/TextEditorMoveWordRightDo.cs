@@ -1,0 +1,56 @@
+using System;
+
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that moves the cursor one word right. It takes only the editor; Error fires when none
+    /// is given.
+    /// </summary>
+    [VisualLogicBlockDescription(
+        "TextEditor.MoveWordRight()\r\n" +
+        "\r\n" +
+        "Input parameters:\r\n" +
+        " - TextEditor Instance (TextEditor)\r\n" +
+        "\r\n")]
+    [VisualLogicBlock("MoveWordRight", "UnityEngine/TextEditor", ParentName = "TextEditor Do")]
+    public class TextEditorMoveWordRightDo : LogicBlock
+    {
+        public Variable TextEditorIn;
+
+        [Parameter(VariableType.Out, typeof(String),
+                Name = "Error Message")]
+        public Variable errorMessage;
+        
+        public Variable result;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            // A null input or one of the wrong type becomes null here and is reported rather than
+            // thrown.
+            var textEditor = TextEditorIn.Value as UnityEngine.TextEditor;
+            if (textEditor == null)
+            {
+                errorMessage.Value = "TextEditor Instance is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            textEditor.MoveWordRight();
+            // The edited editor goes out on result for the next block.
+            result.Value = textEditor;
+
+            // Activate output trigger
+            ActivateTrigger();
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using Obvobex.Elrivik;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Return collider2D (Collider2D) property of TextMesh
+	/// </summary>
+	[VisualLogicBlock("collider2D", "UnityEngine/TextMesh", ParentName = "[Inherited] TextMesh Get")]
+	[VisualLogicBlockDescription("Return collider2D (Collider2D) property of TextMesh")]
+	public class TextMeshcollider2DGet : LogicBlock
+	{
+
+
+		public Variable TextMeshIn;
+
+		/// <summary>
+		/// collider2D
+		/// </summary>
+		[Parameter(VariableType.Out, typeof(Collider2D), Name = "collider2D")]
+		public Variable collider2dOut;
+
+		/// <summary>
+		/// Error Message
+		/// </summary>
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+
+		/// <summary>
+		/// Both outputs are registered here so they exist before In can fire either one.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+ 			const bool result = true;
+			
+			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
+			// path as no value.
+			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
+			// UnityEngine.Object overloads !=, so a destroyed TextMesh also counts as null here.
+			bool targetAsTargetValueNotNull = targetAsTarget != null;
+			
+			if (!targetAsTargetValueNotNull) {
+				errorMessage.Value = "TextMesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if (targetAsTargetValueNotNull == result) {
+				collider2dOut.Value = targetAsTarget.collider2D;
+				// This fires only after collider2dOut is written, so downstream blocks read this
+				// run's value.
+				ActivateTrigger();
+			}
+
+
+
+
+
+		}
+
+		
+	}
+}

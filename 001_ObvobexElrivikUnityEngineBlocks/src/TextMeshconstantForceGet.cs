@@ -1,0 +1,73 @@
+using System;
+using Obvobex.Elrivik;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Return constantForce (ConstantForce) property of TextMesh
+	/// </summary>
+	[Obsolete]
+	[VisualLogicBlock("constantForce", "UnityEngine/TextMesh", ParentName = "[Inherited] TextMesh Get")]
+	[VisualLogicBlockDescription("Return constantForce (ConstantForce) property of TextMesh")]
+	public class TextMeshconstantForceGet : LogicBlock
+	{
+
+
+		public Variable TextMeshIn;
+
+		/// <summary>
+		/// constantForce
+		/// </summary>
+		[Parameter(VariableType.Out, typeof(ConstantForce), Name = "constantForce")]
+		public Variable constantforceOut;
+
+		/// <summary>
+		/// Error Message
+		/// </summary>
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+
+		/// <summary>
+		/// Both outputs are registered here so they exist before In can fire either one of them.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+ 			const bool result = true;
+			
+			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
+			// path as no value.
+			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
+			// UnityEngine.Object overloads !=, so a destroyed TextMesh also counts as null here.
+			bool targetAsTargetValueNotNull = targetAsTarget != null;
+			
+			if (!targetAsTargetValueNotNull) {
+				errorMessage.Value = "TextMesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if (targetAsTargetValueNotNull == result) {
+				constantforceOut.Value = targetAsTarget.constantForce;
+				// This fires only after constantforceOut is written, so downstream blocks read
+				// this run's value.
+				ActivateTrigger();
+			}
+
+
+
+
+
+		}
+
+		
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using Obvobex.Elrivik;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Return rigidbody (Rigidbody) property of TextMesh
+	/// </summary>
+	[Obsolete]
+	[VisualLogicBlock("rigidbody", "UnityEngine/TextMesh", ParentName = "[Inherited] TextMesh Get")]
+	[VisualLogicBlockDescription("Return rigidbody (Rigidbody) property of TextMesh")]
+	public class TextMeshrigidbodyGet : LogicBlock
+	{
+
+
+		public Variable TextMeshIn;
+
+		/// <summary>
+		/// rigidbody
+		/// </summary>
+		[Parameter(VariableType.Out, typeof(Rigidbody), Name = "rigidbody")]
+		public Variable rigidbodyOut;
+
+		/// <summary>
+		/// Error Message
+		/// </summary>
+		[Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+
+
+		/// <summary>
+		/// Both outputs are registered here so they exist before In can fire either one.
+		/// </summary>
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+ 			const bool result = true;
+			
+			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
+			// path as no value.
+			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
+			// UnityEngine.Object overloads !=, so a destroyed TextMesh also counts as null here.
+			bool targetAsTargetValueNotNull = targetAsTarget != null;
+			
+			if (!targetAsTargetValueNotNull) {
+				errorMessage.Value = "TextMesh is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+			if (targetAsTargetValueNotNull == result) {
+				rigidbodyOut.Value = targetAsTarget.rigidbody;
+				// This fires only after rigidbodyOut is written, so downstream blocks read this
+				// run's value.
+				ActivateTrigger();
+			}
+
+
+
+
+
+		}
+
+		
+	}
+}

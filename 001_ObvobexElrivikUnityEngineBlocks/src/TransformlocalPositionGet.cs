@@ -1,0 +1,59 @@
+#pragma warning disable 1591
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	using System;
+	using System.Linq.Expressions;
+	
+	using UnityEngine;
+	using Obvobex.Elrivik.Runtime;
+
+
+
+    /// <summary>
+    /// Block that reads a Transform's position relative to its parent.
+    /// </summary>
+    [VisualLogicBlock("localPosition", @"UnityEngine/Transform", ParentName = "Transform Get")]
+    [VisualLogicBlockDescription(@"Return localPosition (Vector3) property of Transform")]
+    public class TransformlocalPositionGet : LogicBlock
+    {
+
+
+			public Variable TransformIn;
+
+	      public Variable localpositionOut;
+	        [Parameter(VariableType.Output, typeof(System.String), Name="Error Message")]
+	      public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+
+		
+		
+		[EntryTrigger()]
+		public void In()
+		{              
+			bool flag = true;
+			// A missing object or a value of any other type both end on the Error exit.
+			Transform transformObject = TransformIn.Value as Transform;
+			bool flagCheck = (transformObject != null);
+			if (flagCheck == false)
+			{
+				errorMessage.Value = "Transform is NULL";
+				this.ActivateTrigger("Error");
+				return;
+			}
+			
+			// Always true after the null check, since flag is fixed at true.
+			if (flagCheck == flag)
+			{
+				localpositionOut.Value = transformObject.localPosition;
+				this.ActivateTrigger();			 
+			}
+  		}
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using UnityEngine.Internal;
+using Object = UnityEngine.Object;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+/// <summary>
+/// Branches on whether two TransparencySortMode values are equal, also exposing the result as a
+/// bool.
+/// </summary>
+[VisualLogicBlock("Compare", "UnityEngine/[Enumerations]/TransparencySortMode", ParentName = "TransparencySortMode Do")]
+[VisualLogicBlockDescription("Compares the two TransparencySortMode enumerations")]
+public class TransparencySortModeCompareDo : LogicBlock
+{
+	public Variable lhs; 
+	public Variable rhs; 
+	[Parameter(VariableType.Out, typeof(bool), Name = "result")] 
+	public Variable result; 
+
+	public override void OnInitializeDefaultData()
+	{
+		RegisterOutputTrigger("TRUE");
+		RegisterOutputTrigger("FALSE");
+	}
+	
+	[EntryTrigger]
+	public void In()
+	{
+		// Both inputs must hold boxed values of this enum; anything else throws.
+		result.Value = ((TransparencySortMode)lhs.Value == (TransparencySortMode)rhs.Value);
+		if ((bool)result.Value)
+		{
+			ActivateTrigger();
+			return;
+		}
+		ActivateTrigger("FALSE");
+	}
+}
+}

@@ -1,0 +1,52 @@
+///
+/// IN TYPES: Generic
+/// OU TYPES: Single
+///
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+    
+    /// <summary>
+    /// Reads heightScale from a TreeInstance passed in as a generic value.
+    /// </summary>
+    [VisualLogicBlock("heightScale", "UnityEngine/TreeInstance", 
+        ParentName = "TreeInstance Get")]
+    [VisualLogicBlockDescription("Return heightScale (Single) property of TreeInstance")]
+    public class TreeInstanceheightScaleGet : LogicBlock
+    {
+        
+        /// <summary>
+        /// Must hold a boxed TreeInstance. Null or a different type throws when cast.
+        /// </summary>
+        public Variable TreeInstanceIn;
+        
+        public Variable heightscaleOut;
+        
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+        }
+        
+        [EntryTrigger]
+        public void In()
+        {
+            
+// copy the data from the input
+            TreeInstance copy = (TreeInstance)TreeInstanceIn.Value;
+
+            // set the output
+            heightscaleOut.Value = copy.heightScale;
+
+            // The default trigger runs before the custom triggers.
+            ActivateTrigger();
+            this.ActivateCustomTriggers();
+        }
+        
+        public override bool GetUseCustomTriggers()
+        {
+            // True enables custom triggers for this block.
+            return(true);
+        }
+    }
+}

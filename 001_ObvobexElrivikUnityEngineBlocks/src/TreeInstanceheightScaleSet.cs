@@ -1,0 +1,59 @@
+///
+/// IN TYPES: Generic,Single
+/// OU TYPES: Generic
+///
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using Obvobex.Elrivik.Runtime;
+    using UnityEngine;
+    
+    /// <summary>
+    /// Writes heightScale into a copy of a TreeInstance and outputs the copy.
+    /// </summary>
+    [VisualLogicBlock("heightScale", "UnityEngine/TreeInstance", 
+        ParentName = "TreeInstance Set")]
+    [VisualLogicBlockDescription("Sets heightScale (Single) property of TreeInstance")]
+    public class TreeInstanceheightScaleSet : LogicBlock
+    {
+        
+        public Variable TreeInstanceIn;
+        
+        /// <summary>
+        /// Unboxed as float, so it must hold a boxed float. A boxed int or double throws.
+        /// </summary>
+        public Variable heightScaleIn;
+        
+        public Variable TreeInstanceOut;
+        
+        [Parameter(VariableType.Out, typeof(string), Name="Error Message")]
+        public Variable errorMessage;
+        
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+        }
+        
+        [EntryTrigger]
+        public void In()
+        {
+            
+// copy the data from the input
+            TreeInstance copy = (TreeInstance)TreeInstanceIn.Value;
+            
+
+// set the output
+   copy.heightScale=(float)heightScaleIn.Value;
+         // The struct copy is the only place the change exists, so it has to be published here.
+         TreeInstanceOut.Value = copy;
+
+            // Fires after the output is assigned, so downstream blocks see the new heightScale.
+            ActivateTrigger();
+            this.ActivateCustomTriggers();
+        }
+        
+        public override bool GetUseCustomTriggers()
+        {
+            return(true);
+        }
+    }
+}

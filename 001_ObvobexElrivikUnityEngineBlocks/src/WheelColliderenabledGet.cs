@@ -1,0 +1,55 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Description:
+	/// Gets the value for the property enabled.
+	/// </summary>
+	[VisualLogicBlockAttribute("enabled", "UnityEngine/WheelCollider", ParentName = "[Inherited] WheelCollider Get")]
+	[VisualLogicBlockDescription("Return enabled (Boolean) property of WheelCollider")]
+	public class WheelColliderenabledGet : LogicBlock
+	{
+		#region parameters
+		[Parameter(VariableType.Input, typeof(WheelCollider), Name = "WheelCollider")]
+		public Variable WheelColliderIn;
+		
+		[Parameter(VariableType.Output, typeof(bool), Name = "enabled")]
+		public Variable enabledOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+
+		[EntryTrigger]
+		public void In()
+		{
+		    var localConstSwitchVariable = true;
+			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
+			var localIfTarget = localGetterVariable != null;
+			if(!localIfTarget)
+			{
+				// The message is set before the trigger fires, so Error handlers can read it.
+				errorMessage.Value = "WheelCollider is NULL";
+				ActivateTrigger("Error");
+				
+				
+				return;
+				
+			}else if (localIfTarget == localConstSwitchVariable)
+			{
+				enabledOut.Value =	localGetterVariable.enabled;
+				
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Description:
+	/// Gets the value for the property rpm.
+	/// </summary>
+	[VisualLogicBlockDescription("Return rpm (Single) property of WheelCollider")]
+	[VisualLogicBlockAttribute("rpm", "UnityEngine/WheelCollider", ParentName = "WheelCollider Get")]
+	public class WheelColliderrpmGet : LogicBlock
+	{
+		#region parameters
+		[Parameter(VariableType.Input, typeof(WheelCollider), Name = "WheelCollider")]
+		public Variable WheelColliderIn;
+		
+		[Parameter(VariableType.Output, typeof(float), Name = "rpm")]
+		public Variable rpmOut;
+
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
+		public Variable errorMessage;
+		#endregion
+		
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		
+
+		[EntryTrigger]
+		public void In()
+		{
+		    var localConstSwitchVariable = true;
+			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
+			var localIfTarget = localGetterVariable != null;
+			if(!localIfTarget)
+			{
+				// The message is written before the trigger fires, so Error handlers see the
+				// current text.
+				errorMessage.Value = "WheelCollider is NULL";
+				ActivateTrigger("Error");
+				
+				
+				return;
+				
+			}else if (localIfTarget == localConstSwitchVariable)
+			{
+				rpmOut.Value =	localGetterVariable.rpm;
+				
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Sets i on a copy of the struct and outputs the copy.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets i (Int32) field of jvalue")]
+    [VisualLogicBlock("i", "UnityEngine/jvalue", ParentName = "jvalue Set")]
+    public class jvalueiSet : LogicBlock
+    {
+        public Variable jvalueIn;
+        public Variable iIn;
+        public Variable jvalueOut;
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        /// <summary>
+        /// Initializes default variable triggers.
+        /// </summary>
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+        }
+
+        /// <summary>
+        /// Executes logic node when input trigger is activated. An output trigger can be activated at the end of the execution, right before the function return.
+        /// </summary>
+        [EntryTrigger()]
+        public void In()
+        {
+            // Working on a copy keeps jvalueIn unchanged.
+            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            // Needs a boxed Int32. A Int64 or Int16 value fails the unbox.
+            sceneValue.i = (System.Int32)iIn.Value;
+            jvalueOut.Value = sceneValue;
+
+            ActivateTrigger();
+
+            ActivateCustomTriggers();
+       }
+
+        public override bool GetUseCustomTriggers()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Sets l on a copy of the struct and outputs the copy.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets l (IntPtr) field of jvalue")]
+    [VisualLogicBlock("l", "UnityEngine/jvalue", ParentName = "jvalue Set")]
+    public class jvaluelSet : LogicBlock
+    {
+        public Variable jvalueIn;
+        public Variable lIn;
+        public Variable jvalueOut;
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
+        public Variable errorMessage;
+
+        /// <summary>
+        /// Initializes default variable triggers.
+        /// </summary>
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+        }
+
+        /// <summary>
+        /// Executes logic node when input trigger is activated. An output trigger can be activated at the end of the execution, right before the function return.
+        /// </summary>
+        [EntryTrigger()]
+        public void In()
+        {
+            // Working on a copy keeps jvalueIn unchanged.
+            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            // Needs a boxed IntPtr. A boxed Int64 or Int32 address value throws instead of
+            // converting.
+            sceneValue.l = (System.IntPtr)lIn.Value;
+            jvalueOut.Value = sceneValue;
+
+            ActivateTrigger();
+
+            ActivateCustomTriggers();
+       }
+
+        public override bool GetUseCustomTriggers()
+        {
+            return true;
+        }
+    }
+}
