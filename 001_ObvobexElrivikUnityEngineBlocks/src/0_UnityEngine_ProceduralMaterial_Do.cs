@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Design;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -1,7 +1,6 @@
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	/// <summary>
@@ -69,7 +68,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -115,7 +113,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -159,7 +156,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -203,7 +199,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -247,7 +242,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -293,7 +287,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	/// <summary>
@@ -341,7 +334,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -385,7 +377,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -429,7 +420,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	/// <summary>
@@ -475,7 +465,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -521,7 +510,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -567,7 +555,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -621,7 +608,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -667,7 +653,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -716,7 +701,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -762,7 +746,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 	using UnityEngine;
 
 	[System.Obsolete]
@@ -813,7 +796,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 namespace Obvobex.Elrivik.UnityEngineBlocks { 
 	using System;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
 
 	/// <summary>
 	/// ParentName "Animator Do" groups this block with actions rather than with the Inherited Get

@@ -1,7 +1,5 @@
 using System;
-using Obvobex.Elrivik.Log;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Structures;
 using UnityEngine;
 using System.Runtime.InteropServices;
 

@@ -1,6 +1,4 @@
-using Obvobex.Elrivik.Log;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Structures;
 using UnityEngine;
 using System.Runtime.InteropServices;
 

@@ -1,8 +1,6 @@
 using System;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.BaseTypes;
 using UnityEngine;
-using Obvobex.Elrivik.Runtime.Interfaces;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -1,5 +1,4 @@
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Internal;
 using UnityEngine;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Obvobex.Elrivik.Data;
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
 

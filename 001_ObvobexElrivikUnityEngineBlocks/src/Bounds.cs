@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Obvobex.Elrivik;
-using Obvobex.Elrivik.Core;
 using Obvobex.Elrivik.Runtime;
 using Obvobex.Elrivik.UnityEngineBlocks;
 using UnityEngine;

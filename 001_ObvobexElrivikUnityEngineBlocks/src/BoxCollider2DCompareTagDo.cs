@@ -1,8 +1,6 @@
 using UnityEngine;
 
-using Obvobex.Elrivik.Language;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Core;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using Obvobex.Elrivik.Language;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Core;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Obvobex.Elrivik.Data;
 using Obvobex.Elrivik;
 using Obvobex.Elrivik.Runtime;
 

@@ -1,9 +1,5 @@
 using System;
 
-using ActionCode.Json;
-using Obvobex.Builder;
-using Obvobex.Builder.VisualLogic;
-using Obvobex.Builder.Utils;
 using Obvobex.Elrivik.Runtime;
 
 using UnityEngine;

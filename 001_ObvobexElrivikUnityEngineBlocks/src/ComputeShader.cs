@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Elrivik;
-using Obvobex.Elrivik.Core;
 using Obvobex.Elrivik.Runtime;
 using Obvobex.Elrivik.UnityEngineBlocks;
 using UnityEngine;

@@ -1,7 +1,3 @@
-using ActionCode.Json;
-using Obvobex.Builder;
-using Obvobex.Builder.VisualLogic;
-using Obvobex.Builder.Utils;
 using Obvobex.Elrivik.Runtime;
 
 using UnityEngine;

@@ -5,8 +5,6 @@ using UnityEngine;
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {
     using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Description;
-	using Obvobex.Elrivik.Runtime.Internals;
 	using VisualLogicBlockDescriptionAttribute = Obvobex.Elrivik.Runtime.VisualLogicBlockDescriptionAttribute;
 
   

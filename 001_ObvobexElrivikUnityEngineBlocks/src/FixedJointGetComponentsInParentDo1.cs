@@ -1,6 +1,5 @@
 using System;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.DataExchangeHelpers;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

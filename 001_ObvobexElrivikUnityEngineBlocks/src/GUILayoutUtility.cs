@@ -1,10 +1,6 @@
 using System;
 
 
-using ActionCode.Json;
-using Obvobex.Builder;
-using Obvobex.Builder.VisualLogic;
-using Obvobex.Builder.Utils;
 using Obvobex.Elrivik.Runtime;
 
 using UnityEngine;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Debugging;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

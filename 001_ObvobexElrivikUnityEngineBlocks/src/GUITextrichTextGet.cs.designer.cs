@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Debugging;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

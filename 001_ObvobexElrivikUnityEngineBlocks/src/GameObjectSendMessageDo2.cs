@@ -2,8 +2,6 @@ using UnityEngine;
 #pragma warning disable 0219
 #pragma warning disable 0618
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Behaviours;
-using Obvobex.Elrivik.Runtime.Debugging;
 using System;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Parameters;
 using Boolean = System.Boolean;
 using Enum = System.Enum;
 using Single = System.Single;

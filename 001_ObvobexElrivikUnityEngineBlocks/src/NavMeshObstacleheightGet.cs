@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - height (Single)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "height", category: "UnityEngine/NavMeshObstacle", ParentName = "NavMeshObstacle Get")]
+    [VisualLogicBlock(title: "height", path: "UnityEngine/NavMeshObstacle", ParentName = "NavMeshObstacle Get")]
     [VisualLogicBlockDescription(value: "Return height (Single) property of NavMeshObstacle")]
     [Serializable]
     public class NavMeshObstacleheightGet : LogicBlock

@@ -15,7 +15,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - NavMeshObstacle (NavMeshObstacle)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "height", category: "UnityEngine/NavMeshObstacle", ParentName = "NavMeshObstacle Set")]
+    [VisualLogicBlock(title: "height", path: "UnityEngine/NavMeshObstacle", ParentName = "NavMeshObstacle Set")]
     [VisualLogicBlockDescription(value: "Sets height (Single) property of NavMeshObstacle")]
     [Serializable]
     public class NavMeshObstacleheightSet : LogicBlock

@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - result (Boolean)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "Compare", category: "UnityEngine/[Enumerations]/NetworkDisconnection", ParentName = "NetworkDisconnection Do")]
+    [VisualLogicBlock(title: "Compare", path: "UnityEngine/[Enumerations]/NetworkDisconnection", ParentName = "NetworkDisconnection Do")]
     [VisualLogicBlockDescription(value: "Compares the two NetworkDisconnection enumerations")]
     [Serializable]
     public class NetworkDisconnectionCompareDo : LogicBlock

@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - result (Boolean)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "Compare", category: "UnityEngine/[Enumerations]/NetworkPeerType", ParentName = "NetworkPeerType Do")]
+    [VisualLogicBlock(title: "Compare", path: "UnityEngine/[Enumerations]/NetworkPeerType", ParentName = "NetworkPeerType Do")]
     [VisualLogicBlockDescription(value: "Compares the two NetworkPeerType enumerations")]
     [Serializable]
     public class NetworkPeerTypeCompareDo : LogicBlock

@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - result (Boolean)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "Compare", category: "UnityEngine/[Enumerations]/ObstacleAvoidanceType", ParentName = "ObstacleAvoidanceType Do")]
+    [VisualLogicBlock(title: "Compare", path: "UnityEngine/[Enumerations]/ObstacleAvoidanceType", ParentName = "ObstacleAvoidanceType Do")]
     [VisualLogicBlockDescription(value: "Compares the two ObstacleAvoidanceType enumerations")]
     [Serializable]
     public class ObstacleAvoidanceTypeCompareDo : LogicBlock

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Obvobex.Elrivik.Runtime;
-using Event = Obvobex.Elrivik.Runtime.Event;
 using Debug = UnityEngine.Debug;
 using Object = UnityEngine.Object;
 

@@ -2,7 +2,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 {
     using System;
     using Obvobex.Elrivik.Runtime;
-    using Obvobex.Elrivik.Runtime.Utility;
     using UnityEngine;
     using Object = UnityEngine.Object;
 

@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - result (Boolean)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "Compare", category: "UnityEngine/[Enumerations]/ProceduralProcessorUsage", ParentName = "ProceduralProcessorUsage Do")]
+    [VisualLogicBlock(title: "Compare", path: "UnityEngine/[Enumerations]/ProceduralProcessorUsage", ParentName = "ProceduralProcessorUsage Do")]
     [VisualLogicBlockDescription(value: "Compares the two ProceduralProcessorUsage enumerations")]
     [Serializable]
     public class ProceduralProcessorUsageCompareDo : LogicBlock

@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - methodName (String)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "BroadcastMessage", category: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
+    [VisualLogicBlock(title: "BroadcastMessage", path: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
     [VisualLogicBlockDescription(value: @"Renderer.BroadcastMessage()
 
 Input parameters:

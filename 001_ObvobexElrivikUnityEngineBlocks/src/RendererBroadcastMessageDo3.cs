@@ -16,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - options (SendMessageOptions)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "BroadcastMessage", category: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
+    [VisualLogicBlock(title: "BroadcastMessage", path: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
     [VisualLogicBlockDescription(value: @"Renderer.BroadcastMessage()
 
 Input parameters:

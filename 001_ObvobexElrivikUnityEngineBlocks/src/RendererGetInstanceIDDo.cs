@@ -13,7 +13,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - result (Int32)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "GetInstanceID", category: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
+    [VisualLogicBlock(title: "GetInstanceID", path: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
     [VisualLogicBlockDescription(value: @"Renderer.GetInstanceID()
 
 Input parameters:

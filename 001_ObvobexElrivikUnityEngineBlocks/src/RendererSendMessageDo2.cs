@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - methodName (String)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "SendMessage", category: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
+    [VisualLogicBlock(title: "SendMessage", path: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
     [VisualLogicBlockDescription(value: @"Renderer.SendMessage()
 
 Input parameters:

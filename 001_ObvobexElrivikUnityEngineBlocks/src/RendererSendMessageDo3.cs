@@ -16,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	/// - options (SendMessageOptions)
 	///
 	/// </summary>
-    [VisualLogicBlock(title: "SendMessage", category: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
+    [VisualLogicBlock(title: "SendMessage", path: "UnityEngine/Renderer", ParentName = "[Inherited] Renderer Do")]
     [VisualLogicBlockDescription(value: @"Renderer.SendMessage()
 
 Input parameters:

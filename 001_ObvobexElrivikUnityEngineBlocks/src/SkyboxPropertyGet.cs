@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     /// </summary>
     [System.ObsoleteAttribute]
     [VisualLogicBlockDescription("Return hideFlags (HideFlags) property of Skybox")]
-    [VisualLogicBlock("hideFlags", Category: "UnityEngine/Skybox",ParentName = "[Inherited] Skybox Get")]
+    [VisualLogicBlock("hideFlags", path: "UnityEngine/Skybox",ParentName = "[Inherited] Skybox Get")]
     public class SkyboxhideFlagsGet : LogicBlock
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
  
     [System.ObsoleteAttribute]
     [VisualLogicBlockDescription("Return hingeJoint (HingeJoint) property of Skybox")]
-    [VisualLogicBlock("hingeJoint", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
+    [VisualLogicBlock("hingeJoint", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
     public class SkyboxhingeJointGet : LogicBlock
     {
         public Variable SkyboxIn;
@@ -121,7 +121,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Return name (String) property of Skybox")]
-    [VisualLogicBlock("name", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
+    [VisualLogicBlock("name", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
     [System.ObsoleteAttribute]
     public class SkyboxnameGet : LogicBlock
     {
@@ -168,7 +168,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 
     [VisualLogicBlockDescription("Sets hideFlags (HideFlags) property of Skybox")]
-    [VisualLogicBlock("hideFlags", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Set")]
+    [VisualLogicBlock("hideFlags", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Set")]
     [System.ObsoleteAttribute]
     public class SkyboxhideFlagsSet : LogicBlock
     {
@@ -225,7 +225,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     /// here reads "Skybox Instance is NULL".
     /// </summary>
     [VisualLogicBlockDescription("Skybox.GetComponent()\r\n\r\nInput parameters:\r\n - Skybox Instance (Skybox)\r\n - type (Type)\r\n\r\nOutput parameters:\r\n - type (Type)\r\n - result (Component)\r\n")]
-    [VisualLogicBlock("GetComponent", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
+    [VisualLogicBlock("GetComponent", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
     [System.ObsoleteAttribute]
     public class SkyboxGetComponentDo : LogicBlock
     {
@@ -276,7 +276,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     /// null result rather than an error.
     /// </summary>
     [VisualLogicBlockDescription("Skybox.GetComponent()\r\n\r\nInput parameters:\r\n - Skybox Instance (Skybox)\r\n - type (String)\r\n\r\nOutput parameters:\r\n - type (String)\r\n - result (Component)\r\n")]
-    [VisualLogicBlock("GetComponent", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
+    [VisualLogicBlock("GetComponent", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
     [System.ObsoleteAttribute]
     public class SkyboxGetComponentDo1 : LogicBlock
     {
@@ -320,7 +320,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Skybox.GetComponentInChildren()\r\n\r\nInput parameters:\r\n - Skybox Instance (Skybox)\r\n - t (Type)\r\n\r\nOutput parameters:\r\n - t (Type)\r\n - result (Component)\r\n")]
-    [VisualLogicBlock("GetComponentInChildren", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
+    [VisualLogicBlock("GetComponentInChildren", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
     [System.ObsoleteAttribute]
     public class SkyboxGetComponentInChildrenDo : LogicBlock
     {
@@ -362,7 +362,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Skybox.GetComponentsInChildren()\r\n\r\nInput parameters:\r\n - Skybox Instance (Skybox)\r\n - t (Type)\r\n\r\nOutput parameters:\r\n - t (Type)\r\n - result (Component[])\r\n")]
-    [VisualLogicBlock("GetComponentsInChildren", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
+    [VisualLogicBlock("GetComponentsInChildren", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
     [System.ObsoleteAttribute]
     public class SkyboxGetComponentsInChildrenDo : LogicBlock
     {
@@ -403,7 +403,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Skybox.GetComponentsInChildren()\r\n\r\nInput parameters:\r\n - Skybox Instance (Skybox)\r\n - t (Type)\r\n - includeInactive (Boolean)\r\n\r\nOutput parameters:\r\n - t (Type)\r\n - includeInactive (Boolean)\r\n - result (Component[])\r\n")]
-    [VisualLogicBlock("GetComponentsInChildren", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
+    [VisualLogicBlock("GetComponentsInChildren", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Do")]
     [System.ObsoleteAttribute]
     public class SkyboxGetComponentsInChildrenDo1 : LogicBlock
     {
@@ -452,7 +452,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Return particleEmitter (ParticleEmitter) property of Skybox")]
-    [VisualLogicBlock("particleEmitter", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
+    [VisualLogicBlock("particleEmitter", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
     [System.ObsoleteAttribute]
     public class SkyboxparticleEmitterGet : LogicBlock
     {
@@ -500,7 +500,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Return gameObject (GameObject) property of Skybox")]
-    [VisualLogicBlock("gameObject", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
+    [VisualLogicBlock("gameObject", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
     [System.ObsoleteAttribute]
     public class SkyboxgameObjectGet : LogicBlock
     {
@@ -548,7 +548,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Return particleSystem (ParticleSystem) property of Skybox")]
-    [VisualLogicBlock("particleSystem", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
+    [VisualLogicBlock("particleSystem", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
     public class SkyboxparticleSystemGet : LogicBlock
     {
         public Variable SkyboxIn;
@@ -595,7 +595,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
  
     [VisualLogicBlockDescription("Return tag (String) property of Skybox")]
-    [VisualLogicBlock("tag", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
+    [VisualLogicBlock("tag", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Get")]
     [System.ObsoleteAttribute]
     public class SkyboxtagGet : LogicBlock
     {
@@ -641,7 +641,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 
     [VisualLogicBlockDescription("Sets tag (String) property of Skybox")]
-    [VisualLogicBlock("tag", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Set")]
+    [VisualLogicBlock("tag", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Set")]
     [System.ObsoleteAttribute]
     public class SkyboxtagSet : LogicBlock
     {
@@ -691,7 +691,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 
     [VisualLogicBlockDescription("Sets name (String) property of Skybox")]
-    [VisualLogicBlock("name", Category: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Set")]
+    [VisualLogicBlock("name", path: "UnityEngine/Skybox", ParentName = "[Inherited] Skybox Set")]
     [System.ObsoleteAttribute]
     public class SkyboxnameSet : LogicBlock
     {

@@ -2,7 +2,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	using UnityEngine;
 	using Obvobex.Elrivik;
 	using Obvobex.Elrivik.Runtime;
-	using Obvobex.Elrivik.Runtime.Design;
     using System;
 	
 	#pragma warning disable 0219

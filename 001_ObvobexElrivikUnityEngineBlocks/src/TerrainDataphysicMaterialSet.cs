@@ -2,7 +2,6 @@ using Obvobex.Elrivik.Runtime;
 using System;
 using UnityEngine;
 using Object = System.Object;
-using ValueType = Obvobex.Elrivik.Runtime.ValueType;
 
 
 

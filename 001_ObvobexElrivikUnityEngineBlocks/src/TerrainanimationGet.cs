@@ -15,9 +15,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainanimationGet : LogicBlock
     {
         public Variable TerrainIn;
-        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.Animation), Name = "animation")]
+        [Parameter(VariableType.Out, typeof(UnityEngine.Animation), Name = "animation")]
         public Variable animationOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

@@ -16,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable TerrainIn;
         public Variable cameraOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

@@ -14,9 +14,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class Terraincollider2DGet : LogicBlock
     {
         public Variable TerrainIn;
-        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.Collider2D), Name = "collider2D")]
+        [Parameter(VariableType.Out, typeof(UnityEngine.Collider2D), Name = "collider2D")]
         public Variable collider2dOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

@@ -15,9 +15,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainconstantForceGet : LogicBlock
     {
         public Variable TerrainIn;
-        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.ConstantForce), Name = "constantForce")]
+        [Parameter(VariableType.Out, typeof(UnityEngine.ConstantForce), Name = "constantForce")]
         public Variable constantforceOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

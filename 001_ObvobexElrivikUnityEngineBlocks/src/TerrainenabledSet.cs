@@ -16,11 +16,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable TerrainIn;
 
-        [Parameter(VariableType.In, (System.Type)typeof(bool), Name = "enabled")]
+        [Parameter(VariableType.In, typeof(bool), Name = "enabled")]
         public Variable enabledIn;
 
         public Variable TerrainOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

@@ -15,9 +15,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainguiTextGet : LogicBlock
     {
         public Variable TerrainIn;
-        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.GUIText), Name = "guiText")]
+        [Parameter(VariableType.Out, typeof(UnityEngine.GUIText), Name = "guiText")]
         public Variable guitextOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

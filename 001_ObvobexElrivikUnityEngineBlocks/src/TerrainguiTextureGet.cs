@@ -15,9 +15,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainguiTextureGet : LogicBlock
     {
         public Variable TerrainIn;
-        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.GUITexture), Name = "guiTexture")]
+        [Parameter(VariableType.Out, typeof(UnityEngine.GUITexture), Name = "guiTexture")]
         public Variable guitextureOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

@@ -15,9 +15,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainhingeJointGet : LogicBlock
     {
         public Variable TerrainIn;
-        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.HingeJoint), Name = "hingeJoint")]
+        [Parameter(VariableType.Out, typeof(UnityEngine.HingeJoint), Name = "hingeJoint")]
         public Variable hingejointOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

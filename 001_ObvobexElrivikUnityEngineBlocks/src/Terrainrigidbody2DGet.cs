@@ -14,9 +14,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class Terrainrigidbody2DGet : LogicBlock
     {
         public Variable TerrainIn;
-        [Parameter(VariableType.Out, (System.Type)typeof(UnityEngine.Rigidbody2D), Name = "rigidbody2D")]
+        [Parameter(VariableType.Out, typeof(UnityEngine.Rigidbody2D), Name = "rigidbody2D")]
         public Variable rigidbody2dOut;
-        [Parameter(VariableType.Out, (System.Type)typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Text;
 using System.Threading;
 using Obvobex.Elrivik.Runtime;
-using Obvobex.Elrivik.Runtime.Communication;
-using Obvobex.Elrivik.Runtime.Handlers;
 using UnityEngine;
 
 

@@ -1,0 +1,34 @@
+// Stand-in for the visual-logic runtime's variables.
+using System;
+
+namespace Obvobex.Elrivik.Runtime
+{
+    public class VariableEventArgs : EventArgs
+    {
+        public object variableValue;
+    }
+
+    /// <summary>
+    /// A value that the graph wires between blocks. A variable with an OnGetValue handler computes
+    /// its value each time it is read.
+    /// </summary>
+    public class Variable
+    {
+        private object value;
+
+        internal Action<VariableEventArgs> OnGetValue;
+
+        public object Value
+        {
+            get
+            {
+                if (OnGetValue == null)
+                    return value;
+                var args = new VariableEventArgs();
+                OnGetValue(args);
+                return args.variableValue;
+            }
+            set { this.value = value; }
+        }
+    }
+}

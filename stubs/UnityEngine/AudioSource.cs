@@ -1,0 +1,7 @@
+// Stand-in for the engine's AudioSource.
+namespace UnityEngine
+{
+    public partial class AudioSource : Behaviour
+    {
+    }
+}

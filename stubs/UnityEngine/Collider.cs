@@ -1,0 +1,7 @@
+// Stand-in for the engine's Collider.
+namespace UnityEngine
+{
+    public partial class Collider : Component
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ConstantForce.
+namespace UnityEngine
+{
+    public partial class ConstantForce : Behaviour
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's NetworkView.
+namespace UnityEngine
+{
+    public partial class NetworkView : Behaviour
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's Rigidbody.
+namespace UnityEngine
+{
+    public partial class Rigidbody : Component
+    {
+    }
+}

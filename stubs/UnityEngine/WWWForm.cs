@@ -1,0 +1,7 @@
+// Stand-in for the engine's WWWForm.
+namespace UnityEngine
+{
+    public partial class WWWForm
+    {
+    }
+}

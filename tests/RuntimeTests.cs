@@ -1,0 +1,30 @@
+using System.Linq;
+using System.Reflection;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.UnityEngineBlocks;
+using Xunit;
+
+public class RuntimeTests
+{
+    [Fact]
+    public void HostFindsCreatesAndInitializesEveryBlock()
+    {
+        var blocks = Program.FindBlocks(typeof(PhysicskIgnoreRaycastLayerGet).Assembly);
+        Assert.NotEmpty(blocks);
+        foreach (var type in blocks)
+        {
+            var block = LogicBlock.Create(type);
+            var variables = type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(Variable));
+            Assert.All(variables, f => Assert.NotNull(f.GetValue(block)));
+            if (type.GetMethods().Any(m => m.IsDefined(typeof(EntryTriggerAttribute))))
+                Assert.NotEmpty(block.OutputTriggers);
+        }
+    }
+
+    [Fact]
+    public void ConstantBlockGivesItsValueWhenRead()
+    {
+        var block = LogicBlock.Create<PhysicskIgnoreRaycastLayerGet>();
+        Assert.Equal(4, block.kIgnoreRaycastLayer.Value);
+    }
+}
