@@ -4,6 +4,9 @@ using Obvobex.Elrivik.Runtime;
 using Obvobex.Elrivik.UnityEngineBlocks;
 using Xunit;
 
+// The engine's input and GUI event are static state, as in the engine: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class RuntimeTests
 {
     [Fact]

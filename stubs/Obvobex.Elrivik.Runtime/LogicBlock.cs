@@ -16,7 +16,10 @@ namespace Obvobex.Elrivik.Runtime
         private readonly Queue<string> pending = new Queue<string>();
         private bool stackOn = true;
 
-        /// <summary>Every public Variable field of a new block holds a Variable, ready to use.</summary>
+        /// <summary>
+        /// Every public Variable field of a new block holds a Variable, ready to use: the one that
+        /// the block made itself, or a new one.
+        /// </summary>
         protected LogicBlock()
         {
             var type = GetType();
@@ -24,7 +27,7 @@ namespace Obvobex.Elrivik.Runtime
             {
                 if (field.FieldType != typeof(Variable))
                     continue;
-                var variable = new Variable();
+                var variable = (Variable)field.GetValue(this) ?? new Variable();
                 var events = field.GetCustomAttribute<ParameterEventsAttribute>();
                 if (events != null)
                 {

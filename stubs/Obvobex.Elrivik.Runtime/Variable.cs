@@ -18,6 +18,33 @@ namespace Obvobex.Elrivik.Runtime
 
         internal Action<VariableEventArgs> OnGetValue;
 
+        public Variable()
+        {
+        }
+
+        public Variable(Type type, object value = null)
+        {
+            this.value = value;
+        }
+
+        public Variable(string name, object value)
+        {
+            this.value = value;
+        }
+
+        public Variable(VariableType variableType, Type type = null, string name = null)
+        {
+        }
+
+        public Variable(VariableType variableType, string name)
+        {
+        }
+
+        public Variable(VariableType variableType, string name, Type type, object value)
+        {
+            this.value = value;
+        }
+
         public object Value
         {
             get
