@@ -1,0 +1,7 @@
+// Stand-in for the engine's DetailRenderMode.
+namespace UnityEngine
+{
+    public enum DetailRenderMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's NavMeshPathStatus.
+namespace UnityEngine
+{
+    public enum NavMeshPathStatus
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ObstacleAvoidanceType.
+namespace UnityEngine
+{
+    public enum ObstacleAvoidanceType
+    {
+    }
+}

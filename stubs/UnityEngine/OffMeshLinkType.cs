@@ -1,0 +1,7 @@
+// Stand-in for the engine's OffMeshLinkType.
+namespace UnityEngine
+{
+    public enum OffMeshLinkType
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ParticleRenderMode.
+namespace UnityEngine
+{
+    public enum ParticleRenderMode
+    {
+    }
+}

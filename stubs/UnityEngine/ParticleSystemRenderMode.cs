@@ -1,0 +1,7 @@
+// Stand-in for the engine's ParticleSystemRenderMode.
+namespace UnityEngine
+{
+    public enum ParticleSystemRenderMode
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the engine's ParticleSystemRenderer: settings kept as set, nothing drawn.
+namespace UnityEngine
+{
+    public partial class ParticleSystemRenderer : Renderer
+    {
+        public float cameraVelocityScale { get; set; }
+        public float lengthScale { get; set; }
+        public float maxParticleSize { get; set; }
+        public ParticleSystemRenderMode renderMode { get; set; }
+        public float velocityScale { get; set; }
+    }
+}

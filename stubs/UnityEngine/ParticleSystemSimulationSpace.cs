@@ -1,0 +1,7 @@
+// Stand-in for the engine's ParticleSystemSimulationSpace.
+namespace UnityEngine
+{
+    public enum ParticleSystemSimulationSpace
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's TerrainRenderFlags.
+namespace UnityEngine
+{
+    public enum TerrainRenderFlags
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's Tree.
+namespace UnityEngine
+{
+    public partial class Tree : Component
+    {
+    }
+}
