@@ -6,7 +6,7 @@ namespace UnityEngine
     public partial class Terrain : MonoBehaviour
     {
         public static Terrain activeTerrain => activeTerrains.FirstOrDefault();
-        public static Terrain[] activeTerrains => FindObjectsOfType(typeof(Terrain)).Cast<Terrain>().ToArray();
+        public static Terrain[] activeTerrains => FindObjectsOfType(typeof(Terrain)).Cast<Terrain>().Where(t => t.enabled).ToArray();
 
         public TerrainData terrainData { get; set; }
         public float basemapDistance { get; set; }
