@@ -1,4 +1,5 @@
-// Stand-in for the engine's Object: instance ids and names; a destroyed object compares equal to null.
+// Stand-in for the engine's Object: instance ids and names; a destroyed object compares equal to null;
+// Instantiate copies; FindObjectOfType(s) look among the live objects.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,7 +10,8 @@ namespace UnityEngine
     {
         private static int nextId;
         internal static readonly List<Object> live = new List<Object>();
-        private readonly int id = ++nextId;
+        private int id = ++nextId;
+        private string objectName;
         internal bool destroyed;
 
         public Object()
@@ -17,7 +19,12 @@ namespace UnityEngine
             live.Add(this);
         }
 
-        public string name { get; set; }
+        public virtual string name
+        {
+            get { return objectName; }
+            set { objectName = value; }
+        }
+
         public HideFlags hideFlags { get; set; }
 
         public int GetInstanceID()
@@ -25,17 +32,89 @@ namespace UnityEngine
             return id;
         }
 
+        /// <summary>The stand-in has no frame loop, so a delayed destroy takes effect at once.</summary>
+        public static void Destroy(Object obj, float t)
+        {
+            Destroy(obj);
+        }
+
         public static void Destroy(Object obj)
         {
-            if ((object)obj == null)
+            if ((object)obj == null || obj.destroyed)
+                return;
+            if (obj is Transform t && t.gameObject != null && !t.gameObject.destroyed)
                 return;
             obj.destroyed = true;
             live.Remove(obj);
             obj.OnDestroyed();
         }
 
+        public static void DestroyImmediate(Object obj)
+        {
+            Destroy(obj);
+        }
+
+        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
+        {
+            Destroy(obj);
+        }
+
+        public static void DestroyObject(Object obj)
+        {
+            Destroy(obj);
+        }
+
+        public static void DestroyObject(Object obj, float t)
+        {
+            Destroy(obj);
+        }
+
         internal virtual void OnDestroyed()
         {
+        }
+
+        public static void DontDestroyOnLoad(Object target)
+        {
+        }
+
+        public static Object Instantiate(Object original)
+        {
+            if (original == null)
+                throw new ArgumentException("The Object you want to instantiate is null.");
+            return original.CloneObject();
+        }
+
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+        {
+            var copy = Instantiate(original);
+            var placed = copy is GameObject g ? g.transform : (copy as Component)?.transform;
+            if (placed != null)
+            {
+                placed.position = position;
+                placed.rotation = rotation;
+            }
+            return copy;
+        }
+
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            return (T)Instantiate((Object)original);
+        }
+
+        /// <summary>A copy with its own id; game objects and components override this.</summary>
+        internal virtual Object CloneObject()
+        {
+            var copy = (Object)MemberwiseClone();
+            copy.Register();
+            copy.name = name + "(Clone)";
+            return copy;
+        }
+
+        internal void Register()
+        {
+            id = ++nextId;
+            destroyed = false;
+            live.Add(this);
         }
 
         public static Object FindObjectOfType(Type type)
@@ -43,9 +122,29 @@ namespace UnityEngine
             return live.FirstOrDefault(type.IsInstanceOfType);
         }
 
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            return (T)FindObjectOfType(typeof(T));
+        }
+
         public static Object[] FindObjectsOfType(Type type)
         {
             return live.Where(type.IsInstanceOfType).ToArray();
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            return live.OfType<T>().ToArray();
+        }
+
+        public static Object[] FindObjectsOfTypeIncludingAssets(Type type)
+        {
+            return FindObjectsOfType(type);
+        }
+
+        public static Object[] FindSceneObjectsOfType(Type type)
+        {
+            return FindObjectsOfType(type);
         }
 
         public override string ToString()

@@ -1,0 +1,283 @@
+// Stand-in for the engine's Matrix4x4: a 4x4 float matrix (row, column), with its ordinary arithmetic.
+using System;
+
+namespace UnityEngine
+{
+    public partial struct Matrix4x4
+    {
+        public float m00, m10, m20, m30;
+        public float m01, m11, m21, m31;
+        public float m02, m12, m22, m32;
+        public float m03, m13, m23, m33;
+
+        /// <summary>The elements by index, column after column.</summary>
+        public float this[int index]
+        {
+            get
+            {
+                switch (index)
+                {
+                    case 0: return m00;
+                    case 1: return m10;
+                    case 2: return m20;
+                    case 3: return m30;
+                    case 4: return m01;
+                    case 5: return m11;
+                    case 6: return m21;
+                    case 7: return m31;
+                    case 8: return m02;
+                    case 9: return m12;
+                    case 10: return m22;
+                    case 11: return m32;
+                    case 12: return m03;
+                    case 13: return m13;
+                    case 14: return m23;
+                    case 15: return m33;
+                    default: throw new IndexOutOfRangeException("Invalid matrix index!");
+                }
+            }
+            set
+            {
+                switch (index)
+                {
+                    case 0: m00 = value; break;
+                    case 1: m10 = value; break;
+                    case 2: m20 = value; break;
+                    case 3: m30 = value; break;
+                    case 4: m01 = value; break;
+                    case 5: m11 = value; break;
+                    case 6: m21 = value; break;
+                    case 7: m31 = value; break;
+                    case 8: m02 = value; break;
+                    case 9: m12 = value; break;
+                    case 10: m22 = value; break;
+                    case 11: m32 = value; break;
+                    case 12: m03 = value; break;
+                    case 13: m13 = value; break;
+                    case 14: m23 = value; break;
+                    case 15: m33 = value; break;
+                    default: throw new IndexOutOfRangeException("Invalid matrix index!");
+                }
+            }
+        }
+
+        public float this[int row, int column]
+        {
+            get { return this[row + column * 4]; }
+            set { this[row + column * 4] = value; }
+        }
+
+        public static Matrix4x4 zero => new Matrix4x4();
+
+        public static Matrix4x4 identity
+        {
+            get
+            {
+                var m = new Matrix4x4();
+                m.m00 = m.m11 = m.m22 = m.m33 = 1f;
+                return m;
+            }
+        }
+
+        public bool isIdentity => this == identity;
+
+        public Matrix4x4 transpose => Transpose(this);
+
+        public Matrix4x4 inverse => Inverse(this);
+
+        public Vector4 GetColumn(int i) => new Vector4(this[0, i], this[1, i], this[2, i], this[3, i]);
+
+        public Vector4 GetRow(int i) => new Vector4(this[i, 0], this[i, 1], this[i, 2], this[i, 3]);
+
+        public void SetColumn(int i, Vector4 v)
+        {
+            this[0, i] = v.x;
+            this[1, i] = v.y;
+            this[2, i] = v.z;
+            this[3, i] = v.w;
+        }
+
+        public void SetRow(int i, Vector4 v)
+        {
+            this[i, 0] = v.x;
+            this[i, 1] = v.y;
+            this[i, 2] = v.z;
+            this[i, 3] = v.w;
+        }
+
+        public Vector3 MultiplyPoint(Vector3 v)
+        {
+            var p = MultiplyPoint3x4(v);
+            float w = m30 * v.x + m31 * v.y + m32 * v.z + m33;
+            return w == 0f ? p : p / w;
+        }
+
+        public Vector3 MultiplyPoint3x4(Vector3 v)
+        {
+            return new Vector3(
+                m00 * v.x + m01 * v.y + m02 * v.z + m03,
+                m10 * v.x + m11 * v.y + m12 * v.z + m13,
+                m20 * v.x + m21 * v.y + m22 * v.z + m23);
+        }
+
+        public Vector3 MultiplyVector(Vector3 v)
+        {
+            return new Vector3(
+                m00 * v.x + m01 * v.y + m02 * v.z,
+                m10 * v.x + m11 * v.y + m12 * v.z,
+                m20 * v.x + m21 * v.y + m22 * v.z);
+        }
+
+        /// <summary>Translation, rotation and scale, applied scale first.</summary>
+        public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
+        {
+            var x = q * new Vector3(s.x, 0f, 0f);
+            var y = q * new Vector3(0f, s.y, 0f);
+            var z = q * new Vector3(0f, 0f, s.z);
+            var m = identity;
+            m.SetColumn(0, new Vector4(x.x, x.y, x.z, 0f));
+            m.SetColumn(1, new Vector4(y.x, y.y, y.z, 0f));
+            m.SetColumn(2, new Vector4(z.x, z.y, z.z, 0f));
+            m.SetColumn(3, new Vector4(pos.x, pos.y, pos.z, 1f));
+            return m;
+        }
+
+        public void SetTRS(Vector3 pos, Quaternion q, Vector3 s)
+        {
+            this = TRS(pos, q, s);
+        }
+
+        public static Matrix4x4 Scale(Vector3 v)
+        {
+            var m = identity;
+            m.m00 = v.x;
+            m.m11 = v.y;
+            m.m22 = v.z;
+            return m;
+        }
+
+        public static Matrix4x4 Ortho(float left, float right, float bottom, float top, float zNear, float zFar)
+        {
+            var m = identity;
+            m.m00 = 2f / (right - left);
+            m.m11 = 2f / (top - bottom);
+            m.m22 = -2f / (zFar - zNear);
+            m.m03 = -(right + left) / (right - left);
+            m.m13 = -(top + bottom) / (top - bottom);
+            m.m23 = -(zFar + zNear) / (zFar - zNear);
+            return m;
+        }
+
+        /// <summary>A perspective projection; fov is the vertical angle in degrees.</summary>
+        public static Matrix4x4 Perspective(float fov, float aspect, float zNear, float zFar)
+        {
+            float f = 1f / (float)Math.Tan(fov * Math.PI / 360.0);
+            var m = zero;
+            m.m00 = f / aspect;
+            m.m11 = f;
+            m.m22 = (zFar + zNear) / (zNear - zFar);
+            m.m23 = 2f * zFar * zNear / (zNear - zFar);
+            m.m32 = -1f;
+            return m;
+        }
+
+        public static Matrix4x4 Transpose(Matrix4x4 m)
+        {
+            var t = new Matrix4x4();
+            for (int r = 0; r < 4; r++)
+            {
+                for (int c = 0; c < 4; c++)
+                    t[r, c] = m[c, r];
+            }
+            return t;
+        }
+
+        /// <summary>The inverse by Gauss-Jordan elimination; a singular matrix gives zero.</summary>
+        public static Matrix4x4 Inverse(Matrix4x4 m)
+        {
+            var a = new double[4, 8];
+            for (int r = 0; r < 4; r++)
+            {
+                for (int c = 0; c < 4; c++)
+                    a[r, c] = m[r, c];
+                a[r, r + 4] = 1.0;
+            }
+            for (int col = 0; col < 4; col++)
+            {
+                int pivot = col;
+                for (int r = col + 1; r < 4; r++)
+                {
+                    if (Math.Abs(a[r, col]) > Math.Abs(a[pivot, col]))
+                        pivot = r;
+                }
+                if (Math.Abs(a[pivot, col]) < 1E-12)
+                    return zero;
+                for (int c = 0; c < 8; c++)
+                {
+                    var tmp = a[col, c];
+                    a[col, c] = a[pivot, c];
+                    a[pivot, c] = tmp;
+                }
+                double p = a[col, col];
+                for (int c = 0; c < 8; c++)
+                    a[col, c] /= p;
+                for (int r = 0; r < 4; r++)
+                {
+                    if (r == col)
+                        continue;
+                    double factor = a[r, col];
+                    for (int c = 0; c < 8; c++)
+                        a[r, c] -= factor * a[col, c];
+                }
+            }
+            var result = new Matrix4x4();
+            for (int r = 0; r < 4; r++)
+            {
+                for (int c = 0; c < 4; c++)
+                    result[r, c] = (float)a[r, c + 4];
+            }
+            return result;
+        }
+
+        public static Matrix4x4 operator *(Matrix4x4 lhs, Matrix4x4 rhs)
+        {
+            var m = new Matrix4x4();
+            for (int r = 0; r < 4; r++)
+            {
+                for (int c = 0; c < 4; c++)
+                    m[r, c] = lhs[r, 0] * rhs[0, c] + lhs[r, 1] * rhs[1, c] + lhs[r, 2] * rhs[2, c] + lhs[r, 3] * rhs[3, c];
+            }
+            return m;
+        }
+
+        public static Vector4 operator *(Matrix4x4 lhs, Vector4 v)
+        {
+            return new Vector4(
+                lhs.m00 * v.x + lhs.m01 * v.y + lhs.m02 * v.z + lhs.m03 * v.w,
+                lhs.m10 * v.x + lhs.m11 * v.y + lhs.m12 * v.z + lhs.m13 * v.w,
+                lhs.m20 * v.x + lhs.m21 * v.y + lhs.m22 * v.z + lhs.m23 * v.w,
+                lhs.m30 * v.x + lhs.m31 * v.y + lhs.m32 * v.z + lhs.m33 * v.w);
+        }
+
+        public static bool operator ==(Matrix4x4 lhs, Matrix4x4 rhs)
+        {
+            for (int i = 0; i < 16; i++)
+            {
+                if (lhs[i] != rhs[i])
+                    return false;
+            }
+            return true;
+        }
+
+        public static bool operator !=(Matrix4x4 lhs, Matrix4x4 rhs) => !(lhs == rhs);
+
+        public override bool Equals(object other) => other is Matrix4x4 m && this == m;
+
+        public override int GetHashCode() => GetColumn(0).GetHashCode() ^ GetColumn(1).GetHashCode() << 2 ^ GetColumn(2).GetHashCode() >> 2 ^ GetColumn(3).GetHashCode() >> 1;
+
+        public override string ToString()
+        {
+            return $"{m00:F5}\t{m01:F5}\t{m02:F5}\t{m03:F5}\n{m10:F5}\t{m11:F5}\t{m12:F5}\t{m13:F5}\n{m20:F5}\t{m21:F5}\t{m22:F5}\t{m23:F5}\n{m30:F5}\t{m31:F5}\t{m32:F5}\t{m33:F5}\n";
+        }
+    }
+}

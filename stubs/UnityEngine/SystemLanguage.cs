@@ -1,0 +1,48 @@
+// Stand-in for the engine's SystemLanguage.
+namespace UnityEngine
+{
+    public enum SystemLanguage
+    {
+        Afrikaans = 0,
+        Arabic = 1,
+        Basque = 2,
+        Belarusian = 3,
+        Bulgarian = 4,
+        Catalan = 5,
+        Chinese = 6,
+        Czech = 7,
+        Danish = 8,
+        Dutch = 9,
+        English = 10,
+        Estonian = 11,
+        Faroese = 12,
+        Finnish = 13,
+        French = 14,
+        German = 15,
+        Greek = 16,
+        Hebrew = 17,
+        Icelandic = 18,
+        Indonesian = 19,
+        Italian = 20,
+        Japanese = 21,
+        Korean = 22,
+        Latvian = 23,
+        Lithuanian = 24,
+        Norwegian = 25,
+        Polish = 26,
+        Portuguese = 27,
+        Romanian = 28,
+        Russian = 29,
+        SerboCroatian = 30,
+        Slovak = 31,
+        Slovenian = 32,
+        Spanish = 33,
+        Swedish = 34,
+        Thai = 35,
+        Turkish = 36,
+        Ukrainian = 37,
+        Vietnamese = 38,
+        Hungarian = 39,
+        Unknown = 40
+    }
+}
