@@ -1,0 +1,7 @@
+// Stand-in for the engine's WaitForFixedUpdate.
+namespace UnityEngine
+{
+    public sealed partial class WaitForFixedUpdate : YieldInstruction
+    {
+    }
+}
