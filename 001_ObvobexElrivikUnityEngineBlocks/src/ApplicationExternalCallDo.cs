@@ -28,10 +28,10 @@ Output parameters:
 		[ParameterAttribute(VariableType.Out, typeof(String), Name = "functionName")]
 		public Variable functionNameOut;
 
-		[ParameterAttribute(VariableType.In, typeof(Object[]), Name = "args")]
+		[ParameterAttribute(VariableType.In, typeof(object[]), Name = "args")]
 		public Variable argsIn;
 
-		[ParameterAttribute(VariableType.Out, typeof(Object[]), Name = "args")]
+		[ParameterAttribute(VariableType.Out, typeof(object[]), Name = "args")]
 		public Variable argsOut;
 
         public override void OnInitializeDefaultData()
