@@ -365,7 +365,7 @@ namespace UnityEngine
         {
             if (name == null)
                 return null;
-            var roots = live.OfType<GameObject>().Where(g => g.activeInHierarchy).ToArray();
+            var roots = LiveObjects().OfType<GameObject>().Where(g => g.activeInHierarchy).ToArray();
             if (!name.Contains("/"))
                 return roots.FirstOrDefault(g => g.name == name);
             var path = name.TrimStart('/');
@@ -388,7 +388,7 @@ namespace UnityEngine
 
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
-            return live.OfType<GameObject>().Where(g => g.activeInHierarchy && g.tag == tag).ToArray();
+            return LiveObjects().OfType<GameObject>().Where(g => g.activeInHierarchy && g.tag == tag).ToArray();
         }
 
         public static GameObject CreatePrimitive(PrimitiveType type)

@@ -3,20 +3,29 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 
 namespace UnityEngine
 {
     public partial class Object
     {
         private static int nextId;
-        internal static readonly List<Object> live = new List<Object>();
-        private int id = ++nextId;
+        private static readonly List<Object> live = new List<Object>();
+        private int id = Interlocked.Increment(ref nextId);
         private string objectName;
         internal bool destroyed;
 
         public Object()
         {
-            live.Add(this);
+            lock (live)
+                live.Add(this);
+        }
+
+        /// <summary>The objects not destroyed, oldest first.</summary>
+        internal static Object[] LiveObjects()
+        {
+            lock (live)
+                return live.ToArray();
         }
 
         public virtual string name
@@ -45,7 +54,8 @@ namespace UnityEngine
             if (obj is Transform t && t.gameObject != null && !t.gameObject.destroyed)
                 return;
             obj.destroyed = true;
-            live.Remove(obj);
+            lock (live)
+                live.Remove(obj);
             obj.OnDestroyed();
         }
 
@@ -112,14 +122,15 @@ namespace UnityEngine
 
         internal void Register()
         {
-            id = ++nextId;
+            id = Interlocked.Increment(ref nextId);
             destroyed = false;
-            live.Add(this);
+            lock (live)
+                live.Add(this);
         }
 
         public static Object FindObjectOfType(Type type)
         {
-            return live.FirstOrDefault(type.IsInstanceOfType);
+            return LiveObjects().FirstOrDefault(type.IsInstanceOfType);
         }
 
         public static T FindObjectOfType<T>() where T : Object
@@ -129,12 +140,12 @@ namespace UnityEngine
 
         public static Object[] FindObjectsOfType(Type type)
         {
-            return live.Where(type.IsInstanceOfType).ToArray();
+            return LiveObjects().Where(type.IsInstanceOfType).ToArray();
         }
 
         public static T[] FindObjectsOfType<T>() where T : Object
         {
-            return live.OfType<T>().ToArray();
+            return LiveObjects().OfType<T>().ToArray();
         }
 
         public static Object[] FindObjectsOfTypeIncludingAssets(Type type)
