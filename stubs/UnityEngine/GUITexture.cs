@@ -3,5 +3,8 @@ namespace UnityEngine
 {
     public partial class GUITexture : GUIElement
     {
+        public Color color { get; set; }
+        public Rect pixelInset { get; set; }
+        public RectOffset border { get; set; } = new RectOffset();
     }
 }

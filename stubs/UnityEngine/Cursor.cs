@@ -1,0 +1,7 @@
+// Stand-in for the engine's Cursor.
+namespace UnityEngine
+{
+    public partial class Cursor
+    {
+    }
+}

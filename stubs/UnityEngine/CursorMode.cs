@@ -1,0 +1,7 @@
+// Stand-in for the engine's CursorMode.
+namespace UnityEngine
+{
+    public enum CursorMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's FocusType.
+namespace UnityEngine
+{
+    public enum FocusType
+    {
+    }
+}

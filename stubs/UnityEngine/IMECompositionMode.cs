@@ -1,0 +1,7 @@
+// Stand-in for the engine's IMECompositionMode.
+namespace UnityEngine
+{
+    public enum IMECompositionMode
+    {
+    }
+}

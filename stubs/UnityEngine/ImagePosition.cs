@@ -1,0 +1,7 @@
+// Stand-in for the engine's ImagePosition.
+namespace UnityEngine
+{
+    public enum ImagePosition
+    {
+    }
+}

@@ -1,0 +1,35 @@
+// Stand-in for the engine's RectOffset: offsets that grow or shrink a rectangle.
+namespace UnityEngine
+{
+    public partial class RectOffset
+    {
+        public RectOffset()
+        {
+        }
+
+        public RectOffset(int left, int right, int top, int bottom)
+        {
+            this.left = left;
+            this.right = right;
+            this.top = top;
+            this.bottom = bottom;
+        }
+
+        public int left { get; set; }
+        public int right { get; set; }
+        public int top { get; set; }
+        public int bottom { get; set; }
+        public int horizontal => left + right;
+        public int vertical => top + bottom;
+
+        public Rect Add(Rect rect)
+        {
+            return new Rect(rect.x - left, rect.y - top, rect.width + horizontal, rect.height + vertical);
+        }
+
+        public Rect Remove(Rect rect)
+        {
+            return new Rect(rect.x + left, rect.y + top, rect.width - horizontal, rect.height - vertical);
+        }
+    }
+}

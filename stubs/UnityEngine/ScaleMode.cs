@@ -1,0 +1,7 @@
+// Stand-in for the engine's ScaleMode.
+namespace UnityEngine
+{
+    public enum ScaleMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's TextClipping.
+namespace UnityEngine
+{
+    public enum TextClipping
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's TouchScreenKeyboardType.
+namespace UnityEngine
+{
+    public enum TouchScreenKeyboardType
+    {
+    }
+}
