@@ -60,6 +60,24 @@ public class GuiTests
         Assert.Equal(Vector2.zero, GUIUtility.GUIToScreenPoint(Vector2.zero));
     }
 
+    [Theory]
+    [InlineData(150f, 110f, "TRUE")]
+    [InlineData(150f, 140f, "FALSE")]
+    public void LayoutToggleInAnAreaTakesAClickInTheRectTheLayoutGivesIt(float x, float y, string trigger)
+    {
+        // The area's first control spans its width and the 30 pixels its height option asks for.
+        MouseDownAt(x, y);
+        var area = LogicBlock.Create<GUILayoutBeginAreaDo>();
+        area.screenRectIn.Value = new Rect(100, 100, 200, 300);
+        var toggle = LogicBlock.Create<GUILayoutToggleDo2>();
+        toggle.valueIn.Value = false;
+        toggle.contentIn.Value = new GUIContent("Roof");
+        toggle.optionsIn.Value = new[] { GUILayout.Height(30) };
+        area.Connect("Exit", toggle.Enter);
+        area.Enter();
+        Assert.Equal(new[] { trigger }, toggle.FiredTriggers);
+    }
+
     [Fact]
     public void TextEditorBlockEditsAndPassesTheSameEditorOn()
     {
