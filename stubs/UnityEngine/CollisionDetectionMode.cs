@@ -1,0 +1,7 @@
+// Stand-in for the engine's CollisionDetectionMode.
+namespace UnityEngine
+{
+    public enum CollisionDetectionMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's CollisionFlags.
+namespace UnityEngine
+{
+    public enum CollisionFlags
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ConfigurableJointMotion.
+namespace UnityEngine
+{
+    public enum ConfigurableJointMotion
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's JointProjectionMode.
+namespace UnityEngine
+{
+    public enum JointProjectionMode
+    {
+    }
+}

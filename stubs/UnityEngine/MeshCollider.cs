@@ -1,0 +1,9 @@
+// Stand-in for the engine's MeshCollider.
+namespace UnityEngine
+{
+    public partial class MeshCollider : Collider
+    {
+        public bool convex { get; set; }
+        public bool smoothSphereCollisions { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's PhysicMaterialCombine.
+namespace UnityEngine
+{
+    public enum PhysicMaterialCombine
+    {
+    }
+}

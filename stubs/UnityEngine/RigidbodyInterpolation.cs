@@ -1,0 +1,7 @@
+// Stand-in for the engine's RigidbodyInterpolation.
+namespace UnityEngine
+{
+    public enum RigidbodyInterpolation
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's RotationDriveMode.
+namespace UnityEngine
+{
+    public enum RotationDriveMode
+    {
+    }
+}
