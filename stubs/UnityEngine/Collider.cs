@@ -3,7 +3,7 @@ namespace UnityEngine
 {
     public partial class Collider : Component
     {
-        public Rigidbody attachedRigidbody => GetComponent<Rigidbody>();
+        public Rigidbody attachedRigidbody => gameObject != null ? GetComponent<Rigidbody>() : null;
         public bool enabled { get; set; }
         public bool isTrigger { get; set; }
         public PhysicMaterial material { get; set; }
