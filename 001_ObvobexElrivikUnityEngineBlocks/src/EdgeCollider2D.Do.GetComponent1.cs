@@ -1,6 +1,5 @@
 namespace Obvobex.Elrivik.UnityEngineBlocks {
     using System;
-    using System.ComponentModel;
     using UnityEngine;
     using Obvobex.Elrivik.Runtime;
 
