@@ -4,9 +4,7 @@ namespace UnityEngine
 {
     public partial class Physics2D
     {
-        public const int IgnoreRaycastLayer = 4;
         public const int DefaultRaycastLayers = -5;
-        public const int AllLayers = -1;
 
         public static Vector2 gravity { get; set; }
         public static int velocityIterations { get; set; }
