@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
-using UnityEngine.Internal;
 using UnityEngine.Rendering;
 using Object = UnityEngine.Object;
 

@@ -1,0 +1,7 @@
+// Stand-in for the engine's AnisotropicFiltering.
+namespace UnityEngine
+{
+    public enum AnisotropicFiltering
+    {
+    }
+}

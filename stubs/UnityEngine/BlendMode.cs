@@ -1,0 +1,7 @@
+// Stand-in for the engine's BlendMode.
+namespace UnityEngine.Rendering
+{
+    public enum BlendMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's BlendOp.
+namespace UnityEngine.Rendering
+{
+    public enum BlendOp
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's BlendWeights.
+namespace UnityEngine
+{
+    public enum BlendWeights
+    {
+    }
+}

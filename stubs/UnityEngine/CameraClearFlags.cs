@@ -1,0 +1,7 @@
+// Stand-in for the engine's CameraClearFlags.
+namespace UnityEngine
+{
+    public enum CameraClearFlags
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ColorSpace.
+namespace UnityEngine
+{
+    public enum ColorSpace
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the engine's DepthTextureMode.
+using System;
+
+namespace UnityEngine
+{
+    [Flags]
+    public enum DepthTextureMode
+    {
+        None = 0,
+        Depth = 1,
+        DepthNormals = 2
+    }
+}

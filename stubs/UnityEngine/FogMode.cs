@@ -1,0 +1,7 @@
+// Stand-in for the engine's FogMode.
+namespace UnityEngine
+{
+    public enum FogMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's FullScreenMovieControlMode.
+namespace UnityEngine
+{
+    public enum FullScreenMovieControlMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's FullScreenMovieScalingMode.
+namespace UnityEngine
+{
+    public enum FullScreenMovieScalingMode
+    {
+    }
+}

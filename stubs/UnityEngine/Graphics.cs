@@ -1,0 +1,10 @@
+// Stand-in for the engine's Graphics: nothing is drawn.
+namespace UnityEngine
+{
+    public partial class Graphics
+    {
+        public static void ClearRandomWriteTargets()
+        {
+        }
+    }
+}

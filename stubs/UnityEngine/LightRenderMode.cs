@@ -1,0 +1,7 @@
+// Stand-in for the engine's LightRenderMode.
+namespace UnityEngine
+{
+    public enum LightRenderMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's LightShadows.
+namespace UnityEngine
+{
+    public enum LightShadows
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's LightType.
+namespace UnityEngine
+{
+    public enum LightType
+    {
+    }
+}

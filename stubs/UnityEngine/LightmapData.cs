@@ -1,0 +1,7 @@
+// Stand-in for the engine's LightmapData.
+namespace UnityEngine
+{
+    public sealed partial class LightmapData
+    {
+    }
+}

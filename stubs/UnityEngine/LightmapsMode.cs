@@ -1,0 +1,7 @@
+// Stand-in for the engine's LightmapsMode.
+namespace UnityEngine
+{
+    public enum LightmapsMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's MeshRenderer.
+namespace UnityEngine
+{
+    public partial class MeshRenderer : Renderer
+    {
+    }
+}

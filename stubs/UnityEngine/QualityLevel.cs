@@ -1,0 +1,7 @@
+// Stand-in for the engine's QualityLevel.
+namespace UnityEngine
+{
+    public enum QualityLevel
+    {
+    }
+}

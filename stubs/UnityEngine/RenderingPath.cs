@@ -1,0 +1,7 @@
+// Stand-in for the engine's RenderingPath.
+namespace UnityEngine
+{
+    public enum RenderingPath
+    {
+    }
+}

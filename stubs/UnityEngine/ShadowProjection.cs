@@ -1,0 +1,7 @@
+// Stand-in for the engine's ShadowProjection.
+namespace UnityEngine
+{
+    public enum ShadowProjection
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's SkinQuality.
+namespace UnityEngine
+{
+    public enum SkinQuality
+    {
+    }
+}

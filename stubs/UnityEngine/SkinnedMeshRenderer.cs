@@ -1,0 +1,26 @@
+// Stand-in for the engine's SkinnedMeshRenderer: nothing is skinned; its settings keep the value last set.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public partial class SkinnedMeshRenderer : Renderer
+    {
+        private readonly Dictionary<int, float> blendShapeWeights = new Dictionary<int, float>();
+
+        public Transform[] bones { get; set; }
+        public Transform rootBone { get; set; }
+        public SkinQuality quality { get; set; }
+        public bool updateWhenOffscreen { get; set; }
+
+        public float GetBlendShapeWeight(int index)
+        {
+            float weight;
+            return blendShapeWeights.TryGetValue(index, out weight) ? weight : 0f;
+        }
+
+        public void SetBlendShapeWeight(int index, float value)
+        {
+            blendShapeWeights[index] = value;
+        }
+    }
+}

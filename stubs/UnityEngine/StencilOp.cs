@@ -1,0 +1,7 @@
+// Stand-in for the engine's StencilOp.
+namespace UnityEngine.Rendering
+{
+    public enum StencilOp
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's TransparencySortMode.
+namespace UnityEngine
+{
+    public enum TransparencySortMode
+    {
+    }
+}
