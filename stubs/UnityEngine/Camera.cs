@@ -8,14 +8,14 @@ namespace UnityEngine
         private const string MainCameraTag = "MainCamera";
 
         /// <summary>The first live camera tagged "MainCamera", or null.</summary>
-        public static Camera main => live.OfType<Camera>().FirstOrDefault(c => c && c.gameObject != null && c.tag == MainCameraTag);
+        public static Camera main => LiveObjects().OfType<Camera>().FirstOrDefault(c => c && c.gameObject != null && c.tag == MainCameraTag);
 
         public static Camera mainCamera => main;
 
         /// <summary>The camera set up by SetupCurrent; nothing renders here, so null until then.</summary>
         public static Camera current { get; private set; }
 
-        public static Camera[] allCameras => live.OfType<Camera>().Where(c => c && c.enabled).ToArray();
+        public static Camera[] allCameras => LiveObjects().OfType<Camera>().Where(c => c && c.enabled).ToArray();
 
         public static int allCamerasCount => allCameras.Length;
 
@@ -71,6 +71,9 @@ namespace UnityEngine
         public Vector3 velocity => default(Vector3);
         public int pixelWidth => 0;
         public int pixelHeight => 0;
+        public Matrix4x4 cameraToWorldMatrix => default(Matrix4x4);
+        public Matrix4x4 worldToCameraMatrix { get; set; }
+        public Matrix4x4 projectionMatrix { get; set; }
 
         public float GetScreenWidth()
         {
@@ -99,6 +102,13 @@ namespace UnityEngine
             useOcclusionCulling = other.useOcclusionCulling;
             stereoConvergence = other.stereoConvergence;
             stereoSeparation = other.stereoSeparation;
+            worldToCameraMatrix = other.worldToCameraMatrix;
+            projectionMatrix = other.projectionMatrix;
+        }
+
+        public Matrix4x4 CalculateObliqueMatrix(Vector4 clipPlane)
+        {
+            return default(Matrix4x4);
         }
 
         public void DoClear()
@@ -137,6 +147,14 @@ namespace UnityEngine
         {
         }
 
+        public void SetTargetBuffers(RenderBuffer colorBuffer, RenderBuffer depthBuffer)
+        {
+        }
+
+        public void SetTargetBuffers(RenderBuffer[] colorBuffer, RenderBuffer depthBuffer)
+        {
+        }
+
         public Vector3 WorldToScreenPoint(Vector3 position)
         {
             return default(Vector3);
@@ -165,6 +183,16 @@ namespace UnityEngine
         public Vector3 ViewportToScreenPoint(Vector3 position)
         {
             return default(Vector3);
+        }
+
+        public Ray ViewportPointToRay(Vector3 position)
+        {
+            return default(Ray);
+        }
+
+        public Ray ScreenPointToRay(Vector3 position)
+        {
+            return default(Ray);
         }
     }
 }

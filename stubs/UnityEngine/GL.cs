@@ -8,6 +8,7 @@ namespace UnityEngine
         public const int TRIANGLE_STRIP = 5;
         public const int QUADS = 7;
 
+        public static Matrix4x4 modelview { get; set; }
         public static bool sRGBWrite { get; set; }
         public static bool wireframe { get; set; }
 
@@ -21,6 +22,11 @@ namespace UnityEngine
 
         public static void ClearWithSkybox(bool clearDepth, Camera camera)
         {
+        }
+
+        public static Matrix4x4 GetGPUProjectionMatrix(Matrix4x4 proj, bool renderIntoTexture)
+        {
+            return proj;
         }
 
         public static void InvalidateState()
@@ -64,6 +70,14 @@ namespace UnityEngine
         }
 
         public static void LoadPixelMatrix(float left, float right, float bottom, float top)
+        {
+        }
+
+        public static void LoadProjectionMatrix(Matrix4x4 mat)
+        {
+        }
+
+        public static void MultMatrix(Matrix4x4 mat)
         {
         }
 

@@ -4,6 +4,7 @@ namespace UnityEngine
     public sealed partial class Gizmos
     {
         public static Color color { get; set; }
+        public static Matrix4x4 matrix { get; set; }
 
         public static void DrawCube(Vector3 center, Vector3 size)
         {
@@ -22,6 +23,10 @@ namespace UnityEngine
         }
 
         public static void DrawLine(Vector3 from, Vector3 to)
+        {
+        }
+
+        public static void DrawRay(Ray r)
         {
         }
 

@@ -33,6 +33,14 @@ namespace UnityEngine
             keywords.AddRange(source.keywords);
         }
 
+        /// <summary>Instantiating a material copies it, with its own properties.</summary>
+        internal override Object CloneObject()
+        {
+            var copy = new Material(this);
+            copy.name = name + "(Clone)";
+            return copy;
+        }
+
         public Shader shader { get; set; }
         public int renderQueue { get; set; }
         public int passCount => 0;
@@ -145,6 +153,26 @@ namespace UnityEngine
         public int GetInt(int nameID)
         {
             return (int)GetFloat(nameID);
+        }
+
+        public void SetMatrix(string propertyName, Matrix4x4 matrix)
+        {
+            properties.Set(propertyName, matrix);
+        }
+
+        public void SetMatrix(int nameID, Matrix4x4 matrix)
+        {
+            SetMatrix(Shader.IDToName(nameID), matrix);
+        }
+
+        public Matrix4x4 GetMatrix(string propertyName)
+        {
+            return properties.Get<Matrix4x4>(propertyName);
+        }
+
+        public Matrix4x4 GetMatrix(int nameID)
+        {
+            return GetMatrix(Shader.IDToName(nameID));
         }
 
         public void SetTextureOffset(string propertyName, Vector2 offset)

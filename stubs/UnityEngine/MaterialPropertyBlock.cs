@@ -88,6 +88,16 @@ namespace UnityEngine
             AddColor(Shader.IDToName(nameID), value);
         }
 
+        public void AddMatrix(string name, Matrix4x4 value)
+        {
+            Set(name, value);
+        }
+
+        public void AddMatrix(int nameID, Matrix4x4 value)
+        {
+            AddMatrix(Shader.IDToName(nameID), value);
+        }
+
         public float GetFloat(string name)
         {
             return Float(name);
@@ -106,6 +116,16 @@ namespace UnityEngine
         public Vector4 GetVector(int nameID)
         {
             return GetVector(Shader.IDToName(nameID));
+        }
+
+        public Matrix4x4 GetMatrix(string name)
+        {
+            return Get<Matrix4x4>(name);
+        }
+
+        public Matrix4x4 GetMatrix(int nameID)
+        {
+            return GetMatrix(Shader.IDToName(nameID));
         }
     }
 }

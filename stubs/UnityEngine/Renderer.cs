@@ -16,10 +16,9 @@ namespace UnityEngine
             get { return sharedMaterials != null && sharedMaterials.Length > 0 ? sharedMaterials[0] : null; }
             set
             {
-                if (sharedMaterials == null || sharedMaterials.Length == 0)
-                    sharedMaterials = new[] { value };
-                else
-                    sharedMaterials[0] = value;
+                var materials = sharedMaterials == null || sharedMaterials.Length == 0 ? new Material[1] : (Material[])sharedMaterials.Clone();
+                materials[0] = value;
+                sharedMaterials = materials;
             }
         }
 
@@ -36,12 +35,15 @@ namespace UnityEngine
             set { sharedMaterials = value; }
         }
 
+        public Bounds bounds => default(Bounds);
         public bool isVisible => false;
         public bool isPartOfStaticBatch => false;
         public int lightmapIndex { get; set; }
         public Vector4 lightmapTilingOffset { get; set; }
         public bool useLightProbes { get; set; }
         public Transform lightProbeAnchor { get; set; }
+        public Matrix4x4 localToWorldMatrix => default(Matrix4x4);
+        public Matrix4x4 worldToLocalMatrix => default(Matrix4x4);
         public string sortingLayerName { get; set; }
         public int sortingLayerID { get; set; }
         public int sortingOrder { get; set; }

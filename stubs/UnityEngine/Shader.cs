@@ -34,7 +34,7 @@ namespace UnityEngine
         /// <summary>A live shader of that name, or null.</summary>
         public static Shader Find(string name)
         {
-            return live.OfType<Shader>().FirstOrDefault(s => s.name == name);
+            return LiveObjects().OfType<Shader>().FirstOrDefault(s => s.name == name);
         }
 
         public static void EnableKeyword(string keyword)
@@ -66,6 +66,14 @@ namespace UnityEngine
         }
 
         public static void SetGlobalVector(int nameID, Vector4 vec)
+        {
+        }
+
+        public static void SetGlobalMatrix(string propertyName, Matrix4x4 mat)
+        {
+        }
+
+        public static void SetGlobalMatrix(int nameID, Matrix4x4 mat)
         {
         }
 

@@ -5,12 +5,20 @@ namespace UnityEngine
 {
     public partial class SkinnedMeshRenderer : Renderer
     {
-        private readonly Dictionary<int, float> blendShapeWeights = new Dictionary<int, float>();
+        private Dictionary<int, float> blendShapeWeights = new Dictionary<int, float>();
 
         public Transform[] bones { get; set; }
         public Transform rootBone { get; set; }
         public SkinQuality quality { get; set; }
         public bool updateWhenOffscreen { get; set; }
+        public Bounds localBounds { get; set; }
+
+        internal override Component CloneFor(GameObject copy)
+        {
+            var clone = (SkinnedMeshRenderer)base.CloneFor(copy);
+            clone.blendShapeWeights = new Dictionary<int, float>(blendShapeWeights);
+            return clone;
+        }
 
         public float GetBlendShapeWeight(int index)
         {
