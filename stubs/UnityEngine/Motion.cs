@@ -1,0 +1,7 @@
+// Stand-in for the engine's Motion: the base of animation clips.
+namespace UnityEngine
+{
+    public partial class Motion : Object
+    {
+    }
+}
