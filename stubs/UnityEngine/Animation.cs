@@ -18,7 +18,10 @@ namespace UnityEngine
 
         public bool isPlaying => states.Any(s => s.enabled);
 
-        public AnimationState this[string name] => states.FirstOrDefault(s => s.name == name);
+        private AnimationState State(string name)
+        {
+            return states.FirstOrDefault(s => s.name == name);
+        }
 
         public void AddClip(AnimationClip clip, string newName)
         {
@@ -43,7 +46,7 @@ namespace UnityEngine
 
         public AnimationClip GetClip(string name)
         {
-            return this[name]?.clip;
+            return State(name)?.clip;
         }
 
         public int GetClipCount()
@@ -58,7 +61,7 @@ namespace UnityEngine
 
         public bool IsPlaying(string name)
         {
-            var state = this[name];
+            var state = State(name);
             return state != null && state.enabled;
         }
 
@@ -79,7 +82,7 @@ namespace UnityEngine
         /// <summary>Plays the named state, stopping the others in its layer (or all of them); false where there is no such state.</summary>
         public bool Play(string animation, PlayMode mode = PlayMode.StopSameLayer)
         {
-            var state = this[animation];
+            var state = State(animation);
             if (state == null)
                 return false;
             foreach (var other in states)
@@ -109,7 +112,7 @@ namespace UnityEngine
 
         public void Blend(string animation, float targetWeight = 1f, float fadeLength = 0.3f)
         {
-            var state = this[animation];
+            var state = State(animation);
             if (state == null)
                 return;
             state.enabled = true;
@@ -119,7 +122,7 @@ namespace UnityEngine
         /// <summary>Plays the named state now where nothing plays or the queue mode says so; returns the state.</summary>
         public AnimationState PlayQueued(string animation, QueueMode queue = QueueMode.CompleteOthers, PlayMode mode = PlayMode.StopSameLayer)
         {
-            var state = this[animation];
+            var state = State(animation);
             if (state != null && (queue == QueueMode.PlayNow || !isPlaying))
                 Play(animation, mode);
             return state;
@@ -141,7 +144,7 @@ namespace UnityEngine
 
         public void Stop(string name)
         {
-            var state = this[name];
+            var state = State(name);
             if (state == null)
                 return;
             state.enabled = false;
@@ -156,7 +159,7 @@ namespace UnityEngine
 
         public void Rewind(string name)
         {
-            var state = this[name];
+            var state = State(name);
             if (state != null)
                 state.time = 0f;
         }

@@ -9,7 +9,7 @@ namespace UnityEngine
 
         public delegate void PCMSetPositionCallback(int position);
 
-        private float[] data = new float[0];
+        private float[] sampleData = new float[0];
 
         public int samples { get; private set; }
         public int channels { get; private set; }
@@ -25,7 +25,7 @@ namespace UnityEngine
                 samples = lengthSamples,
                 channels = channels,
                 frequency = frequency,
-                data = new float[lengthSamples * channels]
+                sampleData = new float[lengthSamples * channels]
             };
         }
 
@@ -43,18 +43,18 @@ namespace UnityEngine
         public void GetData(float[] data, int offsetSamples)
         {
             int start = offsetSamples * channels;
-            int count = Math.Max(0, Math.Min(data.Length, this.data.Length - start));
+            int count = Math.Max(0, Math.Min(data.Length, sampleData.Length - start));
             if (count > 0)
-                Array.Copy(this.data, start, data, 0, count);
+                Array.Copy(sampleData, start, data, 0, count);
         }
 
         /// <summary>Copies the array into the clip's samples from the given sample on, as far as both reach.</summary>
         public void SetData(float[] data, int offsetSamples)
         {
             int start = offsetSamples * channels;
-            int count = Math.Max(0, Math.Min(data.Length, this.data.Length - start));
+            int count = Math.Max(0, Math.Min(data.Length, sampleData.Length - start));
             if (count > 0)
-                Array.Copy(data, 0, this.data, start, count);
+                Array.Copy(data, 0, sampleData, start, count);
         }
     }
 }
