@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngineInternal;
 using Obvobex.Elrivik.Runtime;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

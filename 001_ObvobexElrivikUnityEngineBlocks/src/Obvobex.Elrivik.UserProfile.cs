@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.SocialPlatforms;
 using UnityEngine.SocialPlatforms.Impl;
 

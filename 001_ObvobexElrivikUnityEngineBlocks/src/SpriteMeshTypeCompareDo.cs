@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
-using UnityEngine.Internal;
 using Object = UnityEngine.Object;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks

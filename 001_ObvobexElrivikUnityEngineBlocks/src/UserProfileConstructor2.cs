@@ -1,7 +1,6 @@
 using System;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
-using UnityEngine.Internal;
 using UnityEngine.SocialPlatforms;
 using UnityEngine.SocialPlatforms.Impl;
 using Object = UnityEngine.Object;

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ADErrorCode.
+namespace UnityEngine
+{
+    public enum ADErrorCode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ADPosition.
+namespace UnityEngine
+{
+    public enum ADPosition
+    {
+    }
+}

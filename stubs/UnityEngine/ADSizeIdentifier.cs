@@ -1,0 +1,7 @@
+// Stand-in for the engine's ADSizeIdentifier.
+namespace UnityEngine
+{
+    public enum ADSizeIdentifier
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's AndroidActivityIndicatorStyle.
+namespace UnityEngine
+{
+    public enum AndroidActivityIndicatorStyle
+    {
+    }
+}

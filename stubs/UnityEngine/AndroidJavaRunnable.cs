@@ -1,0 +1,5 @@
+// Stand-in for the engine's AndroidJavaRunnable.
+namespace UnityEngine
+{
+    public delegate void AndroidJavaRunnable();
+}

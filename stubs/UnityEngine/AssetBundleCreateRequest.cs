@@ -1,0 +1,8 @@
+// Stand-in for the engine's AssetBundleCreateRequest: it yields no bundle.
+namespace UnityEngine
+{
+    public sealed partial class AssetBundleCreateRequest
+    {
+        public AssetBundle assetBundle => null;
+    }
+}

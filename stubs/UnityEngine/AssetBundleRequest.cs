@@ -1,0 +1,8 @@
+// Stand-in for the engine's AssetBundleRequest: it yields no asset.
+namespace UnityEngine
+{
+    public sealed partial class AssetBundleRequest
+    {
+        public Object asset => null;
+    }
+}

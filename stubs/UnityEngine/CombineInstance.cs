@@ -1,0 +1,9 @@
+// Stand-in for the engine's CombineInstance.
+namespace UnityEngine
+{
+    public partial struct CombineInstance
+    {
+        public Mesh mesh { get; set; }
+        public int subMeshIndex { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's CubemapFace.
+namespace UnityEngine
+{
+    public enum CubemapFace
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's FilterMode.
+namespace UnityEngine
+{
+    public enum FilterMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's IScore.
+namespace UnityEngine.SocialPlatforms
+{
+    public partial interface IScore
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's IUserProfile.
+namespace UnityEngine.SocialPlatforms
+{
+    public partial interface IUserProfile
+    {
+    }
+}

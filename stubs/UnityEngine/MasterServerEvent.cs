@@ -1,0 +1,7 @@
+// Stand-in for the engine's MasterServerEvent.
+namespace UnityEngine
+{
+    public enum MasterServerEvent
+    {
+    }
+}

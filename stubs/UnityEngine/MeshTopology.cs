@@ -1,0 +1,7 @@
+// Stand-in for the engine's MeshTopology.
+namespace UnityEngine
+{
+    public enum MeshTopology
+    {
+    }
+}

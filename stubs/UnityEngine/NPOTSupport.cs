@@ -1,0 +1,7 @@
+// Stand-in for the engine's NPOTSupport.
+namespace UnityEngine
+{
+    public enum NPOTSupport
+    {
+    }
+}

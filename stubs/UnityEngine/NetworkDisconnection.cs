@@ -1,0 +1,7 @@
+// Stand-in for the engine's NetworkDisconnection.
+namespace UnityEngine
+{
+    public enum NetworkDisconnection
+    {
+    }
+}

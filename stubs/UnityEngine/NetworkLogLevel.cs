@@ -1,0 +1,7 @@
+// Stand-in for the engine's NetworkLogLevel.
+namespace UnityEngine
+{
+    public enum NetworkLogLevel
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's NetworkPeerType.
+namespace UnityEngine
+{
+    public enum NetworkPeerType
+    {
+    }
+}

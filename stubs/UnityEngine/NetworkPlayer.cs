@@ -1,0 +1,7 @@
+// Stand-in for the engine's NetworkPlayer.
+namespace UnityEngine
+{
+    public partial struct NetworkPlayer
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's NetworkStateSynchronization.
+namespace UnityEngine
+{
+    public enum NetworkStateSynchronization
+    {
+    }
+}

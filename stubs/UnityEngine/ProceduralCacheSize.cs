@@ -1,0 +1,7 @@
+// Stand-in for the engine's ProceduralCacheSize.
+namespace UnityEngine
+{
+    public enum ProceduralCacheSize
+    {
+    }
+}

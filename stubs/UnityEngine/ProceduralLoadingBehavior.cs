@@ -1,0 +1,7 @@
+// Stand-in for the engine's ProceduralLoadingBehavior.
+namespace UnityEngine
+{
+    public enum ProceduralLoadingBehavior
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ProceduralOutputType.
+namespace UnityEngine
+{
+    public enum ProceduralOutputType
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's ProceduralProcessorUsage.
+namespace UnityEngine
+{
+    public enum ProceduralProcessorUsage
+    {
+    }
+}

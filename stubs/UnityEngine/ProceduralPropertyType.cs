@@ -1,0 +1,7 @@
+// Stand-in for the engine's ProceduralPropertyType.
+namespace UnityEngine
+{
+    public enum ProceduralPropertyType
+    {
+    }
+}

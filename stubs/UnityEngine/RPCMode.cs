@@ -1,0 +1,7 @@
+// Stand-in for the engine's RPCMode.
+namespace UnityEngine
+{
+    public enum RPCMode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's RemoteNotificationType.
+namespace UnityEngine
+{
+    public enum RemoteNotificationType
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's RenderTextureFormat.
+namespace UnityEngine
+{
+    public enum RenderTextureFormat
+    {
+    }
+}

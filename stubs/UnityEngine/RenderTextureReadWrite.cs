@@ -1,0 +1,7 @@
+// Stand-in for the engine's RenderTextureReadWrite.
+namespace UnityEngine
+{
+    public enum RenderTextureReadWrite
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's SpriteAlignment.
+namespace UnityEngine
+{
+    public enum SpriteAlignment
+    {
+    }
+}

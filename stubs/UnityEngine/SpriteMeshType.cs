@@ -1,0 +1,7 @@
+// Stand-in for the engine's SpriteMeshType.
+namespace UnityEngine
+{
+    public enum SpriteMeshType
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's SpritePackingMode.
+namespace UnityEngine
+{
+    public enum SpritePackingMode
+    {
+    }
+}

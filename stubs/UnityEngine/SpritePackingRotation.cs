@@ -1,0 +1,7 @@
+// Stand-in for the engine's SpritePackingRotation.
+namespace UnityEngine
+{
+    public enum SpritePackingRotation
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's TexGenMode.
+namespace UnityEngine
+{
+    public enum TexGenMode
+    {
+    }
+}

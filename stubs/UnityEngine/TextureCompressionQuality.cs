@@ -1,0 +1,7 @@
+// Stand-in for the engine's TextureCompressionQuality.
+namespace UnityEngine
+{
+    public enum TextureCompressionQuality
+    {
+    }
+}

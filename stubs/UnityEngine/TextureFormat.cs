@@ -1,0 +1,7 @@
+// Stand-in for the engine's TextureFormat.
+namespace UnityEngine
+{
+    public enum TextureFormat
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's TimeScope.
+namespace UnityEngine.SocialPlatforms
+{
+    public enum TimeScope
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UserScope.
+namespace UnityEngine.SocialPlatforms
+{
+    public enum UserScope
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's WebCamFlags.
+namespace UnityEngine
+{
+    public enum WebCamFlags
+    {
+    }
+}

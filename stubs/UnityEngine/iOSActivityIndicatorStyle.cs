@@ -1,0 +1,7 @@
+// Stand-in for the engine's iOSActivityIndicatorStyle.
+namespace UnityEngine
+{
+    public enum iOSActivityIndicatorStyle
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's iPhoneGeneration.
+namespace UnityEngine
+{
+    public enum iPhoneGeneration
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's iPhoneInput.
+namespace UnityEngine
+{
+    public partial class iPhoneInput
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's iPhoneSettings.
+namespace UnityEngine
+{
+    public partial class iPhoneSettings
+    {
+    }
+}
