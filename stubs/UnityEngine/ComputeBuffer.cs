@@ -44,8 +44,9 @@ namespace UnityEngine
                 throw new ArgumentNullException("data");
             if (data == null)
                 throw new InvalidOperationException("The compute buffer has been released");
-            int elementSize = Marshal.SizeOf(array.GetType().GetElementType());
-            int bytes = Math.Min(array.Length * elementSize, data.Length);
+            var elementType = array.GetType().GetElementType();
+            int arrayBytes = elementType.IsPrimitive ? Buffer.ByteLength(array) : array.Length * Marshal.SizeOf(elementType);
+            int bytes = Math.Min(arrayBytes, data.Length);
             var handle = GCHandle.Alloc(array, GCHandleType.Pinned);
             try
             {
