@@ -7,5 +7,10 @@ namespace UnityEngine
         public static bool secondaryTouchEnabled => false;
         public static int secondaryTouchWidth => 0;
         public static int secondaryTouchHeight => 0;
+
+        public static Touch GetSecondaryTouch(int index)
+        {
+            return default(Touch);
+        }
     }
 }

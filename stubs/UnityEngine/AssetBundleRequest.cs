@@ -1,7 +1,7 @@
 // Stand-in for the engine's AssetBundleRequest: it yields no asset.
 namespace UnityEngine
 {
-    public sealed partial class AssetBundleRequest
+    public sealed partial class AssetBundleRequest : AsyncOperation
     {
         public Object asset => null;
     }

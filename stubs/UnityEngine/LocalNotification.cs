@@ -10,6 +10,8 @@ namespace UnityEngine
 
         public DateTime fireDate { get; set; }
         public string timeZone { get; set; }
+        public CalendarIdentifier repeatCalendar { get; set; }
+        public CalendarUnit repeatInterval { get; set; }
         public string alertBody { get; set; }
         public string alertAction { get; set; }
         public bool hasAction { get; set; }

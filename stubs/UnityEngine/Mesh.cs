@@ -1,4 +1,5 @@
 // Stand-in for the engine's Mesh: it keeps its vertex data and its submeshes' indices as set.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -13,6 +14,7 @@ namespace UnityEngine
         private Vector2[] uv2Array = new Vector2[0];
         private Color[] colorArray = new Color[0];
         private BoneWeight[] boneWeightArray = new BoneWeight[0];
+        private Matrix4x4[] bindposeArray = new Matrix4x4[0];
         private readonly List<int[]> submeshIndices = new List<int[]> { new int[0] };
         private readonly List<MeshTopology> submeshTopologies = new List<MeshTopology> { default(MeshTopology) };
 
@@ -26,6 +28,8 @@ namespace UnityEngine
         public int vertexCount => vertexArray.Length;
 
         public int blendShapeCount => 0;
+
+        public Bounds bounds { get; set; }
 
         public Vector3[] vertices
         {
@@ -68,6 +72,19 @@ namespace UnityEngine
         {
             get { return (Color[])colorArray.Clone(); }
             set { colorArray = Keep(value); }
+        }
+
+        // Colors kept as Color32 read back as the same colors stored as Color.
+        public Color32[] colors32
+        {
+            get { return Array.ConvertAll(colorArray, c => (Color32)c); }
+            set { colorArray = value == null ? new Color[0] : Array.ConvertAll(value, c => (Color)c); }
+        }
+
+        public Matrix4x4[] bindposes
+        {
+            get { return (Matrix4x4[])bindposeArray.Clone(); }
+            set { bindposeArray = Keep(value); }
         }
 
         public BoneWeight[] boneWeights
@@ -218,6 +235,90 @@ namespace UnityEngine
                 }
             }
             normalArray = sums.Select(Vector3.Normalize).ToArray();
+        }
+
+        // The smallest box that holds every vertex.
+        public void RecalculateBounds()
+        {
+            if (vertexArray.Length == 0)
+            {
+                bounds = default(Bounds);
+                return;
+            }
+            var result = new Bounds(vertexArray[0], Vector3.zero);
+            foreach (var vertex in vertexArray)
+                result.Encapsulate(vertex);
+            bounds = result;
+        }
+
+        public void CombineMeshes(CombineInstance[] combine)
+        {
+            CombineMeshes(combine, true, true);
+        }
+
+        public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes)
+        {
+            CombineMeshes(combine, mergeSubMeshes, true);
+        }
+
+        // The meshes' vertices follow one another, moved by each instance's transform when
+        // useMatrices is set; each instance's submesh, its indices moved on to the combined
+        // vertices, becomes a submesh of its own, or all of them one when mergeSubMeshes is set.
+        // A vertex channel that some meshes lack is filled with defaults for them.
+        public void CombineMeshes(CombineInstance[] combine, bool mergeSubMeshes, bool useMatrices)
+        {
+            if (combine == null)
+                throw new ArgumentNullException(nameof(combine));
+            var parts = combine.Where(c => c.mesh != null).ToArray();
+            var positions = new List<Vector3>();
+            var normalList = new List<Vector3>();
+            var tangentList = new List<Vector4>();
+            var uvList = new List<Vector2>();
+            var uv2List = new List<Vector2>();
+            var colorList = new List<Color>();
+            var indices = new List<int[]>();
+            var topologies = new List<MeshTopology>();
+            foreach (var part in parts)
+            {
+                var mesh = part.mesh;
+                int count = mesh.vertexArray.Length;
+                int offset = positions.Count;
+                var matrix = useMatrices ? part.transform : Matrix4x4.identity;
+                positions.AddRange(mesh.vertexArray.Select(matrix.MultiplyPoint3x4));
+                normalList.AddRange(Channel(mesh.normalArray, count).Select(n => matrix.MultiplyVector(n).normalized));
+                tangentList.AddRange(Channel(mesh.tangentArray, count).Select(t =>
+                {
+                    var d = matrix.MultiplyVector(new Vector3(t.x, t.y, t.z)).normalized;
+                    return new Vector4(d.x, d.y, d.z, t.w);
+                }));
+                uvList.AddRange(Channel(mesh.uvArray, count));
+                uv2List.AddRange(Channel(mesh.uv2Array, count));
+                colorList.AddRange(Channel(mesh.colorArray, count));
+                indices.Add(mesh.GetIndices(part.subMeshIndex).Select(i => i + offset).ToArray());
+                topologies.Add(mesh.GetTopology(part.subMeshIndex));
+            }
+            vertexArray = positions.ToArray();
+            normalArray = parts.Any(p => p.mesh.normalArray.Length > 0) ? normalList.ToArray() : new Vector3[0];
+            tangentArray = parts.Any(p => p.mesh.tangentArray.Length > 0) ? tangentList.ToArray() : new Vector4[0];
+            uvArray = parts.Any(p => p.mesh.uvArray.Length > 0) ? uvList.ToArray() : new Vector2[0];
+            uv2Array = parts.Any(p => p.mesh.uv2Array.Length > 0) ? uv2List.ToArray() : new Vector2[0];
+            colorArray = parts.Any(p => p.mesh.colorArray.Length > 0) ? colorList.ToArray() : new Color[0];
+            boneWeightArray = new BoneWeight[0];
+            if (mergeSubMeshes || indices.Count == 0)
+            {
+                indices = new List<int[]> { indices.SelectMany(i => i).ToArray() };
+                topologies = new List<MeshTopology> { topologies.FirstOrDefault() };
+            }
+            submeshIndices.Clear();
+            submeshIndices.AddRange(indices);
+            submeshTopologies.Clear();
+            submeshTopologies.AddRange(topologies);
+            RecalculateBounds();
+        }
+
+        private static T[] Channel<T>(T[] values, int count)
+        {
+            return values.Length == count ? values : new T[count];
         }
 
         public void Optimize()

@@ -34,6 +34,8 @@ namespace UnityEngine
         public bool useMipMap { get; set; }
         public int volumeDepth { get; set; }
         public bool sRGB { get; }
+        public RenderBuffer colorBuffer => default(RenderBuffer);
+        public RenderBuffer depthBuffer => default(RenderBuffer);
 
         public static RenderTexture GetTemporary(int width, int height)
         {

@@ -29,10 +29,13 @@ namespace UnityEngine
             {
                 texture = texture,
                 rect = rect,
+                pivot = pivot,
                 pixelsPerUnit = pixelsPerUnit,
                 border = border
             };
         }
+
+        private Vector2 pivot;
 
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
@@ -45,5 +48,10 @@ namespace UnityEngine
         // An unpacked sprite takes its rectangle of the texture as it is.
         public Rect textureRect => rect;
         public Vector2 textureRectOffset => Vector2.zero;
+
+        // In world units: the rectangle scaled by pixelsPerUnit, placed around the pivot.
+        public Bounds bounds => new Bounds(
+            new Vector3((0.5f - pivot.x) * rect.width / pixelsPerUnit, (0.5f - pivot.y) * rect.height / pixelsPerUnit, 0f),
+            new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0f));
     }
 }

@@ -127,6 +127,28 @@ namespace UnityEngine
             return block;
         }
 
+        public Color32[] GetPixels32()
+        {
+            return GetPixels32(0);
+        }
+
+        public Color32[] GetPixels32(int miplevel)
+        {
+            return Array.ConvertAll(GetPixels(miplevel), c => (Color32)c);
+        }
+
+        public void SetPixels32(Color32[] colors)
+        {
+            SetPixels32(colors, 0);
+        }
+
+        public void SetPixels32(Color32[] colors, int miplevel)
+        {
+            if (colors == null)
+                throw new ArgumentNullException(nameof(colors));
+            SetPixels(Array.ConvertAll(colors, c => (Color)c), miplevel);
+        }
+
         private void CheckBlock(int x, int y, int blockWidth, int blockHeight)
         {
             if (x < 0 || y < 0 || blockWidth < 0 || blockHeight < 0 || x + blockWidth > pixelsWidth || y + blockHeight > pixelsHeight)

@@ -36,6 +36,7 @@ namespace UnityEngine
         }
 
         public string url { get; private set; }
+        public ThreadPriority threadPriority { get; set; }
         public bool isDone => false;
         public float progress => 0f;
         public float uploadProgress => 0f;

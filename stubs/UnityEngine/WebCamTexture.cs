@@ -79,5 +79,16 @@ namespace UnityEngine
         {
             return new Color[0];
         }
+
+        public Color32[] GetPixels32()
+        {
+            return new Color32[0];
+        }
+
+        // No frame arrives to fill the given array, so it comes back as it was.
+        public Color32[] GetPixels32(Color32[] colors)
+        {
+            return colors ?? new Color32[0];
+        }
     }
 }
