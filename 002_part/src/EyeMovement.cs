@@ -49,14 +49,14 @@ public class EyeMovement : MonoBehaviour {
 		// Looked up by name every frame; an object named "Eye" with a camera must exist.
 		GameObject eye = GameObject.Find("Eye");
 		
-		// Each wheel notch changes the size by 4, staying between 4 and 80 in those steps.
+		// Each wheel notch changes the size by 4, staying between 4 and 80.
 		if(Input.GetAxis("Mouse ScrollWheel") > 0 && eye.camera.orthographicSize > 4) // forward
     {   
-        eye.camera.orthographicSize = eye.camera.orthographicSize -4;
+        eye.camera.orthographicSize = Mathf.Max(eye.camera.orthographicSize -4, 4);
     }
     if(Input.GetAxis("Mouse ScrollWheel") < 0 && eye.camera.orthographicSize < 80) // back
     {
-        eye.camera.orthographicSize = eye.camera.orthographicSize + 4	;
+        eye.camera.orthographicSize = Mathf.Min(eye.camera.orthographicSize + 4, 80)	;
     }
 		
 		// Middle click resets the zoom to a size of 50.

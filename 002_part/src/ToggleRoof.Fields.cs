@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public partial class ToggleRoof
+{
+	public bool toggleBool;
+	public GameObject target;
+}
