@@ -6,28 +6,34 @@ using Xunit;
 public class Physics2DTests
 {
     [Fact]
-    public void RaycastFindsNothingAndFiresExitThenCustomTriggers()
+    public void BodyPutToSleepTakesTrueInIsSleepingAndFalseInIsAwake()
     {
-        var block = LogicBlock.Create<Physics2DRaycastDo3>();
-        block.CustomTriggers.Add("Next");
-        block.originIn.Value = Vector2.zero;
-        block.directionIn.Value = Vector2.right;
+        var body = new GameObject("body").AddComponent<Rigidbody2D>();
+        var sleep = LogicBlock.Create<Rigidbody2DSleepDo>();
+        var isSleeping = LogicBlock.Create<Rigidbody2DIsSleepingDo>();
+        var isAwake = LogicBlock.Create<Rigidbody2DIsAwakeDo>();
+        sleep.Connect("Exit", () =>
+        {
+            isSleeping.Rigidbody2DIn.Value = sleep.result.Value;
+            isSleeping.Enter();
+            isAwake.Rigidbody2DIn.Value = sleep.result.Value;
+            isAwake.Enter();
+        });
+        sleep.Rigidbody2DIn.Value = body;
 
-        block.Enter();
+        sleep.Enter();
 
-        var hit = (RaycastHit2D)block.result.Value;
-        Assert.False(hit);
-        Assert.Null(hit.collider);
-        Assert.Equal(Vector2.right, (Vector2)block.directionOut.Value);
-        Assert.Equal(new[] { "Exit", "Next" }, block.FiredTriggers);
+        Assert.Equal(new[] { "TRUE" }, isSleeping.FiredTriggers);
+        Assert.Equal(true, isSleeping.result.Value);
+        Assert.Equal(new[] { "FALSE" }, isAwake.FiredTriggers);
+        Assert.Equal(false, isAwake.result.Value);
     }
 
     [Fact]
     public void HitSetterPassesOnAChangedCopyAndLeavesTheInputHit()
     {
         var block = LogicBlock.Create<RaycastHit2DdistanceSet>();
-        var hit = new RaycastHit2D { distance = 1f };
-        block.RaycastHit2DIn.Value = hit;
+        block.RaycastHit2DIn.Value = new RaycastHit2D { distance = 1f };
         block.distanceIn.Value = 5f;
 
         block.Enter();
