@@ -8,6 +8,7 @@ namespace UnityEngine
         public PhysicsMaterial2D sharedMaterial { get; set; }
         public Rigidbody2D attachedRigidbody { get; }
         public int shapeCount { get; }
+        public Bounds bounds { get; }
 
         public bool OverlapPoint(Vector2 point)
         {
