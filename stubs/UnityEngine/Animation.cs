@@ -15,6 +15,7 @@ namespace UnityEngine
         public WrapMode wrapMode { get; set; }
         public bool animatePhysics { get; set; }
         public AnimationCullingType cullingType { get; set; }
+        public Bounds localBounds { get; set; }
 
         public bool isPlaying => states.Any(s => s.enabled);
 

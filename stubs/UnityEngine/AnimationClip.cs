@@ -8,6 +8,7 @@ namespace UnityEngine
         public float length => 0f;
         public float frameRate { get; set; } = 60f;
         public WrapMode wrapMode { get; set; }
+        public Bounds localBounds { get; set; }
         public bool isLooping => false;
         public bool isHumanMotion => false;
         public bool isAnimatorMotion => false;
