@@ -32,10 +32,5 @@ namespace UnityEngine
         public void AddEvent(AnimationEvent evt)
         {
         }
-
-        public bool ValidateIfRetargetable(bool showWarning)
-        {
-            return false;
-        }
     }
 }

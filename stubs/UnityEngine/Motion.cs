@@ -3,5 +3,9 @@ namespace UnityEngine
 {
     public partial class Motion : Object
     {
+        public bool ValidateIfRetargetable(bool showWarning)
+        {
+            return false;
+        }
     }
 }
