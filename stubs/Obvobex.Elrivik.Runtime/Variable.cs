@@ -3,6 +3,11 @@ using System;
 
 namespace Obvobex.Elrivik.Runtime
 {
+    /// <summary>Where the runtime's editor shows a variable; the stand-in has no editor.</summary>
+    public class EditorWindowAreaShow
+    {
+    }
+
     public class VariableEventArgs : EventArgs
     {
         public object variableValue;
@@ -28,6 +33,11 @@ namespace Obvobex.Elrivik.Runtime
         }
 
         public Variable(string name, object value)
+        {
+            this.value = value;
+        }
+
+        public Variable(EditorWindowAreaShow show, object value)
         {
             this.value = value;
         }
