@@ -18,6 +18,7 @@ namespace UnityEngine
             pressure = other.pressure;
             clickCount = other.clickCount;
             character = other.character;
+            keyCode = other.keyCode;
             commandName = other.commandName;
         }
 
@@ -43,6 +44,7 @@ namespace UnityEngine
         public float pressure { get; set; }
         public int clickCount { get; set; }
         public char character { get; set; }
+        public KeyCode keyCode { get; set; }
         public string commandName { get; set; }
 
         public bool shift { get => Has(EventModifiers.Shift); set => Set(EventModifiers.Shift, value); }

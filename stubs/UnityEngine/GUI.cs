@@ -32,6 +32,7 @@ namespace UnityEngine
         public static bool changed { get; set; }
         public static bool enabled { get; set; } = true;
         public static int depth { get; set; }
+        public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
         public static string tooltip { get; set; }
 
         /// <summary>The screen position of the current group's origin.</summary>

@@ -45,20 +45,25 @@ namespace UnityEngine
         }
 
         private static readonly Stack<LayoutGroup> layoutGroups = new Stack<LayoutGroup>();
-        private static LayoutGroup root = NewRoot();
+        private static LayoutGroup root = new LayoutGroup();
         private static Rect lastRect;
 
-        private static LayoutGroup NewRoot()
+        /// <summary>The innermost open layout group, else the screen.</summary>
+        internal static LayoutGroup Current
         {
-            return new LayoutGroup { rect = new Rect(0f, 0f, float.MaxValue, float.MaxValue) };
+            get
+            {
+                if (layoutGroups.Count > 0)
+                    return layoutGroups.Peek();
+                root.rect = new Rect(0f, 0f, Screen.width, Screen.height);
+                return root;
+            }
         }
-
-        internal static LayoutGroup Current => layoutGroups.Count > 0 ? layoutGroups.Peek() : root;
 
         /// <summary>Starts a new GUI pass: the top-level layout begins again at the top left.</summary>
         internal static void Reset()
         {
-            root = NewRoot();
+            root = new LayoutGroup();
             lastRect = default;
         }
 

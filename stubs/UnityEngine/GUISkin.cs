@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public partial class GUISkin : Object
+    public partial class GUISkin : ScriptableObject
     {
         public Font font { get; set; }
         public GUIStyle box { get; set; } = Named("box");

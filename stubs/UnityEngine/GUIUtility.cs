@@ -1,4 +1,5 @@
-// Stand-in for the engine's GUIUtility: converts points between the current GUI group and the screen.
+// Stand-in for the engine's GUIUtility: converts points between the current GUI group and the
+// screen, and turns or scales the GUI matrix about a point.
 namespace UnityEngine
 {
     public partial class GUIUtility
@@ -19,6 +20,24 @@ namespace UnityEngine
         {
             var origin = GUI.Origin;
             return new Rect(screenRect.x - origin.x, screenRect.y - origin.y, screenRect.width, screenRect.height);
+        }
+
+        /// <summary>Turns the GUI matrix by angle degrees about a point of the current group.</summary>
+        public static void RotateAroundPivot(float angle, Vector2 pivotPoint)
+        {
+            AboutPivot(Quaternion.Euler(0f, 0f, angle), Vector3.one, pivotPoint);
+        }
+
+        /// <summary>Scales the GUI matrix about a point of the current group.</summary>
+        public static void ScaleAroundPivot(Vector2 scale, Vector2 pivotPoint)
+        {
+            AboutPivot(Quaternion.identity, new Vector3(scale.x, scale.y, 1f), pivotPoint);
+        }
+
+        private static void AboutPivot(Quaternion rotation, Vector3 scale, Vector2 pivotPoint)
+        {
+            Vector3 pivot = GUIToScreenPoint(pivotPoint);
+            GUI.matrix = Matrix4x4.TRS(pivot, rotation, scale) * Matrix4x4.TRS(-pivot, Quaternion.identity, Vector3.one) * GUI.matrix;
         }
     }
 }
