@@ -3,8 +3,6 @@ using Obvobex.Elrivik.UnityEngineBlocks;
 using UnityEngine;
 using Xunit;
 
-// Event.current is shared engine state: the tests that set it run one at a time.
-[Collection("GUI")]
 public class GuiTests
 {
     private static void MouseDownAt(float x, float y)

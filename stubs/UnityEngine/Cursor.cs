@@ -3,5 +3,8 @@ namespace UnityEngine
 {
     public partial class Cursor
     {
+        public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode)
+        {
+        }
     }
 }

@@ -450,5 +450,115 @@ namespace UnityEngine
         {
             return focusedControl;
         }
+
+        public static void Label(Rect position, Texture image)
+        {
+        }
+
+        public static void Label(Rect position, Texture image, GUIStyle style)
+        {
+        }
+
+        public static void Box(Rect position, Texture image)
+        {
+        }
+
+        public static void Box(Rect position, Texture image, GUIStyle style)
+        {
+        }
+
+        public static bool Button(Rect position, Texture image)
+        {
+            return Click(position);
+        }
+
+        public static bool Button(Rect position, Texture image, GUIStyle style)
+        {
+            return Click(position);
+        }
+
+        public static bool RepeatButton(Rect position, Texture image)
+        {
+            return Click(position);
+        }
+
+        public static bool RepeatButton(Rect position, Texture image, GUIStyle style)
+        {
+            return Click(position);
+        }
+
+        public static bool Toggle(Rect position, bool value, Texture image)
+        {
+            return Toggled(position, value);
+        }
+
+        public static bool Toggle(Rect position, bool value, Texture image, GUIStyle style)
+        {
+            return Toggled(position, value);
+        }
+
+        public static int Toolbar(Rect position, int selected, Texture[] images)
+        {
+            return selected;
+        }
+
+        public static int Toolbar(Rect position, int selected, Texture[] images, GUIStyle style)
+        {
+            return selected;
+        }
+
+        public static int SelectionGrid(Rect position, int selected, Texture[] images, int xCount)
+        {
+            return selected;
+        }
+
+        public static int SelectionGrid(Rect position, int selected, Texture[] images, int xCount, GUIStyle style)
+        {
+            return selected;
+        }
+
+        public static void BeginGroup(Rect position, Texture image)
+        {
+            Push(position, Vector2.zero);
+        }
+
+        public static void BeginGroup(Rect position, Texture image, GUIStyle style)
+        {
+            Push(position, Vector2.zero);
+        }
+
+        public static Rect ModalWindow(int id, Rect clientRect, WindowFunction func, Texture image)
+        {
+            return clientRect;
+        }
+
+        public static Rect ModalWindow(int id, Rect clientRect, WindowFunction func, Texture image, GUIStyle style)
+        {
+            return clientRect;
+        }
+
+        public static void DrawTexture(Rect position, Texture image)
+        {
+        }
+
+        public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode)
+        {
+        }
+
+        public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend)
+        {
+        }
+
+        public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect)
+        {
+        }
+
+        public static void DrawTextureWithTexCoords(Rect position, Texture image, Rect texCoords)
+        {
+        }
+
+        public static void DrawTextureWithTexCoords(Rect position, Texture image, Rect texCoords, bool alphaBlend)
+        {
+        }
     }
 }

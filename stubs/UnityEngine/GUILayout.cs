@@ -469,5 +469,99 @@ namespace UnityEngine
         {
             return new GUILayoutOption(GUILayoutOption.Type.StretchHeight, expand ? 1f : 0f);
         }
+
+        public static void Label(Texture image, params GUILayoutOption[] options)
+        {
+            GUI.Label(GUILayoutUtility.GetRect(new GUIContent(image), GUI.skin.label, options), image);
+        }
+
+        public static void Label(Texture image, GUIStyle style, params GUILayoutOption[] options)
+        {
+            GUI.Label(GUILayoutUtility.GetRect(new GUIContent(image), style, options), image, style);
+        }
+
+        public static void Box(Texture image, params GUILayoutOption[] options)
+        {
+            GUI.Box(GUILayoutUtility.GetRect(new GUIContent(image), GUI.skin.box, options), image);
+        }
+
+        public static void Box(Texture image, GUIStyle style, params GUILayoutOption[] options)
+        {
+            GUI.Box(GUILayoutUtility.GetRect(new GUIContent(image), style, options), image, style);
+        }
+
+        public static bool Button(Texture image, params GUILayoutOption[] options)
+        {
+            return GUI.Button(GUILayoutUtility.GetRect(new GUIContent(image), GUI.skin.button, options), image);
+        }
+
+        public static bool Button(Texture image, GUIStyle style, params GUILayoutOption[] options)
+        {
+            return GUI.Button(GUILayoutUtility.GetRect(new GUIContent(image), style, options), image, style);
+        }
+
+        public static bool RepeatButton(Texture image, params GUILayoutOption[] options)
+        {
+            return GUI.RepeatButton(GUILayoutUtility.GetRect(new GUIContent(image), GUI.skin.button, options), image);
+        }
+
+        public static bool RepeatButton(Texture image, GUIStyle style, params GUILayoutOption[] options)
+        {
+            return GUI.RepeatButton(GUILayoutUtility.GetRect(new GUIContent(image), style, options), image, style);
+        }
+
+        public static bool Toggle(bool value, Texture image, params GUILayoutOption[] options)
+        {
+            return GUI.Toggle(GUILayoutUtility.GetRect(new GUIContent(image), GUI.skin.toggle, options), value, image);
+        }
+
+        public static bool Toggle(bool value, Texture image, GUIStyle style, params GUILayoutOption[] options)
+        {
+            return GUI.Toggle(GUILayoutUtility.GetRect(new GUIContent(image), style, options), value, image, style);
+        }
+
+        public static int Toolbar(int selected, Texture[] images, params GUILayoutOption[] options)
+        {
+            GUILayoutUtility.GetRect(GUIContent.none, GUI.skin.button, options);
+            return selected;
+        }
+
+        public static int Toolbar(int selected, Texture[] images, GUIStyle style, params GUILayoutOption[] options)
+        {
+            GUILayoutUtility.GetRect(GUIContent.none, style, options);
+            return selected;
+        }
+
+        public static int SelectionGrid(int selected, Texture[] images, int xCount, params GUILayoutOption[] options)
+        {
+            GUILayoutUtility.GetRect(GUIContent.none, GUI.skin.button, options);
+            return selected;
+        }
+
+        public static int SelectionGrid(int selected, Texture[] images, int xCount, GUIStyle style, params GUILayoutOption[] options)
+        {
+            GUILayoutUtility.GetRect(GUIContent.none, style, options);
+            return selected;
+        }
+
+        public static void BeginHorizontal(Texture image, GUIStyle style, params GUILayoutOption[] options)
+        {
+            GUILayoutUtility.BeginLayoutGroup(true, options);
+        }
+
+        public static void BeginVertical(Texture image, GUIStyle style, params GUILayoutOption[] options)
+        {
+            GUILayoutUtility.BeginLayoutGroup(false, options);
+        }
+
+        public static void BeginArea(Rect screenRect, Texture image)
+        {
+            BeginArea(screenRect);
+        }
+
+        public static void BeginArea(Rect screenRect, Texture image, GUIStyle style)
+        {
+            BeginArea(screenRect);
+        }
     }
 }

@@ -41,7 +41,7 @@ namespace UnityEngine
 
         private static GUIStyleState Copy(GUIStyleState state)
         {
-            return state == null ? null : new GUIStyleState { textColor = state.textColor };
+            return state == null ? null : new GUIStyleState { background = state.background, textColor = state.textColor };
         }
 
         private static RectOffset Copy(RectOffset offset)
@@ -85,6 +85,10 @@ namespace UnityEngine
         }
 
         public void Draw(Rect position, string text, bool isHover, bool isActive, bool on, bool hasKeyboardFocus)
+        {
+        }
+
+        public void Draw(Rect position, Texture image, bool isHover, bool isActive, bool on, bool hasKeyboardFocus)
         {
         }
 

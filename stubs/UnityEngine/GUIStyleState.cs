@@ -3,6 +3,7 @@ namespace UnityEngine
 {
     public partial class GUIStyleState
     {
+        public Texture2D background { get; set; }
         public Color textColor { get; set; }
     }
 }

@@ -4,6 +4,7 @@ namespace UnityEngine
     public partial class GUIText : GUIElement
     {
         public string text { get; set; }
+        public Material material { get; set; }
         public Vector2 pixelOffset { get; set; }
         public Font font { get; set; }
         public TextAlignment alignment { get; set; }

@@ -4,6 +4,7 @@ namespace UnityEngine
     public partial class GUITexture : GUIElement
     {
         public Color color { get; set; }
+        public Texture texture { get; set; }
         public Rect pixelInset { get; set; }
         public RectOffset border { get; set; } = new RectOffset();
     }
