@@ -1,7 +1,10 @@
-// Stand-in for the engine's Event: the input event that the GUI controls handle. The host sets
-// Event.current; a mouse-down inside a control's rect is a click.
+// Stand-in for the engine's Event.
 namespace UnityEngine
 {
+    /// <summary>
+    /// The input event that the GUI controls handle. The host sets Event.current; a mouse-down
+    /// inside a control's rect is a click.
+    /// </summary>
     public partial class Event
     {
         public Event()

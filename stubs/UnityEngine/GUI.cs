@@ -1,10 +1,13 @@
-// Stand-in for the engine's GUI: immediate-mode controls. A mouse-down Event.current inside a
-// control's rect is a click (a button returns true, a toggle flips); otherwise a control returns
-// its value unchanged. Groups and scroll views offset the rects of the controls inside them.
+// Stand-in for the engine's GUI.
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
+    /// <summary>
+    /// Immediate-mode controls. A mouse-down Event.current inside a control's rect is a click (a
+    /// button returns true, a toggle flips); otherwise a control returns its value unchanged.
+    /// Groups and scroll views offset the rects of the controls inside them.
+    /// </summary>
     public partial class GUI
     {
         public delegate void WindowFunction(int id);

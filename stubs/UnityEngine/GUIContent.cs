@@ -1,4 +1,4 @@
-// Stand-in for the engine's GUIContent: the text and tooltip of a control.
+// Stand-in for the engine's GUIContent: the text, image and tooltip of a control.
 namespace UnityEngine
 {
     public partial class GUIContent

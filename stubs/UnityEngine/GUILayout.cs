@@ -1,7 +1,10 @@
-// Stand-in for the engine's GUILayout: the GUI controls placed by GUILayoutUtility's plain layout.
-// A layout control is clicked as a GUI control is, inside the rect that the layout gives it.
+// Stand-in for the engine's GUILayout.
 namespace UnityEngine
 {
+    /// <summary>
+    /// The GUI controls placed by GUILayoutUtility's plain layout. A layout control is clicked as a
+    /// GUI control is, inside the rect that the layout gives it.
+    /// </summary>
     public partial class GUILayout
     {
         public static void Label(string text, params GUILayoutOption[] options)

@@ -1,10 +1,13 @@
-// Stand-in for the engine's GUILayoutUtility: a plain layout that stacks the layout controls of
-// each group (vertically, or side by side in a horizontal group) and gives each its rect.
+// Stand-in for the engine's GUILayoutUtility.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
+    /// <summary>
+    /// A plain layout that stacks the layout controls of each group (vertically, or side by side in
+    /// a horizontal group) and gives each its rect.
+    /// </summary>
     public partial class GUILayoutUtility
     {
         /// <summary>A layout group: its rect in the current GUI group's coordinates and how much of it is used.</summary>

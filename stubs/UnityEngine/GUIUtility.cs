@@ -1,7 +1,10 @@
-// Stand-in for the engine's GUIUtility: converts points between the current GUI group and the
-// screen, and turns or scales the GUI matrix about a point.
+// Stand-in for the engine's GUIUtility.
 namespace UnityEngine
 {
+    /// <summary>
+    /// Converts points between the current GUI group and the screen, and turns or scales the GUI
+    /// matrix about a point.
+    /// </summary>
     public partial class GUIUtility
     {
         public static bool s_LogControlID;
