@@ -1,7 +1,10 @@
-// Stand-in for the engine's Event: the input event that the GUI controls handle. The host sets
-// Event.current; a mouse-down inside a control's rect is a click.
+// Stand-in for the engine's Event.
 namespace UnityEngine
 {
+    /// <summary>
+    /// The input event that the GUI controls handle. The host sets Event.current; a mouse-down
+    /// inside a control's rect is a click.
+    /// </summary>
     public partial class Event
     {
         public Event()
@@ -18,6 +21,7 @@ namespace UnityEngine
             pressure = other.pressure;
             clickCount = other.clickCount;
             character = other.character;
+            keyCode = other.keyCode;
             commandName = other.commandName;
         }
 
@@ -43,6 +47,7 @@ namespace UnityEngine
         public float pressure { get; set; }
         public int clickCount { get; set; }
         public char character { get; set; }
+        public KeyCode keyCode { get; set; }
         public string commandName { get; set; }
 
         public bool shift { get => Has(EventModifiers.Shift); set => Set(EventModifiers.Shift, value); }

@@ -1,10 +1,13 @@
-// Stand-in for the engine's GUILayoutUtility: a plain layout that stacks the layout controls of
-// each group (vertically, or side by side in a horizontal group) and gives each its rect.
+// Stand-in for the engine's GUILayoutUtility.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
+    /// <summary>
+    /// A plain layout that stacks the layout controls of each group (vertically, or side by side in
+    /// a horizontal group) and gives each its rect.
+    /// </summary>
     public partial class GUILayoutUtility
     {
         /// <summary>A layout group: its rect in the current GUI group's coordinates and how much of it is used.</summary>
@@ -45,20 +48,25 @@ namespace UnityEngine
         }
 
         private static readonly Stack<LayoutGroup> layoutGroups = new Stack<LayoutGroup>();
-        private static LayoutGroup root = NewRoot();
+        private static LayoutGroup root = new LayoutGroup();
         private static Rect lastRect;
 
-        private static LayoutGroup NewRoot()
+        /// <summary>The innermost open layout group, else the screen.</summary>
+        internal static LayoutGroup Current
         {
-            return new LayoutGroup { rect = new Rect(0f, 0f, float.MaxValue, float.MaxValue) };
+            get
+            {
+                if (layoutGroups.Count > 0)
+                    return layoutGroups.Peek();
+                root.rect = new Rect(0f, 0f, Screen.width, Screen.height);
+                return root;
+            }
         }
-
-        internal static LayoutGroup Current => layoutGroups.Count > 0 ? layoutGroups.Peek() : root;
 
         /// <summary>Starts a new GUI pass: the top-level layout begins again at the top left.</summary>
         internal static void Reset()
         {
-            root = NewRoot();
+            root = new LayoutGroup();
             lastRect = default;
         }
 

@@ -1,10 +1,13 @@
-// Stand-in for the engine's TextEditor: the text of a field with a cursor (pos) and a selection
-// anchor (selectPos), edited as plain text. Lines end at '\n'; without a font there is no graphical
-// layout, so a graphical line is a text line and moves to a pixel position do nothing.
+// Stand-in for the engine's TextEditor.
 using System;
 
 namespace UnityEngine
 {
+    /// <summary>
+    /// The text of a field with a cursor (pos) and a selection anchor (selectPos), edited as plain
+    /// text. Lines end at '\n'; without a font there is no graphical layout, so a graphical line is
+    /// a text line and moves to a pixel position do nothing.
+    /// </summary>
     public partial class TextEditor
     {
         public enum DblClickSnapping
