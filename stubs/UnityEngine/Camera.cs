@@ -68,6 +68,7 @@ namespace UnityEngine
         public float stereoConvergence { get; set; }
         public float stereoSeparation { get; set; }
         public bool stereoEnabled => false;
+        public RenderTexture targetTexture { get; set; }
         public Vector3 velocity => default(Vector3);
         public int pixelWidth => 0;
         public int pixelHeight => 0;
@@ -102,6 +103,7 @@ namespace UnityEngine
             useOcclusionCulling = other.useOcclusionCulling;
             stereoConvergence = other.stereoConvergence;
             stereoSeparation = other.stereoSeparation;
+            targetTexture = other.targetTexture;
             worldToCameraMatrix = other.worldToCameraMatrix;
             projectionMatrix = other.projectionMatrix;
         }
@@ -145,6 +147,26 @@ namespace UnityEngine
 
         public void ResetWorldToCameraMatrix()
         {
+        }
+
+        public bool RenderToCubemap(Cubemap cubemap)
+        {
+            return false;
+        }
+
+        public bool RenderToCubemap(Cubemap cubemap, int faceMask)
+        {
+            return false;
+        }
+
+        public bool RenderToCubemap(RenderTexture cubemap)
+        {
+            return false;
+        }
+
+        public bool RenderToCubemap(RenderTexture cubemap, int faceMask)
+        {
+            return false;
         }
 
         public void SetTargetBuffers(RenderBuffer colorBuffer, RenderBuffer depthBuffer)

@@ -45,5 +45,21 @@ namespace UnityEngine
         public static void DrawIcon(Vector3 center, string name, bool allowScaling)
         {
         }
+
+        public static void DrawGUITexture(Rect screenRect, Texture texture)
+        {
+        }
+
+        public static void DrawGUITexture(Rect screenRect, Texture texture, Material mat)
+        {
+        }
+
+        public static void DrawGUITexture(Rect screenRect, Texture texture, int leftBorder, int rightBorder, int topBorder, int bottomBorder)
+        {
+        }
+
+        public static void DrawGUITexture(Rect screenRect, Texture texture, int leftBorder, int rightBorder, int topBorder, int bottomBorder, Material mat)
+        {
+        }
     }
 }

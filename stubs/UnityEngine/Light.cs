@@ -14,6 +14,7 @@ namespace UnityEngine
         public float shadowSoftnessFade { get; set; }
         public bool alreadyLightmapped { get; set; }
         public Vector2 areaSize { get; set; }
+        public Texture cookie { get; set; }
         public float cookieSize { get; set; }
         public int cullingMask { get; set; }
         public Flare flare { get; set; }

@@ -62,6 +62,12 @@ namespace UnityEngine
             set { SetColor(MainColor, value); }
         }
 
+        public Texture mainTexture
+        {
+            get { return GetTexture(MainTexture); }
+            set { SetTexture(MainTexture, value); }
+        }
+
         public Vector2 mainTextureOffset
         {
             get { return GetTextureOffset(MainTexture); }
@@ -175,6 +181,26 @@ namespace UnityEngine
             return GetMatrix(Shader.IDToName(nameID));
         }
 
+        public void SetTexture(string propertyName, Texture texture)
+        {
+            properties.Set(propertyName, texture);
+        }
+
+        public void SetTexture(int nameID, Texture texture)
+        {
+            SetTexture(Shader.IDToName(nameID), texture);
+        }
+
+        public Texture GetTexture(string propertyName)
+        {
+            return properties.Get<Texture>(propertyName);
+        }
+
+        public Texture GetTexture(int nameID)
+        {
+            return GetTexture(Shader.IDToName(nameID));
+        }
+
         public void SetTextureOffset(string propertyName, Vector2 offset)
         {
             textureOffsets[propertyName] = offset;
@@ -195,6 +221,10 @@ namespace UnityEngine
         {
             Vector2 scale;
             return textureScales.TryGetValue(propertyName, out scale) ? scale : default(Vector2);
+        }
+
+        public void SetBuffer(string propertyName, ComputeBuffer buffer)
+        {
         }
 
         /// <summary>True where the material holds a value of that name.</summary>

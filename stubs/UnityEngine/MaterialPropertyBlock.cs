@@ -98,6 +98,16 @@ namespace UnityEngine
             AddMatrix(Shader.IDToName(nameID), value);
         }
 
+        public void AddTexture(string name, Texture value)
+        {
+            Set(name, value);
+        }
+
+        public void AddTexture(int nameID, Texture value)
+        {
+            AddTexture(Shader.IDToName(nameID), value);
+        }
+
         public float GetFloat(string name)
         {
             return Float(name);
@@ -126,6 +136,16 @@ namespace UnityEngine
         public Matrix4x4 GetMatrix(int nameID)
         {
             return GetMatrix(Shader.IDToName(nameID));
+        }
+
+        public Texture GetTexture(string name)
+        {
+            return Get<Texture>(name);
+        }
+
+        public Texture GetTexture(int nameID)
+        {
+            return GetTexture(Shader.IDToName(nameID));
         }
     }
 }

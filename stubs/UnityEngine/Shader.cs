@@ -77,6 +77,22 @@ namespace UnityEngine
         {
         }
 
+        public static void SetGlobalTexture(string propertyName, Texture tex)
+        {
+        }
+
+        public static void SetGlobalTexture(int nameID, Texture tex)
+        {
+        }
+
+        public static void SetGlobalBuffer(string propertyName, ComputeBuffer buffer)
+        {
+        }
+
+        public static void SetGlobalTexGenMode(string propertyName, TexGenMode mode)
+        {
+        }
+
         public static void SetGlobalTextureMatrixName(string propertyName, string matrixName)
         {
         }

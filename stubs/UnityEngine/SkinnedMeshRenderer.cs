@@ -10,6 +10,7 @@ namespace UnityEngine
         public Transform[] bones { get; set; }
         public Transform rootBone { get; set; }
         public SkinQuality quality { get; set; }
+        public Mesh sharedMesh { get; set; }
         public bool updateWhenOffscreen { get; set; }
         public Bounds localBounds { get; set; }
 
@@ -18,6 +19,10 @@ namespace UnityEngine
             var clone = (SkinnedMeshRenderer)base.CloneFor(copy);
             clone.blendShapeWeights = new Dictionary<int, float>(blendShapeWeights);
             return clone;
+        }
+
+        public void BakeMesh(Mesh mesh)
+        {
         }
 
         public float GetBlendShapeWeight(int index)
