@@ -97,18 +97,18 @@ namespace Obvobex.Elrivik.Runtime
                 RunFollowUp(pending.Dequeue());
         }
 
-        protected void RegisterOutputTrigger(string name)
+        public void RegisterOutputTrigger(string name)
         {
             outputTriggers.Add(name);
         }
 
         /// <summary>Fires the first output trigger registered.</summary>
-        protected void ActivateTrigger()
+        public void ActivateTrigger()
         {
             ActivateTrigger(outputTriggers[0]);
         }
 
-        protected void ActivateTrigger(string name)
+        public void ActivateTrigger(string name)
         {
             FiredTriggers.Add(name);
             if (stackOn)
