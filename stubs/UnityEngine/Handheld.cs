@@ -16,6 +16,16 @@ namespace UnityEngine
             return false;
         }
 
+        public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode)
+        {
+            return false;
+        }
+
+        public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode, FullScreenMovieScalingMode scalingMode)
+        {
+            return false;
+        }
+
         public static void Vibrate()
         {
         }

@@ -6,6 +6,7 @@ namespace UnityEngine
     public partial class Texture : Object
     {
         public static int masterTextureLimit { get; set; }
+        public static AnisotropicFiltering anisotropicFiltering { get; set; }
 
         public virtual int width { get; set; }
         public virtual int height { get; set; }
