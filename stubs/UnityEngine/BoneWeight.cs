@@ -1,7 +1,15 @@
-// Stand-in for the engine's BoneWeight.
+// Stand-in for the engine's BoneWeight: the bones and weights of one vertex.
 namespace UnityEngine
 {
     public partial struct BoneWeight
     {
+        public float weight0 { get; set; }
+        public float weight1 { get; set; }
+        public float weight2 { get; set; }
+        public float weight3 { get; set; }
+        public int boneIndex0 { get; set; }
+        public int boneIndex1 { get; set; }
+        public int boneIndex2 { get; set; }
+        public int boneIndex3 { get; set; }
     }
 }

@@ -17,6 +17,10 @@ namespace UnityEngine
 
         public Vector2 texelSize => new Vector2(1f / width, 1f / height);
 
+        public static void SetGlobalAnisotropicFilteringLimits(int forcedMin, int globalMax)
+        {
+        }
+
         public IntPtr GetNativeTexturePtr()
         {
             return IntPtr.Zero;

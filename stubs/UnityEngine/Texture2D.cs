@@ -11,19 +11,44 @@ namespace UnityEngine
         private int pixelsHeight;
 
         public Texture2D(int width, int height)
+            : this(width, height, TextureFormat.ARGB32, true)
         {
-            Allocate(width, height);
         }
 
         public Texture2D(int width, int height, TextureFormat format, bool mipmap)
+            : this(width, height, format, mipmap, false)
         {
-            Allocate(width, height);
         }
 
         public Texture2D(int width, int height, TextureFormat format, bool mipmap, bool linear)
         {
+            this.format = format;
+            hasMipMaps = mipmap;
             Allocate(width, height);
         }
+
+        private static Texture2D white;
+        private static Texture2D black;
+
+        // Small textures of one color that the engine keeps for everyone.
+        public static Texture2D whiteTexture => white ?? (white = Filled(Color.white));
+        public static Texture2D blackTexture => black ?? (black = Filled(Color.black));
+
+        private static Texture2D Filled(Color color)
+        {
+            var texture = new Texture2D(4, 4);
+            for (int i = 0; i < texture.pixels.Length; i++)
+                texture.pixels[i] = color;
+            return texture;
+        }
+
+        private bool hasMipMaps;
+
+        public TextureFormat format { get; private set; }
+        public bool alphaIsTransparency { get; set; }
+
+        // With mipmaps the levels halve the larger side down to one pixel.
+        public int mipmapCount => hasMipMaps ? (int)Math.Floor(Math.Log(Math.Max(1, Math.Max(pixelsWidth, pixelsHeight)), 2)) + 1 : 1;
 
         public static Texture2D CreateExternalTexture(int width, int height, TextureFormat format, bool mipmap, bool linear, IntPtr nativeTex)
         {
@@ -185,6 +210,8 @@ namespace UnityEngine
 
         public bool Resize(int width, int height, TextureFormat format, bool hasMipMap)
         {
+            this.format = format;
+            hasMipMaps = hasMipMap;
             return Resize(width, height);
         }
 

@@ -49,6 +49,7 @@ namespace UnityEngine
         public Texture2D texture => null;
         public Texture2D textureNonReadable => null;
         public MovieTexture movie => null;
+        public AudioClip audioClip => null;
         public AssetBundle assetBundle => null;
 
         public void InitWWW(string url, byte[] postData, string[] iHeaders)
@@ -64,6 +65,21 @@ namespace UnityEngine
         public static WWW LoadFromCacheOrDownload(string url, int version, uint crc)
         {
             return new WWW(url);
+        }
+
+        public AudioClip GetAudioClip(bool threeD)
+        {
+            return null;
+        }
+
+        public AudioClip GetAudioClip(bool threeD, bool stream)
+        {
+            return null;
+        }
+
+        public AudioClip GetAudioClip(bool threeD, bool stream, AudioType audioType)
+        {
+            return null;
         }
 
         public void LoadImageIntoTexture(Texture2D tex)
