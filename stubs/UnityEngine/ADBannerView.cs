@@ -8,6 +8,10 @@ namespace UnityEngine
         {
         }
 
+        public enum Type
+        {
+        }
+
         public static Vector2 GetSizeFromSizeIdentifier(ADSizeIdentifier identifier)
         {
             return Vector2.zero;

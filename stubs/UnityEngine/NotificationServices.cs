@@ -13,6 +13,14 @@ namespace UnityEngine
         public static byte[] deviceToken => null;
         public static string registrationError => null;
 
+        public static void RegisterForRemoteNotificationTypes(RemoteNotificationType notificationTypes)
+        {
+        }
+
+        public static void UnregisterForRemoteNotifications()
+        {
+        }
+
         public static LocalNotification GetLocalNotification(int index)
         {
             return null;

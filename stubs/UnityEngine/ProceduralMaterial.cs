@@ -2,8 +2,13 @@
 // procedural inputs to read or write and generates no textures.
 namespace UnityEngine
 {
-    public sealed partial class ProceduralMaterial : Object
+    public sealed partial class ProceduralMaterial : Material
     {
+        public ProceduralMaterial()
+            : base((Shader)null)
+        {
+        }
+
         public static bool isSupported => false;
         public static ProceduralProcessorUsage substanceProcessorUsage { get; set; }
 

@@ -6,6 +6,7 @@ namespace UnityEngine
     public partial class Texture : Object
     {
         public static int masterTextureLimit { get; set; }
+        public static AnisotropicFiltering anisotropicFiltering { get; set; }
 
         public virtual int width { get; set; }
         public virtual int height { get; set; }
@@ -15,6 +16,10 @@ namespace UnityEngine
         public float mipMapBias { get; set; }
 
         public Vector2 texelSize => new Vector2(1f / width, 1f / height);
+
+        public static void SetGlobalAnisotropicFilteringLimits(int forcedMin, int globalMax)
+        {
+        }
 
         public IntPtr GetNativeTexturePtr()
         {

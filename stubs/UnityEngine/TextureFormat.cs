@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public enum TextureFormat
     {
+        ARGB32 = 0
     }
 }

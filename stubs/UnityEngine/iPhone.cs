@@ -5,5 +5,15 @@ namespace UnityEngine
     {
         public static iPhoneGeneration generation => default(iPhoneGeneration);
         public static string vendorIdentifier => null;
+        public static string advertisingIdentifier => null;
+        public static bool advertisingTrackingEnabled => false;
+
+        public static void SetNoBackupFlag(string path)
+        {
+        }
+
+        public static void ResetNoBackupFlag(string path)
+        {
+        }
     }
 }
