@@ -3,6 +3,9 @@ namespace UnityEngine
 {
     public partial class AnimationEvent
     {
+        public string stringParameter { get; set; }
+        public float floatParameter { get; set; }
+
         public string functionName { get; set; }
         public int intParameter { get; set; }
         public Object objectReferenceParameter { get; set; }

@@ -3,6 +3,8 @@ namespace UnityEngine
 {
     public partial class DetailPrototype
     {
+        public Texture2D prototypeTexture { get; set; }
+
         public GameObject prototype { get; set; }
         public bool usePrototypeMesh { get; set; }
         public float minWidth { get; set; }

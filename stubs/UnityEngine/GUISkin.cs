@@ -38,6 +38,21 @@ namespace UnityEngine
         /// <summary>The style of that name (case ignored), among the skin's styles and its custom ones; null if none.</summary>
         public GUIStyle GetStyle(string styleName)
         {
+            return Styles().FirstOrDefault(s => s != null && string.Equals(s.name, styleName, System.StringComparison.OrdinalIgnoreCase));
+        }
+
+        public GUIStyle FindStyle(string styleName)
+        {
+            return GetStyle(styleName);
+        }
+
+        public IEnumerator<GUIStyle> GetEnumerator()
+        {
+            return Styles().Where(s => s != null).GetEnumerator();
+        }
+
+        private List<GUIStyle> Styles()
+        {
             var styles = new List<GUIStyle>
             {
                 box, button, toggle, label, textField, textArea, window, horizontalSlider, horizontalSliderThumb,
@@ -47,7 +62,7 @@ namespace UnityEngine
             };
             if (customStyles != null)
                 styles.AddRange(customStyles);
-            return styles.FirstOrDefault(s => s != null && string.Equals(s.name, styleName, System.StringComparison.OrdinalIgnoreCase));
+            return styles;
         }
     }
 }

@@ -7,6 +7,63 @@ namespace UnityEngine
     /// </summary>
     public partial class GUIUtility
     {
+        private static int lastControlID;
+        private static readonly System.Collections.Generic.Dictionary<int, object> stateObjects = new System.Collections.Generic.Dictionary<int, object>();
+
+        public static int hotControl { get; set; }
+        public static int keyboardControl { get; set; }
+        public static bool hasModalWindow { get; }
+
+        public static int GetControlID(FocusType focus)
+        {
+            return ++lastControlID;
+        }
+
+        public static int GetControlID(int hint, FocusType focus)
+        {
+            return GetControlID(focus);
+        }
+
+        public static int GetControlID(GUIContent contents, FocusType focus)
+        {
+            return GetControlID(focus);
+        }
+
+        public static int GetControlID(FocusType focus, Rect position)
+        {
+            return GetControlID(focus);
+        }
+
+        public static int GetControlID(int hint, FocusType focus, Rect position)
+        {
+            return GetControlID(focus);
+        }
+
+        public static int GetControlID(GUIContent contents, FocusType focus, Rect position)
+        {
+            return GetControlID(focus);
+        }
+
+        /// <summary>The control's state object of that type, made the first time it is asked for.</summary>
+        public static object GetStateObject(System.Type t, int controlID)
+        {
+            var state = QueryStateObject(t, controlID);
+            if (state == null)
+                stateObjects[controlID] = state = System.Activator.CreateInstance(t);
+            return state;
+        }
+
+        public static object QueryStateObject(System.Type t, int controlID)
+        {
+            stateObjects.TryGetValue(controlID, out var state);
+            return t.IsInstanceOfType(state) ? state : null;
+        }
+
+        /// <summary>Leaves the GUI pass at once, as the engine does, by throwing ExitGUIException.</summary>
+        public static void ExitGUI()
+        {
+            throw new ExitGUIException();
+        }
         public static bool s_LogControlID;
 
         public static Vector2 GUIToScreenPoint(Vector2 guiPoint)

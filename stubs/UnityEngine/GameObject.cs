@@ -10,6 +10,10 @@ namespace UnityEngine
 {
     public sealed partial class GameObject : Object
     {
+        public void SampleAnimation(AnimationClip animation, float time)
+        {
+        }
+
         internal readonly List<Component> components = new List<Component>();
         private readonly Transform ownTransform;
 

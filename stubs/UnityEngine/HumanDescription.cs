@@ -3,5 +3,15 @@ namespace UnityEngine
 {
     public partial struct HumanDescription
     {
+        public HumanBone[] human;
+        public SkeletonBone[] skeleton;
+        public float upperArmTwist;
+        public float lowerArmTwist;
+        public float upperLegTwist;
+        public float lowerLegTwist;
+        public float armStretch;
+        public float legStretch;
+        public float feetSpacing;
+
     }
 }

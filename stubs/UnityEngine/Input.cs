@@ -9,6 +9,8 @@ namespace UnityEngine
 {
     public sealed partial class Input
     {
+        public static IMECompositionMode imeCompositionMode { get; set; }
+
         private static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
         private static readonly HashSet<KeyCode> down = new HashSet<KeyCode>();
         private static readonly HashSet<KeyCode> up = new HashSet<KeyCode>();

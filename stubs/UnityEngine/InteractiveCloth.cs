@@ -3,6 +3,8 @@ namespace UnityEngine
 {
     public partial class InteractiveCloth : Cloth
     {
+        public Mesh mesh { get; set; }
+
         public float friction { get; set; }
         public float density { get; set; }
         public float pressure { get; set; }

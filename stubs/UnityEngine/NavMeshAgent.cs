@@ -6,6 +6,9 @@ namespace UnityEngine
 {
     public sealed partial class NavMeshAgent : Behaviour
     {
+        public ObstacleAvoidanceType obstacleAvoidanceType { get; set; }
+        public int avoidancePriority { get; set; }
+
         private readonly Dictionary<int, float> layerCosts = new Dictionary<int, float>();
 
         public float acceleration { get; set; }

@@ -101,6 +101,10 @@ namespace UnityEngine
         {
         }
 
+        public void Emit(Vector3 position, Vector3 velocity, float size, float lifetime, Color32 color)
+        {
+        }
+
         public int GetParticles(Particle[] particles)
         {
             return 0;
@@ -117,6 +121,7 @@ namespace UnityEngine
 
         public partial struct Particle
         {
+            public Color32 color { get; set; }
             public float angularVelocity { get; set; }
             public Vector3 axisOfRotation { get; set; }
             public float lifetime { get; set; }

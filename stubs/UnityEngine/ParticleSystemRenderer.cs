@@ -3,6 +3,8 @@ namespace UnityEngine
 {
     public partial class ParticleSystemRenderer : Renderer
     {
+        public Mesh mesh { get; set; }
+
         public float cameraVelocityScale { get; set; }
         public float lengthScale { get; set; }
         public float maxParticleSize { get; set; }

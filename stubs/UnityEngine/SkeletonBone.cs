@@ -3,6 +3,8 @@ namespace UnityEngine
 {
     public partial struct SkeletonBone
     {
+        public int transformModified;
+
         public string name;
         public Vector3 position;
         public Quaternion rotation;

@@ -3,6 +3,13 @@ namespace UnityEngine
 {
     public sealed partial class SystemInfo
     {
+        public static NPOTSupport npotSupport { get; }
+
+        public static bool SupportsRenderTextureFormat(RenderTextureFormat format)
+        {
+            return false;
+        }
+
         public static string operatingSystem { get; set; } = "";
         public static string processorType { get; set; } = "";
         public static int processorCount { get; set; }

@@ -5,6 +5,8 @@ namespace UnityEngine
 {
     public partial class Terrain : MonoBehaviour
     {
+        public Material materialTemplate { get; set; }
+
         public static Terrain activeTerrain => activeTerrains.FirstOrDefault();
         public static Terrain[] activeTerrains => FindObjectsOfType(typeof(Terrain)).Cast<Terrain>().Where(t => t.enabled).ToArray();
 

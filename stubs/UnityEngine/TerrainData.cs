@@ -4,6 +4,8 @@ namespace UnityEngine
 {
     public partial class TerrainData : Object
     {
+        public PhysicMaterial physicMaterial { get; set; }
+
         public int heightmapResolution { get; set; }
         public int heightmapWidth => heightmapResolution;
         public int heightmapHeight => heightmapResolution;

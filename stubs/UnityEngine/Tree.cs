@@ -3,5 +3,7 @@ namespace UnityEngine
 {
     public partial class Tree : Component
     {
+        public ScriptableObject data { get; set; }
+
     }
 }
