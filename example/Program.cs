@@ -71,7 +71,7 @@ public static class Program
 
     private static void Blocks()
     {
-        var blocks = FindBlocks(typeof(Obvobex.Elrivik.UnityEngineBlocks.PhysicskIgnoreRaycastLayerGet).Assembly);
+        var blocks = FindBlocks(typeof(PhysicskIgnoreRaycastLayerGet).Assembly);
         Console.WriteLine($"{blocks.Length} blocks");
         foreach (var category in blocks.GroupBy(t => t.GetCustomAttribute<VisualLogicBlockAttribute>().Category).OrderBy(g => g.Key))
             Console.WriteLine($"{category.Count(),6}  {category.Key}");

@@ -30,4 +30,10 @@ public class RuntimeTests
         var block = LogicBlock.Create<PhysicskIgnoreRaycastLayerGet>();
         Assert.Equal(4, block.kIgnoreRaycastLayer.Value);
     }
+
+    [Fact]
+    public void ChainedBlocksHandTheirValuesOnThroughSharedVariables()
+    {
+        Assert.Equal(new UnityEngine.Vector3(1, 2, 3), Program.Chain("Crate", new UnityEngine.Vector3(1, 2, 3)));
+    }
 }
