@@ -141,7 +141,7 @@ Output parameters:
         [Parameter(VariableType.Output, typeof(Rect), Name = "position")]
         public Variable positionOut;
 
-        [Parameter(VariableType.Input, typeof(GUIContent), Name = "position")]
+        [Parameter(VariableType.Input, typeof(GUIContent), Name = "content")]
         public Variable contentIn;
         public Variable contentOut;
 
