@@ -3,7 +3,7 @@
 //       category holds, then runs a chain of blocks: create a game object named NAME, translate
 //       its transform by (X, Y, Z), read its position back; and a block given an empty input.
 //   example scene [frames N] [key NAME]... [press NAME]... [mouse X Y] [wheel W] [click X Y]...
-//       builds the scene of the 002_part scripts and runs N frames with those keys held (engine
+//       builds the scene of the scripts in Scripts and runs N frames with those keys held (engine
 //       key names: "d", "left shift", "mouse 2"), keys pressed and GUI clicks made in the first
 //       frame, the mouse at X Y and the wheel at W; prints the camera, the eye, floor and roof.
 using System;

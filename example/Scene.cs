@@ -1,4 +1,4 @@
-// The engine's part for the scripts of 002_part: builds the scene they expect and runs frames,
+// The engine's part for the scripts in Scripts: builds the scene they expect and runs frames,
 // calling Start, Update and OnGUI as the engine does.
 using System;
 using System.Collections.Generic;
