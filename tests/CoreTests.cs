@@ -17,7 +17,7 @@ public class CoreTests
         }
     }
 
-    // Job 2: a Get block reads a property into its output.
+    // A Get block reads a property into its output.
     [Fact]
     public void GetBlockReadsTheProperty()
     {
@@ -30,7 +30,7 @@ public class CoreTests
         Assert.Equal(new[] { "Exit" }, block.FiredTriggers);
     }
 
-    // Job 3: a Set block writes the property and passes the instance on.
+    // A Set block writes the property and passes the instance on.
     [Fact]
     public void SetBlockWritesThePropertyAndPassesTheInstanceOn()
     {
@@ -44,7 +44,7 @@ public class CoreTests
         Assert.Equal(new[] { "Exit" }, block.FiredTriggers);
     }
 
-    // Job 4: a Do block calls the method, with its outputs and result.
+    // A Do block calls the method, with its outputs and result.
     [Fact]
     public void DoBlockCallsTheMethodWithOutputsAndResult()
     {
@@ -60,7 +60,7 @@ public class CoreTests
         Assert.Equal(new[] { "Exit" }, block.FiredTriggers);
     }
 
-    // Job 5: a Do block with custom triggers fires them after its own.
+    // A Do block with custom triggers fires them after its own.
     [Fact]
     public void DoBlockFiresTheCustomTriggersAfterItsOwn()
     {
@@ -76,7 +76,7 @@ public class CoreTests
         Assert.True(followedUp);
     }
 
-    // Job 6: a Create block constructs a new engine value.
+    // A Create block constructs a new engine value.
     [Fact]
     public void CreateBlockConstructsTheValue()
     {
@@ -89,7 +89,7 @@ public class CoreTests
         Assert.Equal(new[] { "Exit" }, block.FiredTriggers);
     }
 
-    // Job 7: a Compare block compares two enumeration values.
+    // A Compare block compares two enumeration values.
     [Theory]
     [InlineData(LogType.Warning, LogType.Warning, "TRUE")]
     [InlineData(LogType.Warning, LogType.Error, "FALSE")]
@@ -103,7 +103,7 @@ public class CoreTests
         Assert.Equal(trigger == "TRUE", block.result.Value);
     }
 
-    // Job 10: a wrongly typed instance takes the Error trigger with its message.
+    // A wrongly typed instance takes the Error trigger with its message.
     [Fact]
     public void WronglyTypedInstanceTakesTheErrorTrigger()
     {
@@ -114,7 +114,7 @@ public class CoreTests
         Assert.Equal("Transform is NULL", block.errorMessage.Value);
     }
 
-    // Job 11: messages reach a script's method, on the object and (broadcast) on its children.
+    // Messages reach a script's method, on the object and (broadcast) on its children.
     [Fact]
     public void MessagesReachTheScripts()
     {
@@ -144,7 +144,7 @@ public class CoreTests
         Assert.Equal(new[] { "Exit" }, broadcast.FiredTriggers);
     }
 
-    // Job 11: GetComponent finds a component; once destroyed the object counts as missing.
+    // GetComponent finds a component; once destroyed the object counts as missing.
     [Fact]
     public void GetComponentFindsItAndADestroyedObjectIsMissing()
     {
