@@ -49,11 +49,8 @@ Input parameters:
                 }
                 case 1:
                 {
-                    // This holds the same reference, not a copy, so result reflects the state
-                    // after Use.
-                    UnityEngine.Event resultLocal_ = __Event;
                     __Event.Use();
-                    result.Value = resultLocal_;
+                    result.Value = __Event;
                     ActivateTrigger();
                     break;
                 }

@@ -188,8 +188,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			// The "as" cast yields null for a value of the wrong type as well as for a missing
 			// one. Both cases take the "Error" path instead of throwing.
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
@@ -207,7 +205,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -256,8 +254,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -267,7 +263,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -316,8 +312,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -327,7 +321,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -376,8 +370,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -387,7 +379,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -436,8 +428,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -447,7 +437,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -499,8 +489,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -510,7 +498,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -558,8 +546,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -569,7 +555,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -626,8 +612,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -637,7 +621,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -692,8 +676,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -703,7 +685,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -754,8 +736,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -765,7 +745,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -817,8 +797,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -828,7 +806,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -934,8 +912,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -945,7 +921,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}
@@ -997,8 +973,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean notNull = true;
-
 			UnityEngine.Font _this = FontIn.Value as UnityEngine.Font;
 			Boolean thisNotNull = _this != null;
 			if (!thisNotNull)
@@ -1008,7 +982,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (thisNotNull != notNull)
+			if (!thisNotNull)
 			{
 				return;
 			}

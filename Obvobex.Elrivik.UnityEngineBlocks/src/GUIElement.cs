@@ -26,13 +26,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            // Comparing cond with this constant is the same as testing cond directly; the constant
-            // itself carries no other meaning.
-            bool TrueConst = true;
             // A null input and an input of some other type both make cond false, so the two cases
             // cannot be told apart from the message.
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 // The explicit cast cannot fail here because the "as" test just above passed for
                 // the same value.
@@ -76,9 +73,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 ((GUIElement)GUIElementIn.Value).enabled = (bool)enabledIn.Value;
                 // Set only after the assignment succeeds, so on the Error path GUIElementOut keeps
@@ -113,9 +109,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 transformOut.Value = ((GUIElement)GUIElementIn.Value).transform;
 
@@ -153,9 +148,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 rigidbodyOut.Value = ((GUIElement)GUIElementIn.Value).rigidbody;
 
@@ -191,9 +185,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 rigidbody2dOut.Value = ((GUIElement)GUIElementIn.Value).rigidbody2D;
 
@@ -228,9 +221,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 cameraOut.Value = ((GUIElement)GUIElementIn.Value).camera;
 
@@ -263,9 +255,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 lightOut.Value = ((GUIElement)GUIElementIn.Value).light;
 
@@ -302,9 +293,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 animationOut.Value = ((GUIElement)GUIElementIn.Value).animation;
 
@@ -337,9 +327,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 constantforceOut.Value = ((GUIElement)GUIElementIn.Value).constantForce;
 
@@ -372,9 +361,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 rendererOut.Value = ((GUIElement)GUIElementIn.Value).renderer;
 
@@ -407,9 +395,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 audioOut.Value = ((GUIElement)GUIElementIn.Value).audio;
 
@@ -442,9 +429,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool TrueConst = true;
             bool cond = (GUIElementIn.Value as GUIElement) != null;
-            if (cond == TrueConst)
+            if (cond)
             {
                 guitextOut.Value = ((GUIElement)GUIElementIn.Value).guiText;
 

@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Evaluated as (defaultValue != null) != true. This is the null, wrong-type or
 			// destroyed-object case.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The message is written first so the "Error" path sees it when the trigger runs.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Only a non-null GUILayer gets here. The result is null if the object has no
 				// Animation.

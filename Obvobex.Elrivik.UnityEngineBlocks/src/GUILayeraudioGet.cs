@@ -24,11 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Means (defaultValue != null) != true. The "as" cast turns a wrong input type into
 			// null.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The message is assigned ahead of the trigger so listeners see this failure's
 				// text.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Only runs for a live GUILayer. It is null if no AudioSource is attached.
 				this.audioOut.Value = defaultValue.audio;

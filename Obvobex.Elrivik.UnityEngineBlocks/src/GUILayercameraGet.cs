@@ -23,18 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool value = true;
 			UnityEngine.GUILayer defaultValue = GUILayerIn.Value as UnityEngine.GUILayer;
 			// Parses as (defaultValue != null) != true. The "as" cast and Unity's null check send
 			// a wrong type or a destroyed object here too.
-			if (defaultValue != null != value) {
+			if (defaultValue == null) {
 				// This is set before "Error" fires so listeners see the current message.
 				errorMessage.Value = "GUILayer is NULL";
 				base.ActivateTrigger ("Error");
 			
 			} 
 			// The two conditions are exact opposites, so exactly one branch runs on each entry.
-			if (defaultValue != null == value) {
+			if (defaultValue != null) {
 				this.cameraOut.Value = defaultValue.camera;
 				base.ActivateTrigger ();
 			}

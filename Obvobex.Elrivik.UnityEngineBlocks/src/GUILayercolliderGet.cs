@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Means (defaultValue != null) != true. The "as" cast maps a non-GUILayer value to
 			// null.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// This is assigned first so "Error" listeners read this call's message.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Reached only with a live GUILayer. The Collider output may still be null.
 				this.colliderOut.Value = defaultValue.collider;

@@ -24,11 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Same as (defaultValue != null) != true. Unity's overloaded equality also reports
 			// destroyed components as null.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// This must precede ActivateTrigger("Error") so downstream blocks read the fresh
 				// text.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Reached only for a live GUILayer. It yields null when no ConstantForce component
 				// is attached.

@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
-
 			// The as-cast turns both null and a wrong type into false.
 			var truthvalue = (GUILayerIn.Value as GUILayer != null);
 			// The return keeps Exit from firing after Error.
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// This is always true here, since the false case returned above.
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				enabledOut.Value = (GUILayerIn.Value as GUILayer).enabled;
 				ActivateTrigger();

@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
-
 			// Input of another type is treated the same as null.
 			var truthvalue = (GUILayerIn.Value as GUILayer != null);
 			if (!truthvalue) {
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			return;
 			}
 
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				(GUILayerIn.Value as GUILayer).enabled = (bool)enabledIn.Value;				
 				// The output holds the same component that was just changed.

@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Evaluated as (defaultValue != null) != true. Unity's overloaded equality treats
 			// destroyed components as null.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// This is written first so blocks on the "Error" path can read it.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Runs only for a live GUILayer. Its owning GameObject is the output.
 				this.gameobjectOut.Value = defaultValue.gameObject;

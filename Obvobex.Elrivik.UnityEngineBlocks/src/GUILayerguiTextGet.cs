@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Evaluated as (defaultValue != null) != true. This covers missing, mistyped and
 			// destroyed inputs.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The text is set before "Error" fires so handlers read the current message.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Reached only with a live GUILayer. The output is null when the object has no
 				// GUIText.

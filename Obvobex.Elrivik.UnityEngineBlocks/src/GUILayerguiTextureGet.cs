@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Parses as (defaultValue != null) != true, covering null, wrong-type and destroyed
 			// inputs.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The message is set before "Error" fires so connected blocks see it.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Runs only for a live GUILayer. The result is null when no GUITexture is
 				// attached.

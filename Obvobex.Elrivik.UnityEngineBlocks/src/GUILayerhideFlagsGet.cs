@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueBool = true;
             var GUILayer = GUILayerIn.Value as GUILayer;
             var GUILayerOK = (GUILayer != null);
             if (!GUILayerOK)
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // The condition is always true after the early return; the flag value is copied out as
             // an enum.
-            if (GUILayerOK == trueBool) hideflagsOut.Value = GUILayer.hideFlags;
+            if (GUILayerOK) hideflagsOut.Value = GUILayer.hideFlags;
             ActivateTrigger();
         }
     }

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueBool = true;
             var GUILayer = GUILayerIn.Value as GUILayer;
             var GUILayerOK = (GUILayer != null);
             if (!GUILayerOK)
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Unboxing throws if hideFlagsIn holds anything but a HideFlags value, including null.
-            if (GUILayerOK == trueBool) GUILayer.hideFlags = (HideFlags)hideFlagsIn.Value;
+            if (GUILayerOK) GUILayer.hideFlags = (HideFlags)hideFlagsIn.Value;
             // The same instance is forwarded so further set blocks can be chained.
             GUILayerOut.Value = GUILayer;
             ActivateTrigger();

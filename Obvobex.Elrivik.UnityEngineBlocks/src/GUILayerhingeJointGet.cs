@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Same as (defaultValue != null) != true, covering a missing, mistyped or destroyed
 			// input.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// This is written ahead of "Error" so handlers see the current text.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Runs only for a live GUILayer. The output is null when no HingeJoint component
 				// exists.

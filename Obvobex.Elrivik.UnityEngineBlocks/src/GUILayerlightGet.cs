@@ -24,11 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool value = true;
 			UnityEngine.GUILayer defaultValue = GUILayerIn.Value as UnityEngine.GUILayer;
 			// Equals (defaultValue != null) != true. A wrong input type also lands here, because
 			// "as" yields null.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// This is assigned before the trigger so error handlers read this call's message,
 				// not a stale one.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Runs only for a live GUILayer. The output can still be null when no Light is
 				// attached.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueBool = true;
             var GUILayer = GUILayerIn.Value as GUILayer;
             var GUILayerOK = (GUILayer != null);
             if (!GUILayerOK)
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // The check is always true here because the null case already returned; nameOut is
             // left untouched on the Error path.
-            if (GUILayerOK == trueBool) nameOut.Value = GUILayer.name;
+            if (GUILayerOK) nameOut.Value = GUILayer.name;
             ActivateTrigger();
         }
     }

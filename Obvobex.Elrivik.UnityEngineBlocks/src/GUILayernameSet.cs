@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueBool = true;
             var GUILayer = GUILayerIn.Value as GUILayer;
             var GUILayerOK = (GUILayer != null);
             if (!GUILayerOK)
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // The cast throws if nameIn holds a non-string value; a null value passes through and
             // is assigned as is.
-            if (GUILayerOK == trueBool) GUILayer.name = (System.String)nameIn.Value;
+            if (GUILayerOK) GUILayer.name = (System.String)nameIn.Value;
             // The same instance is passed on so set blocks can be chained without rewiring the
             // input.
             GUILayerOut.Value = GUILayer;

@@ -24,11 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Same as (defaultValue != null) != true. Unity equality also treats destroyed
 			// components as null here.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// This is written before the trigger so the "Error" path reads it, not a leftover
 				// message.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// The GUILayer is live at this point. The NetworkView output is null if that
 				// component is absent.

@@ -24,11 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Parses as (defaultValue != null) != true. A wrong input type reaches this branch
 			// because "as" returns null.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The message is assigned before firing "Error" so connected blocks read this
 				// failure's text.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Reached only with a live GUILayer. It yields null if the object has no
 				// ParticleEmitter.

@@ -22,18 +22,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Means (defaultValue != null) != true. This covers null, non-GUILayer and destroyed
 			// inputs alike.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The text is set before the trigger so "Error" listeners get the fresh message.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// The GUILayer is live here, but the ParticleSystem output can be null when none
 				// is attached.

@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Parses as (defaultValue != null) != true. It catches null, a non-GUILayer value, and
 			// destroyed objects alike.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The message is set before firing "Error" so connected blocks can read it.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// The GUILayer is guaranteed live here, but the Renderer output may be null.
 				this.rendererOut.Value = defaultValue.renderer;

@@ -22,11 +22,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool value = true;
 			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
 			// Reads as (defaultValue != null) != true, so this branch runs when the input is
 			// missing, not a GUILayer, or a destroyed Unity object.
-			if (defaultValue != null != value)
+			if (defaultValue == null)
 			{
 				// The message is set before the trigger fires, so blocks wired to "Error" can read
 				// it.
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null == value)
+			if(defaultValue != null)
 			{
 				// Only reached with a live GUILayer. The property may still be null if that
 				// component is absent.

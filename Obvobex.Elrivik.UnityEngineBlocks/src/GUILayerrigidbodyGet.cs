@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
-
 			// Both a null input and a wrong type take the Error path.
 			var truthvalue = (GUILayerIn.Value as GUILayer != null);
 			// The return stops the property access below from running on null.
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			return;
 			}
 
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				// The property result goes straight to the output, and a null rigidbody still
 				// fires Exit.

@@ -25,18 +25,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool value = true;
 			UnityEngine.GUILayer defaultValue = GUILayerIn.Value as UnityEngine.GUILayer;
 			// Parses as (defaultValue != null) != true: the input is missing, mistyped or
 			// destroyed.
-			if (defaultValue != null != value) {
+			if (defaultValue == null) {
 				// This is assigned before the trigger so the "Error" path reads the current
 				// message.
 				errorMessage.Value = "GUILayer is NULL";
 				base.ActivateTrigger ("Error");
 			
 			} 
-			if (defaultValue != null == value) {
+			if (defaultValue != null) {
 				// The cast to string requires tagIn to hold a string or null; any other type
 				// throws InvalidCastException.
 				defaultValue.tag = (string)tagIn.Value;

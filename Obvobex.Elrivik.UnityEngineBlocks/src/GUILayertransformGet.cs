@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
-
 			// Both a null input and a wrong type are reported as "GUILayer is NULL".
 			var truthvalue = (GUILayerIn.Value as GUILayer != null);
 			// Returning here keeps the transform from being read off a null object.
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			return;
 			}
 
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				// The transform is read fresh on every call and is not cached between runs.
 				transformOut.Value = (GUILayerIn.Value as GUILayer).transform;

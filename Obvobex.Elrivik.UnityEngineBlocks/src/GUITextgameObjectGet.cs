@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool none_zero = true;
             var inputVar = GUITextIn.Value as UnityEngine.GUIText;
 			// The cast with as yields null both for a missing value and for a value that is not a
 			// GUIText, so both take the Error path.
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // After the early return isValid can only be true here, so this branch always runs.
-            if (isValid == none_zero)
+            if (isValid)
             {
                 gameobjectOut.Value = inputVar.gameObject;
                 ActivateTrigger();

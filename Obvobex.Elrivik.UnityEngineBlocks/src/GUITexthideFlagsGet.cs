@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool none_zero = true;
             var inputVar = GUITextIn.Value as UnityEngine.GUIText;
 			// A missing or wrongly typed input is reported as NULL through the Error trigger.
 			var isValid = (inputVar != null);
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, because the invalid case has already returned.
-            if (isValid == none_zero)
+            if (isValid)
             {
                 // The enum is boxed into the output, so readers must cast it back to HideFlags.
                 hideflagsOut.Value = inputVar.hideFlags;

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool none_zero = true;
             var guiTextIn = GUITextIn.Value as UnityEngine.GUIText;
 			// The object is left unchanged when no GUIText is supplied.
 			var isValid = (guiTextIn != null);
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == none_zero)
+            if (isValid)
             {
                 // Unboxing throws unless the stored value is exactly a HideFlags, or a value of
                 // its underlying type.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool none_zero = true;
             var inputVar = GUITextIn.Value as UnityEngine.GUIText;
 			// Any value that is not a GUIText counts as missing and is reported as NULL.
 			var isValid = (inputVar != null);
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This branch always runs once the null case has returned.
-            if (isValid == none_zero)
+            if (isValid)
             {
                 // Reads the object name, which is the name of the GameObject the GUIText is on.
                 nameOut.Value = inputVar.name;

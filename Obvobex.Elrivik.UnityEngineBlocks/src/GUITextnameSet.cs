@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool none_zero = true;
             var guiTextIn = GUITextIn.Value as UnityEngine.GUIText;
 			// A null or wrongly typed input leaves the object untouched and fires Error.
 			var isValid = (guiTextIn != null);
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == none_zero)
+            if (isValid)
             {
                 // A hard cast: a non-string value throws here instead of taking the Error path.
                 guiTextIn.name = (String)nameIn.Value;

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool none_zero = true;
             var inputVar = GUITextIn.Value as UnityEngine.GUIText;
 			// A missing input or a non-GUIText value both become null here and go to Error.
 			var isValid = (inputVar != null);
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true at this point, since the invalid case has already returned.
-            if (isValid == none_zero)
+            if (isValid)
             {
                 // Reads the tag of the GameObject the GUIText is attached to.
                 tagOut.Value = inputVar.tag;

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool none_zero = true;
             var guiTextIn = GUITextIn.Value as UnityEngine.GUIText;
 			// A null or wrongly typed input is caught here before any property is written.
 			var isValid = (guiTextIn != null);
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == none_zero)
+            if (isValid)
             {
                 // A hard cast: a non-string value throws instead of reaching the Error trigger.
                 guiTextIn.tag = (String)tagIn.Value;

@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			// The 'as' cast turns a null input and a value of any other type into null. Both cases
@@ -50,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		  
 			// Only a non-null texture gets past the return above, so isValidInstance is always
 			// true here and this block always runs.
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			pixelinsetOut.Value = typedValue.pixelInset;
@@ -58,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The output is assigned before the trigger fires, so blocks wired after this one
 			// already see the new value.
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -91,8 +89,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool ERROR_VALUE = true;
-
             bool isValidInstance;
            
             // A null input or a value that is not a GUITexture both end up here as null and are
@@ -107,7 +103,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (isValidInstance == ERROR_VALUE)
+            if (isValidInstance)
             {
               // This is an unboxing cast. If pixelInsetIn holds null or anything other than a
               // boxed Rect, it throws, and the Error trigger does not fire. The null check above
@@ -115,7 +111,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               typedValue.pixelInset = (Rect)pixelInsetIn.Value;
             }
 
-            if (isValidInstance == ERROR_VALUE)
+            if (isValidInstance)
             {
               
               // This is the same instance that was modified, not a copy, so downstream blocks see
@@ -151,8 +147,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			// Non-GUITexture values and destroyed textures fail this cast or null test in the same
@@ -166,13 +160,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			borderOut.Value = typedValue.border;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -205,8 +199,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool ERROR_VALUE = true;
-
             bool isValidInstance;
            
             UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -218,7 +210,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (isValidInstance == ERROR_VALUE)
+            if (isValidInstance)
             {
               // RectOffset is a reference type, so a null borderIn passes this cast without
               // throwing. A value of any other type throws, and the Error trigger does not fire in
@@ -226,7 +218,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               typedValue.border = (RectOffset)borderIn.Value;
             }
 
-            if (isValidInstance == ERROR_VALUE)
+            if (isValidInstance)
             {
               
               // The output is set only after the border is assigned. A throwing cast above
@@ -269,8 +261,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -282,7 +272,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// bool is a value type, so the output is boxed and does not follow later changes to
@@ -290,7 +280,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			enabledOut.Value = typedValue.enabled;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -325,8 +315,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -338,13 +326,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    	// The texture is modified in place. Nothing is restored if a later step fails.
 		    	typedValue.enabled = (bool)enabledIn.Value;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     
 		      // Passes the same texture on so chained Set blocks act on one object.
@@ -381,8 +369,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -394,13 +380,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			transformOut.Value = typedValue.transform;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -434,8 +420,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -447,13 +431,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			rigidbodyOut.Value = typedValue.rigidbody;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -486,8 +470,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -499,13 +481,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			rigidbody2dOut.Value = typedValue.rigidbody2D;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -538,8 +520,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -551,14 +531,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when the GameObject has no Camera. That case is not treated as an error.
 			cameraOut.Value = typedValue.camera;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -588,8 +568,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -601,14 +579,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when no Light is attached. Exit still fires.
 			lightOut.Value = typedValue.light;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -638,8 +616,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -651,14 +627,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when no Animation is attached. Exit still fires.
 			animationOut.Value = typedValue.animation;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -688,8 +664,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -701,14 +675,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when no ConstantForce is attached. Exit still fires.
 			constantforceOut.Value = typedValue.constantForce;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -738,8 +712,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -751,14 +723,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when no Renderer is attached. Exit still fires.
 			rendererOut.Value = typedValue.renderer;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -788,8 +760,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -801,14 +771,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when no AudioSource is attached. Exit still fires.
 			audioOut.Value = typedValue.audio;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -838,8 +808,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -851,14 +819,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when no GUIText is attached. Exit still fires.
 			guitextOut.Value = typedValue.guiText;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -888,8 +856,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			UnityEngine.GUITexture typedValue = GUITextureIn.Value as UnityEngine.GUITexture;
@@ -901,14 +867,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			// Null when no NetworkView is attached. Exit still fires.
 			networkviewOut.Value = typedValue.networkView;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }
@@ -942,8 +908,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		  	const bool ERROR_VALUE = true;
-
 		  	bool isValidInstance;
 			
 			// This is the only null check. A missing component on a valid texture is passed
@@ -957,13 +921,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    	return;
 		  	}
 		  
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		    
 			guitextureOut.Value = typedValue.guiTexture;
 			}
 
-			if (isValidInstance == ERROR_VALUE) 
+			if (isValidInstance) 
 			{
 		     ActivateTrigger();
 		    }

@@ -29,8 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			// The "as" cast turns a value of any other type into null as well, so a wrongly typed
 			// input also leaves by "Error" with the same message. UnityEngine.Object overloads
 			// "!=", so a destroyed texture also counts as null here.
@@ -43,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				// The output is set before the trigger fires, so blocks reached from it read this
 				// call's value.
@@ -77,8 +75,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -86,7 +82,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				collider2dOut.Value = valueCasted.collider2D;
 				ActivateTrigger();
@@ -119,8 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -128,7 +122,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				hingejointOut.Value = valueCasted.hingeJoint;
 				ActivateTrigger();
@@ -161,8 +155,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -170,7 +162,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				particleemitterOut.Value = valueCasted.particleEmitter;
 				ActivateTrigger();
@@ -202,8 +194,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -211,7 +201,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				particlesystemOut.Value = valueCasted.particleSystem;
 				ActivateTrigger();
@@ -244,8 +234,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -253,7 +241,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				gameobjectOut.Value = valueCasted.gameObject;
 				ActivateTrigger();
@@ -287,8 +275,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -296,7 +282,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				tagOut.Value = valueCasted.tag;
 				ActivateTrigger();
@@ -330,8 +316,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -339,7 +323,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				// A null tagIn casts to a null string. Any non-string value throws
 				// InvalidCastException here, before GUITextureOut or a trigger is touched.
@@ -377,8 +361,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -386,7 +368,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				nameOut.Value = valueCasted.name;
 				ActivateTrigger();
@@ -420,8 +402,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -429,7 +409,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				// Same cast rule as the tag setter: null gives a null string, and any other
 				// non-string type throws.
@@ -465,8 +445,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -474,7 +452,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				hideflagsOut.Value = valueCasted.hideFlags;
 				ActivateTrigger();
@@ -507,8 +485,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
 			bool temp10 = valueCasted != null;
 			if(!temp10)
@@ -516,7 +492,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(temp10)
 			{
 				// Unboxing needs a boxed HideFlags or a boxed value of its underlying integer
 				// type. A boxed value of any other type, such as a long, throws

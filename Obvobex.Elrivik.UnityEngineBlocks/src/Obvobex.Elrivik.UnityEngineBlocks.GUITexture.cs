@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition0 = true;
 			// A null input or a non-GUITexture object both become null here and take the "Error"
 			// path.
 			var GUITexture = GUITextureIn.Value as GUITexture;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (condition == condition0) {
+			} else if (condition) {
 				colorOut.Value = GUITexture.color;
 				ActivateTrigger ();
 				return;
@@ -65,7 +64,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition0 = true;
 			var GUITexture = GUITextureIn.Value as GUITexture;
 			var condition = GUITexture != null;
 			
@@ -73,7 +71,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (condition == condition0) {
+			} else if (condition) {
 				// Unboxing a null colour input throws NullReferenceException after the null check
 				// has passed, and GUITextureOut is not set.
 				GUITexture.color = (Color)colorIn.Value;
@@ -107,7 +105,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition0 = true;
 			var GUITexture = GUITextureIn.Value as GUITexture;
 			var condition = GUITexture != null;
 			
@@ -115,7 +112,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (condition == condition0) {
+			} else if (condition) {
 				textureOut.Value = GUITexture.texture;
 				ActivateTrigger ();
 				return;
@@ -146,7 +143,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition0 = true;
 			var GUITexture = GUITextureIn.Value as GUITexture;
 			var condition = GUITexture != null;
 			
@@ -154,7 +150,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (condition == condition0) {
+			} else if (condition) {
 				// A null textureIn passes the reference cast and is assigned as-is. A non-Texture
 				// value throws InvalidCastException before the assignment.
 				GUITexture.texture = (Texture)textureIn.Value;

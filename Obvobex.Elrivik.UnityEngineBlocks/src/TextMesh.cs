@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool checkValue = true;
 			TextMesh instance;
 			// The "as" cast yields null both when nothing is connected and when the input holds
 			// some other type, so both cases take the Error branch.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (condition == checkValue)
+			else if (condition)
 			{
 				// The null check runs first, so this line only runs with a live TextMesh. A
 				// missing or non-TextMesh input never reaches it.
@@ -63,7 +62,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool checkValue = true;
 			TextMesh instance;
 			instance = TextMeshIn.Value as TextMesh;
 			bool condition = instance != null;
@@ -72,7 +70,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (condition == checkValue)
+			else if (condition)
 			{
 				tagOut.Value = instance.tag;
 				ActivateTrigger();
@@ -98,7 +96,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool checkValue = true;
 			TextMesh instance;
 			instance = TextMeshIn.Value as TextMesh;
 			bool condition = instance != null;
@@ -107,7 +104,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (condition == checkValue)
+			else if (condition)
 			{
 				// The tag must already be defined in the project's tag list, or Unity throws when
 				// it is assigned. Casting a null input to string yields null, not an exception.
@@ -137,7 +134,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool checkValue = true;
 			TextMesh instance;
 			instance = TextMeshIn.Value as TextMesh;
 			bool condition = instance != null;
@@ -146,7 +142,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (condition == checkValue)
+			else if (condition)
 			{
 				nameOut.Value = instance.name;
 				ActivateTrigger();
@@ -172,7 +168,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool checkValue = true;
 			TextMesh instance;
 			instance = TextMeshIn.Value as TextMesh;
 			bool condition = instance != null;
@@ -181,7 +176,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (condition == checkValue)
+			else if (condition)
 			{
 				// Renaming the component renames its whole GameObject, because name is shared
 				// between a component and its object.
@@ -209,7 +204,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool checkValue = true;
 			TextMesh instance;
 			instance = TextMeshIn.Value as TextMesh;
 			bool condition = instance != null;
@@ -218,7 +212,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (condition == checkValue)
+			else if (condition)
 			{
 				hideflagsOut.Value = instance.hideFlags;
 				ActivateTrigger();
@@ -244,7 +238,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool checkValue = true;
 			TextMesh instance;
 			instance = TextMeshIn.Value as TextMesh;
 			bool condition = instance != null;
@@ -253,7 +246,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (condition == checkValue)
+			else if (condition)
 			{
 				// Unboxing requires the input to hold a HideFlags value, or a type it can unbox
 				// to. A null input throws here.

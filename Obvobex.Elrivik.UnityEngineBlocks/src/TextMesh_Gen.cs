@@ -35,9 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			// The success flag is never changed in this method, so it stays true.
-			bool success = true;
-            
 			// The "as" cast gives null both when nothing is connected and when the value is not a
 			// TextMesh, so either case takes the Error path. Unity's overloaded null comparison
 			// also treats a destroyed TextMesh as null.
@@ -55,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // This unboxing cast succeeds only when the input holds a boxed Int32. A boxed
 			  // Single, Int64 or other type throws InvalidCastException instead of taking the
@@ -96,8 +93,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -111,7 +106,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // FontStyle is an enum, so the output holds a boxed copy. Changing it later does not
 			  // change the TextMesh.
@@ -147,8 +142,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -162,7 +155,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The value is unboxed directly to FontStyle. A boxed value whose type is neither
 			  // FontStyle nor its underlying integer type throws here.
@@ -196,8 +189,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -211,7 +202,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The output holds a boxed copy of the float, so it is not linked to the TextMesh.
 			  offsetzOut.Value = textmesh.offsetZ;
@@ -245,8 +236,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -260,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The input must hold a boxed Single. A boxed Double or Int32 throws on this cast,
 			  // even when the number would fit.
@@ -295,8 +284,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -310,7 +297,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  alignmentOut.Value = textmesh.alignment;
 
@@ -344,8 +331,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -359,7 +344,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The input is unboxed straight to TextAlignment, so it needs a boxed TextAlignment
 			  // or a value of its underlying integer type.
@@ -394,8 +379,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -409,7 +392,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  anchorOut.Value = textmesh.anchor;
 
@@ -443,8 +426,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -458,7 +439,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The input is unboxed straight to TextAnchor, with the same boxing rule as the
 			  // other enum setters.
@@ -492,8 +473,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -507,7 +486,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  charactersizeOut.Value = textmesh.characterSize;
 
@@ -540,8 +519,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -555,7 +532,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The input must hold a boxed Single. Any other numeric box throws
 			  // InvalidCastException.
@@ -590,8 +567,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -605,7 +580,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  linespacingOut.Value = textmesh.lineSpacing;
 
@@ -639,8 +614,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -654,7 +627,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The input must hold a boxed Single for this unboxing to succeed.
 			  textmesh.lineSpacing = (Single)lineSpacingIn.Value;
@@ -688,8 +661,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -703,7 +674,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  tabsizeOut.Value = textmesh.tabSize;
 
@@ -737,8 +708,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -752,7 +721,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The input must hold a boxed Single for this unboxing to succeed.
 			  textmesh.tabSize = (Single)tabSizeIn.Value;
@@ -786,8 +755,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -801,7 +768,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  richtextOut.Value = textmesh.richText;
 
@@ -835,8 +802,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -850,7 +815,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // The input must hold a boxed Boolean. A null input throws NullReferenceException
 			  // here, and it does not go to the Error trigger.
@@ -885,8 +850,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
 			bool useDefault = textmesh == null;
 
@@ -900,7 +863,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!useDefault)
             {
 			  // Color is a struct, so this stores a boxed copy. Changing the output later does not
 			  // recolour the text.

@@ -38,8 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
- 			const bool result = true;
-			
 			// A value that is not a TextMesh casts to null, so a wrong type takes the error path.
 			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
 			// UnityEngine.Object overloads !=, so a destroyed TextMesh also counts as null here.
@@ -50,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull == result) {
+			if (targetAsTargetValueNotNull) {
 				cameraOut.Value = targetAsTarget.camera;
 				// This fires only after cameraOut is written, so downstream blocks read this run's
 				// value.

@@ -40,8 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
- 			const bool result = true;
-			
 			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
 			// path as no value.
 			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
@@ -53,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull == result) {
+			if (targetAsTargetValueNotNull) {
 				collider2dOut.Value = targetAsTarget.collider2D;
 				// This fires only after collider2dOut is written, so downstream blocks read this
 				// run's value.

@@ -44,8 +44,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
  			
-			const bool result = true;
-			
 			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
 			// path as no value.
 			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
@@ -58,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull == result) {
+			if (targetAsTargetValueNotNull) {
 				// Unboxing throws if the colour input is null or does not hold a Color.
 				targetAsTarget.color = (Color)colorIn.Value;
 				TextMeshOut.Value = targetAsTarget;

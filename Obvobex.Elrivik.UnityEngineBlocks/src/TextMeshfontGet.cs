@@ -22,14 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool inputStatus = true;
 			// The "as" cast maps a non-TextMesh value to null, so it reports as NULL.
 			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
 			if (inputNullStatus == false) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus == inputStatus) {
+			else if (inputNullStatus) {
 				// The font may itself be null, and it is passed on unchecked.
 				fontOut.Value = ((TextMesh)TextMeshIn.Value).font;
 				ActivateTrigger();

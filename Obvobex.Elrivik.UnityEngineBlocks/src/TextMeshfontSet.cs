@@ -23,14 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool inputStatus = true;
 			// Unity's null comparison also rejects destroyed components.
 			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
 			if (inputNullStatus == false) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus == inputStatus) {
+			else if (inputNullStatus) {
 				((TextMesh)TextMeshIn.Value).font = (Font)fontIn.Value;
 				// The TextMesh is forwarded for chaining.
 				TextMeshOut.Value = TextMeshIn.Value;

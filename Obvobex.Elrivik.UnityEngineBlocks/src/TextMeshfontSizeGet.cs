@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool inputStatus = true;
 			// The "as" cast together with Unity's null check rejects anything that isn't a live
 			// TextMesh.
 			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus == inputStatus) {
+			else if (inputNullStatus) {
 				// The int is boxed into the output only on the success path.
 				fontsizeOut.Value = ((TextMesh)TextMeshIn.Value).fontSize;
 				ActivateTrigger();

@@ -42,8 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
- 			const bool result = true;
-			
 			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
 			// path as no value.
 			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
@@ -55,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull == result) {
+			if (targetAsTargetValueNotNull) {
 				guitextOut.Value = targetAsTarget.guiText;
 				// This fires only after guitextOut is written, so downstream blocks read this
 				// run's value.

@@ -42,8 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
- 			const bool result = true;
-			
 			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
 			// path as an empty input.
 			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
@@ -55,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull == result) {
+			if (targetAsTargetValueNotNull) {
 				particleemitterOut.Value = targetAsTarget.particleEmitter;
 				// This fires only after particleemitterOut is written, so downstream blocks read
 				// this run's value.

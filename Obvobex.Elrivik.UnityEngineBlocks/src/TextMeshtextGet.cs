@@ -21,7 +21,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Output is written only when the input is a live TextMesh.
-			bool inputStatus = true;
 			// Because of "as", a non-TextMesh value counts as missing too. Unity's overloaded null
 			// check also treats a destroyed TextMesh as null.
 			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus == inputStatus) {
+			else if (inputNullStatus) {
 				textOut.Value = ((TextMesh)TextMeshIn.Value).text;
 				ActivateTrigger();
 			}

@@ -23,13 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			// The target must be a live TextMesh, since "as" plus Unity's null check reject wrong
 			// types and destroyed objects alike.
-			bool inputStatus = true;
 			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
 			if (inputNullStatus == false) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus == inputStatus) {
+			else if (inputNullStatus) {
 				((TextMesh)TextMeshIn.Value).text = (string)textIn.Value;
 				// The same TextMesh is forwarded so further setters can be chained onto it.
 				TextMeshOut.Value = TextMeshIn.Value;

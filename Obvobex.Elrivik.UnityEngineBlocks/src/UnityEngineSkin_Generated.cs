@@ -35,9 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            // Always true. The success branch runs only when guard0 equals it, which holds
-            // whenever the null check above has passed.
-            bool intguard0 = true;
 			// Using "as" means a value of the wrong type becomes null, just like a missing skin.
 			// Either way the block takes the Error path and does not throw.
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
@@ -55,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// A direct cast, not "as". A null style is passed through and assigned as null. A
 				// value of any other type throws InvalidCastException here, and neither trigger
 				// fires.
@@ -100,9 +97,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            // Same fixed true flag as in every block of this file. The branch below depends on
-            // guard0 alone.
-            bool intguard0 = true;
 			// A non-GUISkin value is treated as missing because of the "as" conversion.
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
@@ -114,7 +108,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// The output is set before the trigger fires, so downstream blocks see the current
 				// window style.
 				windowOut.Value = tyrtyty0.window;
@@ -149,9 +143,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            // The flag only pairs with guard0. Changing it to false would make the block silently
-            // do nothing on a valid skin.
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -162,7 +153,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Assigning to the skin changes it in place. No new skin is created.
 				tyrtyty0.window = (UnityEngine.GUIStyle)windowIn.Value;
 				// Passing the same instance on lets several Set blocks be chained to change one
@@ -199,8 +190,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            // Constant guard value. See the null check below for the real condition.
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -211,7 +200,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Reads the style at the moment In() runs. A later Set block on the same skin does
 				// not update this output.
 				horizontalsliderOut.Value = tyrtyty0.horizontalSlider;
@@ -246,7 +235,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			// Wrong-type or absent skins both become null here and are reported the same way.
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
@@ -256,7 +244,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Throws before GUISkinOut is written if the input is not a GUIStyle, so the
 				// output keeps its old value in that case.
 				tyrtyty0.horizontalSlider = (UnityEngine.GUIStyle)horizontalSliderIn.Value;
@@ -292,7 +280,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -303,7 +290,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// The thumb style comes from the skin unchanged. Null is passed on as it stands if
 				// the skin has none.
 				horizontalsliderthumbOut.Value = tyrtyty0.horizontalSliderThumb;
@@ -338,7 +325,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -347,7 +333,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Cast before assigning. A failed cast leaves the skin's current thumb style in
 				// place.
 				tyrtyty0.horizontalSliderThumb = (UnityEngine.GUIStyle)horizontalSliderThumbIn.Value;
@@ -384,7 +370,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -393,7 +378,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Only reached on a non-null skin, so reading the property cannot hit a null
 				// reference.
 				verticalsliderOut.Value = tyrtyty0.verticalSlider;
@@ -428,7 +413,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -437,7 +421,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Changes the skin that was passed in, so every user of that skin is affected, not
 				// just this graph.
 				tyrtyty0.verticalSlider = (UnityEngine.GUIStyle)verticalSliderIn.Value;
@@ -472,7 +456,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -481,7 +464,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Output is assigned before the trigger so it is valid when the next block runs.
 				verticalsliderthumbOut.Value = tyrtyty0.verticalSliderThumb;
 				ActivateTrigger();
@@ -515,7 +498,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -524,7 +506,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// An invalid input throws here, after the null check has passed. Error is not
 				// fired in that case.
 				tyrtyty0.verticalSliderThumb = (UnityEngine.GUIStyle)verticalSliderThumbIn.Value;
@@ -560,7 +542,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -569,7 +550,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Shared reference. Editing the returned style changes this skin's horizontal
 				// scrollbar.
 				horizontalscrollbarOut.Value = tyrtyty0.horizontalScrollbar;
@@ -604,7 +585,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -613,7 +593,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// The style cast comes after the skin check, so a bad skin is reported first even
 				// if the style input is also invalid.
 				tyrtyty0.horizontalScrollbar = (UnityEngine.GUIStyle)horizontalScrollbarIn.Value;
@@ -648,7 +628,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -657,7 +636,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Null is passed on if the skin holds no style for this member.
 				horizontalscrollbarthumbOut.Value = tyrtyty0.horizontalScrollbarThumb;
 				ActivateTrigger();
@@ -691,7 +670,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -700,7 +678,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// A failed cast leaves both the skin and GUISkinOut unchanged.
 				tyrtyty0.horizontalScrollbarThumb = (UnityEngine.GUIStyle)horizontalScrollbarThumbIn.Value;
 				GUISkinOut.Value = tyrtyty0;
@@ -734,7 +712,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -743,7 +720,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Read only after the skin is known to be non-null.
 				horizontalscrollbarleftbuttonOut.Value = tyrtyty0.horizontalScrollbarLeftButton;
 				ActivateTrigger();
@@ -778,7 +755,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -787,7 +763,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Mutates the incoming skin. Changes are visible wherever that skin is used.
 				tyrtyty0.horizontalScrollbarLeftButton = (UnityEngine.GUIStyle)horizontalScrollbarLeftButtonIn.Value;
 				GUISkinOut.Value = tyrtyty0;
@@ -821,7 +797,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -830,7 +805,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// Set before the trigger fires so downstream blocks read the current value.
 				horizontalscrollbarrightbuttonOut.Value = tyrtyty0.horizontalScrollbarRightButton;
 				ActivateTrigger();
@@ -864,7 +839,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-            bool intguard0 = true;
 			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
 			bool guard0 = (tyrtyty0 != null);
@@ -873,7 +847,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 == intguard0 ) {
+			if( guard0 ) {
 				// The direct cast throws on a wrong type. Because of this, neither Exit nor Error
 				// fires for a bad style input.
 				tyrtyty0.horizontalScrollbarRightButton = (UnityEngine.GUIStyle)horizontalScrollbarRightButtonIn.Value;

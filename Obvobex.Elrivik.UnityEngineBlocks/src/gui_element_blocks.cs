@@ -37,8 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -54,8 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			// "result" is always true here, so this branch runs whenever the null check passed.
-			if (ok == result) {
+			if (ok) {
 				// This trigger call names no trigger, unlike the "Error" call above.
 				networkviewOut.Value = _GUIElement.networkView;
 				ActivateTrigger ();
@@ -94,8 +91,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -107,7 +102,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				guitextureOut.Value = _GUIElement.guiTexture;
 				ActivateTrigger ();
 			}
@@ -145,8 +140,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -158,7 +151,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				colliderOut.Value = _GUIElement.collider;
 				ActivateTrigger ();
 			}
@@ -195,8 +188,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -208,7 +199,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				collider2dOut.Value = _GUIElement.collider2D;
 				ActivateTrigger ();
 			}
@@ -246,8 +237,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -259,7 +248,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				hingejointOut.Value = _GUIElement.hingeJoint;
 				ActivateTrigger ();
 			}
@@ -297,8 +286,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -310,7 +297,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				particleemitterOut.Value = _GUIElement.particleEmitter;
 				ActivateTrigger ();
 			}
@@ -347,8 +334,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -360,7 +345,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				particlesystemOut.Value = _GUIElement.particleSystem;
 				ActivateTrigger ();
 			}
@@ -398,8 +383,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -411,7 +394,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				gameobjectOut.Value = _GUIElement.gameObject;
 				ActivateTrigger ();
 			}
@@ -449,8 +432,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -462,7 +443,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				tagOut.Value = _GUIElement.tag;
 				ActivateTrigger ();
 			}
@@ -505,8 +486,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 			// The "as" cast sends both a null input and an input of the wrong type to the Error
 			// path.
 			UnityEngine.GUIElement _GUIElement = 
@@ -521,7 +500,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result)
+			if (ok)
 			{
 				// A direct cast lets a null value through as a null tag, but a value that is not a
 				// string throws instead of reaching the Error path.
@@ -563,8 +542,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -576,7 +553,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				nameOut.Value = _GUIElement.name;
 				ActivateTrigger ();
 			}
@@ -619,8 +596,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 			// The "as" cast sends both a null input and an input of the wrong type to the Error
 			// path.
 			UnityEngine.GUIElement _GUIElement = 
@@ -635,7 +610,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result)
+			if (ok)
 			{
 				// A direct cast lets a null value through as a null name, but a value that is not
 				// a string throws instead of reaching the Error path.
@@ -677,8 +652,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -690,7 +663,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				hideflagsOut.Value = _GUIElement.hideFlags;
 				ActivateTrigger ();
 			}
@@ -733,8 +706,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 			// The "as" cast sends both a null input and an input of the wrong type to the Error
 			// path.
 			UnityEngine.GUIElement _GUIElement = 
@@ -749,7 +720,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result)
+			if (ok)
 			{
 				// The cast through the stored object is an unboxing, so the variable must hold a
 				// boxed HideFlags value for it to succeed.
