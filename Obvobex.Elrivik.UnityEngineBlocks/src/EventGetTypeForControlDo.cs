@@ -47,8 +47,8 @@ Output parameters:
         public void In()
         {
             // Null and wrong-type inputs both end up null and take the Error path.
-            var __Event = EventIn.Value as UnityEngine.Event;
-            switch(__Event == null ? 0 : 1)
+            var instance = EventIn.Value as UnityEngine.Event;
+            switch(instance == null ? 0 : 1)
             {
                 
                 case 0:
@@ -63,7 +63,7 @@ Output parameters:
                 {
                     
                     // Unboxing throws if controlIDIn holds no Int32; that is not routed to Error.
-                    result.Value = __Event.GetTypeForControl(((System.Int32)controlIDIn.Value));
+                    result.Value = instance.GetTypeForControl(((System.Int32)controlIDIn.Value));
                 
                     
                     // The id is passed on after the call so downstream blocks get the same id.

@@ -26,36 +26,36 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A new EventModifiers starts at zero, so with every input false the result is the
 			// empty flag set.
-			EventModifiers tresult = new EventModifiers();
+			EventModifiers modifiers = new EventModifiers();
 
 			// The None branch assigns rather than ORs, but since it runs first on an empty value
 			// it adds nothing; later flags still combine, so Shift plus Control gives Shift |
 			// Control.
 			if ((bool) NoneIn.Value)
-				tresult = EventModifiers.None;
+				modifiers = EventModifiers.None;
 
 			if ((bool) ShiftIn.Value)
-				tresult |= EventModifiers.Shift;
+				modifiers |= EventModifiers.Shift;
 
 			if ((bool) ControlIn.Value)
-				tresult |= EventModifiers.Control;
+				modifiers |= EventModifiers.Control;
 
 			if ((bool) AltIn.Value)
-				tresult |= EventModifiers.Alt;
+				modifiers |= EventModifiers.Alt;
 
 			if ((bool) CommandIn.Value)
-				tresult |= EventModifiers.Command;
+				modifiers |= EventModifiers.Command;
 
 			if ((bool) NumericIn.Value)
-				tresult |= EventModifiers.Numeric;
+				modifiers |= EventModifiers.Numeric;
 
 			if ((bool) CapsLockIn.Value)
-				tresult |= EventModifiers.CapsLock;
+				modifiers |= EventModifiers.CapsLock;
 
 			if ((bool) FunctionKeyIn.Value)
-				tresult |= EventModifiers.FunctionKey;
+				modifiers |= EventModifiers.FunctionKey;
 
-			result.Value = tresult;
+			result.Value = modifiers;
 		
 			// Fires the default trigger, the first one registered ("Exit"), before any custom
 			// triggers.

@@ -37,8 +37,8 @@ Input parameters:
         public void In()
         {
             // Null and wrong-type inputs both end up null and take the Error path.
-            var __Event = EventIn.Value as UnityEngine.Event;
-            switch(__Event == null ? 0 : 1)
+            var instance = EventIn.Value as UnityEngine.Event;
+            switch(instance == null ? 0 : 1)
             {
                 
                 case 0:
@@ -49,8 +49,8 @@ Input parameters:
                 }
                 case 1:
                 {
-                    __Event.Use();
-                    result.Value = __Event;
+                    instance.Use();
+                    result.Value = instance;
                     ActivateTrigger();
                     break;
                 }

@@ -37,8 +37,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast yields null for a missing value or a value of another type, so both
             // take the Error path.
-            var __Event = EventIn.Value as UnityEngine.Event;
-            switch(__Event != null ? 1 : 0)
+            var instance = EventIn.Value as UnityEngine.Event;
+            switch(instance != null ? 1 : 0)
             {
                 
                 case 0:
@@ -52,11 +52,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     
                     // The unboxing cast throws if capsLockIn holds no Boolean; that exception is
                     // not routed to the Error trigger.
-                    __Event.capsLock = ((System.Boolean)capsLockIn.Value);
+                    instance.capsLock = ((System.Boolean)capsLockIn.Value);
                 
                     // EventOut carries the same instance that was changed, not a copy, so later
                     // blocks see the new flag.
-                    EventOut.Value = __Event;
+                    EventOut.Value = instance;
                     ActivateTrigger();
                     break;
                 }

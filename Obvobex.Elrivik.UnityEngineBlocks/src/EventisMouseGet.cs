@@ -36,8 +36,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Null and wrong-type inputs both end up null and take the Error path.
-            var __Event = EventIn.Value as UnityEngine.Event;
-            switch(__Event != null ? 1 : 0)
+            var instance = EventIn.Value as UnityEngine.Event;
+            switch(instance != null ? 1 : 0)
             {
                 
                 case 0:
@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     
                     // Output is written before Exit fires so the next block reads it.
-                    ismouseOut.Value = __Event.isMouse;
+                    ismouseOut.Value = instance.isMouse;
                     ActivateTrigger();
                     break;
                 }

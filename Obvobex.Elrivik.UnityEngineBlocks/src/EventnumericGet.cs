@@ -36,8 +36,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // A null input or a non-Event value both become null here and go to the Error branch.
-            var __Event = EventIn.Value as UnityEngine.Event;
-            switch(__Event != null ? 1 : 0)
+            var instance = EventIn.Value as UnityEngine.Event;
+            switch(instance != null ? 1 : 0)
             {
                 
                 case 0:
@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     
                     // The bool is boxed into the variable; Exit fires only after the output is
                     // set.
-                    numericOut.Value = __Event.numeric;
+                    numericOut.Value = instance.numeric;
                     ActivateTrigger();
                     break;
                 }

@@ -36,8 +36,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // A value of the wrong type is treated like null and sent to Error.
-            var __Event = EventIn.Value as UnityEngine.Event;
-            switch(__Event != null ? 1 : 0)
+            var instance = EventIn.Value as UnityEngine.Event;
+            switch(instance != null ? 1 : 0)
             {
                 
                 case 0:
@@ -51,11 +51,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     
                     // Unboxing throws if numericIn is empty or not a Boolean; only a null event is
                     // caught above.
-                    __Event.numeric = ((System.Boolean)numericIn.Value);
+                    instance.numeric = ((System.Boolean)numericIn.Value);
                 
                     // The changed instance itself is forwarded, so the change is visible to every
                     // holder of this event.
-                    EventOut.Value = __Event;
+                    EventOut.Value = instance;
                     ActivateTrigger();
                     break;
                 }

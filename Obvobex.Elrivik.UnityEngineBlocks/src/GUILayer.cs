@@ -55,8 +55,8 @@ Output parameters:
         {
             // The "as" cast turns a missing value and a value of the wrong type into the same
             // null, so both take the Error path with one message.
-            GUILayer GUILayerNull = GUILayerIn.Value as GUILayer;
-            if (GUILayerNull == null)
+            GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+            if (guiLayer == null)
             {
 
                 errorMessage.Value = "GUILayer Instance is NULL";
@@ -68,13 +68,13 @@ Output parameters:
 
                 // Both inputs are cast before the call; a value that is not a string throws
                 // InvalidCastException here, and nothing in this block catches it.
-                GUILayerNull.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+                guiLayer.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
                 // The outputs are written only after the broadcast returns, so a throwing receiver
                 // leaves them holding their earlier values.
                 methodNameOut.Value = methodNameIn.Value;
                 parameterOut.Value = parameterIn.Value;
 
-                result.Value = GUILayerNull;
+                result.Value = guiLayer;
                 ActivateTrigger();
             }
         }
@@ -113,8 +113,8 @@ Output parameters:
         [EntryTrigger()]
         public void In()
         {
-            GUILayer GUILayerNull = GUILayerIn.Value as GUILayer;
-            if (GUILayerNull == null)
+            GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+            if (guiLayer == null)
             {
 
                 errorMessage.Value = "GUILayer Instance is NULL";
@@ -126,10 +126,10 @@ Output parameters:
 
                 // Calls the overload that takes only a name, so no payload port exists on this
                 // variant.
-                GUILayerNull.BroadcastMessage((string)methodNameIn.Value);
+                guiLayer.BroadcastMessage((string)methodNameIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
 
-                result.Value = GUILayerNull;
+                result.Value = guiLayer;
                 ActivateTrigger();
             }
         }
@@ -174,8 +174,8 @@ Output parameters:
         [EntryTrigger()]
         public void In()
         {
-            GUILayer GUILayerNull = GUILayerIn.Value as GUILayer;
-            if (GUILayerNull == null)
+            GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+            if (guiLayer == null)
             {
 
                 errorMessage.Value = "GUILayer Instance is NULL";
@@ -187,11 +187,11 @@ Output parameters:
 
                 // Unboxing with this cast needs an actual SendMessageOptions value; a null or
                 // differently typed value throws here.
-                GUILayerNull.BroadcastMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+                guiLayer.BroadcastMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 optionsOut.Value = optionsIn.Value;
 
-                result.Value = GUILayerNull;
+                result.Value = guiLayer;
                 ActivateTrigger();
             }
         }
@@ -226,8 +226,8 @@ Output parameters:
         [EntryTrigger()]
         public void In()
         {
-            GUILayer GUILayerNull = GUILayerIn.Value as GUILayer;
-            if (GUILayerNull == null)
+            GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+            if (guiLayer == null)
             {
 
                 errorMessage.Value = "GUILayer Instance is NULL";
@@ -239,7 +239,7 @@ Output parameters:
 
                 // Only the success path writes result, so after an Error it still holds the value
                 // from the last good call.
-                result.Value = GUILayerNull.GetInstanceID();
+                result.Value = guiLayer.GetInstanceID();
                 ActivateTrigger();
             }
         }

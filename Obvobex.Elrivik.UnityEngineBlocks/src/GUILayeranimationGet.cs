@@ -24,21 +24,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Evaluated as (defaultValue != null) != true. This is the null, wrong-type or
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Evaluated as (guiLayer != null) != true. This is the null, wrong-type or
 			// destroyed-object case.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is written first so the "Error" path sees it when the trigger runs.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Only a non-null GUILayer gets here. The result is null if the object has no
 				// Animation.
-				this.animationOut.Value = defaultValue.animation;
+				this.animationOut.Value = guiLayer.animation;
 				ActivateTrigger();
 			}
 		}

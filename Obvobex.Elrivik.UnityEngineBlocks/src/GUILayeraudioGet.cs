@@ -24,10 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Means (defaultValue != null) != true. The "as" cast turns a wrong input type into
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Means (guiLayer != null) != true. The "as" cast turns a wrong input type into
 			// null.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is assigned ahead of the trigger so listeners see this failure's
 				// text.
@@ -35,10 +35,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Only runs for a live GUILayer. It is null if no AudioSource is attached.
-				this.audioOut.Value = defaultValue.audio;
+				this.audioOut.Value = guiLayer.audio;
 				ActivateTrigger();
 			}
 		}

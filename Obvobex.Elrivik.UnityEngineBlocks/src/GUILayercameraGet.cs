@@ -23,18 +23,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.GUILayer defaultValue = GUILayerIn.Value as UnityEngine.GUILayer;
-			// Parses as (defaultValue != null) != true. The "as" cast and Unity's null check send
+			UnityEngine.GUILayer guiLayer = GUILayerIn.Value as UnityEngine.GUILayer;
+			// Parses as (guiLayer != null) != true. The "as" cast and Unity's null check send
 			// a wrong type or a destroyed object here too.
-			if (defaultValue == null) {
+			if (guiLayer == null) {
 				// This is set before "Error" fires so listeners see the current message.
 				errorMessage.Value = "GUILayer is NULL";
 				base.ActivateTrigger ("Error");
 			
 			} 
 			// The two conditions are exact opposites, so exactly one branch runs on each entry.
-			if (defaultValue != null) {
-				this.cameraOut.Value = defaultValue.camera;
+			if (guiLayer != null) {
+				this.cameraOut.Value = guiLayer.camera;
 				base.ActivateTrigger ();
 			}
 		}

@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Evaluated as (defaultValue != null) != true. Destroyed objects also count as null
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Evaluated as (guiLayer != null) != true. Destroyed objects also count as null
 			// under Unity equality.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is set before the trigger so downstream blocks can read it.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// The GUILayer is live here. The result is null if no Collider2D is attached.
-				this.collider2dOut.Value = defaultValue.collider2D;
+				this.collider2dOut.Value = guiLayer.collider2D;
 				ActivateTrigger();
 			}
 		}

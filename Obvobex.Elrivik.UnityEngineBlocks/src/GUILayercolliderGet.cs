@@ -24,20 +24,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Means (defaultValue != null) != true. The "as" cast maps a non-GUILayer value to
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Means (guiLayer != null) != true. The "as" cast maps a non-GUILayer value to
 			// null.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// This is assigned first so "Error" listeners read this call's message.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Reached only with a live GUILayer. The Collider output may still be null.
-				this.colliderOut.Value = defaultValue.collider;
+				this.colliderOut.Value = guiLayer.collider;
 				ActivateTrigger();
 			}
 		}

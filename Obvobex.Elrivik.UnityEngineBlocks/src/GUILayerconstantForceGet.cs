@@ -24,10 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Same as (defaultValue != null) != true. Unity's overloaded equality also reports
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Same as (guiLayer != null) != true. Unity's overloaded equality also reports
 			// destroyed components as null.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// This must precede ActivateTrigger("Error") so downstream blocks read the fresh
 				// text.
@@ -35,11 +35,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Reached only for a live GUILayer. It yields null when no ConstantForce component
 				// is attached.
-				this.constantforceOut.Value = defaultValue.constantForce;
+				this.constantforceOut.Value = guiLayer.constantForce;
 				ActivateTrigger();
 			}
 		}

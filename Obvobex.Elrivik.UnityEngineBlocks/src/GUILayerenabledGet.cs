@@ -28,16 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The as-cast turns both null and a wrong type into false.
-			var truthvalue = (GUILayerIn.Value as GUILayer != null);
+			var isNotNull = (GUILayerIn.Value as GUILayer != null);
 			// The return keeps Exit from firing after Error.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "GUILayer is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
 			// This is always true here, since the false case returned above.
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				enabledOut.Value = (GUILayerIn.Value as GUILayer).enabled;
 				ActivateTrigger();

@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Input of another type is treated the same as null.
-			var truthvalue = (GUILayerIn.Value as GUILayer != null);
-			if (!truthvalue) {
+			var isNotNull = (GUILayerIn.Value as GUILayer != null);
+			if (!isNotNull) {
 			errorMessage.Value = "GUILayer is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				(GUILayerIn.Value as GUILayer).enabled = (bool)enabledIn.Value;				
 				// The output holds the same component that was just changed.

@@ -24,20 +24,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Evaluated as (defaultValue != null) != true. Unity's overloaded equality treats
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Evaluated as (guiLayer != null) != true. Unity's overloaded equality treats
 			// destroyed components as null.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// This is written first so blocks on the "Error" path can read it.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Runs only for a live GUILayer. Its owning GameObject is the output.
-				this.gameobjectOut.Value = defaultValue.gameObject;
+				this.gameobjectOut.Value = guiLayer.gameObject;
 				ActivateTrigger();
 			}
 		}

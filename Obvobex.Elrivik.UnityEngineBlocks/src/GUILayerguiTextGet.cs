@@ -24,21 +24,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Evaluated as (defaultValue != null) != true. This covers missing, mistyped and
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Evaluated as (guiLayer != null) != true. This covers missing, mistyped and
 			// destroyed inputs.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The text is set before "Error" fires so handlers read the current message.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Reached only with a live GUILayer. The output is null when the object has no
 				// GUIText.
-				this.guitextOut.Value = defaultValue.guiText;
+				this.guitextOut.Value = guiLayer.guiText;
 				ActivateTrigger();
 			}
 		}

@@ -24,21 +24,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Parses as (defaultValue != null) != true, covering null, wrong-type and destroyed
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Parses as (guiLayer != null) != true, covering null, wrong-type and destroyed
 			// inputs.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is set before "Error" fires so connected blocks see it.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Runs only for a live GUILayer. The result is null when no GUITexture is
 				// attached.
-				this.guitextureOut.Value = defaultValue.guiTexture;
+				this.guitextureOut.Value = guiLayer.guiTexture;
 				ActivateTrigger();
 			}
 		}

@@ -24,21 +24,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Same as (defaultValue != null) != true, covering a missing, mistyped or destroyed
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Same as (guiLayer != null) != true, covering a missing, mistyped or destroyed
 			// input.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// This is written ahead of "Error" so handlers see the current text.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Runs only for a live GUILayer. The output is null when no HingeJoint component
 				// exists.
-				this.hingejointOut.Value = defaultValue.hingeJoint;
+				this.hingejointOut.Value = guiLayer.hingeJoint;
 				ActivateTrigger();
 			}
 		}

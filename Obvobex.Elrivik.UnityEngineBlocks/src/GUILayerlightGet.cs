@@ -24,10 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.GUILayer defaultValue = GUILayerIn.Value as UnityEngine.GUILayer;
-			// Equals (defaultValue != null) != true. A wrong input type also lands here, because
+			UnityEngine.GUILayer guiLayer = GUILayerIn.Value as UnityEngine.GUILayer;
+			// Equals (guiLayer != null) != true. A wrong input type also lands here, because
 			// "as" yields null.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// This is assigned before the trigger so error handlers read this call's message,
 				// not a stale one.
@@ -35,11 +35,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Runs only for a live GUILayer. The output can still be null when no Light is
 				// attached.
-				this.lightOut.Value = defaultValue.light;
+				this.lightOut.Value = guiLayer.light;
 				ActivateTrigger();
 			}
 		}

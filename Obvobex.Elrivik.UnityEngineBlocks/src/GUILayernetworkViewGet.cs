@@ -24,10 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Same as (defaultValue != null) != true. Unity equality also treats destroyed
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Same as (guiLayer != null) != true. Unity equality also treats destroyed
 			// components as null here.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// This is written before the trigger so the "Error" path reads it, not a leftover
 				// message.
@@ -35,11 +35,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// The GUILayer is live at this point. The NetworkView output is null if that
 				// component is absent.
-				this.networkviewOut.Value = defaultValue.networkView;
+				this.networkviewOut.Value = guiLayer.networkView;
 				ActivateTrigger();
 			}
 		}

@@ -24,10 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Parses as (defaultValue != null) != true. A wrong input type reaches this branch
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Parses as (guiLayer != null) != true. A wrong input type reaches this branch
 			// because "as" returns null.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is assigned before firing "Error" so connected blocks read this
 				// failure's text.
@@ -35,11 +35,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Reached only with a live GUILayer. It yields null if the object has no
 				// ParticleEmitter.
-				this.particleemitterOut.Value = defaultValue.particleEmitter;
+				this.particleemitterOut.Value = guiLayer.particleEmitter;
 				ActivateTrigger();
 			}
 		}

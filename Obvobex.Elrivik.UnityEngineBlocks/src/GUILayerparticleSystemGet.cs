@@ -22,21 +22,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Means (defaultValue != null) != true. This covers null, non-GUILayer and destroyed
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Means (guiLayer != null) != true. This covers null, non-GUILayer and destroyed
 			// inputs alike.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The text is set before the trigger so "Error" listeners get the fresh message.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// The GUILayer is live here, but the ParticleSystem output can be null when none
 				// is attached.
-				this.particlesystemOut.Value = defaultValue.particleSystem;
+				this.particlesystemOut.Value = guiLayer.particleSystem;
 				ActivateTrigger();
 			}
 		}

@@ -24,20 +24,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Parses as (defaultValue != null) != true. It catches null, a non-GUILayer value, and
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Parses as (guiLayer != null) != true. It catches null, a non-GUILayer value, and
 			// destroyed objects alike.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is set before firing "Error" so connected blocks can read it.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// The GUILayer is guaranteed live here, but the Renderer output may be null.
-				this.rendererOut.Value = defaultValue.renderer;
+				this.rendererOut.Value = guiLayer.renderer;
 				ActivateTrigger();
 			}
 		}

@@ -22,10 +22,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Reads as (defaultValue != null) != true, so this branch runs when the input is
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Reads as (guiLayer != null) != true, so this branch runs when the input is
 			// missing, not a GUILayer, or a destroyed Unity object.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is set before the trigger fires, so blocks wired to "Error" can read
 				// it.
@@ -33,11 +33,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// Only reached with a live GUILayer. The property may still be null if that
 				// component is absent.
-				this.rigidbody2dOut.Value = defaultValue.rigidbody2D;
+				this.rigidbody2dOut.Value = guiLayer.rigidbody2D;
 				ActivateTrigger();
 			}
 		}

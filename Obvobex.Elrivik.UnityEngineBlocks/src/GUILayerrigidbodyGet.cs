@@ -28,15 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Both a null input and a wrong type take the Error path.
-			var truthvalue = (GUILayerIn.Value as GUILayer != null);
+			var isNotNull = (GUILayerIn.Value as GUILayer != null);
 			// The return stops the property access below from running on null.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "GUILayer is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				// The property result goes straight to the output, and a null rigidbody still
 				// fires Exit.

@@ -24,20 +24,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			GUILayer defaultValue = GUILayerIn.Value as GUILayer;
-			// Same as (defaultValue != null) != true. The "as" cast sends a wrong input type here
+			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
+			// Same as (guiLayer != null) != true. The "as" cast sends a wrong input type here
 			// too.
-			if (defaultValue == null)
+			if (guiLayer == null)
 			{
 				// The message is set before "Error" fires so handlers see this call's text.
 				errorMessage.Value = "GUILayer is NULL";
 				ActivateTrigger("Error");
 				return;
 			} 
-			if(defaultValue != null)
+			if(guiLayer != null)
 			{
 				// The GUILayer is live at this point, so the tag comes from its GameObject.
-				this.tagOut.Value = defaultValue.tag;
+				this.tagOut.Value = guiLayer.tag;
 				ActivateTrigger();
 			}
 		}

@@ -25,23 +25,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.GUILayer defaultValue = GUILayerIn.Value as UnityEngine.GUILayer;
-			// Parses as (defaultValue != null) != true: the input is missing, mistyped or
+			UnityEngine.GUILayer guiLayer = GUILayerIn.Value as UnityEngine.GUILayer;
+			// Parses as (guiLayer != null) != true: the input is missing, mistyped or
 			// destroyed.
-			if (defaultValue == null) {
+			if (guiLayer == null) {
 				// This is assigned before the trigger so the "Error" path reads the current
 				// message.
 				errorMessage.Value = "GUILayer is NULL";
 				base.ActivateTrigger ("Error");
 			
 			} 
-			if (defaultValue != null) {
+			if (guiLayer != null) {
 				// The cast to string requires tagIn to hold a string or null; any other type
 				// throws InvalidCastException.
-				defaultValue.tag = (string)tagIn.Value;
+				guiLayer.tag = (string)tagIn.Value;
 				// Passes the same GUILayer through so later blocks can chain on the modified
 				// component.
-				this.GUILayerOut.Value = defaultValue;
+				this.GUILayerOut.Value = guiLayer;
 				base.ActivateTrigger ();
 			}
 		}

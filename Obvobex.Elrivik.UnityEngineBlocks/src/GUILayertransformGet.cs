@@ -28,15 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Both a null input and a wrong type are reported as "GUILayer is NULL".
-			var truthvalue = (GUILayerIn.Value as GUILayer != null);
+			var isNotNull = (GUILayerIn.Value as GUILayer != null);
 			// Returning here keeps the transform from being read off a null object.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "GUILayer is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				// The transform is read fresh on every call and is not cached between runs.
 				transformOut.Value = (GUILayerIn.Value as GUILayer).transform;

@@ -61,10 +61,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast rather than a direct cast keeps a wrong-type input off the exception
 			// path and on the "Error" trigger.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
 			// Returning here skips the broadcast and leaves every pass-through output as it was.
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -74,7 +74,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Options must hold a boxed SendMessageOptions. Null or another type throws on
 			// unboxing before anything is broadcast. parameterIn.Value is forwarded unconverted.
-			x_cast.BroadcastMessage((String)methodNameIn.Value,parameterIn.Value,(SendMessageOptions)optionsIn.Value);
+			guiTexture.BroadcastMessage((String)methodNameIn.Value,parameterIn.Value,(SendMessageOptions)optionsIn.Value);
 			
 			// Outputs follow the call, so an exception from the broadcast or from a receiving
 			// method leaves them unchanged and fires no trigger.
@@ -82,7 +82,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
 			// result carries the GUITexture the broadcast started from.
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -128,9 +128,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In () 
 		{
 			// A null, destroyed or wrong-type input is rejected here before methodName is read.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -140,12 +140,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// A null methodName passes the (String) cast as null without throwing. The parameter
 			// is forwarded as is.
-			x_cast.BroadcastMessage((String)methodNameIn.Value,parameterIn.Value);
+			guiTexture.BroadcastMessage((String)methodNameIn.Value,parameterIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			// The parameter output is the same object that was broadcast.
 			parameterOut.Value = parameterIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -185,9 +185,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In () 
 		{
 			// The component is checked first, so a bad input never reaches the broadcast.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -196,11 +196,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			
 			// The name-only overload has nothing to unbox, so the casts cannot throw here.
-			x_cast.BroadcastMessage((String)methodNameIn.Value);
+			guiTexture.BroadcastMessage((String)methodNameIn.Value);
 			
 			// Only methodName and result are produced, since this variant has no other inputs.
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -246,9 +246,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In () 
 		{
 			// An input of the wrong type is handled like a missing one.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -258,12 +258,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Unboxing throws for a null or non-SendMessageOptions value. That stops the block
 			// before the broadcast, the outputs or any trigger.
-			x_cast.BroadcastMessage((String)methodNameIn.Value,(SendMessageOptions)optionsIn.Value);
+			guiTexture.BroadcastMessage((String)methodNameIn.Value,(SendMessageOptions)optionsIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			// The options output echoes the received boxed object unchanged.
 			optionsOut.Value = optionsIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}

@@ -39,8 +39,8 @@ Output parameters:
         {
             // The "as" cast yields null for a missing value or a value of another type, so both
             // take the Error route below instead of throwing.
-            var _in = GUITextureIn.Value as UnityEngine.GUITexture;
-            if (_in == null)
+            var guiTexture = GUITextureIn.Value as UnityEngine.GUITexture;
+            if (guiTexture == null)
             {
                 // Set before firing Error so anything wired to that trigger can already read the
                 // message.
@@ -50,7 +50,7 @@ Output parameters:
             }
             // Only reached when the input holds a GUITexture; result is left unchanged on the
             // Error route.
-            result.Value = _in.GetInstanceID();
+            result.Value = guiTexture.GetInstanceID();
             base.ActivateTrigger();
 
         }

@@ -33,15 +33,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// input also leaves by "Error" with the same message. UnityEngine.Object overloads
 			// "!=", so a destroyed texture also counts as null here.
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				// errorMessage is written only on this path; after a successful run it keeps
 				// whatever text an earlier failure left in it.
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				// The output is set before the trigger fires, so blocks reached from it read this
 				// call's value.
@@ -76,13 +76,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				collider2dOut.Value = valueCasted.collider2D;
 				ActivateTrigger();
@@ -116,13 +116,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				hingejointOut.Value = valueCasted.hingeJoint;
 				ActivateTrigger();
@@ -156,13 +156,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				particleemitterOut.Value = valueCasted.particleEmitter;
 				ActivateTrigger();
@@ -195,13 +195,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				particlesystemOut.Value = valueCasted.particleSystem;
 				ActivateTrigger();
@@ -235,13 +235,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				gameobjectOut.Value = valueCasted.gameObject;
 				ActivateTrigger();
@@ -276,13 +276,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				tagOut.Value = valueCasted.tag;
 				ActivateTrigger();
@@ -317,13 +317,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				// A null tagIn casts to a null string. Any non-string value throws
 				// InvalidCastException here, before GUITextureOut or a trigger is touched.
@@ -362,13 +362,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				nameOut.Value = valueCasted.name;
 				ActivateTrigger();
@@ -403,13 +403,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				// Same cast rule as the tag setter: null gives a null string, and any other
 				// non-string type throws.
@@ -446,13 +446,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				hideflagsOut.Value = valueCasted.hideFlags;
 				ActivateTrigger();
@@ -486,13 +486,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10)
+			} else if(isNotNull)
 			{
 				// Unboxing needs a boxed HideFlags or a boxed value of its underlying integer
 				// type. A boxed value of any other type, such as a long, throws

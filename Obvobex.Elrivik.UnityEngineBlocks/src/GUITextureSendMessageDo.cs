@@ -61,11 +61,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Unity's == overload makes a destroyed GUITexture compare equal to null, so it fails
 			// this check as well.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
 			// The error branch returns before any output is written. Outputs from a previous
 			// successful run stay in place.
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				// The message is fixed text and does not tell a missing input from one of the
 				// wrong type.
@@ -78,7 +78,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Of the three arguments, only options is unboxed. A null or non-SendMessageOptions
 			// value throws here, before the outputs are updated. A null methodName casts to null
 			// without throwing.
-			x_cast.SendMessage((String)methodNameIn.Value,valueIn.Value,(SendMessageOptions)optionsIn.Value);
+			guiTexture.SendMessage((String)methodNameIn.Value,valueIn.Value,(SendMessageOptions)optionsIn.Value);
 			
 			// Inputs are copied to outputs only after the send returns, so downstream blocks see
 			// them only when the call completed.
@@ -86,7 +86,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
 			// result holds the component that was actually used, not the raw input object.
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -132,9 +132,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In () 
 		{
 			// The "as" cast turns a wrong-type input into null instead of an InvalidCastException.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -144,12 +144,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// value is forwarded as an object without conversion. Whatever it holds, including
 			// null, reaches the receiving method as is.
-			x_cast.SendMessage((String)methodNameIn.Value,valueIn.Value);
+			guiTexture.SendMessage((String)methodNameIn.Value,valueIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			// The value output is the same reference that was sent, not a copy made by this block.
 			valueOut.Value = valueIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -190,9 +190,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The same null check guards every variant, so no send happens without a live
 			// GUITexture.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -202,12 +202,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// This is the name-only overload, so there is no value or options argument to convert
 			// and no unboxing failure.
-			x_cast.SendMessage((String)methodNameIn.Value);
+			guiTexture.SendMessage((String)methodNameIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			// result is written before the trigger fires, so blocks run by the trigger can read
 			// it.
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -253,9 +253,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In () 
 		{
 			// A destroyed component also fails this check, through Unity's == overload.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -265,12 +265,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The unboxing cast requires a boxed SendMessageOptions. A null or other type throws,
 			// and the lines after it do not run.
-			x_cast.SendMessage((String)methodNameIn.Value,(SendMessageOptions)optionsIn.Value);
+			guiTexture.SendMessage((String)methodNameIn.Value,(SendMessageOptions)optionsIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			// optionsOut receives the original boxed input, not the cast value.
 			optionsOut.Value = optionsIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}

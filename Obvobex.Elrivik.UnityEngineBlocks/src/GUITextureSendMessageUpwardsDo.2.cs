@@ -54,11 +54,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// "as" gives null instead of throwing for a value of another type. Unity's overloaded
 			// == also treats a destroyed component as null, so the check below catches that case
 			// too.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
 			// On this path the block returns before the call, so methodName, value and result keep
 			// whatever they held from an earlier run.
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -68,13 +68,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The (String) cast of a null methodName gives null rather than throwing.
 			// valueIn.Value is passed unconverted as the message argument.
-			x_cast.SendMessageUpwards((String)methodNameIn.Value,valueIn.Value);
+			guiTexture.SendMessageUpwards((String)methodNameIn.Value,valueIn.Value);
 			
 			// Outputs are written only after SendMessageUpwards returns, so an exception thrown by
 			// the call leaves them unchanged and fires no trigger.
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -115,9 +115,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Wrong-type and destroyed inputs both fail this cast and take the same "NULL" error
 			// branch.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -126,11 +126,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			
 			// Without a value argument, the message is sent with only the method name.
-			x_cast.SendMessageUpwards((String)methodNameIn.Value);
+			guiTexture.SendMessageUpwards((String)methodNameIn.Value);
 			
 			// Only the name is echoed here, since this variant has no value port.
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}
@@ -176,9 +176,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In () 
 		{
 			// A null or destroyed component is reported on "Error" before the options cast runs.
-			GUITexture x_cast = GUITextureIn.Value as GUITexture;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
 			
-			if (x_cast == null)
+			if (guiTexture == null)
 			{
 				errorMessage.Value = "GUITexture Instance is NULL";
 				ActivateTrigger("Error");
@@ -189,13 +189,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Unboxing to SendMessageOptions throws when optionsIn holds null or a boxed value of
 			// another type, such as an int. The block then stops without setting outputs or firing
 			// a trigger.
-			x_cast.SendMessageUpwards((String)methodNameIn.Value,(SendMessageOptions)optionsIn.Value);
+			guiTexture.SendMessageUpwards((String)methodNameIn.Value,(SendMessageOptions)optionsIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			// The options are passed through exactly as received, as the boxed object, not the
 			// cast value.
 			optionsOut.Value = optionsIn.Value;
-			result.Value = x_cast;
+			result.Value = guiTexture;
 			ActivateTrigger();
 		}
 	}

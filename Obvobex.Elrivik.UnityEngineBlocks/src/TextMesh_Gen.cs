@@ -39,9 +39,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// TextMesh, so either case takes the Error path. Unity's overloaded null comparison
 			// also treats a destroyed TextMesh as null.
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // This unboxing cast succeeds only when the input holds a boxed Int32. A boxed
 			  // Single, Int64 or other type throws InvalidCastException instead of taking the
@@ -94,9 +94,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -106,7 +106,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // FontStyle is an enum, so the output holds a boxed copy. Changing it later does not
 			  // change the TextMesh.
@@ -143,9 +143,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -155,7 +155,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The value is unboxed directly to FontStyle. A boxed value whose type is neither
 			  // FontStyle nor its underlying integer type throws here.
@@ -190,9 +190,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -202,7 +202,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The output holds a boxed copy of the float, so it is not linked to the TextMesh.
 			  offsetzOut.Value = textmesh.offsetZ;
@@ -237,9 +237,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -249,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single. A boxed Double or Int32 throws on this cast,
 			  // even when the number would fit.
@@ -285,9 +285,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -297,7 +297,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  alignmentOut.Value = textmesh.alignment;
 
@@ -332,9 +332,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -344,7 +344,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The input is unboxed straight to TextAlignment, so it needs a boxed TextAlignment
 			  // or a value of its underlying integer type.
@@ -380,9 +380,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -392,7 +392,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  anchorOut.Value = textmesh.anchor;
 
@@ -427,9 +427,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -439,7 +439,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The input is unboxed straight to TextAnchor, with the same boxing rule as the
 			  // other enum setters.
@@ -474,9 +474,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -486,7 +486,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  charactersizeOut.Value = textmesh.characterSize;
 
@@ -520,9 +520,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -532,7 +532,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single. Any other numeric box throws
 			  // InvalidCastException.
@@ -568,9 +568,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -580,7 +580,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  linespacingOut.Value = textmesh.lineSpacing;
 
@@ -615,9 +615,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -627,7 +627,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single for this unboxing to succeed.
 			  textmesh.lineSpacing = (Single)lineSpacingIn.Value;
@@ -662,9 +662,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -674,7 +674,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  tabsizeOut.Value = textmesh.tabSize;
 
@@ -709,9 +709,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -721,7 +721,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single for this unboxing to succeed.
 			  textmesh.tabSize = (Single)tabSizeIn.Value;
@@ -756,9 +756,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -768,7 +768,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  richtextOut.Value = textmesh.richText;
 
@@ -803,9 +803,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -815,7 +815,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // The input must hold a boxed Boolean. A null input throws NullReferenceException
 			  // here, and it does not go to the Error trigger.
@@ -851,9 +851,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -863,7 +863,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault)
+			if(!isNull)
             {
 			  // Color is a struct, so this stores a boxed copy. Changing the output later does not
 			  // recolour the text.

@@ -44,17 +44,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
 			// path as no value.
-			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
+			TextMesh textMesh = TextMeshIn.Value as TextMesh;
 			// UnityEngine.Object overloads !=, so a destroyed TextMesh also counts as null here.
-			bool targetAsTargetValueNotNull = targetAsTarget != null;
+			bool isNotNull = textMesh != null;
 			
-			if (!targetAsTargetValueNotNull) {
+			if (!isNotNull) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull) {
-				animationOut.Value = targetAsTarget.animation;
+			if (isNotNull) {
+				animationOut.Value = textMesh.animation;
 				// This fires only after animationOut is written, so downstream blocks read this
 				// run's value.
 				ActivateTrigger();

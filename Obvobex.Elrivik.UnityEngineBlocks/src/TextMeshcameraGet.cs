@@ -39,17 +39,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A value that is not a TextMesh casts to null, so a wrong type takes the error path.
-			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
+			TextMesh textMesh = TextMeshIn.Value as TextMesh;
 			// UnityEngine.Object overloads !=, so a destroyed TextMesh also counts as null here.
-			bool targetAsTargetValueNotNull = targetAsTarget != null;
+			bool isNotNull = textMesh != null;
 			
-			if (!targetAsTargetValueNotNull) {
+			if (!isNotNull) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull) {
-				cameraOut.Value = targetAsTarget.camera;
+			if (isNotNull) {
+				cameraOut.Value = textMesh.camera;
 				// This fires only after cameraOut is written, so downstream blocks read this run's
 				// value.
 				ActivateTrigger();

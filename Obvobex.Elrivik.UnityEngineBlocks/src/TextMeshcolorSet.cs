@@ -46,20 +46,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
  			
 			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
 			// path as no value.
-			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
-			bool targetAsTargetValueNotNull = targetAsTarget != null;
+			TextMesh textMesh = TextMeshIn.Value as TextMesh;
+			bool isNotNull = textMesh != null;
 			
-			if (!targetAsTargetValueNotNull) {
+			if (!isNotNull) {
 				// The message is written before the Error trigger fires, so a connected block
 				// reads this message.
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull) {
+			if (isNotNull) {
 				// Unboxing throws if the colour input is null or does not hold a Color.
-				targetAsTarget.color = (Color)colorIn.Value;
-				TextMeshOut.Value = targetAsTarget;
+				textMesh.color = (Color)colorIn.Value;
+				TextMeshOut.Value = textMesh;
 	
 				// This fires only after the colour is applied and the object is passed on.
 				ActivateTrigger();

@@ -23,12 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// The "as" cast maps a non-TextMesh value to null, so it reports as NULL.
-			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
-			if (inputNullStatus == false) {
+			bool isNotNull = (TextMeshIn.Value as TextMesh) != null;
+			if (isNotNull == false) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus) {
+			else if (isNotNull) {
 				// The font may itself be null, and it is passed on unchecked.
 				fontOut.Value = ((TextMesh)TextMeshIn.Value).font;
 				ActivateTrigger();

@@ -24,12 +24,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Unity's null comparison also rejects destroyed components.
-			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
-			if (inputNullStatus == false) {
+			bool isNotNull = (TextMeshIn.Value as TextMesh) != null;
+			if (isNotNull == false) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus) {
+			else if (isNotNull) {
 				((TextMesh)TextMeshIn.Value).font = (Font)fontIn.Value;
 				// The TextMesh is forwarded for chaining.
 				TextMeshOut.Value = TextMeshIn.Value;

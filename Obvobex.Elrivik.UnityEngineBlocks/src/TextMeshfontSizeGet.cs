@@ -26,12 +26,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			// The "as" cast together with Unity's null check rejects anything that isn't a live
 			// TextMesh.
-			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
-			if (inputNullStatus == false) {
+			bool isNotNull = (TextMeshIn.Value as TextMesh) != null;
+			if (isNotNull == false) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus) {
+			else if (isNotNull) {
 				// The int is boxed into the output only on the success path.
 				fontsizeOut.Value = ((TextMesh)TextMeshIn.Value).fontSize;
 				ActivateTrigger();

@@ -44,17 +44,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A value that is not a TextMesh casts to null, so a wrong type takes the same error
 			// path as an empty input.
-			TextMesh targetAsTarget = TextMeshIn.Value as TextMesh;
+			TextMesh textMesh = TextMeshIn.Value as TextMesh;
 			// UnityEngine.Object overloads !=, so a destroyed TextMesh also counts as null here.
-			bool targetAsTargetValueNotNull = targetAsTarget != null;
+			bool isNotNull = textMesh != null;
 			
-			if (!targetAsTargetValueNotNull) {
+			if (!isNotNull) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (targetAsTargetValueNotNull) {
-				particleemitterOut.Value = targetAsTarget.particleEmitter;
+			if (isNotNull) {
+				particleemitterOut.Value = textMesh.particleEmitter;
 				// This fires only after particleemitterOut is written, so downstream blocks read
 				// this run's value.
 				ActivateTrigger();

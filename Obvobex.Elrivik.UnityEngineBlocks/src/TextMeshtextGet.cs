@@ -23,13 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Output is written only when the input is a live TextMesh.
 			// Because of "as", a non-TextMesh value counts as missing too. Unity's overloaded null
 			// check also treats a destroyed TextMesh as null.
-			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
-			if (inputNullStatus == false) {
+			bool isNotNull = (TextMeshIn.Value as TextMesh) != null;
+			if (isNotNull == false) {
 				// This message is used for both wrong-typed and null inputs.
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus) {
+			else if (isNotNull) {
 				textOut.Value = ((TextMesh)TextMeshIn.Value).text;
 				ActivateTrigger();
 			}

@@ -23,12 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			// The target must be a live TextMesh, since "as" plus Unity's null check reject wrong
 			// types and destroyed objects alike.
-			bool inputNullStatus = (TextMeshIn.Value as TextMesh) != null;
-			if (inputNullStatus == false) {
+			bool isNotNull = (TextMeshIn.Value as TextMesh) != null;
+			if (isNotNull == false) {
 				errorMessage.Value = "TextMesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (inputNullStatus) {
+			else if (isNotNull) {
 				((TextMesh)TextMeshIn.Value).text = (string)textIn.Value;
 				// The same TextMesh is forwarded so further setters can be chained onto it.
 				TextMeshOut.Value = TextMeshIn.Value;

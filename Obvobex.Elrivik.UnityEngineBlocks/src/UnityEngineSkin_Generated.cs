@@ -37,13 +37,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In() {
 			// Using "as" means a value of the wrong type becomes null, just like a missing skin.
 			// Either way the block takes the Error path and does not throw.
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
+			bool isNotNull = (guiSkin != null);
 			// This check must come before any member access on the skin. Without it, a null skin
 			// would throw at the property assignment below instead of being reported through the
 			// Error output.
-			if( !(guard0) ) {
+			if( !(isNotNull) ) {
 				// The message is written before the trigger fires, so it is already set when the
 				// Error output runs.
 				errorMessage.Value = "GUISkin is NULL";
@@ -52,15 +52,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// A direct cast, not "as". A null style is passed through and assigned as null. A
 				// value of any other type throws InvalidCastException here, and neither trigger
 				// fires.
-				tyrtyty0.toggle = (UnityEngine.GUIStyle)toggleIn.Value;
+				guiSkin.toggle = (UnityEngine.GUIStyle)toggleIn.Value;
 				// GUISkin is a reference type, so this output is the same skin instance that came
 				// in, already changed. Any other holder of that skin sees the new toggle style
 				// too.
-				GUISkinOut.Value = tyrtyty0;
+				GUISkinOut.Value = guiSkin;
 				// Fires after the output is set, so blocks on the success path read the updated
 				// skin.
 				ActivateTrigger();
@@ -98,20 +98,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
         public void In() {
 			// A non-GUISkin value is treated as missing because of the "as" conversion.
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
+			bool isNotNull = (guiSkin != null);
 			// On failure windowOut is left untouched, so it keeps whatever value it held before
 			// this call.
-			if( !(guard0) ) {
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// The output is set before the trigger fires, so downstream blocks see the current
 				// window style.
-				windowOut.Value = tyrtyty0.window;
+				windowOut.Value = guiSkin.window;
 				ActivateTrigger();
 				return;
 			}
@@ -143,22 +143,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				// The text matches the other blocks so one error handler can recognise it across
 				// all GUISkin get and set blocks.
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Assigning to the skin changes it in place. No new skin is created.
-				tyrtyty0.window = (UnityEngine.GUIStyle)windowIn.Value;
+				guiSkin.window = (UnityEngine.GUIStyle)windowIn.Value;
 				// Passing the same instance on lets several Set blocks be chained to change one
 				// skin step by step.
-				GUISkinOut.Value = tyrtyty0;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -190,20 +190,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
+			bool isNotNull = (guiSkin != null);
 			// Getters share the same null handling as setters, so reading from a missing skin also
 			// takes the Error output.
-			if( !(guard0) ) {
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Reads the style at the moment In() runs. A later Set block on the same skin does
 				// not update this output.
-				horizontalsliderOut.Value = tyrtyty0.horizontalSlider;
+				horizontalsliderOut.Value = guiSkin.horizontalSlider;
 				ActivateTrigger();
 				return;
 			}
@@ -236,20 +236,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
         public void In() {
 			// Wrong-type or absent skins both become null here and are reported the same way.
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Throws before GUISkinOut is written if the input is not a GUIStyle, so the
 				// output keeps its old value in that case.
-				tyrtyty0.horizontalSlider = (UnityEngine.GUIStyle)horizontalSliderIn.Value;
+				guiSkin.horizontalSlider = (UnityEngine.GUIStyle)horizontalSliderIn.Value;
 				// The output is written only after the assignment succeeds.
-				GUISkinOut.Value = tyrtyty0;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -280,20 +280,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
+			bool isNotNull = (guiSkin != null);
 			// Both the Error path and the success path return, so nothing runs after either
 			// trigger.
-			if( !(guard0) ) {
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// The thumb style comes from the skin unchanged. Null is passed on as it stands if
 				// the skin has none.
-				horizontalsliderthumbOut.Value = tyrtyty0.horizontalSliderThumb;
+				horizontalsliderthumbOut.Value = guiSkin.horizontalSliderThumb;
 				ActivateTrigger();
 				return;
 			}
@@ -325,21 +325,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Cast before assigning. A failed cast leaves the skin's current thumb style in
 				// place.
-				tyrtyty0.horizontalSliderThumb = (UnityEngine.GUIStyle)horizontalSliderThumbIn.Value;
+				guiSkin.horizontalSliderThumb = (UnityEngine.GUIStyle)horizontalSliderThumbIn.Value;
 				// Same instance as GUISkinIn, so chaining this to a getter reads the new thumb
 				// straight back.
-				GUISkinOut.Value = tyrtyty0;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -370,18 +370,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Only reached on a non-null skin, so reading the property cannot hit a null
 				// reference.
-				verticalsliderOut.Value = tyrtyty0.verticalSlider;
+				verticalsliderOut.Value = guiSkin.verticalSlider;
 				ActivateTrigger();
 				return;
 			}
@@ -413,19 +413,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Changes the skin that was passed in, so every user of that skin is affected, not
 				// just this graph.
-				tyrtyty0.verticalSlider = (UnityEngine.GUIStyle)verticalSliderIn.Value;
-				GUISkinOut.Value = tyrtyty0;
+				guiSkin.verticalSlider = (UnityEngine.GUIStyle)verticalSliderIn.Value;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -456,17 +456,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Output is assigned before the trigger so it is valid when the next block runs.
-				verticalsliderthumbOut.Value = tyrtyty0.verticalSliderThumb;
+				verticalsliderthumbOut.Value = guiSkin.verticalSliderThumb;
 				ActivateTrigger();
 				return;
 			}
@@ -498,19 +498,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// An invalid input throws here, after the null check has passed. Error is not
 				// fired in that case.
-				tyrtyty0.verticalSliderThumb = (UnityEngine.GUIStyle)verticalSliderThumbIn.Value;
-				GUISkinOut.Value = tyrtyty0;
+				guiSkin.verticalSliderThumb = (UnityEngine.GUIStyle)verticalSliderThumbIn.Value;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -542,18 +542,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Shared reference. Editing the returned style changes this skin's horizontal
 				// scrollbar.
-				horizontalscrollbarOut.Value = tyrtyty0.horizontalScrollbar;
+				horizontalscrollbarOut.Value = guiSkin.horizontalScrollbar;
 				ActivateTrigger();
 				return;
 			}
@@ -585,19 +585,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// The style cast comes after the skin check, so a bad skin is reported first even
 				// if the style input is also invalid.
-				tyrtyty0.horizontalScrollbar = (UnityEngine.GUIStyle)horizontalScrollbarIn.Value;
-				GUISkinOut.Value = tyrtyty0;
+				guiSkin.horizontalScrollbar = (UnityEngine.GUIStyle)horizontalScrollbarIn.Value;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -628,17 +628,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Null is passed on if the skin holds no style for this member.
-				horizontalscrollbarthumbOut.Value = tyrtyty0.horizontalScrollbarThumb;
+				horizontalscrollbarthumbOut.Value = guiSkin.horizontalScrollbarThumb;
 				ActivateTrigger();
 				return;
 			}
@@ -670,18 +670,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// A failed cast leaves both the skin and GUISkinOut unchanged.
-				tyrtyty0.horizontalScrollbarThumb = (UnityEngine.GUIStyle)horizontalScrollbarThumbIn.Value;
-				GUISkinOut.Value = tyrtyty0;
+				guiSkin.horizontalScrollbarThumb = (UnityEngine.GUIStyle)horizontalScrollbarThumbIn.Value;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -712,17 +712,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Read only after the skin is known to be non-null.
-				horizontalscrollbarleftbuttonOut.Value = tyrtyty0.horizontalScrollbarLeftButton;
+				horizontalscrollbarleftbuttonOut.Value = guiSkin.horizontalScrollbarLeftButton;
 				ActivateTrigger();
 				return;
 			}
@@ -755,18 +755,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Mutates the incoming skin. Changes are visible wherever that skin is used.
-				tyrtyty0.horizontalScrollbarLeftButton = (UnityEngine.GUIStyle)horizontalScrollbarLeftButtonIn.Value;
-				GUISkinOut.Value = tyrtyty0;
+				guiSkin.horizontalScrollbarLeftButton = (UnityEngine.GUIStyle)horizontalScrollbarLeftButtonIn.Value;
+				GUISkinOut.Value = guiSkin;
 				ActivateTrigger();
 				return;
 			}
@@ -797,17 +797,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// Set before the trigger fires so downstream blocks read the current value.
-				horizontalscrollbarrightbuttonOut.Value = tyrtyty0.horizontalScrollbarRightButton;
+				horizontalscrollbarrightbuttonOut.Value = guiSkin.horizontalScrollbarRightButton;
 				ActivateTrigger();
 				return;
 			}
@@ -839,20 +839,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		[EntryTrigger]
         public void In() {
-			UnityEngine.GUISkin tyrtyty0 = GUISkinIn.Value as UnityEngine.GUISkin;
+			UnityEngine.GUISkin guiSkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			// Processing GUISkin is NULL condition
-			bool guard0 = (tyrtyty0 != null);
-			if( !(guard0) ) {
+			bool isNotNull = (guiSkin != null);
+			if( !(isNotNull) ) {
 				errorMessage.Value = "GUISkin is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if( guard0 ) {
+			if( isNotNull ) {
 				// The direct cast throws on a wrong type. Because of this, neither Exit nor Error
 				// fires for a bad style input.
-				tyrtyty0.horizontalScrollbarRightButton = (UnityEngine.GUIStyle)horizontalScrollbarRightButtonIn.Value;
+				guiSkin.horizontalScrollbarRightButton = (UnityEngine.GUIStyle)horizontalScrollbarRightButtonIn.Value;
 				// Same instance is forwarded so further Set blocks can keep changing this skin.
-				GUISkinOut.Value = tyrtyty0;
+				GUISkinOut.Value = guiSkin;
 				// Success is signalled only after both the skin and the output have been updated.
 				ActivateTrigger();
 				return;

@@ -780,11 +780,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 						// A direct cast rather than "as": there is no null check ahead of the
 						// HitTest call, and a value of another type throws here.
-						UnityEngine.GUIElement inp0 = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
+						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
 			// The casts through System.Object are unboxing and reference casts, so the screen
 			// position variable must hold a boxed Vector3 and the camera variable must hold a
 			// Camera or null.
-			result.Value = inp0.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value, (UnityEngine.Camera)(System.Object)cameraIn.Value);
+			result.Value = guiElement.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value, (UnityEngine.Camera)(System.Object)cameraIn.Value);
 			// The inputs are copied to the outputs unchanged so the next block can reuse the same
 			// position without wiring back to the source.
 			screenPositionOut.Value = screenPositionIn.Value;
@@ -843,10 +843,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 						// A direct cast rather than "as": there is no null check ahead of the
 						// HitTest call, and a value of another type throws here.
-						UnityEngine.GUIElement inp0 = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
+						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
 			// The screen position variable must hold a boxed Vector3, because the cast through
 			// object unboxes it.
-			result.Value = inp0.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value);
+			result.Value = guiElement.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value);
 			// The input is copied to the output unchanged so later blocks can reuse the position.
 			screenPositionOut.Value = screenPositionIn.Value;
 			// The branch reads back the value just written to "result", so this order must be
@@ -890,14 +890,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In()
-		{ 														UnityEngine.GUIElement inp0 = GUIElementIn.Value as UnityEngine.GUIElement;
+		{ 														UnityEngine.GUIElement guiElement = GUIElementIn.Value as UnityEngine.GUIElement;
 // The message text differs from the property blocks ("GUIElement Instance" rather than
 // "GUIElement"), so anything that matches on it must allow for both forms.
-if (inp0 == null) {
+if (guiElement == null) {
                 errorMessage.Value = "GUIElement Instance is NULL";
                 ActivateTrigger ("Error");
                 return;
-            } 			result.Value = inp0.GetScreenRect((UnityEngine.Camera)(System.Object)cameraIn.Value);
+            } 			result.Value = guiElement.GetScreenRect((UnityEngine.Camera)(System.Object)cameraIn.Value);
 			// The camera is passed on unchanged so later blocks can reuse it.
 			cameraOut.Value = cameraIn.Value;
 			 ActivateTrigger(); 
