@@ -77,7 +77,7 @@ Output parameters:
             // With RequireReceiver, Unity logs an error when no object in the hierarchy has the
             // method. A null options value throws on unboxing.
             val.BroadcastMessage((System.String)(methodNameIn.Value),
-                (System.Object)(parameterIn.Value),
+                parameterIn.Value,
                 (UnityEngine.SendMessageOptions)(optionsIn.Value));
                 
             // Outputs are set only once the broadcast returns, and before Exit fires, so later

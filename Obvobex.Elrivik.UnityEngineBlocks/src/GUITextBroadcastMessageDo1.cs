@@ -68,7 +68,7 @@ Output parameters:
             // A non-string methodName throws InvalidCastException, and no exit fires. The
             // parameter may be null or any type.
             val.BroadcastMessage((System.String)(methodNameIn.Value),
-                (System.Object)(parameterIn.Value));
+                parameterIn.Value);
                 
             // The echoes are written after the broadcast and before Exit.
             methodNameOut.Value = methodNameIn.Value;

@@ -78,7 +78,7 @@ Output parameters:
             // The value goes through unchanged. With RequireReceiver and no matching method, Unity
             // logs an error and execution continues.
             val.SendMessage((System.String)(methodNameIn.Value),
-                (System.Object)(valueIn.Value),
+                valueIn.Value,
                 (UnityEngine.SendMessageOptions)(optionsIn.Value));
                 
             // These pass-through outputs are set only on success, after the call and before the

@@ -68,7 +68,7 @@ Output parameters:
             // A non-string methodName throws InvalidCastException, and in that case no exit fires.
             // The value may be null.
             val.SendMessage((System.String)(methodNameIn.Value),
-                (System.Object)(valueIn.Value));
+                valueIn.Value);
                 
             // The outputs mirror the inputs and are written only after a successful send.
             methodNameOut.Value = methodNameIn.Value;

@@ -83,7 +83,7 @@ Output parameters:
 			// Unboxing optionsIn throws if it holds null, because SendMessageOptions is a value
 			// type. The call runs before the outputs are copied, so if it throws, no output is
 			// updated.
-			GUITextInValue.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			GUITextInValue.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
 

@@ -71,7 +71,7 @@ Output parameters:
 
 			// A null value is passed through as is. The cast to String accepts null without
 			// throwing.
-			GUITextInValue.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+			GUITextInValue.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
 

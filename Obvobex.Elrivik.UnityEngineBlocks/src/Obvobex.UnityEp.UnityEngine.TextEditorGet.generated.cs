@@ -22,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A missing or wrongly typed editor reads as 0, so a reader cannot tell it from a
 				// real cursor at 0.
-				args.variableValue = (int)(0);
+				args.variableValue = 0;
 				return;
 			}
 

@@ -22,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A missing or wrongly typed editor reads as 0, the same as a real selection start
 				// at 0.
-				args.variableValue = (int)(0);
+				args.variableValue = 0;
 				return;
 			}
 

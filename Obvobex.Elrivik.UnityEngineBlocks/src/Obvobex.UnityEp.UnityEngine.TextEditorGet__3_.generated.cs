@@ -25,7 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A missing or wrongly typed editor reads as 0, so 0 cannot show that an editor is
 				// present.
-				args.variableValue = (int)(0);
+				args.variableValue = 0;
 				return;
 			}
 

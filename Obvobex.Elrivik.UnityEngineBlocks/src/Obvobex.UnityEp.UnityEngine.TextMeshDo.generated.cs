@@ -104,7 +104,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Options decides whether a receiver without the method raises an error; a bad cast
 			// throws before any output is written.
-			instance.BroadcastMessage((String)(methodNameIn.Value), (object)(parameterIn.Value), (SendMessageOptions)(optionsIn.Value));
+			instance.BroadcastMessage((String)(methodNameIn.Value), parameterIn.Value, (SendMessageOptions)(optionsIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 			// The parameter object goes out as the same reference that came in.
 			parameterOut.Value = parameterIn.Value;
@@ -152,7 +152,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// With no options argument, Unity's default options apply to the broadcast.
-			instance.BroadcastMessage((String)(methodNameIn.Value), (object)(parameterIn.Value));
+			instance.BroadcastMessage((String)(methodNameIn.Value), parameterIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			result.Value = instance;

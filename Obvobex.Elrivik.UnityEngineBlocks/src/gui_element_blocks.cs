@@ -780,7 +780,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 						// A direct cast rather than "as": there is no null check ahead of the
 						// HitTest call, and a value of another type throws here.
-						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
+						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)GUIElementIn.Value;
 			// The casts through System.Object are unboxing and reference casts, so the screen
 			// position variable must hold a boxed Vector3 and the camera variable must hold a
 			// Camera or null.
@@ -791,7 +791,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			cameraOut.Value = cameraIn.Value;
 			// The branch reads the boolean back from the output variable it just set, so it must
 			// run after the HitTest call above.
-			if ((bool)(System.Object)result.Value ) {
+			if ((bool)result.Value ) {
                 // The positive case fires the trigger named by the no-argument call, and the
                 // negative case names "FALSE" explicitly.
                 ActivateTrigger();
@@ -843,7 +843,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 						// A direct cast rather than "as": there is no null check ahead of the
 						// HitTest call, and a value of another type throws here.
-						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
+						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)GUIElementIn.Value;
 			// The screen position variable must hold a boxed Vector3, because the cast through
 			// object unboxes it.
 			result.Value = guiElement.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value);
@@ -851,7 +851,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			screenPositionOut.Value = screenPositionIn.Value;
 			// The branch reads back the value just written to "result", so this order must be
 			// kept.
-			if ((bool)(System.Object)result.Value ) {
+			if ((bool)result.Value ) {
                 ActivateTrigger();
             }
 			else {
@@ -897,7 +897,7 @@ if (guiElement == null) {
                 errorMessage.Value = "GUIElement Instance is NULL";
                 ActivateTrigger ("Error");
                 return;
-            } 			result.Value = guiElement.GetScreenRect((UnityEngine.Camera)(System.Object)cameraIn.Value);
+            } 			result.Value = guiElement.GetScreenRect((UnityEngine.Camera)cameraIn.Value);
 			// The camera is passed on unchanged so later blocks can reuse it.
 			cameraOut.Value = cameraIn.Value;
 			 ActivateTrigger(); 
