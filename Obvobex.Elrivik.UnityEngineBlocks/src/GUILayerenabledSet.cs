@@ -28,17 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
-
 			// Input of another type is treated the same as null.
-			var truthvalue = (GUILayerIn.Value as GUILayer != null);
-			if (!truthvalue) {
+			var isNotNull = (GUILayerIn.Value as GUILayer != null);
+			if (!isNotNull) {
 			errorMessage.Value = "GUILayer is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
-			if (truthvalue == expectedValue) {
+			if (isNotNull) {
 				
 				(GUILayerIn.Value as GUILayer).enabled = (bool)enabledIn.Value;				
 				// The output holds the same component that was just changed.

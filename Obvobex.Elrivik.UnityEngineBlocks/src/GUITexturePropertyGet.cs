@@ -29,21 +29,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			// The "as" cast turns a value of any other type into null as well, so a wrongly typed
 			// input also leaves by "Error" with the same message. UnityEngine.Object overloads
 			// "!=", so a destroyed texture also counts as null here.
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				// errorMessage is written only on this path; after a successful run it keeps
 				// whatever text an earlier failure left in it.
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				// The output is set before the trigger fires, so blocks reached from it read this
 				// call's value.
@@ -77,16 +75,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				collider2dOut.Value = valueCasted.collider2D;
 				ActivateTrigger();
@@ -119,16 +115,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				hingejointOut.Value = valueCasted.hingeJoint;
 				ActivateTrigger();
@@ -161,16 +155,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				particleemitterOut.Value = valueCasted.particleEmitter;
 				ActivateTrigger();
@@ -202,16 +194,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				particlesystemOut.Value = valueCasted.particleSystem;
 				ActivateTrigger();
@@ -244,16 +234,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				gameobjectOut.Value = valueCasted.gameObject;
 				ActivateTrigger();
@@ -287,16 +275,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				tagOut.Value = valueCasted.tag;
 				ActivateTrigger();
@@ -330,16 +316,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				// A null tagIn casts to a null string. Any non-string value throws
 				// InvalidCastException here, before GUITextureOut or a trigger is touched.
@@ -377,16 +361,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				nameOut.Value = valueCasted.name;
 				ActivateTrigger();
@@ -420,16 +402,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				// Same cast rule as the tag setter: null gives a null string, and any other
 				// non-string type throws.
@@ -465,16 +445,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				hideflagsOut.Value = valueCasted.hideFlags;
 				ActivateTrigger();
@@ -507,16 +485,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute]
 		public void In()
 		{
-			const bool boolGuardValue = true;
-
 			UnityEngine.GUITexture valueCasted = GUITextureIn.Value as UnityEngine.GUITexture;
-			bool temp10 = valueCasted != null;
-			if(!temp10)
+			bool isNotNull = valueCasted != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "GUITexture is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if(temp10 == boolGuardValue)
+			} else if(isNotNull)
 			{
 				// Unboxing needs a boxed HideFlags or a boxed value of its underlying integer
 				// type. A boxed value of any other type, such as a long, throws

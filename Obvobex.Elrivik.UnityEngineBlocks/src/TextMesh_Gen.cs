@@ -35,16 +35,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			// The success flag is never changed in this method, so it stays true.
-			bool success = true;
-            
 			// The "as" cast gives null both when nothing is connected and when the value is not a
 			// TextMesh, so either case takes the Error path. Unity's overloaded null comparison
 			// also treats a destroyed TextMesh as null.
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -55,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // This unboxing cast succeeds only when the input holds a boxed Int32. A boxed
 			  // Single, Int64 or other type throws InvalidCastException instead of taking the
@@ -96,12 +93,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -111,7 +106,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // FontStyle is an enum, so the output holds a boxed copy. Changing it later does not
 			  // change the TextMesh.
@@ -147,12 +142,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -162,7 +155,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The value is unboxed directly to FontStyle. A boxed value whose type is neither
 			  // FontStyle nor its underlying integer type throws here.
@@ -196,12 +189,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -211,7 +202,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The output holds a boxed copy of the float, so it is not linked to the TextMesh.
 			  offsetzOut.Value = textmesh.offsetZ;
@@ -245,12 +236,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -260,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single. A boxed Double or Int32 throws on this cast,
 			  // even when the number would fit.
@@ -295,12 +284,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -310,7 +297,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  alignmentOut.Value = textmesh.alignment;
 
@@ -344,12 +331,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -359,7 +344,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The input is unboxed straight to TextAlignment, so it needs a boxed TextAlignment
 			  // or a value of its underlying integer type.
@@ -394,12 +379,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -409,7 +392,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  anchorOut.Value = textmesh.anchor;
 
@@ -443,12 +426,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -458,7 +439,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The input is unboxed straight to TextAnchor, with the same boxing rule as the
 			  // other enum setters.
@@ -492,12 +473,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -507,7 +486,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  charactersizeOut.Value = textmesh.characterSize;
 
@@ -540,12 +519,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -555,7 +532,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single. Any other numeric box throws
 			  // InvalidCastException.
@@ -590,12 +567,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -605,7 +580,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  linespacingOut.Value = textmesh.lineSpacing;
 
@@ -639,12 +614,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -654,7 +627,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single for this unboxing to succeed.
 			  textmesh.lineSpacing = (Single)lineSpacingIn.Value;
@@ -688,12 +661,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -703,7 +674,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  tabsizeOut.Value = textmesh.tabSize;
 
@@ -737,12 +708,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -752,7 +721,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The input must hold a boxed Single for this unboxing to succeed.
 			  textmesh.tabSize = (Single)tabSizeIn.Value;
@@ -786,12 +755,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -801,7 +768,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  richtextOut.Value = textmesh.richText;
 
@@ -835,12 +802,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -850,7 +815,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // The input must hold a boxed Boolean. A null input throws NullReferenceException
 			  // here, and it does not go to the Error trigger.
@@ -885,12 +850,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool success = true;
-            
 			TextMesh textmesh = TextMeshIn.Value as TextMesh;
-			bool useDefault = textmesh == null;
+			bool isNull = textmesh == null;
 
-			if(useDefault)
+			if(isNull)
 			{
 				// Error
 				errorMessage.Value = "TextMesh is NULL";
@@ -900,7 +863,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Do the stuff
-			if(!useDefault == success)
+			if(!isNull)
             {
 			  // Color is a struct, so this stores a boxed copy. Changing the output later does not
 			  // recolour the text.

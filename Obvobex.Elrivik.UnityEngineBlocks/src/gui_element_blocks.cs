@@ -37,8 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -54,8 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			// "result" is always true here, so this branch runs whenever the null check passed.
-			if (ok == result) {
+			if (ok) {
 				// This trigger call names no trigger, unlike the "Error" call above.
 				networkviewOut.Value = _GUIElement.networkView;
 				ActivateTrigger ();
@@ -94,8 +91,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -107,7 +102,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				guitextureOut.Value = _GUIElement.guiTexture;
 				ActivateTrigger ();
 			}
@@ -145,8 +140,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -158,7 +151,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				colliderOut.Value = _GUIElement.collider;
 				ActivateTrigger ();
 			}
@@ -195,8 +188,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -208,7 +199,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				collider2dOut.Value = _GUIElement.collider2D;
 				ActivateTrigger ();
 			}
@@ -246,8 +237,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -259,7 +248,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				hingejointOut.Value = _GUIElement.hingeJoint;
 				ActivateTrigger ();
 			}
@@ -297,8 +286,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -310,7 +297,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				particleemitterOut.Value = _GUIElement.particleEmitter;
 				ActivateTrigger ();
 			}
@@ -347,8 +334,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -360,7 +345,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				particlesystemOut.Value = _GUIElement.particleSystem;
 				ActivateTrigger ();
 			}
@@ -398,8 +383,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -411,7 +394,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				gameobjectOut.Value = _GUIElement.gameObject;
 				ActivateTrigger ();
 			}
@@ -449,8 +432,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -462,7 +443,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				tagOut.Value = _GUIElement.tag;
 				ActivateTrigger ();
 			}
@@ -505,8 +486,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 			// The "as" cast sends both a null input and an input of the wrong type to the Error
 			// path.
 			UnityEngine.GUIElement _GUIElement = 
@@ -521,7 +500,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result)
+			if (ok)
 			{
 				// A direct cast lets a null value through as a null tag, but a value that is not a
 				// string throws instead of reaching the Error path.
@@ -563,8 +542,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -576,7 +553,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				nameOut.Value = _GUIElement.name;
 				ActivateTrigger ();
 			}
@@ -619,8 +596,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 			// The "as" cast sends both a null input and an input of the wrong type to the Error
 			// path.
 			UnityEngine.GUIElement _GUIElement = 
@@ -635,7 +610,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result)
+			if (ok)
 			{
 				// A direct cast lets a null value through as a null name, but a value that is not
 				// a string throws instead of reaching the Error path.
@@ -677,8 +652,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 					UnityEngine.GUIElement _GUIElement =
 				GUIElementIn.Value as UnityEngine.GUIElement;
 
@@ -690,7 +663,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result) {
+			if (ok) {
 				hideflagsOut.Value = _GUIElement.hideFlags;
 				ActivateTrigger ();
 			}
@@ -733,8 +706,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In()
 		{
 
-			bool result = true;
-
 			// The "as" cast sends both a null input and an input of the wrong type to the Error
 			// path.
 			UnityEngine.GUIElement _GUIElement = 
@@ -749,7 +720,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (ok == result)
+			if (ok)
 			{
 				// The cast through the stored object is an unboxing, so the variable must hold a
 				// boxed HideFlags value for it to succeed.
@@ -809,18 +780,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 						// A direct cast rather than "as": there is no null check ahead of the
 						// HitTest call, and a value of another type throws here.
-						UnityEngine.GUIElement inp0 = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
+						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)GUIElementIn.Value;
 			// The casts through System.Object are unboxing and reference casts, so the screen
 			// position variable must hold a boxed Vector3 and the camera variable must hold a
 			// Camera or null.
-			result.Value = inp0.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value, (UnityEngine.Camera)(System.Object)cameraIn.Value);
+			result.Value = guiElement.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value, (UnityEngine.Camera)(System.Object)cameraIn.Value);
 			// The inputs are copied to the outputs unchanged so the next block can reuse the same
 			// position without wiring back to the source.
 			screenPositionOut.Value = screenPositionIn.Value;
 			cameraOut.Value = cameraIn.Value;
 			// The branch reads the boolean back from the output variable it just set, so it must
 			// run after the HitTest call above.
-			if ((bool)(System.Object)result.Value ) {
+			if ((bool)result.Value ) {
                 // The positive case fires the trigger named by the no-argument call, and the
                 // negative case names "FALSE" explicitly.
                 ActivateTrigger();
@@ -872,15 +843,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 						// A direct cast rather than "as": there is no null check ahead of the
 						// HitTest call, and a value of another type throws here.
-						UnityEngine.GUIElement inp0 = (UnityEngine.GUIElement)(System.Object)GUIElementIn.Value;
+						UnityEngine.GUIElement guiElement = (UnityEngine.GUIElement)GUIElementIn.Value;
 			// The screen position variable must hold a boxed Vector3, because the cast through
 			// object unboxes it.
-			result.Value = inp0.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value);
+			result.Value = guiElement.HitTest((UnityEngine.Vector3)(System.Object)screenPositionIn.Value);
 			// The input is copied to the output unchanged so later blocks can reuse the position.
 			screenPositionOut.Value = screenPositionIn.Value;
 			// The branch reads back the value just written to "result", so this order must be
 			// kept.
-			if ((bool)(System.Object)result.Value ) {
+			if ((bool)result.Value ) {
                 ActivateTrigger();
             }
 			else {
@@ -919,14 +890,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In()
-		{ 														UnityEngine.GUIElement inp0 = GUIElementIn.Value as UnityEngine.GUIElement;
+		{ 														UnityEngine.GUIElement guiElement = GUIElementIn.Value as UnityEngine.GUIElement;
 // The message text differs from the property blocks ("GUIElement Instance" rather than
 // "GUIElement"), so anything that matches on it must allow for both forms.
-if (inp0 == null) {
+if (guiElement == null) {
                 errorMessage.Value = "GUIElement Instance is NULL";
                 ActivateTrigger ("Error");
                 return;
-            } 			result.Value = inp0.GetScreenRect((UnityEngine.Camera)(System.Object)cameraIn.Value);
+            } 			result.Value = guiElement.GetScreenRect((UnityEngine.Camera)cameraIn.Value);
 			// The camera is passed on unchanged so later blocks can reuse it.
 			cameraOut.Value = cameraIn.Value;
 			 ActivateTrigger(); 
