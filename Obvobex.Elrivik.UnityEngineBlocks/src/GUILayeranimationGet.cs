@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Evaluated as (guiLayer != null) != true. This is the null, wrong-type or
-			// destroyed-object case.
+			// This is the null, wrong-type or destroyed-object case.
 			if (guiLayer == null)
 			{
 				// The message is written first so the "Error" path sees it when the trigger runs.

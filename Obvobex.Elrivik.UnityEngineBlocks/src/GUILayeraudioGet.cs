@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Means (guiLayer != null) != true. The "as" cast turns a wrong input type into
-			// null.
+			// The "as" cast turns a wrong input type into null.
 			if (guiLayer == null)
 			{
 				// The message is assigned ahead of the trigger so listeners see this failure's

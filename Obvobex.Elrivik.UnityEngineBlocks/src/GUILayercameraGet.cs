@@ -24,8 +24,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			UnityEngine.GUILayer guiLayer = GUILayerIn.Value as UnityEngine.GUILayer;
-			// Parses as (guiLayer != null) != true. The "as" cast and Unity's null check send
-			// a wrong type or a destroyed object here too.
+			// The "as" cast and Unity's null check send a wrong type or a destroyed object here too.
 			if (guiLayer == null) {
 				// This is set before "Error" fires so listeners see the current message.
 				errorMessage.Value = "GUILayer is NULL";

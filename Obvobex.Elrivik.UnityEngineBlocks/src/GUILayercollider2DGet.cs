@@ -23,8 +23,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Evaluated as (guiLayer != null) != true. Destroyed objects also count as null
-			// under Unity equality.
+			// Destroyed objects also count as null under Unity equality.
 			if (guiLayer == null)
 			{
 				// The message is set before the trigger so downstream blocks can read it.

@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Means (guiLayer != null) != true. The "as" cast maps a non-GUILayer value to
-			// null.
+			// The "as" cast maps a non-GUILayer value to null.
 			if (guiLayer == null)
 			{
 				// This is assigned first so "Error" listeners read this call's message.

@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Same as (guiLayer != null) != true. Unity's overloaded equality also reports
-			// destroyed components as null.
+			// Unity's overloaded equality also reports destroyed components as null.
 			if (guiLayer == null)
 			{
 				// This must precede ActivateTrigger("Error") so downstream blocks read the fresh

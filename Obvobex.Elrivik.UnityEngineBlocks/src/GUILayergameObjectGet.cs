@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Evaluated as (guiLayer != null) != true. Unity's overloaded equality treats
-			// destroyed components as null.
+			// Unity's overloaded equality treats destroyed components as null.
 			if (guiLayer == null)
 			{
 				// This is written first so blocks on the "Error" path can read it.

@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Evaluated as (guiLayer != null) != true. This covers missing, mistyped and
-			// destroyed inputs.
+			// This covers missing, mistyped and destroyed inputs.
 			if (guiLayer == null)
 			{
 				// The text is set before "Error" fires so handlers read the current message.

@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Parses as (guiLayer != null) != true, covering null, wrong-type and destroyed
-			// inputs.
+			// Covers null, wrong-type and destroyed inputs.
 			if (guiLayer == null)
 			{
 				// The message is set before "Error" fires so connected blocks see it.

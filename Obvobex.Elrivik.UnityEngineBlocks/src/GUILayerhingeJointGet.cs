@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Same as (guiLayer != null) != true, covering a missing, mistyped or destroyed
-			// input.
+			// Covers a missing, mistyped or destroyed input.
 			if (guiLayer == null)
 			{
 				// This is written ahead of "Error" so handlers see the current text.

@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			UnityEngine.GUILayer guiLayer = GUILayerIn.Value as UnityEngine.GUILayer;
-			// Equals (guiLayer != null) != true. A wrong input type also lands here, because
-			// "as" yields null.
+			// A wrong input type also lands here, because "as" yields null.
 			if (guiLayer == null)
 			{
 				// This is assigned before the trigger so error handlers read this call's message,

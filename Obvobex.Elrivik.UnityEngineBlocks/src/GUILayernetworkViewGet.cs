@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Same as (guiLayer != null) != true. Unity equality also treats destroyed
-			// components as null here.
+			// Unity equality also treats destroyed components as null here.
 			if (guiLayer == null)
 			{
 				// This is written before the trigger so the "Error" path reads it, not a leftover

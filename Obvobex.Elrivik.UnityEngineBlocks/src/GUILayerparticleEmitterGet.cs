@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Parses as (guiLayer != null) != true. A wrong input type reaches this branch
-			// because "as" returns null.
+			// A wrong input type reaches this branch because "as" returns null.
 			if (guiLayer == null)
 			{
 				// The message is assigned before firing "Error" so connected blocks read this

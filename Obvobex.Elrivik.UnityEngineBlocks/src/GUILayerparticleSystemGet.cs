@@ -23,8 +23,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Means (guiLayer != null) != true. This covers null, non-GUILayer and destroyed
-			// inputs alike.
+			// This covers null, non-GUILayer and destroyed inputs alike.
 			if (guiLayer == null)
 			{
 				// The text is set before the trigger so "Error" listeners get the fresh message.

@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Parses as (guiLayer != null) != true. It catches null, a non-GUILayer value, and
-			// destroyed objects alike.
+			// It catches null, a non-GUILayer value, and destroyed objects alike.
 			if (guiLayer == null)
 			{
 				// The message is set before firing "Error" so connected blocks can read it.

@@ -23,8 +23,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Reads as (guiLayer != null) != true, so this branch runs when the input is
-			// missing, not a GUILayer, or a destroyed Unity object.
+			// This branch runs when the input is missing, not a GUILayer, or a destroyed Unity
+			// object.
 			if (guiLayer == null)
 			{
 				// The message is set before the trigger fires, so blocks wired to "Error" can read

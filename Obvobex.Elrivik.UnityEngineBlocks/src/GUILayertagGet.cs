@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			GUILayer guiLayer = GUILayerIn.Value as GUILayer;
-			// Same as (guiLayer != null) != true. The "as" cast sends a wrong input type here
-			// too.
+			// The "as" cast sends a wrong input type here too.
 			if (guiLayer == null)
 			{
 				// The message is set before "Error" fires so handlers see this call's text.

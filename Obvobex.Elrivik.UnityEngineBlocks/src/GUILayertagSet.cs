@@ -26,8 +26,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			UnityEngine.GUILayer guiLayer = GUILayerIn.Value as UnityEngine.GUILayer;
-			// Parses as (guiLayer != null) != true: the input is missing, mistyped or
-			// destroyed.
+			// The input is missing, mistyped or destroyed.
 			if (guiLayer == null) {
 				// This is assigned before the trigger so the "Error" path reads the current
 				// message.
