@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool YES = true;
 			// Wrong-typed inputs become null here and take the Error path instead of throwing.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
 			// Null holds true when a clip is present.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null == YES)
+			else if (Null)
 			{
 				// framerateOut is left untouched when the Error output fires.
 				framerateOut.Value = _AnimationClip.frameRate;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool YES = true;
 			// A missing or wrong-typed clip becomes null and fires Error, leaving AnimationClipOut
 			// unchanged.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null == YES)
+			else if (Null)
 			{
 				// frameRateIn must unbox to Single exactly; a boxed double or int throws here
 				// after the null check.

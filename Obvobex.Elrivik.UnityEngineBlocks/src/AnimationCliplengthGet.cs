@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool YES = true;
 			// The as cast turns both null and non-clip inputs into null, so both end up on the
 			// Error path.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null == YES)
+			else if (Null)
 			{
 				// lengthOut is written only on this path; on Error it keeps its last value.
 				lengthOut.Value = _AnimationClip.length;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool YES = true;
 			// Non-clip inputs become null and take the Error path.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
 			// Null is true when a clip is present.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null == YES)
+			else if (Null)
 			{
 				// wrapmodeOut is written only when a clip is present.
 				wrapmodeOut.Value = _AnimationClip.wrapMode;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool YES = true;
 			// A missing or wrong-typed clip fires Error and leaves AnimationClipOut unchanged.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
 			bool Null = _AnimationClip != null;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null == YES)
+			else if (Null)
 			{
 				// wrapModeIn must unbox to WrapMode; null throws here after the clip check.
 				_AnimationClip.wrapMode = (WrapMode)wrapModeIn.Value;

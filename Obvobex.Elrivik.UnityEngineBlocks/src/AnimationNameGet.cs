@@ -33,8 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{	
-			bool pass = true;
-
 			if(true)
 			{
 				var Animation = AnimationIn.Value as Animation; 
@@ -46,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					errorMessage.Value = "Animation is NULL";
 					ActivateTrigger("Error");
 				}
-				else if (result == pass)
+				else if (result)
 				{
                     // This reads the object name inherited from the engine's base object, not the
                     // name of any clip.

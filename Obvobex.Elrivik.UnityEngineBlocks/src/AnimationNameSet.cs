@@ -35,8 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{	
-			bool pass = true;
-
 			if(true)
 			{
 				var Animation = AnimationIn.Value as Animation; 
@@ -46,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					errorMessage.Value = "Animation is NULL";
 					ActivateTrigger("Error");
 				}
-				else if (result == pass)
+				else if (result)
 				{
                     // The cast throws when the name input holds a non-string value; a null input
                     // passes through as null.

@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool validAnimationState = true; 
 			// The "as" cast yields null for anything that is not an AnimationState, so a wrong
 			// type also leaves through the Error trigger.
 			UnityEngine.AnimationState AnimationState = AnimationStateIn.Value as UnityEngine.AnimationState; 
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// This is always true when reached, because the null case has already returned.
-			if (isAnimationStateNotNull == validAnimationState) 
+			if (isAnimationStateNotNull) 
 			{
 				// The value must be a boxed AnimationBlendMode. Unboxing a null or another type
 				// throws here.

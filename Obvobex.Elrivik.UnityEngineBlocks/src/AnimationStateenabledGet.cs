@@ -21,9 +21,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// Compared against condition below. Both are true whenever the null check passes, so
-			// the enabled branch always runs then.
-			bool evaluate = true;
 			AnimationState AnimationStateInRef=AnimationStateIn.Value as AnimationState;
 			// Unity's == also counts a destroyed state as null.
 			var condition = (AnimationStateInRef) != (null);;
@@ -33,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if (condition == evaluate)
+			if (condition)
 			{
 				enabledOut.Value = AnimationStateInRef.enabled;
 				ActivateTrigger();

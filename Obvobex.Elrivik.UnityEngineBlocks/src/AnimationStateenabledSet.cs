@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool evaluate = true;
 			AnimationState AnimationStateInRef=AnimationStateIn.Value as AnimationState;
 			// A destroyed or wrong-typed input counts as missing here as well.
 			var condition = (AnimationStateInRef) != (null);;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if (condition == evaluate)
+			if (condition)
 			{
 				// Unboxing throws if enabledIn is null or not a bool, before the output is set or
 				// any exit fires.

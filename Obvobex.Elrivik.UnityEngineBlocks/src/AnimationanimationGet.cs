@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The "as" cast gives null for non-Animation values, which are reported as "Animation
             // is NULL".
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // This never fails on a valid Animation; the value may still be null.
                  animationOut.Value = _checkingItem.animation;

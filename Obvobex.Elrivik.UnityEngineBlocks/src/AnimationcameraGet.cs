@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // A wrong-typed input casts to null and so takes the Error path, like an empty one.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
             bool _result = _checkingItem != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // The result can be null when there is no such component; Exit fires anyway.
                  cameraOut.Value = _checkingItem.camera;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // Values of any other type cast to null and take the same Error path as an empty
             // input.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // This can be null without a Collider2D, and Exit still fires.
                  collider2dOut.Value = _checkingItem.collider2D;

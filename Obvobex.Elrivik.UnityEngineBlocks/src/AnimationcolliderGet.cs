@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // A missing, destroyed or wrongly typed input ends up null here.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
             bool _result = _checkingItem != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // This returns null when no Collider is found; the normal exit still runs.
                  colliderOut.Value = _checkingItem.collider;

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // Inputs of the wrong type become null here and are reported as a null Animation.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
             bool _result = _checkingItem != null;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // This is null when no ConstantForce is found; the normal exit is still taken.
                  constantforceOut.Value = _checkingItem.constantForce;

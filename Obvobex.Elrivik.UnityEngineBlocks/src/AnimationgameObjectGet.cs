@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The "as" cast makes wrong-typed inputs null, so they are reported as a missing
             // Animation.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // A live Animation is always attached to a GameObject, so this path ends with
                  // Exit.

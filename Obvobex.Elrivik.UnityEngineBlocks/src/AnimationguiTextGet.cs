@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The cast returns null for a wrong type, so that case shares the null error message.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
             bool _result = _checkingItem != null;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // This may be null if no GUIText is found; only a missing Animation triggers
                  // Error.

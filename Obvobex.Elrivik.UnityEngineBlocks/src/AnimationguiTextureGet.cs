@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The "as" cast turns non-Animation inputs into null, and those go to Error.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
             bool _result = _checkingItem != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // The output may be null if there is no GUITexture; this is not treated as an
                  // error.

@@ -32,8 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{	
-			bool pass = true;
-
 			if(true)
 			{
 				var Animation = AnimationIn.Value as Animation; 
@@ -43,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					errorMessage.Value = "Animation is NULL";
 					ActivateTrigger("Error");
 				}
-				else if (result == pass)
+				else if (result)
 				{
 					// The flags come out as the HideFlags enum, matching the declared out type.
 					hideflagsOut.Value = Animation.hideFlags;

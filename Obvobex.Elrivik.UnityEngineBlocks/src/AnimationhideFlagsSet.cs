@@ -34,8 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{	
-			bool pass = true;
-
 			if(true)
 			{
 				var Animation = AnimationIn.Value as Animation; 
@@ -45,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					errorMessage.Value = "Animation is NULL";
 					ActivateTrigger("Error");
 				}
-				else if (result == pass)
+				else if (result)
 				{
 					// The unboxing cast throws when the input is unset or holds a value boxed as
 					// another type, such as a plain int.

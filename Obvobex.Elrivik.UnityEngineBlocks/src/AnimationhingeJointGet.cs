@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The cast gives null for non-Animation values; Unity's null check also treats
             // destroyed objects as null.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // The output is null if there is no HingeJoint; that still counts as success.
                  hingejointOut.Value = _checkingItem.hingeJoint;

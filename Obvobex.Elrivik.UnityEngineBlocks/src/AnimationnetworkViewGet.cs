@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The Unity object null check also catches destroyed Animations, which then report as
             // NULL.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // The value is null when the component is missing, yet Exit still fires.
                  networkviewOut.Value = _checkingItem.networkView;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // A null, destroyed or non-Animation input fails the check below and is reported as
             // NULL.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // This may write null when no ParticleEmitter is present; the Exit trigger still
                  // fires.

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The "as" cast yields null for a missing input and for a value of any other type, so
             // both go to Error.
             var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (_result) {
                     
                  // The component may be absent, so this output can be null while the normal exit
                  // still fires.

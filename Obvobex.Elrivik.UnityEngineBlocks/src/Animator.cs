@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			// The `as` cast yields null both when the input is empty and when it holds something
 			// other than an Animator. Both cases take the Error path with the same message.
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// The renderer is read off the Animator's component. It may be null when the
 					// GameObject has no such component; that still counts as success and fires the
@@ -88,7 +87,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -101,7 +99,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					audioOut.Value = value.audio;
 					ActivateTrigger();				
@@ -133,7 +131,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -144,7 +141,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					guitextOut.Value = value.guiText;
 					ActivateTrigger();				
@@ -176,7 +173,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -187,7 +183,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					networkviewOut.Value = value.networkView;
 					ActivateTrigger();				
@@ -219,7 +215,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -230,7 +225,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					guitextureOut.Value = value.guiTexture;
 					ActivateTrigger();				
@@ -262,7 +257,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -273,7 +267,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// A null collider is still a success result; only a missing Animator raises
 					// Error.
@@ -309,7 +303,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -320,7 +313,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// A null Collider2D is still a success result; only a missing Animator raises
 					// Error.
@@ -354,7 +347,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -365,7 +357,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					hingejointOut.Value = value.hingeJoint;
 					ActivateTrigger();				
@@ -397,7 +389,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -408,7 +399,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					particleemitterOut.Value = value.particleEmitter;
 					ActivateTrigger();				
@@ -442,7 +433,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -453,7 +443,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					particlesystemOut.Value = value.particleSystem;
 					ActivateTrigger();				
@@ -485,7 +475,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -496,7 +485,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// The gameObject output is the GameObject that owns this Animator; it is not
 					// read from the input variable.
@@ -530,7 +519,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -541,7 +529,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// The tag is read from the Animator's GameObject, which is shared by every
 					// component on it.
@@ -580,7 +568,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -591,7 +578,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// The (string) cast lets a null tagIn.Value through to the tag setter. Any
 					// non-string value throws InvalidCastException before the tag is assigned.
@@ -628,7 +615,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -639,7 +625,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// The name is read from the Animator's GameObject, so every component on that
 					// GameObject reports the same name.
@@ -674,7 +660,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -685,7 +670,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// As with the tag, a null nameIn.Value reaches the name setter unchanged, and
 					// a non-string value throws at the cast.
@@ -721,7 +706,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -732,7 +716,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// The hideFlags are read from the Animator object itself and are boxed into
 					// the output as the HideFlags enum.
@@ -767,7 +751,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger] 
 		public void In()
 		{			 
-			bool expected = true;
 			UnityEngine.Animator value = AnimatorIn.Value as UnityEngine.Animator;
 			bool result = value != null;
 			if (result == false)
@@ -778,7 +761,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return; 
 
 			}
-			else if (result == expected)
+			else if (result)
 			{
 					// Casting an object to the HideFlags enum unboxes it. A null hideFlagsIn.Value
 					// therefore throws NullReferenceException, and a boxed value of another type

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			
-			bool notNullCheckResult =true;
 			UnityEngine.Animator instanceA;
 			// "as" gives null for wrong types as well as for null input, so both reach the Error
 			// branch.
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!notNullCheckFlag){errorMessage.Value = "Animator is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(notNullCheckFlag == notNullCheckResult) {
+			else if(notNullCheckFlag) {
 			
 			
 			
@@ -68,7 +67,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			
-			bool notNullCheckResult =true;
 			UnityEngine.Animator instanceA;
 			// A wrong-typed value reports as "Animator is NULL" too, because "as" gives null.
 			instanceA = AnimatorIn.Value as UnityEngine.Animator;
@@ -76,7 +74,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!notNullCheckFlag){errorMessage.Value = "Animator is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(notNullCheckFlag == notNullCheckResult) {
+			else if(notNullCheckFlag) {
 			
 			
 			

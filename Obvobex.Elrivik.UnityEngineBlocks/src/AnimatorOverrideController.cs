@@ -26,9 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      // flag1 is fixed to true, so the early return below can be reached only when flag2 is false,
-      // which the if above already handles.
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       // Compared through UnityEngine.Object, so a destroyed controller is treated the same as a
       // missing one.
@@ -40,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         // May be null when no base controller is assigned; this is still reported on "Exit", not
         // "Error".
@@ -72,7 +69,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!flag2)
@@ -82,7 +78,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         // This is a reference-type cast, so a null input is assigned as null, while a value of any
         // other type throws before the output is set.
@@ -115,7 +111,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!flag2)
@@ -125,7 +120,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         // Changing this array's elements later does not call the clips setter, so the controller
         // is not updated through this output.
@@ -156,7 +151,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!flag2)
@@ -166,7 +160,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         // The array must be AnimationClipPair[]; any other value type throws InvalidCastException,
         // while null is passed to the setter unchanged.
@@ -200,7 +194,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!flag2)
@@ -210,7 +203,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         // The explicit cast reaches the base Object.name; the override controller itself adds no
         // name logic.
@@ -243,7 +236,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!flag2)
@@ -253,7 +245,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         ((UnityEngine.Object) overrideController).name = (string) this.nameIn.Value;
         // The same instance is output, so later blocks see the new name.
@@ -285,7 +277,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!flag2)
@@ -295,7 +286,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         // The enum is boxed; downstream blocks must unbox it as HideFlags.
         this.hideflagsOut.Value = (object) ((UnityEngine.Object) overrideController).hideFlags;
@@ -327,7 +318,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!flag2)
@@ -337,7 +327,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (flag2 != flag1)
+        if (!flag2)
           return;
         ((UnityEngine.Object) overrideController).hideFlags = (HideFlags) this.hideFlagsIn.Value;
         // The same instance is passed on, whatever flag value was just set.

@@ -27,8 +27,6 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-	const bool Cb_0_0_mirror_true = true;
-
 	// A missing or destroyed Animator takes the Error path, and the mode is left unchanged.
 	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
 
@@ -38,7 +36,7 @@ public void In()
         return;
     }
 
-    if( Cb_0_0_result == Cb_0_0_mirror_true ){
+    if( Cb_0_0_result ){
 	    (AnimatorIn.Value as Animator).cullingMode = (AnimatorCullingMode)cullingModeIn.Value;
 	    AnimatorOut.Value = (AnimatorIn.Value as Animator);
 

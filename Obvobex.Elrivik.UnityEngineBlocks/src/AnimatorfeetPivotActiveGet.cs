@@ -27,8 +27,6 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-	const bool Cb_0_0_mirror_true = true;
-
 	// Any value that is not an Animator, including a destroyed one, counts as null here.
 	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
 
@@ -39,7 +37,7 @@ public void In()
         return;
     }
 
-    if( Cb_0_0_result == Cb_0_0_mirror_true ){
+    if( Cb_0_0_result ){
         feetpivotactiveOut.Value = (AnimatorIn.Value as Animator).feetPivotActive;
         ActivateTrigger();
     }

@@ -27,8 +27,6 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-	const bool Cb_0_0_mirror_true = true;
-
 	// A missing, destroyed or wrongly typed value in AnimatorIn counts as null, so the flag is
 	// never read from it.
 	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
@@ -40,7 +38,7 @@ public void In()
         return;
     }
 
-    if( Cb_0_0_result == Cb_0_0_mirror_true ){
+    if( Cb_0_0_result ){
         ismatchingtargetOut.Value = (AnimatorIn.Value as Animator).isMatchingTarget;
         ActivateTrigger();
     }

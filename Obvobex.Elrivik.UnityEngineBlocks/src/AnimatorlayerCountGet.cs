@@ -27,8 +27,6 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-	const bool Cb_0_0_mirror_true = true;
-
 	// Unity's overloaded inequality also treats a destroyed Animator as null, so it takes the
 	// Error path too.
 	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
@@ -40,7 +38,7 @@ public void In()
         return;
     }
 
-    if( Cb_0_0_result == Cb_0_0_mirror_true ){
+    if( Cb_0_0_result ){
         layercountOut.Value = (AnimatorIn.Value as Animator).layerCount;
         ActivateTrigger();
     }

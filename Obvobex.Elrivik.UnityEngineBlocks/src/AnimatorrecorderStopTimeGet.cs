@@ -27,8 +27,6 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-	const bool Cb_0_0_mirror_true = true;
-
 	// A missing, destroyed or wrongly typed value in AnimatorIn counts as null here.
 	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
 
@@ -39,7 +37,7 @@ public void In()
         return;
     }
 
-    if( Cb_0_0_result == Cb_0_0_mirror_true ){
+    if( Cb_0_0_result ){
         recorderstoptimeOut.Value = (AnimatorIn.Value as Animator).recorderStopTime;
         ActivateTrigger();
     }

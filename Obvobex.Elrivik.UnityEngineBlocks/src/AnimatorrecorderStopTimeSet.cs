@@ -28,8 +28,6 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-	const bool Cb_0_0_mirror_true = true;
-
 	// A missing or destroyed Animator takes the Error path, and nothing is written.
 	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
 
@@ -39,7 +37,7 @@ public void In()
         return;
     }
 
-    if( Cb_0_0_result == Cb_0_0_mirror_true ){
+    if( Cb_0_0_result ){
 	    (AnimatorIn.Value as Animator).recorderStopTime = (Single)recorderStopTimeIn.Value;
 	    AnimatorOut.Value = (AnimatorIn.Value as Animator);
 

@@ -47,7 +47,6 @@ public class AudioChorusFiltertransformGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         // The 'as' cast gives null both for an empty input and for a value of another type.
         // Unity's overloaded != also treats a destroyed component as null, so all three cases take
         // the Error branch.
@@ -63,7 +62,7 @@ public class AudioChorusFiltertransformGet : LogicBlock
             // whatever an earlier run wrote.
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // Unity's inherited accessor gives null when the GameObject has no such component. A
         // missing component still reaches the success trigger with a null output; only a missing
         // filter goes to Error.
@@ -99,7 +98,6 @@ public class AudioChorusFilterrigidbodyGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -108,7 +106,7 @@ public class AudioChorusFilterrigidbodyGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // A null here is a valid result on the success path, not an error.
         rigidbodyOut.Value = entity.rigidbody;
         ActivateTrigger();
@@ -140,7 +138,6 @@ public class AudioChorusFilterrigidbody2DGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -149,7 +146,7 @@ public class AudioChorusFilterrigidbody2DGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // The output yields null when no Rigidbody2D is attached, and it is still reported through
         // the success trigger.
         rigidbody2dOut.Value = entity.rigidbody2D;
@@ -185,7 +182,6 @@ public class AudioChorusFiltercameraGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -194,7 +190,7 @@ public class AudioChorusFiltercameraGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // The value is null when the GameObject has no Camera.
         cameraOut.Value = entity.camera;
         ActivateTrigger();
@@ -226,7 +222,6 @@ public class AudioChorusFilterlightGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -235,7 +230,7 @@ public class AudioChorusFilterlightGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         lightOut.Value = entity.light;
         ActivateTrigger();
     }
@@ -267,7 +262,6 @@ public class AudioChorusFilteranimationGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -276,7 +270,7 @@ public class AudioChorusFilteranimationGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         animationOut.Value = entity.animation;
         ActivateTrigger();
     }
@@ -307,7 +301,6 @@ public class AudioChorusFilterconstantForceGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -316,7 +309,7 @@ public class AudioChorusFilterconstantForceGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // The value is null when no ConstantForce is attached, and the success trigger still
         // fires.
         constantforceOut.Value = entity.constantForce;
@@ -349,7 +342,6 @@ public class AudioChorusFilterrendererGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -358,7 +350,7 @@ public class AudioChorusFilterrendererGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         rendererOut.Value = entity.renderer;
         ActivateTrigger();
     }
@@ -389,7 +381,6 @@ public class AudioChorusFilteraudioGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -398,7 +389,7 @@ public class AudioChorusFilteraudioGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // The value is null when no AudioSource sits beside the filter.
         audioOut.Value = entity.audio;
         ActivateTrigger();
@@ -430,7 +421,6 @@ public class AudioChorusFilterguiTextGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -439,7 +429,7 @@ public class AudioChorusFilterguiTextGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         guitextOut.Value = entity.guiText;
         ActivateTrigger();
     }
@@ -470,7 +460,6 @@ public class AudioChorusFilternetworkViewGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -479,7 +468,7 @@ public class AudioChorusFilternetworkViewGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         networkviewOut.Value = entity.networkView;
         ActivateTrigger();
     }
@@ -510,7 +499,6 @@ public class AudioChorusFilterguiTextureGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -519,7 +507,7 @@ public class AudioChorusFilterguiTextureGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         guitextureOut.Value = entity.guiTexture;
         ActivateTrigger();
     }
@@ -550,7 +538,6 @@ public class AudioChorusFiltercolliderGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -559,7 +546,7 @@ public class AudioChorusFiltercolliderGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         colliderOut.Value = entity.collider;
         ActivateTrigger();
     }
@@ -590,7 +577,6 @@ public class AudioChorusFiltercollider2DGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -599,7 +585,7 @@ public class AudioChorusFiltercollider2DGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // The value is null when no Collider2D is attached.
         collider2dOut.Value = entity.collider2D;
         ActivateTrigger();
@@ -631,7 +617,6 @@ public class AudioChorusFilterhingeJointGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -640,7 +625,7 @@ public class AudioChorusFilterhingeJointGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         hingejointOut.Value = entity.hingeJoint;
         ActivateTrigger();
     }
@@ -671,7 +656,6 @@ public class AudioChorusFilterparticleEmitterGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -680,7 +664,7 @@ public class AudioChorusFilterparticleEmitterGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         particleemitterOut.Value = entity.particleEmitter;
         ActivateTrigger();
     }
@@ -710,7 +694,6 @@ public class AudioChorusFilterparticleSystemGet : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        const bool notnullvalue = true;
         var entity = AudioChorusFilterIn.Value as AudioChorusFilter;
         var isnotnull = entity != null;
         if (!isnotnull)
@@ -719,7 +702,7 @@ public class AudioChorusFilterparticleSystemGet : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull != notnullvalue) return;
+        if (!isnotnull) return;
         // The value is null when the GameObject has no ParticleSystem, and this is still reported
         // through the success trigger.
         particlesystemOut.Value = entity.particleSystem;

@@ -23,13 +23,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-var trueValue = true;
-
 			var varAudioChorusFilter = AudioChorusFilterIn.Value as UnityEngine.AudioChorusFilter;
 
 			// Comparing against trueValue is the same as a plain null test; exactly one of the two
 			// branches runs.
-			if((varAudioChorusFilter!=null) == trueValue)
+			if(varAudioChorusFilter!=null)
 			{
 				rateOut.Value = varAudioChorusFilter.rate;
 			    ActivateTrigger();

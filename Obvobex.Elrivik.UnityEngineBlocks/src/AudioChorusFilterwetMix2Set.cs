@@ -25,11 +25,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-var trueValue = true;
-
 			var varAudioChorusFilter = AudioChorusFilterIn.Value as UnityEngine.AudioChorusFilter;
 
-			if((varAudioChorusFilter!=null) == trueValue)
+			if(varAudioChorusFilter!=null)
 			{
 				// The unboxing cast throws unless the input holds a boxed float; a double or int
 				// value is rejected.

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var res = true;
 			// The "as" cast turns a wrong-typed input into null, so it takes the same Error path
 			// as a missing clip.
 			var targ = AudioClipIn.Value as AudioClip;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if ( cond == res ) {
+			if ( cond ) {
 				samplesOut.Value = targ.samples;
 				ActivateTrigger();
 				return;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			// The "as" cast yields null both when nothing is wired in and when the value is some
 			// other type, so either case takes the Error path below.
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				// The value is read at the moment the trigger fires, not cached, so later changes
 				// to the component show up on the next run.
 				networkviewOut.Value = AudioDistortionFilterInInstance.networkView;
@@ -69,7 +68,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -77,7 +75,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				guitextureOut.Value = AudioDistortionFilterInInstance.guiTexture;
 				ActivateTrigger();
 			}
@@ -104,7 +102,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -112,7 +109,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				// May legitimately be null when the object has no such component; that still
 				// leaves through the normal exit, not Error.
 				colliderOut.Value = AudioDistortionFilterInInstance.collider;
@@ -140,7 +137,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -148,7 +144,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				// A null result here means no such component, and it still counts as success.
 				collider2dOut.Value = AudioDistortionFilterInInstance.collider2D;
 				ActivateTrigger();
@@ -176,7 +172,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -184,7 +179,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				hingejointOut.Value = AudioDistortionFilterInInstance.hingeJoint;
 				ActivateTrigger();
 			}
@@ -211,7 +206,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -219,7 +213,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				particleemitterOut.Value = AudioDistortionFilterInInstance.particleEmitter;
 				ActivateTrigger();
 			}
@@ -245,7 +239,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -253,7 +246,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				particlesystemOut.Value = AudioDistortionFilterInInstance.particleSystem;
 				ActivateTrigger();
 			}
@@ -280,7 +273,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -288,7 +280,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				gameobjectOut.Value = AudioDistortionFilterInInstance.gameObject;
 				ActivateTrigger();
 			}
@@ -315,7 +307,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -323,7 +314,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				tagOut.Value = AudioDistortionFilterInInstance.tag;
 				ActivateTrigger();
 			}
@@ -352,7 +343,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -360,7 +350,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				// The cast throws for a non-string input, and Unity rejects a tag that is not
 				// defined in the project, so a bad value ends in an exception rather than the
 				// Error trigger.
@@ -393,7 +383,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -401,7 +390,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				nameOut.Value = AudioDistortionFilterInInstance.name;
 				ActivateTrigger();
 			}
@@ -430,7 +419,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -438,7 +426,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				// A null input passes the cast unchanged; any non-string value throws
 				// InvalidCastException.
 				AudioDistortionFilterInInstance.name = (string)nameIn.Value;
@@ -468,7 +456,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -476,7 +463,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				hideflagsOut.Value = AudioDistortionFilterInInstance.hideFlags;
 				ActivateTrigger();
 			}
@@ -504,7 +491,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			var flag = AudioDistortionFilterInInstance != null;
 			if( !flag ) {
@@ -512,7 +498,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( flag ) {
 				// Unboxing needs a boxed HideFlags or its underlying int; a null or any other type
 				// throws instead of reaching Error.
 				AudioDistortionFilterInInstance.hideFlags = (HideFlags)hideFlagsIn.Value;

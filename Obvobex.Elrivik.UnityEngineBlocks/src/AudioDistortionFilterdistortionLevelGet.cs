@@ -18,8 +18,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool dataType = true;
-			
 			// The "as" cast gives null for a missing filter and for a value of any other type, so
 			// both go to Error.
 			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
@@ -31,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "AudioDistortionFilter is NULL";
                 ActivateTrigger("Error");
 			}
-			else if (!valueIsNull == dataType)
+			else if (!valueIsNull)
 			{
                 distortionlevelOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).distortionLevel;
                 ActivateTrigger();

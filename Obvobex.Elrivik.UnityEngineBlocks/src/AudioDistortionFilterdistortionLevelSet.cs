@@ -20,8 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool dataType = true;
-			
 			// Both a missing filter and a wrong-typed value give null here, and both are reported
 			// as NULL.
 			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
@@ -31,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "AudioDistortionFilter is NULL";
                 ActivateTrigger("Error");
 			}
-			else if (!valueIsNull == dataType)
+			else if (!valueIsNull)
 			{
                 ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).distortionLevel = (System.Single)distortionLevelIn.Value;
 				// The same filter is passed on, so later blocks can keep working on the object

@@ -21,8 +21,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool dataType = true;
-			
 			// Any value that is not an AudioDistortionFilter is reported the same way as null.
 			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
 			bool valueIsNull = AudioDistortionFilter == null;
@@ -31,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "AudioDistortionFilter is NULL";
                 ActivateTrigger("Error");
 			}
-			else if (!valueIsNull == dataType)
+			else if (!valueIsNull)
 			{
                 // This reads the component's own enabled flag, not whether its GameObject is
                 // active.

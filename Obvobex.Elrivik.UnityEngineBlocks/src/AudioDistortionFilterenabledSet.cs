@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool dataType = true;
-			
 			// A value of the wrong type gives null here and ends up on the Error path.
 			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
 			bool valueIsNull = AudioDistortionFilter == null;
@@ -33,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "AudioDistortionFilter is NULL";
                 ActivateTrigger("Error");
 			}
-			else if (!valueIsNull == dataType)
+			else if (!valueIsNull)
 			{
                 ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).enabled = (System.Boolean)enabledIn.Value;
 				AudioDistortionFilterOut.Value = AudioDistortionFilter;

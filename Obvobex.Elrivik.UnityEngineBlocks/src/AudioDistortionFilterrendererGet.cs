@@ -21,8 +21,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool dataType = true;
-			
 			// A missing filter or a wrong-typed value both lead to the Error trigger.
 			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
 			bool valueIsNull = AudioDistortionFilter == null;
@@ -31,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "AudioDistortionFilter is NULL";
                 ActivateTrigger("Error");
 			}
-			else if (!valueIsNull == dataType)
+			else if (!valueIsNull)
 			{
                 // A null renderer still goes out through Exit rather than Error.
                 rendererOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).renderer;

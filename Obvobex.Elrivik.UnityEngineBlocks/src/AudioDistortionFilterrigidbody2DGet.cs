@@ -19,8 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool dataType = true;
-			
 			// A missing filter or a wrong-typed value both lead to the Error trigger.
 			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
 			bool valueIsNull = AudioDistortionFilter == null;
@@ -29,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "AudioDistortionFilter is NULL";
                 ActivateTrigger("Error");
 			}
-			else if (!valueIsNull == dataType)
+			else if (!valueIsNull)
 			{
                 // A null result here still fires Exit, so the Error trigger covers only a missing
                 // filter.

@@ -22,8 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool dataType = true;
-			
 			// Any other component type gives null here and fires Error.
 			var AudioDistortionFilter = AudioDistortionFilterIn.Value as UnityEngine.AudioDistortionFilter;
 			bool valueIsNull = AudioDistortionFilter == null;
@@ -32,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "AudioDistortionFilter is NULL";
                 ActivateTrigger("Error");
 			}
-			else if (!valueIsNull == dataType)
+			else if (!valueIsNull)
 			{
                 // Only the Error path skips writing transformOut, which then keeps its last value.
                 transformOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).transform;

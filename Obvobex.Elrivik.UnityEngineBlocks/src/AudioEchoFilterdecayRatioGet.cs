@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool valid = true;
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input is treated as null and sent down the
             // Error path.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (pinState_AudioEchoFilterIn == valid)
+            else if (pinState_AudioEchoFilterIn)
             {
 
                 // The ratio is read only when the filter is present.

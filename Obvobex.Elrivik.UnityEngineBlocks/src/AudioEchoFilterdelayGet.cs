@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool valid = true;
             bool pinState_AudioEchoFilterIn = false;
             // The "as" cast makes an empty, destroyed or wrongly typed input null, and that case
             // takes the Error path.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (pinState_AudioEchoFilterIn == valid)
+            else if (pinState_AudioEchoFilterIn)
             {
 
                 // delayOut is written only when the filter is present, just before the trigger

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool valid = true;
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed filter input becomes null here and is routed to
             // Error.
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (pinState_AudioEchoFilterIn== valid)
+            else if (pinState_AudioEchoFilterIn)
             {
 
                 // The cast unboxes, so delayIn must hold a boxed float. Null throws a

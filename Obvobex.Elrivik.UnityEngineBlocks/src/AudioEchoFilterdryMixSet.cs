@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool valid = true;
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input becomes null and is sent to Error.
             UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (pinState_AudioEchoFilterIn== valid)
+            else if (pinState_AudioEchoFilterIn)
             {
 
                 // dryMixIn must hold a boxed float. Null throws a NullReferenceException, and a

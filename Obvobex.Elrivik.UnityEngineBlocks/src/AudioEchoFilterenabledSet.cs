@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool ifTrue = true;
 			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
 			bool ifVar1 = tw0 != null;
 			if(!ifVar1)
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1 == ifTrue) 
+			if (ifVar1) 
 			{
 				// The unboxing cast throws unless the input holds a boxed bool; a null input
 				// throws as well.

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool ifTrue = true;
 			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
 			bool ifVar1 = tw0 != null;
 			if(!ifVar1)
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1 == ifTrue) 
+			if (ifVar1) 
 			{
 				lightOut.Value = tw0.light;
 				ActivateTrigger();

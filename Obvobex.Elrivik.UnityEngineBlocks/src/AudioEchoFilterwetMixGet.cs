@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool valid = true;
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input is treated as null and routed to Error.
             UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (pinState_AudioEchoFilterIn == valid)
+            else if (pinState_AudioEchoFilterIn)
             {
 
                 // wetMix is read only when a filter is present, just before the trigger fires.

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			// The "as" cast gives null both for an empty input and for an object of another type,
 			// so either case ends on the same "is NULL" error.
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true here, because the null case has already returned above.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				networkviewOut.Value = _AudioHighPassFilter_.networkView;
 				ActivateTrigger();
@@ -89,7 +88,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -99,7 +97,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true at this point, since a null filter returned earlier.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				guitextureOut.Value = _AudioHighPassFilter_.guiTexture;
 				ActivateTrigger();
@@ -136,7 +134,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -146,7 +143,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This always holds here, because the null case returned before it.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				colliderOut.Value = _AudioHighPassFilter_.collider;
 				ActivateTrigger();
@@ -182,7 +179,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -192,7 +188,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true once the guard above has passed.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				collider2dOut.Value = _AudioHighPassFilter_.collider2D;
 				ActivateTrigger();
@@ -229,7 +225,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -239,7 +234,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true here, because the null case has already returned.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				hingejointOut.Value = _AudioHighPassFilter_.hingeJoint;
 				ActivateTrigger();
@@ -276,7 +271,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -286,7 +280,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true at this point, since a null filter left the method earlier.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				particleemitterOut.Value = _AudioHighPassFilter_.particleEmitter;
 				ActivateTrigger();
@@ -322,7 +316,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -332,7 +325,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This always holds once the null check above has passed.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				particlesystemOut.Value = _AudioHighPassFilter_.particleSystem;
 				ActivateTrigger();
@@ -373,7 +366,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -383,7 +375,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true here, because a null input returned above.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				gameobjectOut.Value = _AudioHighPassFilter_.gameObject;
 				ActivateTrigger();
@@ -423,7 +415,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -433,7 +424,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true at this point, since the null case has already exited.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				tagOut.Value = _AudioHighPassFilter_.tag;
 				ActivateTrigger();
@@ -474,7 +465,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -484,7 +474,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This always holds here, because the null case returned before it.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				nameOut.Value = _AudioHighPassFilter_.name;
 				ActivateTrigger();
@@ -524,7 +514,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -534,7 +523,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true once the guard above has passed.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				hideflagsOut.Value = _AudioHighPassFilter_.hideFlags;
 				ActivateTrigger();
@@ -584,7 +573,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -594,7 +582,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true here, because a null input returned above.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				// The cast lets a null input through and sets the tag to null, but a value of any
 				// other type throws InvalidCastException instead of raising Error.
@@ -640,7 +628,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -650,7 +637,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This always holds at this point, since the null case has already exited.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				// A null input passes the cast and is assigned as the name, while a non-string
 				// value throws before the Error trigger can fire.
@@ -695,7 +682,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-            bool B_True = true;
 			AudioHighPassFilter _AudioHighPassFilter_ = AudioHighPassFilterIn.Value as AudioHighPassFilter;
             bool IsNotNull = _AudioHighPassFilter_ != null;
             if (!IsNotNull)
@@ -705,7 +691,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true here, because a null filter returned earlier.
-            if (IsNotNull == B_True)
+            if (IsNotNull)
             {
 				// Unboxing needs the boxed value to be exactly HideFlags or its underlying integer
 				// type, so a null or other-typed input throws here rather than raising the Error

@@ -31,15 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-    
             // The "as" cast turns both an unset input and a value of any other type into null, so
             // a wrong type is reported as "AudioLowPassFilter is NULL" on the Error trigger
             // instead of throwing.
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
             // Unity overloads == for UnityEngine.Object, so a filter that has been destroyed also
             // compares equal to null here and takes the Error path.
-            if ((var0 == null) == trueVar)
+            if (var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
@@ -47,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // This test is always true once the null branch has returned, so the block fires
             // exactly one trigger per call: Error or the default.
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 // Only a successful read writes enabledOut; on the Error path it keeps whatever
                 // value it held before.
@@ -88,18 +86,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             // A wrong or missing input becomes null through the "as" cast and goes to Error before
             // any write, so nothing on the filter changes.
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 // The unboxing cast throws if enabledIn holds no Boolean or is null; this happens
                 // after the filter check, so such a failure is not reported through the Error
@@ -141,16 +137,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 // A component always has a transform, so after the null check this output is not
                 // expected to be null.
@@ -187,16 +181,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 // Only a missing filter sends the flow to Error; a missing Rigidbody on the object
                 // is passed on as a null value.
@@ -232,16 +224,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 // A null Rigidbody2D is a normal result and leaves through Exit.
                 rigidbody2dOut.Value = var0.rigidbody2D;
@@ -276,16 +266,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 // Only a missing filter counts as an error here, not a missing Camera.
                 cameraOut.Value = var0.camera;
@@ -320,16 +308,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 lightOut.Value = var0.light;
                 ActivateTrigger();
@@ -363,16 +349,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 animationOut.Value = var0.animation;
                 ActivateTrigger();
@@ -407,16 +391,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 constantforceOut.Value = var0.constantForce;
                 ActivateTrigger();
@@ -450,16 +432,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 rendererOut.Value = var0.renderer;
                 ActivateTrigger();
@@ -494,16 +474,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 audioOut.Value = var0.audio;
                 ActivateTrigger();
@@ -537,16 +515,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 guitextOut.Value = var0.guiText;
                 ActivateTrigger();
@@ -580,16 +556,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 networkviewOut.Value = var0.networkView;
                 ActivateTrigger();
@@ -623,16 +597,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 guitextureOut.Value = var0.guiTexture;
                 ActivateTrigger();
@@ -666,16 +638,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 colliderOut.Value = var0.collider;
                 ActivateTrigger();
@@ -708,16 +678,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 collider2dOut.Value = var0.collider2D;
                 ActivateTrigger();
@@ -751,16 +719,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueVar = true;
-
             var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if((var0 == null) == trueVar)
+            if(var0 == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(trueVar == (var0 != null))
+            if(var0 != null)
             {
                 hingejointOut.Value = var0.hingeJoint;
                 ActivateTrigger();

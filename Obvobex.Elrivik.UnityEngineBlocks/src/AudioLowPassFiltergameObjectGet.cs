@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // A null input and a value that is not an AudioLowPassFilter both become null here and follow the
 // Error path.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
@@ -45,7 +43,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // The output is written before Exit fires, so linked nodes read the current owner.
 gameobjectOut.Value = __AudioLowPassFilterIn.gameObject;
  

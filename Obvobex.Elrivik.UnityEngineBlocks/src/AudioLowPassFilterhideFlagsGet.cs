@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // The "as" cast turns an empty input or a wrong type into null, and either one leads to Error.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
 bool hasFilter = (__AudioLowPassFilterIn != null);
@@ -42,7 +40,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // The flags are read before Exit fires, so downstream nodes see the current value.
 hideflagsOut.Value = __AudioLowPassFilterIn.hideFlags;
  

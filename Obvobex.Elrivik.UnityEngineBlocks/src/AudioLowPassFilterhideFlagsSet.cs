@@ -33,8 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // A missing input and a value of another type both become null here and take the Error path.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
 bool hasFilter = (__AudioLowPassFilterIn != null);
@@ -45,7 +43,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // Unboxing with this cast throws unless hideFlagsIn holds a HideFlags value exactly, so a plain
 // int does not pass.
 __AudioLowPassFilterIn.hideFlags = (HideFlags)hideFlagsIn.Value;

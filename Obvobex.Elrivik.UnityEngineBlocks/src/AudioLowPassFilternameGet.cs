@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // The "as" cast yields null for an empty input or one of another type, and both go to Error.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
 bool hasFilter = (__AudioLowPassFilterIn != null);
@@ -42,7 +40,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // The value is read before Exit fires, so downstream nodes get the current name.
 nameOut.Value = __AudioLowPassFilterIn.name;
  

@@ -33,8 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // A missing input or a value of another type becomes null here and follows the Error path.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
 bool hasFilter = (__AudioLowPassFilterIn != null);
@@ -45,7 +43,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // The hard cast throws if nameIn holds a non-string, so only string values should be wired in.
 __AudioLowPassFilterIn.name = (string)nameIn.Value;
 // The filter is forwarded after the rename, so nodes that use it next see the new name.

@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // The "as" cast yields null for both an empty input and a value of another type, so either case
 // takes the Error path.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
@@ -45,7 +43,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // Exit fires only after the output is set, so downstream nodes see the fresh value.
 particleemitterOut.Value = __AudioLowPassFilterIn.particleEmitter;
  

@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // The "as" cast gives null for a missing input or a value of another type, and both route to
 // Error.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
@@ -44,7 +42,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // Exit fires only after this assignment, so nodes reached through Exit see the value just read.
 particlesystemOut.Value = __AudioLowPassFilterIn.particleSystem;
  

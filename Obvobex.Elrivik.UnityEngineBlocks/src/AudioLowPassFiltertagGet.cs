@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // The "as" cast turns a missing input or a wrong type into null, and both go to Error.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
 bool hasFilter = (__AudioLowPassFilterIn != null);
@@ -42,7 +40,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // Exit fires after this line, so downstream nodes read the new tag.
 tagOut.Value = __AudioLowPassFilterIn.tag;
  

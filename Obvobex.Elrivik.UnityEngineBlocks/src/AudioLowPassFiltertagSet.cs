@@ -33,8 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-bool trueTest = true;
-
 // A missing input and a value of another type both become null here and take the Error path.
 AudioLowPassFilter __AudioLowPassFilterIn = AudioLowPassFilterIn.Value as AudioLowPassFilter;
 bool hasFilter = (__AudioLowPassFilterIn != null);
@@ -45,7 +43,7 @@ ActivateTrigger("Error");
 return;
 }
 else
-if (hasFilter == trueTest) {
+if (hasFilter) {
 // The hard cast throws if tagIn holds a non-string, so the graph must wire a string here.
 __AudioLowPassFilterIn.tag = (string)tagIn.Value;
 // The filter is passed on after the write, so later nodes chained from it see the updated tag.

@@ -23,19 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast gives null for a wrong-typed input, so it follows the Error route.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// Unity's overloaded != treats a destroyed filter the same as null.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				decayhfratioOut.Value = filter.decayHFRatio;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// The NULL message appears for wrong-typed and destroyed inputs as well.
 					errorMessage.Value = "AudioReverbFilter is NULL";

@@ -25,12 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast makes any wrong-typed input take the NULL error path rather than throw.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				// The input must be a boxed Single. Another boxed type throws here, uncaught, and
 				// no trigger fires.
@@ -40,7 +38,7 @@ AudioReverbFilterOut.Value = filter;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					errorMessage.Value = "AudioReverbFilter is NULL";
 					ActivateTrigger("Error");

@@ -23,19 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast turns a wrong-typed input into null, so it ends on Error.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// Unity's != also reports a destroyed filter as missing.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				decaytimeOut.Value = filter.decayTime;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// One NULL message covers every reason the filter is unusable.
 					errorMessage.Value = "AudioReverbFilter is NULL";

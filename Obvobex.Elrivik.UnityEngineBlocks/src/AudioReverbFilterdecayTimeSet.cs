@@ -25,12 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// A wrong-typed input becomes null through as and goes to Error without throwing.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				// Only a boxed Single unboxes. Any other boxed type throws, uncaught, and neither
 				// trigger fires.
@@ -40,7 +38,7 @@ AudioReverbFilterOut.Value = filter;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					errorMessage.Value = "AudioReverbFilter is NULL";
 					ActivateTrigger("Error");

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool hasValue = true;
 			// Any non-filter object becomes null here and raises Error.
 			var AudioReverbFilterTemp = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 			if (AudioReverbFilterTemp == null){
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (hasValue == (AudioReverbFilterTemp != null)){
+			if (AudioReverbFilterTemp != null){
 				// The input must hold a boxed float; an int or double fails the unboxing cast.
 				AudioReverbFilterTemp.density = (float)densityIn.Value;
 				AudioReverbFilterOut.Value = AudioReverbFilterTemp;

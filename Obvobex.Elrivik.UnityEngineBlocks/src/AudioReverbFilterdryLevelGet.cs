@@ -23,21 +23,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast turns a wrong-typed input into null, so that input also ends on the Error
 		// route.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// Unity's != treats a destroyed component as null, so a destroyed filter takes the Error
 		// route too.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				drylevelOut.Value = filter.dryLevel;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// The message says NULL even when the cause was a wrong type or a destroyed
 					// object.

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool hasValue = true;
 			// Wrong-typed and missing inputs both become null and take the Error path.
 			var AudioReverbFilterTemp = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 			if (AudioReverbFilterTemp == null){
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (hasValue == (AudioReverbFilterTemp != null)){
+			if (AudioReverbFilterTemp != null){
 				// The value is set before ActivateTrigger so linked blocks read it.
 				hfreferenceOut.Value = AudioReverbFilterTemp.hfReference;
 				ActivateTrigger();

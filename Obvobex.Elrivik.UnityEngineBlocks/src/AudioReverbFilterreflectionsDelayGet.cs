@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool hasValue = true;
 			// A wrong-typed input also becomes null here and reports the same NULL message.
 			var AudioReverbFilterTemp = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 			if (AudioReverbFilterTemp == null){
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (hasValue == (AudioReverbFilterTemp != null)){
+			if (AudioReverbFilterTemp != null){
 				// The output is written before the trigger fires, so downstream blocks see the new
 				// value.
 				reflectionsdelayOut.Value = AudioReverbFilterTemp.reflectionsDelay;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool hasValue = true;
 			// A non-filter input and a missing input both end up null and raise Error.
 			var AudioReverbFilterTemp = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 			if (AudioReverbFilterTemp == null){
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (hasValue == (AudioReverbFilterTemp != null)){
+			if (AudioReverbFilterTemp != null){
 				// The input must hold a boxed float; any other numeric type fails the unboxing
 				// cast.
 				AudioReverbFilterTemp.reflectionsDelay = (float)reflectionsDelayIn.Value;

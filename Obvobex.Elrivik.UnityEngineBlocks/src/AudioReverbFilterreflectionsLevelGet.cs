@@ -23,19 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast yields null for a wrong-typed input, which then ends on the Error trigger.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// Unity's != makes a destroyed filter compare as null, so it also takes Error.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				reflectionslevelOut.Value = filter.reflectionsLevel;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// The message is NULL whether the input was absent, wrong-typed or destroyed.
 					errorMessage.Value = "AudioReverbFilter is NULL";

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool hasValue = true;
 			// The 'as' cast gives null both for a missing value and for an object that is not an
 			// AudioReverbFilter, so both cases take the Error path.
 			var AudioReverbFilterTemp = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (hasValue == (AudioReverbFilterTemp != null)){
+			if (AudioReverbFilterTemp != null){
 				// Unboxing needs a boxed float exactly; a boxed int or double throws
 				// InvalidCastException here.
 				AudioReverbFilterTemp.reflectionsLevel = (float)reflectionsLevelIn.Value;

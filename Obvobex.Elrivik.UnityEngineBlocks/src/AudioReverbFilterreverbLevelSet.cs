@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool hasValue = true;
 			// The 'as' cast turns wrong-typed input into null, which routes to Error.
 			var AudioReverbFilterTemp = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 			if (AudioReverbFilterTemp == null){
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (hasValue == (AudioReverbFilterTemp != null)){
+			if (AudioReverbFilterTemp != null){
 				// Only a boxed float unboxes here; passing an int or double throws.
 				AudioReverbFilterTemp.reverbLevel = (float)reverbLevelIn.Value;
 				AudioReverbFilterOut.Value = AudioReverbFilterTemp;

@@ -22,21 +22,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast yields null for an input of any other type, so a wrong-typed input also
 		// takes the Error route and reports NULL.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// The filter is typed as a Unity object, so Unity's overloaded != also counts a destroyed
 		// filter as null.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				reverbpresetOut.Value = filter.reverbPreset;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// This branch is reached whenever the filter is absent, so it always ends the
 					// run.

@@ -24,13 +24,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast makes a wrong-typed input look like null, so it goes to Error with the NULL
 		// message.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				// The preset input must be a boxed AudioReverbPreset. Any other type throws an
 				// uncaught exception, and no trigger fires.
@@ -40,7 +38,7 @@ AudioReverbFilterOut.Value = filter;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					errorMessage.Value = "AudioReverbFilter is NULL";
 					ActivateTrigger("Error");

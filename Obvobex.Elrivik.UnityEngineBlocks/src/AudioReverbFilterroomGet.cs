@@ -23,19 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast gives null for a wrong-typed input, which then follows the NULL error path.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// Unity's overloaded != also treats a destroyed filter as missing.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				roomOut.Value = filter.room;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// One message covers null, wrong-typed and destroyed inputs alike.
 					errorMessage.Value = "AudioReverbFilter is NULL";

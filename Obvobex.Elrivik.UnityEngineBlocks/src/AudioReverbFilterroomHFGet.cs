@@ -23,19 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast yields null for a wrong-typed input, so it too goes to Error.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// Unity's != counts a destroyed filter as null here.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				roomhfOut.Value = filter.roomHF;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// The message reads NULL for every missing or unusable filter, whatever the
 					// cause.

@@ -25,12 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// A wrong-typed input becomes null through as and is reported on the Error route.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				// The input must be a boxed Single. Another boxed type throws, uncaught, before
 				// any output is set.
@@ -40,7 +38,7 @@ AudioReverbFilterOut.Value = filter;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					errorMessage.Value = "AudioReverbFilter is NULL";
 					ActivateTrigger("Error");

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool hasValue = true;
 			// A missing input and a wrong-typed input are reported the same way.
 			var AudioReverbFilterTemp = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 			if (AudioReverbFilterTemp == null){
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (hasValue == (AudioReverbFilterTemp != null)){
+			if (AudioReverbFilterTemp != null){
 				// The output is stored before the trigger fires so downstream blocks see it.
 				roomlfOut.Value = AudioReverbFilterTemp.roomLF;
 				ActivateTrigger();

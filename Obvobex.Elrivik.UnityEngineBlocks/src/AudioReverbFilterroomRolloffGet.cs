@@ -23,20 +23,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast returns null for a wrong-typed input, so such input ends on Error instead of
 		// throwing.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		// Unity's overloaded != makes a destroyed filter count as absent.
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				roomrolloffOut.Value = filter.roomRolloff;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					// The NULL message is also used for wrong-typed and destroyed inputs.
 					errorMessage.Value = "AudioReverbFilter is NULL";

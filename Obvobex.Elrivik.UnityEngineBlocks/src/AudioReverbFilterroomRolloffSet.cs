@@ -25,12 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-			bool expected = true;
-			
 		// The as cast sends a wrong-typed input down the Error route as if it were null.
 		UnityEngine.AudioReverbFilter filter = AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
 		bool hasFilter = (filter != null);
-		if (hasFilter == expected)
+		if (hasFilter)
 		{
 				// Unboxing needs exactly a boxed Single. A double or int throws here, uncaught,
 				// and no trigger fires.
@@ -40,7 +38,7 @@ AudioReverbFilterOut.Value = filter;
 				ActivateTrigger();
 				return;
 			}
-			else if (hasFilter != expected)
+			else if (!hasFilter)
 				{
 					errorMessage.Value = "AudioReverbFilter is NULL";
 					ActivateTrigger("Error");

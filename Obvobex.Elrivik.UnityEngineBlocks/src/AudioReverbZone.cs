@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			// The "as" cast yields null both when nothing is wired in and when the input holds an
 			// object of another type, so both cases take the Error path below.
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Always true once the null check above has passed, so this branch is the only success
 			// path.
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				roomrollofffactorOut.Value = instance.roomRolloffFactor;
 				// With no argument this fires the default output trigger, which is expected to be
 				// the "Exit" registered in OnInitializeDefaultData.
@@ -67,7 +66,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			// A missing or destroyed zone is caught here before the value input is read, so an
 			// unset value input raises no cast error on this path.
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
@@ -77,7 +75,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				// The unboxing cast requires the input to hold a boxed float exactly; a boxed
 				// double or int throws InvalidCastException rather than converting.
 				instance.roomRolloffFactor = (float)roomRolloffFactorIn.Value;
@@ -108,7 +106,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -116,7 +113,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				diffusionOut.Value = instance.diffusion;
 				ActivateTrigger();
 				return;
@@ -141,7 +138,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -149,7 +145,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				// An exact float is required for the unboxing; any other boxed numeric type throws
 				// here after the null check has already passed.
 				instance.diffusion = (float)diffusionIn.Value;
@@ -176,7 +172,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -184,7 +179,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				densityOut.Value = instance.density;
 				ActivateTrigger();
 				return;
@@ -209,7 +204,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -217,7 +211,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				// An exact float is required for the unboxing; any other boxed numeric type throws
 				// here.
 				instance.density = (float)densityIn.Value;
@@ -245,7 +239,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -253,7 +246,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				enabledOut.Value = instance.enabled;
 				ActivateTrigger();
 				return;
@@ -279,7 +272,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -287,7 +279,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				// The input must hold a boxed bool; a null input throws NullReferenceException
 				// when it is unboxed.
 				instance.enabled = (bool)enabledIn.Value;
@@ -315,7 +307,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -323,7 +314,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				transformOut.Value = instance.transform;
 				ActivateTrigger();
 				return;
@@ -348,7 +339,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -356,7 +346,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				// A null result still takes the Exit path; only a missing zone leads to Error.
 				rigidbodyOut.Value = instance.rigidbody;
 				ActivateTrigger();
@@ -381,7 +371,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -389,7 +378,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				rigidbody2dOut.Value = instance.rigidbody2D;
 				ActivateTrigger();
 				return;
@@ -418,7 +407,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -426,7 +414,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				cameraOut.Value = instance.camera;
 				ActivateTrigger();
 				return;
@@ -451,7 +439,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -459,7 +446,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				lightOut.Value = instance.light;
 				ActivateTrigger();
 				return;
@@ -484,7 +471,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -492,7 +478,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				animationOut.Value = instance.animation;
 				ActivateTrigger();
 				return;
@@ -517,7 +503,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -525,7 +510,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				constantforceOut.Value = instance.constantForce;
 				ActivateTrigger();
 				return;
@@ -550,7 +535,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -558,7 +542,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				rendererOut.Value = instance.renderer;
 				ActivateTrigger();
 				return;
@@ -583,7 +567,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -591,7 +574,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				audioOut.Value = instance.audio;
 				ActivateTrigger();
 				return;
@@ -616,7 +599,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger()]
 		public void In() {
-			const bool flagTrue = true;
 			var instance = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
 			var flagObjectNotNull = (instance != null);
 			if (!flagObjectNotNull) {
@@ -624,7 +606,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (flagObjectNotNull == flagTrue) {
+			if (flagObjectNotNull) {
 				guitextOut.Value = instance.guiText;
 				ActivateTrigger();
 				return;

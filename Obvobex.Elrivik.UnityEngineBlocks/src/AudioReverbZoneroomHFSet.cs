@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool b=true;
 			// The "as" cast gives null for a missing value and also for any object that is not an
 			// AudioReverbZone, so both go to Error.
 			AudioReverbZone _AudioReverbZoneIn=AudioReverbZoneIn.Value as AudioReverbZone;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				ActivateTrigger("Error");
 			}
-			else if(_AudioReverbZoneIn!=null==b)
+			else if(_AudioReverbZoneIn!=null)
 			{
 				_AudioReverbZoneIn.roomHF=(int)roomHFIn.Value;
 				// The output holds the same zone instance that was just changed.

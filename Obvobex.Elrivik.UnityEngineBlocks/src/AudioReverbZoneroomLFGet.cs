@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool b=true;
 			// The "as" cast gives null for a missing value and also for any non-AudioReverbZone
 			// object, so both take the Error path.
 			AudioReverbZone _AudioReverbZoneIn=AudioReverbZoneIn.Value as AudioReverbZone;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				ActivateTrigger("Error");
 			}
-			else if(_AudioReverbZoneIn!=null==b)
+			else if(_AudioReverbZoneIn!=null)
 			{
 				// The output is written before Exit fires, so blocks on Exit see the new value.
 				roomlfOut.Value=_AudioReverbZoneIn.roomLF;

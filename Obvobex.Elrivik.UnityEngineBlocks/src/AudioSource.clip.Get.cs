@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // Only the source is checked for null here, never the clip it returns.
             var instance = AudioSourceIn.Value as AudioSource;
             var valid = instance != null;
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
 				// A null clip goes out through Exit, not Error.
 				clipOut.Value = instance.clip;

@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             // Unity's overloaded != makes a destroyed AudioSource compare equal to null, so
             // destroyed sources also take the error path.
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!temp_0001) return;
 
             // Reads the tag of the GameObject the source is attached to, not a value stored on the
             // AudioSource.
@@ -88,7 +87,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
             bool temp_0001 = input != null;
             if (temp_0001 == false)
@@ -98,7 +96,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!temp_0001) return;
 
             // The cast needs a string or null in tagIn. Any other boxed type throws
             // InvalidCastException. Unity also throws if the tag is not defined in the project's
@@ -137,7 +135,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
             bool temp_0001 = input != null;
             if (temp_0001 == false)
@@ -147,7 +144,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!temp_0001) return;
 
             // The name belongs to the underlying object, so renaming it through the Set block
             // changes what this returns for every component on that object.
@@ -181,7 +178,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
             bool temp_0001 = input != null;
             if (temp_0001 == false)
@@ -191,7 +187,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!temp_0001) return;
 
             // The cast accepts a string or null. A value of another boxed type throws before the
             // name changes.
@@ -227,7 +223,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
             bool temp_0001 = input != null;
             if (temp_0001 == false)
@@ -237,7 +232,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!temp_0001) return;
 
             // The enum is boxed into the output, so readers must unbox it as HideFlags or its
             // underlying int.
@@ -272,7 +267,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
             bool temp_0001 = input != null;
             if (temp_0001 == false)
@@ -282,7 +276,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!temp_0001) return;
 
             // Unboxing succeeds only for a boxed HideFlags or int. A long or a string stored in
             // hideFlagsIn throws InvalidCastException.

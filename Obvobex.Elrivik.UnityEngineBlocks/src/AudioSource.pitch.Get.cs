@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // A null or non-AudioSource input becomes null here and takes the error path.
             var instance = AudioSourceIn.Value as AudioSource;
             var valid = instance != null;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
 				// pitchOut is set only on success and keeps its old value after an Error.
 				pitchOut.Value = instance.pitch;

@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // The source is checked before pitchIn is unboxed, so a missing source always reports
             // Error rather than throwing.
             var instance = AudioSourceIn.Value as AudioSource;
@@ -42,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
                 // The unbox needs a boxed float; null or another numeric type throws.
                 instance.pitch = (float)pitchIn.Value;

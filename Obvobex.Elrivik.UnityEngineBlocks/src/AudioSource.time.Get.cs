@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // The "as" cast sends both an unset input and a wrong type down Error.
             var instance = AudioSourceIn.Value as AudioSource;
             var valid = instance != null;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
 				// timeOut is written only on success and keeps its last value after an Error.
 				timeOut.Value = instance.time;

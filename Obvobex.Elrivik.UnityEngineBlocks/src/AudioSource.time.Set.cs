@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // The source is checked first, so a missing source reports Error even when timeIn is
             // also bad.
             var instance = AudioSourceIn.Value as AudioSource;
@@ -44,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
                 // timeIn must hold a boxed float; null or a double throws on unboxing.
                 instance.time = (float)timeIn.Value;

@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // A null or non-AudioSource input becomes null and takes the Error path.
             var instance = AudioSourceIn.Value as AudioSource;
             var valid = instance != null;
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
 				// timesamplesOut is set only on success and keeps its old value after an Error.
 				timesamplesOut.Value = instance.timeSamples;

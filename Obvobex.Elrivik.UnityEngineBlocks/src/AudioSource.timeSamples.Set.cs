@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // The source is checked before timeSamplesIn is unboxed, so a missing source reports
             // Error rather than throwing.
             var instance = AudioSourceIn.Value as AudioSource;
@@ -42,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
                 // The unbox needs a boxed int; a float, long or null input throws.
                 instance.timeSamples = (int)timeSamplesIn.Value;

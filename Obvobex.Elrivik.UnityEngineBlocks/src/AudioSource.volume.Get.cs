@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // The "as" cast maps both null and a non-AudioSource value to null.
             var instance = AudioSourceIn.Value as AudioSource;
             var valid = instance != null;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
 				// volumeOut is written only on success and keeps its old value after an Error.
 				volumeOut.Value = instance.volume;

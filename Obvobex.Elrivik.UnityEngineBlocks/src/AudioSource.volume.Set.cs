@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool EXPECTED = true;
-
             // A missing or wrongly typed source fires Error before volumeIn is read.
             var instance = AudioSourceIn.Value as AudioSource;
             var valid = instance != null;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             
-            if (valid == EXPECTED)
+            if (valid)
             {
                 // The unbox to float throws if volumeIn holds null, a double or an int.
                 instance.volume = (float)volumeIn.Value;

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool validationInput = true;
 			AudioSource AudioSource = AudioSourceIn.Value as AudioSource;
 			bool validation = AudioSource != null;
 			if (!validation)
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 				}
 			// Always true after the early return for null.
-			if (validation == validationInput)
+			if (validation)
 				{
 				cameraOut.Value = AudioSource.camera;
 				ActivateTrigger();

@@ -47,8 +47,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool result = (bool)true;
-
 			// Block assertion(s)
 
 			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
@@ -68,7 +66,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert == result)
+			if (resultAudioSourceInAssert)
 			{
 				// Block-specifics
 

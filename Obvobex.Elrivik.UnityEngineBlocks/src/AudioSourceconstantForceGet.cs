@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool validationInput = true;
 			AudioSource AudioSource = AudioSourceIn.Value as AudioSource;
 			bool validation = AudioSource != null;
 			if (!validation)
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 				}
 			// Always true after the null check's early return.
-			if (validation == validationInput)
+			if (validation)
 				{
 				constantforceOut.Value = AudioSource.constantForce;
 				ActivateTrigger();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so it catches a destroyed source as well as a null one
 			// or a value of the wrong type.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object == expected)
+			else if (__valid_object)
 			{
 				// The float is boxed into the output, so later changes to the source do not show
 				// up in this value.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source or a value of the wrong type
 			// reports an error instead of reading the flag.
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object == expected)
+			else if (__valid_object)
 			{
 				// The bool is copied into the output when the block runs. On error, this output is
 				// not written.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
 			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
 			// This is Unity's null check, so a destroyed source goes to the Error trigger and the
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object == expected)
+			else if (__valid_object)
 			{
 				// The input must hold a boxed bool. Any other boxed type throws at this cast
 				// before the source is passed on.

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool validationInput = true;
 			AudioSource AudioSource = AudioSourceIn.Value as AudioSource;
 			bool validation = AudioSource != null;
 			if (!validation)
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 				}
 			// Always true after the early return for null.
-			if (validation == validationInput)
+			if (validation)
 				{
 				guitextureOut.Value = AudioSource.guiTexture;
 				ActivateTrigger();

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool validationInput = true;
 			AudioSource AudioSource = AudioSourceIn.Value as AudioSource;
 			bool validation = AudioSource != null;
 			if (!validation)
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 				}
 			// Always true at this point, since a null input returned.
-			if (validation == validationInput)
+			if (validation)
 				{
 				hingejointOut.Value = AudioSource.hingeJoint;
 				ActivateTrigger();

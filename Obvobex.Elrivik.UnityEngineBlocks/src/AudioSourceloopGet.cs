@@ -44,8 +44,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool result = (bool)true;
-
 			// Block assertion(s)
 
 			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
@@ -65,7 +63,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert == result)
+			if (resultAudioSourceInAssert)
 			{
 				// Output value(s) and triggers
 

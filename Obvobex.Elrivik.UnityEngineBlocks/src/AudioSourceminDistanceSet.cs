@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source is reported before the write below
 			// is tried.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object == expected)
+			else if (__valid_object)
 			{
 				// The input must hold a boxed float. A boxed double or int throws at this unboxing
 				// cast.

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool validationInput = true;
 			AudioSource AudioSource = AudioSourceIn.Value as AudioSource;
 			bool validation = AudioSource != null;
 			if (!validation)
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 				}
 			// Always true at this point because the null case returned.
-			if (validation == validationInput)
+			if (validation)
 				{
 				networkviewOut.Value = AudioSource.networkView;
 				ActivateTrigger();

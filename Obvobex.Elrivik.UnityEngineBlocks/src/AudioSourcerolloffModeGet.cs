@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source takes the Error path too.
 			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object == expected)
+			else if (__valid_object)
 			{
 				// The output holds a boxed AudioRolloffMode, not an int.
 				rolloffmodeOut.Value = __result.rolloffMode;

@@ -125,7 +125,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true_ = (1 == 1);
 			// The "as" cast yields null both for a null input and for a value of any other type,
 			// so both take the Error path.
 			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
@@ -138,7 +137,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_ == _true_)
+			else if (null_)
 			{
 				// nameOut is written only on success; after an error it keeps its earlier value.
 				nameOut.Value =	con.name;
@@ -174,7 +173,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true_ = (1 == 1);
 			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
 			var null_ = con != null;
 			if (null_ == false)
@@ -183,7 +181,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_ == _true_)
+			else if (null_)
 			{
 				// The cast lets a null name through, but throws if nameIn holds a non-string
 				// value.
@@ -222,7 +220,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true_ = (1 == 1);
 			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
 			var null_ = con != null;
 			if (null_ == false)
@@ -231,7 +228,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_ == _true_)
+			else if (null_)
 			{
 				hideflagsOut.Value =	con.hideFlags;
 				ActivateTrigger();
@@ -267,7 +264,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true_ = (1 == 1);
 			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
 			var null_ = con != null;
 			if (null_ == false)
@@ -276,7 +272,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_ == _true_)
+			else if (null_)
 			{
 				// Unboxing needs a boxed HideFlags (or its exact boxed type); a boxed int of a
 				// different type throws.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool check = true;
             // A missing input and one of the wrong type both become null and take the Error path.
             RuntimeAnimatorController obj = RuntimeAnimatorControllerIn.Value as RuntimeAnimatorController;
             bool state = (obj != null);
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state == check)
+                if (state)
                 {
                     // The name output is written only on success; on Error it keeps its old value.
                     nameOut.Value = obj.name;
