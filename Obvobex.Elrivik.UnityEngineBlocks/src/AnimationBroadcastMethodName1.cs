@@ -57,9 +57,9 @@ Output parameters:
         {
             // A missing or wrongly typed input becomes null here, so both cases take the Error
             // path.
-            var animation1 = AnimationIn.Value as Animation;
+            var animation = AnimationIn.Value as Animation;
 
-            if (animation1 == null)
+            if (animation == null)
             {
                 // The Error trigger fires after the message is written, so the Error branch can
                 // read it.
@@ -70,7 +70,7 @@ Output parameters:
 
             // The cast throws if the methodName input holds a non-string value. A null value
             // passes through to BroadcastMessage unchanged.
-            animation1.
+            animation.
 
                 BroadcastMessage((System.String) methodNameIn.Value,
                                  parameterIn.Value);
@@ -78,7 +78,7 @@ Output parameters:
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             // The result variable carries the same Animation instance on to later blocks.
-            result.Value = animation1;
+            result.Value = animation;
 
             // With no name given, the default trigger fires, which this class takes to be Exit.
             ActivateTrigger();
@@ -123,21 +123,21 @@ Output parameters:
         [EntryTrigger()]
         public void In()
         {
-            var animation1 = AnimationIn.Value as Animation;
+            var animation = AnimationIn.Value as Animation;
 
-            if (animation1 == null)
+            if (animation == null)
             {
                 errorMessage.Value = "Animation Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            animation1.
+            animation.
 
                 BroadcastMessage((System.String) methodNameIn.Value);
 
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = animation1;
+            result.Value = animation;
 
             ActivateTrigger();
         }
@@ -190,23 +190,23 @@ Output parameters:
         [EntryTrigger()]
         public void In()
         {
-            var animation1 = AnimationIn.Value as Animation;
+            var animation = AnimationIn.Value as Animation;
 
-            if (animation1 == null)
+            if (animation == null)
             {
                 errorMessage.Value = "Animation Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            animation1.
+            animation.
 
                 BroadcastMessage((System.String) methodNameIn.Value,
                                  (UnityEngine.SendMessageOptions) optionsIn.Value);
 
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = animation1;
+            result.Value = animation;
 
             ActivateTrigger();
         }

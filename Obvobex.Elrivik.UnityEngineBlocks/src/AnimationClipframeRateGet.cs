@@ -28,16 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Wrong-typed inputs become null here and take the Error path instead of throwing.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
-			// Null holds true when a clip is present.
-			bool Null = _AnimationClip != null;
+			bool isNotNull = _AnimationClip != null;
 			
-			if (!Null)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AnimationClip is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null)
+			else if (isNotNull)
 			{
 				// framerateOut is left untouched when the Error output fires.
 				framerateOut.Value = _AnimationClip.frameRate;

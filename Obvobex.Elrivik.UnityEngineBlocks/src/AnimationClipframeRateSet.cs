@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A missing or wrong-typed clip becomes null and fires Error, leaving AnimationClipOut
 			// unchanged.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
-			bool Null = _AnimationClip != null;
+			bool isNotNull = _AnimationClip != null;
 			
-			if (!Null)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AnimationClip is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null)
+			else if (isNotNull)
 			{
 				// frameRateIn must unbox to Single exactly; a boxed double or int throws here
 				// after the null check.

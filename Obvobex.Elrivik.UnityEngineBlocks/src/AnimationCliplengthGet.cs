@@ -29,16 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The as cast turns both null and non-clip inputs into null, so both end up on the
 			// Error path.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
-			// Despite its name, Null is true when the clip exists.
-			bool Null = _AnimationClip != null;
+			bool isNotNull = _AnimationClip != null;
 			
-			if (!Null)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AnimationClip is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null)
+			else if (isNotNull)
 			{
 				// lengthOut is written only on this path; on Error it keeps its last value.
 				lengthOut.Value = _AnimationClip.length;

@@ -28,16 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Null and non-clip inputs both become null and take the Error path.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
-			// Null is true when a clip is present.
-			bool Null = _AnimationClip != null;
+			bool isNotNull = _AnimationClip != null;
 			
-			if (!Null)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AnimationClip is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null)
+			else if (isNotNull)
 			{
 				// Bounds is a struct, so the output holds a copy and later changes to it do not
 				// affect the clip.

@@ -28,16 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Non-clip inputs become null and take the Error path.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
-			// Null is true when a clip is present.
-			bool Null = _AnimationClip != null;
+			bool isNotNull = _AnimationClip != null;
 			
-			if (!Null)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AnimationClip is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null)
+			else if (isNotNull)
 			{
 				// wrapmodeOut is written only when a clip is present.
 				wrapmodeOut.Value = _AnimationClip.wrapMode;

@@ -29,15 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing or wrong-typed clip fires Error and leaves AnimationClipOut unchanged.
 			AnimationClip _AnimationClip = AnimationClipIn.Value as AnimationClip;
-			bool Null = _AnimationClip != null;
+			bool isNotNull = _AnimationClip != null;
 			
-			if (!Null)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AnimationClip is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (Null)
+			else if (isNotNull)
 			{
 				// wrapModeIn must unbox to WrapMode; null throws here after the clip check.
 				_AnimationClip.wrapMode = (WrapMode)wrapModeIn.Value;

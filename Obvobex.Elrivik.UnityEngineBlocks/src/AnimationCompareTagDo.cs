@@ -40,8 +40,8 @@ Output parameters:
 		{
 			// This is a direct cast with no null check, so a missing or mistyped instance raises
 			// an exception rather than firing a trigger.
-			UnityEngine.Animation ac = (UnityEngine.Animation)this.AnimationIn.Value;
-			this.result.Value = ac.CompareTag((string)tagIn.Value);
+			UnityEngine.Animation animation = (UnityEngine.Animation)this.AnimationIn.Value;
+			this.result.Value = animation.CompareTag((string)tagIn.Value);
 			// The tag is passed through before branching, so whichever path runs sees it.
 			this.tagOut.Value = this.tagIn.Value;
 			// result is set before the branch so that both paths can read it.

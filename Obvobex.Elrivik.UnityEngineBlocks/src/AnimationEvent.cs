@@ -51,12 +51,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast yields null both for a missing value and for a value of another type,
             // so either case takes the error branch below.
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // The output is written before the trigger fires, so blocks chained after the
                 // trigger see the new value.
-                intparameterOut.Value = r0.intParameter;
+                intparameterOut.Value = animationEvent.intParameter;
                 ActivateTrigger();
                 return;
             }
@@ -120,15 +120,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // Unboxing with (int) needs a boxed Int32 exactly; a null, a long or a float in
                 // the input throws InvalidCastException here rather than taking the "Error" route.
-                r0.intParameter = (int)intParameterIn.Value;
+                animationEvent.intParameter = (int)intParameterIn.Value;
                 // AnimationEvent is a reference type, so the output is the same object as the
                 // input, and every holder of that reference sees the change.
-                AnimationEventOut.Value = r0;
+                AnimationEventOut.Value = animationEvent;
                 ActivateTrigger();
                 return;
             }
@@ -181,12 +181,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // The value is passed on as a UnityEngine.Object reference and may itself be null;
                 // that case still fires the normal trigger.
-                objectreferenceparameterOut.Value = r0.objectReferenceParameter;
+                objectreferenceparameterOut.Value = animationEvent.objectReferenceParameter;
                 ActivateTrigger();
                 return;
             }
@@ -243,13 +243,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // A reference cast lets a null input through and sets the field to null. A value
                 // that is not a UnityEngine.Object throws InvalidCastException.
-                r0.objectReferenceParameter = (UnityEngine.Object)objectReferenceParameterIn.Value;
-                AnimationEventOut.Value = r0;
+                animationEvent.objectReferenceParameter = (UnityEngine.Object)objectReferenceParameterIn.Value;
+                AnimationEventOut.Value = animationEvent;
                 ActivateTrigger();
                 return;
             }
@@ -304,10 +304,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
-                functionnameOut.Value = r0.functionName;
+                functionnameOut.Value = animationEvent.functionName;
                 ActivateTrigger();
                 return;
             }
@@ -368,13 +368,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // The string cast accepts null, so the event can end up with a null functionName
                 // without reaching the "Error" trigger.
-                r0.functionName = (string)functionNameIn.Value;
-                AnimationEventOut.Value = r0;
+                animationEvent.functionName = (string)functionNameIn.Value;
+                AnimationEventOut.Value = animationEvent;
                 ActivateTrigger();
                 return;
             }
@@ -428,10 +428,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
-                timeOut.Value = r0.time;
+                timeOut.Value = animationEvent.time;
                 ActivateTrigger();
                 return;
             }
@@ -492,13 +492,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // Unboxing needs a boxed Single exactly. A boxed double, such as 1.5 stored as a
                 // double, throws InvalidCastException even though the numbers would convert.
-                r0.time = (float)timeIn.Value;
-                AnimationEventOut.Value = r0;
+                animationEvent.time = (float)timeIn.Value;
+                AnimationEventOut.Value = animationEvent;
                 ActivateTrigger();
                 return;
             }
@@ -552,10 +552,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
-                messageoptionsOut.Value = r0.messageOptions;
+                messageoptionsOut.Value = animationEvent.messageOptions;
                 ActivateTrigger();
                 return;
             }
@@ -616,13 +616,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // The unbox succeeds for a boxed SendMessageOptions or, following enum unboxing
                 // rules, a boxed value of its underlying integer type. Any other type throws.
-                r0.messageOptions = (SendMessageOptions)messageOptionsIn.Value;
-                AnimationEventOut.Value = r0;
+                animationEvent.messageOptions = (SendMessageOptions)messageOptionsIn.Value;
+                AnimationEventOut.Value = animationEvent;
                 ActivateTrigger();
                 return;
             }
@@ -677,12 +677,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            AnimationEvent r0 = AnimationEventIn.Value as AnimationEvent;
-            if (r0 != null)
+            AnimationEvent animationEvent = AnimationEventIn.Value as AnimationEvent;
+            if (animationEvent != null)
             {
                 // The state may be null for an event that was not fired by a legacy Animation
                 // component. A null state still fires the normal trigger.
-                animationstateOut.Value = r0.animationState;
+                animationstateOut.Value = animationEvent.animationState;
                 ActivateTrigger();
                 return;
             }

@@ -40,18 +40,18 @@ Output parameters:
         [EntryTrigger()]
         public void In()
         {
-            var animation1 = AnimationIn.Value as Animation;
+            var animation = AnimationIn.Value as Animation;
 
             // When the input is null or not an Animation, the Error trigger fires and result keeps
             // its earlier value.
-            if (animation1 == null)
+            if (animation == null)
             {
                 errorMessage.Value = "Animation Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            result.Value = animation1.GetInstanceID();
+            result.Value = animation.GetInstanceID();
 
             ActivateTrigger();
         }

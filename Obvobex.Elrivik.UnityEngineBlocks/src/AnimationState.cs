@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool c = true;
 			// The "as" cast yields null both when the input is empty and when it holds some other
 			// type, so either case takes the Error path.
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				// The message is written before the Error trigger fires, so anything wired to
 				// Error can already read it.
@@ -45,9 +45,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// before.
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.weightOut.Value = go.weight;
+				this.weightOut.Value = animationState.weight;
 				// The parameterless ActivateTrigger is the success path. It runs only after the
 				// output has been assigned.
 				this.ActivateTrigger();
@@ -79,16 +79,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.wrapmodeOut.Value = go.wrapMode;
+				this.wrapmodeOut.Value = animationState.wrapMode;
 				this.ActivateTrigger();
 			}
 
@@ -120,16 +120,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.timeOut.Value = go.time;
+				this.timeOut.Value = animationState.time;
 				this.ActivateTrigger();
 			}
 
@@ -159,16 +159,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.normalizedtimeOut.Value = go.normalizedTime;
+				this.normalizedtimeOut.Value = animationState.normalizedTime;
 				this.ActivateTrigger();
 			}
 
@@ -198,16 +198,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.speedOut.Value = go.speed;
+				this.speedOut.Value = animationState.speed;
 				this.ActivateTrigger();
 			}
 
@@ -237,16 +237,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.normalizedspeedOut.Value = go.normalizedSpeed;
+				this.normalizedspeedOut.Value = animationState.normalizedSpeed;
 				this.ActivateTrigger();
 			}
 
@@ -276,16 +276,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.lengthOut.Value = go.length;
+				this.lengthOut.Value = animationState.length;
 				this.ActivateTrigger();
 			}
 
@@ -315,16 +315,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.layerOut.Value = go.layer;
+				this.layerOut.Value = animationState.layer;
 				this.ActivateTrigger();
 			}
 
@@ -355,16 +355,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.clipOut.Value = go.clip;
+				this.clipOut.Value = animationState.clip;
 				this.ActivateTrigger();
 			}
 
@@ -395,16 +395,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.nameOut.Value = go.name;
+				this.nameOut.Value = animationState.name;
 				this.ActivateTrigger();
 			}
 
@@ -435,16 +435,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
-				this.blendmodeOut.Value = go.blendMode;
+				this.blendmodeOut.Value = animationState.blendMode;
 				this.ActivateTrigger();
 			}
 
@@ -479,22 +479,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// This is an unboxing cast, so weightIn must hold a boxed Single exactly. A boxed
 				// double or int throws InvalidCastException instead of converting, and null throws
 				// too. No Error trigger fires in that case.
-				go.weight = ((Single)weightIn.Value);
+				animationState.weight = ((Single)weightIn.Value);
 				// The output is set only after the property write succeeds, so a throwing cast
 				// leaves AnimationStateOut unchanged.
-				this.AnimationStateOut.Value = go;
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 
@@ -525,19 +525,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// Unboxing to WrapMode accepts a boxed WrapMode or a boxed Int32, since that is
 				// the enum's underlying type. Any other boxed type throws.
-				go.wrapMode = ((WrapMode)wrapModeIn.Value); 
-				this.AnimationStateOut.Value = go;
+				animationState.wrapMode = ((WrapMode)wrapModeIn.Value); 
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 
@@ -570,19 +570,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// The cast unboxes, so the value must be a boxed float. For example, a boxed
 				// double 1.5 throws rather than becoming 1.5f.
-				go.time = ((float)timeIn.Value); 
-				this.AnimationStateOut.Value = go;
+				animationState.time = ((float)timeIn.Value); 
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 
@@ -614,19 +614,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// normalizedTimeIn carries no typed Parameter attribute, so only the unboxing cast
 				// enforces that it holds a float.
-				go.normalizedTime = ((float)normalizedTimeIn.Value); 
-				this.AnimationStateOut.Value = go;
+				animationState.normalizedTime = ((float)normalizedTimeIn.Value); 
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 
@@ -657,19 +657,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// Single and float are the same type, so this behaves like the float casts in the
 				// other setters.
-				go.speed = ((Single)speedIn.Value);
-				this.AnimationStateOut.Value = go;
+				animationState.speed = ((Single)speedIn.Value);
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 
@@ -700,19 +700,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// The value must be a boxed float. A null input throws a NullReferenceException
 				// during unboxing.
-				go.normalizedSpeed = ((float)normalizedSpeedIn.Value); 
-				this.AnimationStateOut.Value = go;
+				animationState.normalizedSpeed = ((float)normalizedSpeedIn.Value); 
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 
@@ -743,19 +743,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// This unboxes to int, so a boxed long or float in layerIn throws instead of being
 				// narrowed. For example, a boxed 2.0f is rejected, not turned into 2.
-				go.layer = ((int)layerIn.Value);
-				this.AnimationStateOut.Value = go;
+				animationState.layer = ((int)layerIn.Value);
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 
@@ -787,19 +787,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool c = true;
-			var go = AnimationStateIn.Value as AnimationState;
-            if (go == null)
+			var animationState = AnimationStateIn.Value as AnimationState;
+            if (animationState == null)
 			{
 				this.errorMessage.Value = "AnimationState is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (go != null))
+            if ( c && (animationState != null))
 			{
 				// A reference cast, so null passes through and is assigned as the name, while a
 				// non-string value throws InvalidCastException.
-				go.name = ((string)nameIn.Value);
-				this.AnimationStateOut.Value = go;
+				animationState.name = ((string)nameIn.Value);
+				this.AnimationStateOut.Value = animationState;
 				this.ActivateTrigger();
 			}
 

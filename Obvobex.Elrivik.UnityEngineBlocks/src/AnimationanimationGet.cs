@@ -31,19 +31,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // The "as" cast gives null for non-Animation values, which are reported as "Animation
             // is NULL".
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // The message is set before Error fires so downstream blocks see it.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This never fails on a valid Animation; the value may still be null.
-                 animationOut.Value = _checkingItem.animation;
+                 animationOut.Value = animation.animation;
                 ActivateTrigger();
                 }
             }

@@ -29,19 +29,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // Any value that is not an Animation becomes null and is routed to Error.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Write the message first; Error listeners read it as soon as the trigger runs.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This yields null when there is no AudioSource, without taking the Error path.
-                 audioOut.Value = _checkingItem.audio;
+                 audioOut.Value = animation.audio;
                 ActivateTrigger();
                 }
             }

@@ -28,20 +28,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // A wrong-typed input casts to null and so takes the Error path, like an empty one.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
             // The error message is set before Error fires, so anything wired to Error reads the
             // new text.
-            if (!_result) {
+            if (!isNotNull) {
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The result can be null when there is no such component; Exit fires anyway.
-                 cameraOut.Value = _checkingItem.camera;
+                 cameraOut.Value = animation.camera;
                 ActivateTrigger();
                 }
             }

@@ -29,19 +29,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // Values of any other type cast to null and take the same Error path as an empty
             // input.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Assigned first so the message is current when Error handlers execute.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This can be null without a Collider2D, and Exit still fires.
-                 collider2dOut.Value = _checkingItem.collider2D;
+                 collider2dOut.Value = animation.collider2D;
                 ActivateTrigger();
                 }
             }

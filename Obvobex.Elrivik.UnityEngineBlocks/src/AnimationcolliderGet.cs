@@ -29,19 +29,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // A missing, destroyed or wrongly typed input ends up null here.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Set before firing so anything on the Error branch reads this message.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This returns null when no Collider is found; the normal exit still runs.
-                 colliderOut.Value = _checkingItem.collider;
+                 colliderOut.Value = animation.collider;
                 ActivateTrigger();
                 }
             }

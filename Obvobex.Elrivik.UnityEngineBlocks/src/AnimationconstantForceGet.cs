@@ -30,19 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // Inputs of the wrong type become null here and are reported as a null Animation.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Set before the trigger so the message is visible when Error handlers run.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This is null when no ConstantForce is found; the normal exit is still taken.
-                 constantforceOut.Value = _checkingItem.constantForce;
+                 constantforceOut.Value = animation.constantForce;
                 ActivateTrigger();
                 }
             }

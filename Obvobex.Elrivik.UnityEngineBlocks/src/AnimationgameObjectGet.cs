@@ -30,20 +30,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // The "as" cast makes wrong-typed inputs null, so they are reported as a missing
             // Animation.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Write the error text first so the Error branch reads the current message.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // A live Animation is always attached to a GameObject, so this path ends with
                  // Exit.
-                 gameobjectOut.Value = _checkingItem.gameObject;
+                 gameobjectOut.Value = animation.gameObject;
                 ActivateTrigger();
                 }
             }

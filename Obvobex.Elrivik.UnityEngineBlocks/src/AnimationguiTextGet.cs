@@ -29,9 +29,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // The cast returns null for a wrong type, so that case shares the null error message.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Assigned before the trigger so downstream blocks see this message, not a stale
                 // one.
                 errorMessage.Value = "Animation is NULL";
@@ -39,11 +39,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This may be null if no GUIText is found; only a missing Animation triggers
                  // Error.
-                 guitextOut.Value = _checkingItem.guiText;
+                 guitextOut.Value = animation.guiText;
                 ActivateTrigger();
                 }
             }

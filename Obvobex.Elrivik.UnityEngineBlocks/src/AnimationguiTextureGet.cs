@@ -29,20 +29,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // The "as" cast turns non-Animation inputs into null, and those go to Error.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Write the text before the trigger so Error listeners see it immediately.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The output may be null if there is no GUITexture; this is not treated as an
                  // error.
-                 guitextureOut.Value = _checkingItem.guiTexture;
+                 guitextureOut.Value = animation.guiTexture;
                 ActivateTrigger();
                 }
             }

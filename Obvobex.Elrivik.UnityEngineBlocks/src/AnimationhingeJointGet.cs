@@ -30,19 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // The cast gives null for non-Animation values; Unity's null check also treats
             // destroyed objects as null.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // The message is written before Error fires so downstream blocks see it.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The output is null if there is no HingeJoint; that still counts as success.
-                 hingejointOut.Value = _checkingItem.hingeJoint;
+                 hingejointOut.Value = animation.hingeJoint;
                 ActivateTrigger();
                 }
             }

@@ -29,19 +29,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // Unity's overloaded null check below also treats a destroyed Animation as null.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // The message is written first so it is already set when Error listeners run.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This may write null if no such component is found, and Exit still fires.
-                 lightOut.Value = _checkingItem.light;
+                 lightOut.Value = animation.light;
                 ActivateTrigger();
                 }
             }

@@ -30,19 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // The Unity object null check also catches destroyed Animations, which then report as
             // NULL.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // The message must be set before Error fires so handlers read the new value.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The value is null when the component is missing, yet Exit still fires.
-                 networkviewOut.Value = _checkingItem.networkView;
+                 networkviewOut.Value = animation.networkView;
                 ActivateTrigger();
                 }
             }

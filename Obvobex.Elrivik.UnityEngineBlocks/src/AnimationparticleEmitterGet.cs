@@ -30,20 +30,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // A null, destroyed or non-Animation input fails the check below and is reported as
             // NULL.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Set the message before the trigger so Error listeners never read stale text.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // This may write null when no ParticleEmitter is present; the Exit trigger still
                  // fires.
-                 particleemitterOut.Value = _checkingItem.particleEmitter;
+                 particleemitterOut.Value = animation.particleEmitter;
                 ActivateTrigger();
                 }
             }

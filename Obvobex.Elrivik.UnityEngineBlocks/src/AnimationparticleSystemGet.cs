@@ -28,20 +28,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // Inputs of another type become null and share the "Animation is NULL" error.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // The message is assigned before Error fires so handlers see this text.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The value is null if there is no ParticleSystem, and this does not route to
                  // Error.
-                 particlesystemOut.Value = _checkingItem.particleSystem;
+                 particlesystemOut.Value = animation.particleSystem;
                 ActivateTrigger();
                 }
             }

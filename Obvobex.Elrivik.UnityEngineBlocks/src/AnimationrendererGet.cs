@@ -29,9 +29,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // A null, destroyed or non-Animation input makes the check below false.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // The message is assigned before Error fires, so wired blocks read the current
                 // text.
                 errorMessage.Value = "Animation is NULL";
@@ -39,10 +39,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The output can be null when there is no renderer; Exit still fires.
-                 rendererOut.Value = _checkingItem.renderer;
+                 rendererOut.Value = animation.renderer;
                 ActivateTrigger();
                 }
             }

@@ -31,19 +31,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // The "as" cast yields null for a missing input and for a value of any other type, so
             // both go to Error.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The component may be absent, so this output can be null while the normal exit
                  // still fires.
-                 rigidbody2dOut.Value = _checkingItem.rigidbody2D;
+                 rigidbody2dOut.Value = animation.rigidbody2D;
                 ActivateTrigger();
                 }
             }

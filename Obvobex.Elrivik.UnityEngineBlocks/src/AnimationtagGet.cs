@@ -29,19 +29,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // A null, destroyed or non-Animation input makes the check below fail.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Set before the trigger so Error handlers see this message.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                  // The tag is a string copied into the output before Exit fires.
-                 tagOut.Value = _checkingItem.tag;
+                 tagOut.Value = animation.tag;
                 ActivateTrigger();
                 }
             }

@@ -31,22 +31,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In() {
             
             // A wrong-typed input casts to null and is reported as a null Animation.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // The message is written before Error fires, and the tag is left unchanged.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result) {
+                if (isNotNull) {
                     
                     // The cast throws if tagIn does not hold a string; a null value passes the
                     // cast.
-                    _checkingItem.tag = (string)tagIn.Value;
+                    animation.tag = (string)tagIn.Value;
 				// This outputs the same instance, so downstream blocks see the updated tag.
-				AnimationOut.Value = _checkingItem;
+				AnimationOut.Value = animation;
                 ActivateTrigger();
                 }
             }

@@ -42,10 +42,10 @@ Output parameters:
         {
             // This is a direct cast, not 'as': a non-Animator value throws InvalidCastException
             // instead of setting errorMessage.
-            UnityEngine.Animator sensor = (UnityEngine.Animator)AnimatorIn.Value;
+            UnityEngine.Animator animator = (UnityEngine.Animator)AnimatorIn.Value;
             // result is assigned before nameOut, so the branch below reads the freshly fetched
             // value.
-            this.result.Value = sensor.GetBool((string)this.nameIn.Value);
+            this.result.Value = animator.GetBool((string)this.nameIn.Value);
             this.nameOut.Value = this.nameIn.Value;
 			// A true result activates the default trigger and returns early. A false result falls
 			// through to FALSE.

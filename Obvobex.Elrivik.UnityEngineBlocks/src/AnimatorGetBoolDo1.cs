@@ -39,9 +39,9 @@ Output parameters:
         {
             // A direct cast: a wrong-typed input throws here instead of producing an error
             // message.
-            UnityEngine.Animator sensor = (UnityEngine.Animator)AnimatorIn.Value;
+            UnityEngine.Animator animator = (UnityEngine.Animator)AnimatorIn.Value;
             // idIn must hold a boxed Int32 exactly.
-            this.result.Value = sensor.GetBool((int)this.idIn.Value);
+            this.result.Value = animator.GetBool((int)this.idIn.Value);
             this.idOut.Value = this.idIn.Value;
 			// The early return keeps both branches from firing on a single run.
 			if((bool)this.result.Value)

@@ -45,15 +45,15 @@ Output parameters:
         {
             // 'as' returns null for both a missing and a wrong-typed value, so one check covers
             // both cases.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // The unboxing cast throws if nameIn does not hold a string. A null name reaches
             // GetFloat unchanged.
-            this.result.Value = sensor.GetFloat((string)this.nameIn.Value);
+            this.result.Value = animator.GetFloat((string)this.nameIn.Value);
             // The name is passed through only after the read succeeds, so an exception leaves
             // nameOut at its previous value.
             this.nameOut.Value = this.nameIn.Value;

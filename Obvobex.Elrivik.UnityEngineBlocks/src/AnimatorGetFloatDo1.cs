@@ -38,15 +38,15 @@ Output parameters:
         public void In()
         {
             // Wrong-typed input also yields null here and is reported as a missing instance.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // Unboxing needs a boxed Int32 exactly. For example, a boxed long or float in idIn
             // throws InvalidCastException.
-            this.result.Value = sensor.GetFloat((int)this.idIn.Value);
+            this.result.Value = animator.GetFloat((int)this.idIn.Value);
             // The id is copied out only after GetFloat returns, so idOut never reflects a failed
             // read.
             this.idOut.Value = this.idIn.Value;

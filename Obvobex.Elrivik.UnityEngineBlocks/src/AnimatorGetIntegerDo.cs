@@ -41,14 +41,14 @@ Output parameters:
         {
             // The 'as' cast maps wrong-typed input to null, so the Error path also covers a
             // mismatched object.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // The returned int is boxed into result. nameIn must hold a string or the cast throws.
-            this.result.Value = sensor.GetInteger((string)this.nameIn.Value);
+            this.result.Value = animator.GetInteger((string)this.nameIn.Value);
             // The name is echoed after the read, so it is left unset if GetInteger throws.
             this.nameOut.Value = this.nameIn.Value;
             this.ActivateTrigger();

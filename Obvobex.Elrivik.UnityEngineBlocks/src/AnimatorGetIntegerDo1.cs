@@ -38,15 +38,15 @@ Output parameters:
         public void In()
         {
             // Null and wrong-typed instances both go to Error before idIn is touched.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // idIn must be a boxed Int32. For example, a boxed short or long throws
             // InvalidCastException.
-            this.result.Value = sensor.GetInteger((int)this.idIn.Value);
+            this.result.Value = animator.GetInteger((int)this.idIn.Value);
             // idOut is written only after a successful read.
             this.idOut.Value = this.idIn.Value;
             this.ActivateTrigger();

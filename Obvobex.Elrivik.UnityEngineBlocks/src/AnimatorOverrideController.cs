@@ -29,15 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       // Compared through UnityEngine.Object, so a destroyed controller is treated the same as a
       // missing one.
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         // May be null when no base controller is assigned; this is still reported on "Exit", not
         // "Error".
@@ -70,15 +70,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         // This is a reference-type cast, so a null input is assigned as null, while a value of any
         // other type throws before the output is set.
@@ -112,15 +112,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         // Changing this array's elements later does not call the clips setter, so the controller
         // is not updated through this output.
@@ -152,15 +152,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         // The array must be AnimationClipPair[]; any other value type throws InvalidCastException,
         // while null is passed to the setter unchanged.
@@ -195,15 +195,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         // The explicit cast reaches the base Object.name; the override controller itself adds no
         // name logic.
@@ -237,15 +237,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         ((UnityEngine.Object) overrideController).name = (string) this.nameIn.Value;
         // The same instance is output, so later blocks see the new name.
@@ -278,15 +278,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         // The enum is boxed; downstream blocks must unbox it as HideFlags.
         this.hideflagsOut.Value = (object) ((UnityEngine.Object) overrideController).hideFlags;
@@ -319,15 +319,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
         this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (!flag2)
+        if (!isNotNull)
           return;
         ((UnityEngine.Object) overrideController).hideFlags = (HideFlags) this.hideFlagsIn.Value;
         // The same instance is passed on, whatever flag value was just set.

@@ -43,20 +43,20 @@ Output parameters:
         public void In()
         {
             // Null or non-Animator inputs end in Error with nothing written to the controller.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // valueIn must be a boxed bool. Any other type, including a boxed integer 0 or 1,
             // throws on unboxing.
-            sensor.SetBool((string)this.nameIn.Value, (bool)this.valueIn.Value);
+            animator.SetBool((string)this.nameIn.Value, (bool)this.valueIn.Value);
 			 // The echo outputs are set only after the parameter has been written.
 			 this.nameOut.Value = this.nameIn.Value;
 			 this.valueOut.Value = this.valueIn.Value;
 			// result holds the Animator so it can be chained, not the bool value.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

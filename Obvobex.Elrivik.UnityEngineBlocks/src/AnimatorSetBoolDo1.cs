@@ -40,20 +40,20 @@ Output parameters:
         public void In()
         {
             // A wrong-typed instance is treated as missing and reported through Error.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // idIn must box an Int32 and valueIn must box a bool exactly, or the unboxing throws
             // before the call.
-            sensor.SetBool((int)this.idIn.Value, (bool)this.valueIn.Value);
+            animator.SetBool((int)this.idIn.Value, (bool)this.valueIn.Value);
 			 // The pass-through happens only after SetBool returns.
 			 this.idOut.Value = this.idIn.Value;
 			 this.valueOut.Value = this.valueIn.Value;
 			// The controller instance is passed on as result.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

@@ -42,22 +42,22 @@ Output parameters:
         public void In()
         {
             // Both a missing Animator and a non-Animator input arrive here as null.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // valueIn must box a float. A boxed double or int does not unbox to float and throws
             // here.
-            sensor.SetFloat((string)this.nameIn.Value, (float)this.valueIn.Value);
+            animator.SetFloat((string)this.nameIn.Value, (float)this.valueIn.Value);
 			 // The pass-through outputs are written only after SetFloat returns, so a throw leaves
 			 // them unchanged.
 			 this.nameOut.Value = this.nameIn.Value;
 			 this.valueOut.Value = this.valueIn.Value;
 			// result carries the Animator instance itself, not the float value, so a chain can
 			// keep working on the same controller.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

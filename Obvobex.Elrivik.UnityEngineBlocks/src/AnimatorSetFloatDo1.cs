@@ -52,8 +52,8 @@ Output parameters:
         {
             // A missing or wrong-typed instance becomes null and goes to Error before any input is
             // read.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
@@ -61,7 +61,7 @@ Output parameters:
             // All three numeric inputs must be boxed floats. With value 1, dampTime 0.1 and
             // deltaTime 0.016, the parameter moves only part of the way toward 1 in this call.
             // Repeated calls each frame are needed to reach it.
-            sensor.SetFloat((string)this.nameIn.Value, (float)this.valueIn.Value, (float)this.dampTimeIn.Value, (float)this.deltaTimeIn.Value);
+            animator.SetFloat((string)this.nameIn.Value, (float)this.valueIn.Value, (float)this.dampTimeIn.Value, (float)this.deltaTimeIn.Value);
 			 // The pass-through values are copied after the call, so they are left unset if
 			 // SetFloat throws.
 			 this.nameOut.Value = this.nameIn.Value;
@@ -69,7 +69,7 @@ Output parameters:
 			 this.dampTimeOut.Value = this.dampTimeIn.Value;
 			 this.deltaTimeOut.Value = this.deltaTimeIn.Value;
 			// result holds the Animator, which lets the next block reuse it.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

@@ -40,20 +40,20 @@ Output parameters:
         public void In()
         {
             // Null and non-Animator inputs both take the Error path here.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // idIn must hold a boxed Int32 and valueIn a boxed Single. Any other boxed numeric
             // type throws on unboxing.
-            sensor.SetFloat((int)this.idIn.Value, (float)this.valueIn.Value);
+            animator.SetFloat((int)this.idIn.Value, (float)this.valueIn.Value);
 			 // The id and value are echoed only after a successful set.
 			 this.idOut.Value = this.idIn.Value;
 			 this.valueOut.Value = this.valueIn.Value;
 			// result is the Animator instance rather than the value just written.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

@@ -48,8 +48,8 @@ Output parameters:
         public void In()
         {
             // A missing or wrong-typed instance is reported before any cast of the numeric inputs.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
@@ -57,14 +57,14 @@ Output parameters:
             // All four inputs are unboxed exactly: the id as Int32 and the rest as Single. For
             // example, passing dampTime 0 and deltaTime 0.016 is allowed, and the cast itself
             // imposes no range.
-            sensor.SetFloat((int)this.idIn.Value, (float)this.valueIn.Value, (float)this.dampTimeIn.Value, (float)this.deltaTimeIn.Value);
+            animator.SetFloat((int)this.idIn.Value, (float)this.valueIn.Value, (float)this.dampTimeIn.Value, (float)this.deltaTimeIn.Value);
 			 // The outputs mirror the inputs only after SetFloat returns without throwing.
 			 this.idOut.Value = this.idIn.Value;
 			 this.valueOut.Value = this.valueIn.Value;
 			 this.dampTimeOut.Value = this.dampTimeIn.Value;
 			 this.deltaTimeOut.Value = this.deltaTimeIn.Value;
 			// The Animator instance is handed on as result.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

@@ -43,20 +43,20 @@ Output parameters:
         {
             // A missing or non-Animator input is reported via Error, and the controller is left
             // untouched.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // valueIn must box an Int32 exactly. For example, a boxed float 2.0 does not unbox to
             // int and throws instead of truncating.
-            sensor.SetInteger((string)this.nameIn.Value, (int)this.valueIn.Value);
+            animator.SetInteger((string)this.nameIn.Value, (int)this.valueIn.Value);
 			 // The echoes are written after SetInteger, so a throw leaves them stale.
 			 this.nameOut.Value = this.nameIn.Value;
 			 this.valueOut.Value = this.valueIn.Value;
 			// result carries the Animator instance for chaining.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

@@ -40,19 +40,19 @@ Output parameters:
         public void In()
         {
             // Wrong-typed input is treated the same as null.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // Both casts are exact unboxings to int, so no numeric conversion happens here.
-            sensor.SetInteger((int)this.idIn.Value, (int)this.valueIn.Value);
+            animator.SetInteger((int)this.idIn.Value, (int)this.valueIn.Value);
 			 // The pass-through happens only once the set has succeeded.
 			 this.idOut.Value = this.idIn.Value;
 			 this.valueOut.Value = this.valueIn.Value;
 			// The Animator itself is forwarded as result.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

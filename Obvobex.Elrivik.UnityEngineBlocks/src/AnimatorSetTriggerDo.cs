@@ -39,18 +39,18 @@ Output parameters:
         public void In()
         {
             // Null and wrong-typed instances take the Error path before the trigger is set.
-            UnityEngine.Animator sensor = AnimatorIn.Value as UnityEngine.Animator;
-            if (sensor == null) {
+            UnityEngine.Animator animator = AnimatorIn.Value as UnityEngine.Animator;
+            if (animator == null) {
                 this.errorMessage.Value = "Animator Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             };
             // nameIn must hold a string. The trigger is set on this controller alone.
-            sensor.SetTrigger((string)this.nameIn.Value);
+            animator.SetTrigger((string)this.nameIn.Value);
             // The name is echoed only after SetTrigger returns.
             this.nameOut.Value = this.nameIn.Value;
 			// result is the Animator instance, so later blocks can act on the same controller.
-			this.result.Value = sensor;
+			this.result.Value = animator;
             this.ActivateTrigger();
         }
     }

@@ -29,16 +29,16 @@ public void In()
 {
 	// Unity's overloaded inequality also treats a destroyed Animator as null, so it takes the
 	// Error path too.
-	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
+	var isNotNull = (AnimatorIn.Value as Animator != null);
 
-    if( Cb_0_0_result == false ) {
+    if( isNotNull == false ) {
         // The message is written before Error fires so that blocks linked to Error can read it.
         errorMessage.Value = "Animator is NULL";
         ActivateTrigger ("Error");
         return;
     }
 
-    if( Cb_0_0_result ){
+    if( isNotNull ){
         layercountOut.Value = (AnimatorIn.Value as Animator).layerCount;
         ActivateTrigger();
     }

@@ -28,15 +28,15 @@ public override void OnInitializeDefaultData()
 public void In()
 {
 	// A missing or destroyed Animator takes the Error path, and the controller is left unchanged.
-	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
+	var isNotNull = (AnimatorIn.Value as Animator != null);
 
-    if( Cb_0_0_result == false ) {
+    if( isNotNull == false ) {
         errorMessage.Value = "Animator is NULL";
         ActivateTrigger ("Error");
         return;
     }
 
-    if( Cb_0_0_result ){
+    if( isNotNull ){
 	    (AnimatorIn.Value as Animator).runtimeAnimatorController = (RuntimeAnimatorController)runtimeAnimatorControllerIn.Value;
 	    AnimatorOut.Value = (AnimatorIn.Value as Animator);
 

@@ -28,16 +28,16 @@ public override void OnInitializeDefaultData()
 public void In()
 {
 	// A missing, destroyed or wrongly typed value in AnimatorIn counts as null here.
-	var Cb_0_0_result = (AnimatorIn.Value as Animator != null);
+	var isNotNull = (AnimatorIn.Value as Animator != null);
 
-    if( Cb_0_0_result == false ) {
+    if( isNotNull == false ) {
         // The message is set before Error fires so that linked blocks can read it.
         errorMessage.Value = "Animator is NULL";
         ActivateTrigger ("Error");
         return;
     }
 
-    if( Cb_0_0_result ){
+    if( isNotNull ){
         speedOut.Value = (AnimatorIn.Value as Animator).speed;
         ActivateTrigger();
     }

@@ -28,15 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast turns a wrong-typed input into null, so it takes the same Error path
 			// as a missing clip.
-			var targ = AudioClipIn.Value as AudioClip;
-			var cond = targ != null;
-			if ( !cond ) {
+			var audioClip = AudioClipIn.Value as AudioClip;
+			var isNotNull = audioClip != null;
+			if ( !isNotNull ) {
 				errorMessage.Value = "AudioClip is NULL" ;
 				ActivateTrigger("Error");
 				return;
 			}
-			if ( cond ) {
-				nameOut.Value = targ.name;
+			if ( isNotNull ) {
+				nameOut.Value = audioClip.name;
 				ActivateTrigger();
 				return;
 			}

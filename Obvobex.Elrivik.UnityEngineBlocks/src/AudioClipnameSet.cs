@@ -28,18 +28,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast turns a wrong-typed input into null, so it takes the same Error path
 			// as a missing clip.
-			var targ = AudioClipIn.Value as AudioClip;
-			var cond = targ != null;
-			if ( !cond ) {
+			var audioClip = AudioClipIn.Value as AudioClip;
+			var isNotNull = audioClip != null;
+			if ( !isNotNull ) {
 				errorMessage.Value = "AudioClip is NULL" ;
 				ActivateTrigger("Error");
 				return;
 			}
-			if ( cond ) {
+			if ( isNotNull ) {
 				// The input value is cast to string, so a non-string value throws here rather than
 				// firing Error.
-				targ.name = (System.String)nameIn.Value;
-				AudioClipOut.Value = targ;
+				audioClip.name = (System.String)nameIn.Value;
+				AudioClipOut.Value = audioClip;
 				ActivateTrigger();
 				return;
 			}

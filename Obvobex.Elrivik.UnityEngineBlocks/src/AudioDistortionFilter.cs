@@ -31,15 +31,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			// This comparison uses the Unity object equality, so a component that has been
 			// destroyed but is still referenced also counts as null here.
-			var flag = AudioDistortionFilterInInstance != null;
+			var isNotNull = AudioDistortionFilterInInstance != null;
 			// On the error path the output variables are left untouched and keep whatever they
 			// held from an earlier run.
-			if( !flag ) {
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				// The value is read at the moment the trigger fires, not cached, so later changes
 				// to the component show up on the next run.
 				networkviewOut.Value = AudioDistortionFilterInInstance.networkView;
@@ -69,13 +69,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				guitextureOut.Value = AudioDistortionFilterInInstance.guiTexture;
 				ActivateTrigger();
 			}
@@ -103,13 +103,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				// May legitimately be null when the object has no such component; that still
 				// leaves through the normal exit, not Error.
 				colliderOut.Value = AudioDistortionFilterInInstance.collider;
@@ -138,13 +138,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				// A null result here means no such component, and it still counts as success.
 				collider2dOut.Value = AudioDistortionFilterInInstance.collider2D;
 				ActivateTrigger();
@@ -173,13 +173,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				hingejointOut.Value = AudioDistortionFilterInInstance.hingeJoint;
 				ActivateTrigger();
 			}
@@ -207,13 +207,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				particleemitterOut.Value = AudioDistortionFilterInInstance.particleEmitter;
 				ActivateTrigger();
 			}
@@ -240,13 +240,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				particlesystemOut.Value = AudioDistortionFilterInInstance.particleSystem;
 				ActivateTrigger();
 			}
@@ -274,13 +274,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				gameobjectOut.Value = AudioDistortionFilterInInstance.gameObject;
 				ActivateTrigger();
 			}
@@ -308,13 +308,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				tagOut.Value = AudioDistortionFilterInInstance.tag;
 				ActivateTrigger();
 			}
@@ -344,13 +344,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				// The cast throws for a non-string input, and Unity rejects a tag that is not
 				// defined in the project, so a bad value ends in an exception rather than the
 				// Error trigger.
@@ -384,13 +384,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				nameOut.Value = AudioDistortionFilterInInstance.name;
 				ActivateTrigger();
 			}
@@ -420,13 +420,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				// A null input passes the cast unchanged; any non-string value throws
 				// InvalidCastException.
 				AudioDistortionFilterInInstance.name = (string)nameIn.Value;
@@ -457,13 +457,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				hideflagsOut.Value = AudioDistortionFilterInInstance.hideFlags;
 				ActivateTrigger();
 			}
@@ -492,13 +492,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag ) {
+			if( isNotNull ) {
 				// Unboxing needs a boxed HideFlags or its underlying int; a null or any other type
 				// throws instead of reaching Error.
 				AudioDistortionFilterInInstance.hideFlags = (HideFlags)hideFlagsIn.Value;
@@ -534,8 +534,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				// This message differs from the property blocks ("Instance is NULL"), so anything
 				// matching on the text must allow for both forms.
 				errorMessage.Value = "AudioDistortionFilter Instance is NULL";
@@ -577,8 +577,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter Instance is NULL";
 				ActivateTrigger( "Error");
 				return ; 

@@ -56,9 +56,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// A wrong type and an empty input both turn into null, which routes to Error with a
 			// message.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -67,14 +67,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The parameter goes through uncast, so null or any type is accepted. A non-string
 			// name or a null or wrong-typed options input throws.
-			p0.BroadcastMessage( (System.String)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value );
+			audioDistortionFilter.BroadcastMessage( (System.String)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value );
 			// These echoes follow the call, so a throw leaves them unset.
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
 			// Passes the instance on for further blocks.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

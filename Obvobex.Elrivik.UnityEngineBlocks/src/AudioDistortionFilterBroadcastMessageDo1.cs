@@ -49,9 +49,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A null or wrong-typed instance becomes null and takes the Error path.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -60,13 +60,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The parameter is not cast, so any object or null passes. Only the name cast can
 			// throw.
-			p0.BroadcastMessage( (System.String)methodNameIn.Value, parameterIn.Value );
+			audioDistortionFilter.BroadcastMessage( (System.String)methodNameIn.Value, parameterIn.Value );
 			// The outputs mirror the inputs only after the broadcast succeeds.
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 
 			// Hands the same instance on for chaining.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

@@ -42,9 +42,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// The "as" cast maps both a missing and a wrong-typed input to null.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -52,12 +52,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// A non-string name input throws here, and then no trigger fires.
-			p0.BroadcastMessage( (System.String)methodNameIn.Value );
+			audioDistortionFilter.BroadcastMessage( (System.String)methodNameIn.Value );
 			// Set after the call, so no echo appears if the broadcast throws.
 			methodNameOut.Value = methodNameIn.Value;
 
 			// Passes the instance on to later blocks.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

@@ -48,9 +48,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// One null check covers both an empty input and a non-filter input.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -58,13 +58,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Options are unboxed, so a null or wrong-typed input throws before anything is sent.
-			p0.BroadcastMessage( (System.String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value );
+			audioDistortionFilter.BroadcastMessage( (System.String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value );
 			// The outputs are written only once the broadcast has returned.
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
 			// Hands the same instance on for chaining.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

@@ -38,9 +38,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A null or wrong-typed instance goes to Error, and result is left unset.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Boxes the int into the output variable.
-			result.Value = p0.GetInstanceID(  );
+			result.Value = audioDistortionFilter.GetInstanceID(  );
 
 			// Exit fires only after result holds the id.
 			ActivateTrigger();

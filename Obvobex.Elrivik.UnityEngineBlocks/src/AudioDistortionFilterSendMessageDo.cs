@@ -55,9 +55,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A null or wrong-typed instance gives null and routes to Error with a message.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -66,7 +66,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The value goes through uncast, so any object or null is allowed. The name and
 			// options are cast and throw on a wrong type, and options also throws on null.
-			p0.SendMessage( (System.String)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value );
+			audioDistortionFilter.SendMessage( (System.String)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value );
 			// The echoes run only after the send returns, so a throwing call leaves the outputs
 			// unchanged.
 			methodNameOut.Value = methodNameIn.Value;
@@ -74,7 +74,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			optionsOut.Value = optionsIn.Value;
 
 			// Passes the instance on for further blocks.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

@@ -49,9 +49,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A missing or wrong-typed input falls to the Error branch.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -60,13 +60,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The value may be null or of any type because it is not cast. A non-string name
 			// throws.
-			p0.SendMessage( (System.String)methodNameIn.Value, valueIn.Value );
+			audioDistortionFilter.SendMessage( (System.String)methodNameIn.Value, valueIn.Value );
 			// The outputs echo the inputs only on success, since a throw skips these lines.
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 
 			// Hands the same instance on for chaining.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

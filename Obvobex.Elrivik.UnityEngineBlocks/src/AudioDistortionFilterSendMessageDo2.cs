@@ -43,9 +43,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A null or wrong-typed instance gives null and leads to Error.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -53,12 +53,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// The name cast throws on a non-string input, and then neither trigger fires.
-			p0.SendMessage( (System.String)methodNameIn.Value );
+			audioDistortionFilter.SendMessage( (System.String)methodNameIn.Value );
 			// Set after the call, so the echo never appears for a failed send.
 			methodNameOut.Value = methodNameIn.Value;
 
 			// Passes the instance on to later blocks.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

@@ -48,9 +48,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// An empty input and a non-filter input are both caught by this one null test.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -58,13 +58,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Options are unboxed from object, so a null or differently typed input throws here.
-			p0.SendMessage( (System.String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value );
+			audioDistortionFilter.SendMessage( (System.String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value );
 			// The outputs are written only after the send returns normally.
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
 			// Hands the same instance on for chaining.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

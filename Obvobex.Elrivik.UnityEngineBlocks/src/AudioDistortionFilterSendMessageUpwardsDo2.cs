@@ -44,9 +44,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The "as" cast yields null for a wrong type as well as for an empty input, so both
 			// end at the Error trigger.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -55,13 +55,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The cast to String throws if the input holds a non-string value, and then no trigger
 			// fires.
-			p0.SendMessageUpwards( (System.String)methodNameIn.Value );
+			audioDistortionFilter.SendMessageUpwards( (System.String)methodNameIn.Value );
 			// Echoes the name only after the call returns, so the output is never set when the
 			// call throws.
 			methodNameOut.Value = methodNameIn.Value;
 
 			// Passes the same instance on so later blocks can chain from it.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

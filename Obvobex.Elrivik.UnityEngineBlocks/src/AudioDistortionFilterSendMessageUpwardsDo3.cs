@@ -49,9 +49,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A wrong type and an empty input both give null here and take the Error path.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
 				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
@@ -60,14 +60,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Unboxing options throws if the input is null or not a SendMessageOptions, so an
 			// options input must be set.
-			p0.SendMessageUpwards( (System.String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value );
+			audioDistortionFilter.SendMessageUpwards( (System.String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value );
 			// Outputs are set only after a call that did not throw, so they show what was really
 			// sent.
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
 			// Hands the same instance on for chaining.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

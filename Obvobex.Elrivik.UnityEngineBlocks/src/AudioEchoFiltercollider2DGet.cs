@@ -23,9 +23,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// Only the filter input is checked; a missing Collider2D is not reported
@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1) 
+			if (isNotNull) 
 			{
-				collider2dOut.Value = tw0.collider2D;
+				collider2dOut.Value = audioEchoFilter.collider2D;
 				ActivateTrigger();
 			}
 

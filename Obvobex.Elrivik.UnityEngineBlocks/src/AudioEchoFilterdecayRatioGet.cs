@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input is treated as null and sent down the
             // Error path.
-            UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-            pinState_AudioEchoFilterIn = AudioEchoFilterIn != null;
+            UnityEngine.AudioEchoFilter audioEchoFilter = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+            pinState_AudioEchoFilterIn = audioEchoFilter != null;
             if (pinState_AudioEchoFilterIn == false)
             {
                 // The early return leaves decayratioOut holding its previous value.
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
 
                 // The ratio is read only when the filter is present.
-                decayratioOut.Value = AudioEchoFilterIn.decayRatio;
+                decayratioOut.Value = audioEchoFilter.decayRatio;
                 ActivateTrigger();
             }
         }

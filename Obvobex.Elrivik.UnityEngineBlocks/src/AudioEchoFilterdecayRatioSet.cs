@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input becomes null and is routed to Error.
-            UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-            pinState_AudioEchoFilterIn = AudioEchoFilterIn != null;
+            UnityEngine.AudioEchoFilter audioEchoFilter = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+            pinState_AudioEchoFilterIn = audioEchoFilter != null;
             if (pinState_AudioEchoFilterIn == false)
             {
                 // On this path the filter is not modified and AudioEchoFilterOut is not written.
@@ -48,9 +48,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
                 // decayRatioIn must hold a boxed float. Null or any other boxed numeric type
                 // throws before the property is set.
-                AudioEchoFilterIn.decayRatio  = (System.Single)decayRatioIn.Value;
+                audioEchoFilter.decayRatio  = (System.Single)decayRatioIn.Value;
                 // The same filter instance is forwarded so later blocks can chain further changes.
-                AudioEchoFilterOut.Value = AudioEchoFilterIn;
+                AudioEchoFilterOut.Value = audioEchoFilter;
                 ActivateTrigger();
             }
         }

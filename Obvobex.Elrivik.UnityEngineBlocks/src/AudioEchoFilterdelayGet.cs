@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool pinState_AudioEchoFilterIn = false;
             // The "as" cast makes an empty, destroyed or wrongly typed input null, and that case
             // takes the Error path.
-            UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-            pinState_AudioEchoFilterIn = AudioEchoFilterIn != null;
+            UnityEngine.AudioEchoFilter audioEchoFilter = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+            pinState_AudioEchoFilterIn = audioEchoFilter != null;
             if (pinState_AudioEchoFilterIn == false)
             {
                 // The early return leaves delayOut unchanged on the Error path.
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
                 // delayOut is written only when the filter is present, just before the trigger
                 // fires.
-                delayOut.Value = AudioEchoFilterIn.delay;
+                delayOut.Value = audioEchoFilter.delay;
                 ActivateTrigger();
             }
         }

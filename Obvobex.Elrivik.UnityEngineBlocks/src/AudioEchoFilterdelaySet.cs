@@ -35,8 +35,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed filter input becomes null here and is routed to
             // Error.
-            UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-            pinState_AudioEchoFilterIn = AudioEchoFilterIn != null;
+            UnityEngine.AudioEchoFilter audioEchoFilter = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+            pinState_AudioEchoFilterIn = audioEchoFilter != null;
             if (pinState_AudioEchoFilterIn == false)
             {
                 // On this path the filter is not modified and AudioEchoFilterOut is not written.
@@ -50,9 +50,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // The cast unboxes, so delayIn must hold a boxed float. Null throws a
                 // NullReferenceException, and a boxed double or int throws an InvalidCastException
                 // before the filter changes.
-                AudioEchoFilterIn.delay  = (System.Single)delayIn.Value;
+                audioEchoFilter.delay  = (System.Single)delayIn.Value;
                 // The same filter is passed on, so later blocks can chain further changes to it.
-                AudioEchoFilterOut.Value = AudioEchoFilterIn;
+                AudioEchoFilterOut.Value = audioEchoFilter;
                 ActivateTrigger();
             }
         }

@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input becomes null and is sent to Error.
-            UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-            pinState_AudioEchoFilterIn = AudioEchoFilterIn != null;
+            UnityEngine.AudioEchoFilter audioEchoFilter = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+            pinState_AudioEchoFilterIn = audioEchoFilter != null;
             if (pinState_AudioEchoFilterIn == false)
             {
                 // On this path the filter is not modified and AudioEchoFilterOut is not written.
@@ -48,9 +48,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
                 // dryMixIn must hold a boxed float. Null throws a NullReferenceException, and a
                 // boxed double or int throws an InvalidCastException.
-                AudioEchoFilterIn.dryMix  = (System.Single)dryMixIn.Value;
+                audioEchoFilter.dryMix  = (System.Single)dryMixIn.Value;
                 // The same filter is forwarded for chaining.
-                AudioEchoFilterOut.Value = AudioEchoFilterIn;
+                AudioEchoFilterOut.Value = audioEchoFilter;
                 ActivateTrigger();
             }
         }

@@ -24,9 +24,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// The "as" cast also yields null for any object that is not an
@@ -37,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1) 
+			if (isNotNull) 
 			{
-				enabledOut.Value = tw0.enabled;
+				enabledOut.Value = audioEchoFilter.enabled;
 				ActivateTrigger();
 			}
 

@@ -25,9 +25,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// Error returns before the write, so the enabled input is never read on this
@@ -38,12 +38,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1) 
+			if (isNotNull) 
 			{
 				// The unboxing cast throws unless the input holds a boxed bool; a null input
 				// throws as well.
-				tw0.enabled = (bool)enabledIn.Value;
-				AudioEchoFilterOut.Value = tw0;
+				audioEchoFilter.enabled = (bool)enabledIn.Value;
+				AudioEchoFilterOut.Value = audioEchoFilter;
 				ActivateTrigger();
 			}
 

@@ -23,9 +23,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// Error returns before the read, so guitextOut is not updated when the filter
@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1) 
+			if (isNotNull) 
 			{
-				guitextOut.Value = tw0.guiText;
+				guitextOut.Value = audioEchoFilter.guiText;
 				ActivateTrigger();
 			}
 

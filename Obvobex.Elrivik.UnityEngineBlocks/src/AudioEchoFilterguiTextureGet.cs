@@ -24,9 +24,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// Only a missing filter triggers Error; guitextureOut keeps its earlier value
@@ -37,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1) 
+			if (isNotNull) 
 			{
-				guitextureOut.Value = tw0.guiTexture;
+				guitextureOut.Value = audioEchoFilter.guiTexture;
 				ActivateTrigger();
 			}
 

@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input is treated as null and routed to Error.
-            UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-            pinState_AudioEchoFilterIn = AudioEchoFilterIn != null;
+            UnityEngine.AudioEchoFilter audioEchoFilter = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+            pinState_AudioEchoFilterIn = audioEchoFilter != null;
             if (pinState_AudioEchoFilterIn == false)
             {
                 // The early return leaves wetmixOut holding its previous value.
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
 
                 // wetMix is read only when a filter is present, just before the trigger fires.
-                wetmixOut.Value = AudioEchoFilterIn.wetMix;
+                wetmixOut.Value = audioEchoFilter.wetMix;
                 ActivateTrigger();
             }
         }

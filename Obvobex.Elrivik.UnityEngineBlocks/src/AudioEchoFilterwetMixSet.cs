@@ -24,9 +24,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// A missing or non-filter input takes this path; Exit never fires and no
@@ -37,12 +37,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1) 
+			if (isNotNull) 
 			{
 				// The cast throws if the input holds anything but a boxed float, such as a double
 				// or int.
-				tw0.wetMix = (float)wetMixIn.Value;
-				AudioEchoFilterOut.Value = tw0;
+				audioEchoFilter.wetMix = (float)wetMixIn.Value;
+				AudioEchoFilterOut.Value = audioEchoFilter;
 				ActivateTrigger();
 			}
 

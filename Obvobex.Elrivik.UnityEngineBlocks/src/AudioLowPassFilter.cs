@@ -34,10 +34,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The "as" cast turns both an unset input and a value of any other type into null, so
             // a wrong type is reported as "AudioLowPassFilter is NULL" on the Error trigger
             // instead of throwing.
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
             // Unity overloads == for UnityEngine.Object, so a filter that has been destroyed also
             // compares equal to null here and takes the Error path.
-            if (var0 == null)
+            if (audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
@@ -45,11 +45,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // This test is always true once the null branch has returned, so the block fires
             // exactly one trigger per call: Error or the default.
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
                 // Only a successful read writes enabledOut; on the Error path it keeps whatever
                 // value it held before.
-                enabledOut.Value = var0.enabled;
+                enabledOut.Value = audioLowPassFilter.enabled;
                 // The trigger with no name is taken to be "Exit", the first one registered; the
                 // outputs are set before it fires so downstream blocks read current values.
                 ActivateTrigger();
@@ -88,22 +88,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A wrong or missing input becomes null through the "as" cast and goes to Error before
             // any write, so nothing on the filter changes.
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
                 // The unboxing cast throws if enabledIn holds no Boolean or is null; this happens
                 // after the filter check, so such a failure is not reported through the Error
                 // trigger.
-                var0.enabled = (bool)enabledIn.Value;
+                audioLowPassFilter.enabled = (bool)enabledIn.Value;
                 // The output is assigned only after the write succeeds, so AudioLowPassFilterOut
                 // never holds a filter whose flag was not set by this call.
-                AudioLowPassFilterOut.Value = var0;
+                AudioLowPassFilterOut.Value = audioLowPassFilter;
                 // Exit fires last, after both the flag and the output are in place.
                 ActivateTrigger();
                 return;
@@ -137,18 +137,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
                 // A component always has a transform, so after the null check this output is not
                 // expected to be null.
-                transformOut.Value = var0.transform;
+                transformOut.Value = audioLowPassFilter.transform;
                 ActivateTrigger();
                 return;
             }
@@ -181,18 +181,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
                 // Only a missing filter sends the flow to Error; a missing Rigidbody on the object
                 // is passed on as a null value.
-                rigidbodyOut.Value = var0.rigidbody;
+                rigidbodyOut.Value = audioLowPassFilter.rigidbody;
                 ActivateTrigger();
                 return;
             }
@@ -224,17 +224,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
                 // A null Rigidbody2D is a normal result and leaves through Exit.
-                rigidbody2dOut.Value = var0.rigidbody2D;
+                rigidbody2dOut.Value = audioLowPassFilter.rigidbody2D;
                 ActivateTrigger();
                 return;
             }
@@ -266,17 +266,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
                 // Only a missing filter counts as an error here, not a missing Camera.
-                cameraOut.Value = var0.camera;
+                cameraOut.Value = audioLowPassFilter.camera;
                 ActivateTrigger();
                 return;
             }
@@ -308,16 +308,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                lightOut.Value = var0.light;
+                lightOut.Value = audioLowPassFilter.light;
                 ActivateTrigger();
                 return;
             }
@@ -349,16 +349,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                animationOut.Value = var0.animation;
+                animationOut.Value = audioLowPassFilter.animation;
                 ActivateTrigger();
                 return;
             }
@@ -391,16 +391,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                constantforceOut.Value = var0.constantForce;
+                constantforceOut.Value = audioLowPassFilter.constantForce;
                 ActivateTrigger();
                 return;
             }
@@ -432,16 +432,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                rendererOut.Value = var0.renderer;
+                rendererOut.Value = audioLowPassFilter.renderer;
                 ActivateTrigger();
                 return;
             }
@@ -474,16 +474,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                audioOut.Value = var0.audio;
+                audioOut.Value = audioLowPassFilter.audio;
                 ActivateTrigger();
                 return;
             }
@@ -515,16 +515,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                guitextOut.Value = var0.guiText;
+                guitextOut.Value = audioLowPassFilter.guiText;
                 ActivateTrigger();
                 return;
             }
@@ -556,16 +556,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                networkviewOut.Value = var0.networkView;
+                networkviewOut.Value = audioLowPassFilter.networkView;
                 ActivateTrigger();
                 return;
             }
@@ -597,16 +597,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                guitextureOut.Value = var0.guiTexture;
+                guitextureOut.Value = audioLowPassFilter.guiTexture;
                 ActivateTrigger();
                 return;
             }
@@ -638,16 +638,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                colliderOut.Value = var0.collider;
+                colliderOut.Value = audioLowPassFilter.collider;
                 ActivateTrigger();
                 return;
             }
@@ -678,16 +678,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                collider2dOut.Value = var0.collider2D;
+                collider2dOut.Value = audioLowPassFilter.collider2D;
                 ActivateTrigger();
                 return;
             }
@@ -719,16 +719,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var var0 = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
-            if(var0 == null)
+            var audioLowPassFilter = AudioLowPassFilterIn.Value as UnityEngine.AudioLowPassFilter;
+            if(audioLowPassFilter == null)
             {
                 errorMessage.Value = "AudioLowPassFilter is NULL";
                 ActivateTrigger("Error");
                 return ;
             }
-            if(var0 != null)
+            if(audioLowPassFilter != null)
             {
-                hingejointOut.Value = var0.hingeJoint;
+                hingejointOut.Value = audioLowPassFilter.hingeJoint;
                 ActivateTrigger();
                 return;
             }

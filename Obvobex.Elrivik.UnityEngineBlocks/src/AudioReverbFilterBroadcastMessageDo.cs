@@ -76,8 +76,8 @@ Output parameters:
         {
             // The "as" cast maps a missing input, a wrong type or a destroyed component to null,
             // and all of these are routed to Error.
-            UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-            if (AudioReverbFilterIn == null)
+            UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+            if (audioReverbFilter == null)
             {
                 // The early return means none of the three echoed outputs are written when the
                 // instance is missing.
@@ -88,13 +88,13 @@ Output parameters:
             // BroadcastMessage reaches this GameObject and its children. parameter may be null,
             // since the object cast accepts it. The options unboxing throws on null or a wrong
             // type before any output is set.
-            AudioReverbFilterIn.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            audioReverbFilter.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The echoed outputs are written only after the broadcast returns without throwing, in
             // the same order as the inputs.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = AudioReverbFilterIn;
+            result.Value = audioReverbFilter;
             ActivateTrigger();
         }
     }

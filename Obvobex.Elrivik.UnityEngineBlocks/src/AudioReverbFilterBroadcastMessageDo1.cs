@@ -65,8 +65,8 @@ Output parameters:
         {
             // A missing input, an object of another type or a destroyed component is seen as null
             // here and sent to Error.
-            UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-            if (AudioReverbFilterIn == null)
+            UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+            if (audioReverbFilter == null)
             {
                 // The return right after the Error trigger keeps the methodName and parameter
                 // outputs untouched.
@@ -76,11 +76,11 @@ Output parameters:
             }
             // This overload takes no options argument. A null parameter is accepted by the object
             // cast, and a non-string methodName throws before the outputs are set.
-            AudioReverbFilterIn.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+            audioReverbFilter.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
             // The outputs mirror the inputs only once the broadcast has returned normally.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
-            result.Value = AudioReverbFilterIn;
+            result.Value = audioReverbFilter;
             ActivateTrigger();
         }
     }

@@ -54,8 +54,8 @@ Output parameters:
         {
             // The "as" cast turns a missing, destroyed or wrongly typed input into null, which is
             // routed to Error.
-            UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-            if (AudioReverbFilterIn == null)
+            UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+            if (audioReverbFilter == null)
             {
                 // The early return leaves the methodName output unwritten on the Error path.
                 errorMessage.Value = ("AudioReverbFilter Instance is NULL");
@@ -64,10 +64,10 @@ Output parameters:
             }
             // This overload takes only the name, so no argument or options are passed. A
             // non-string methodName throws an InvalidCastException before the outputs are set.
-            AudioReverbFilterIn.BroadcastMessage((System.String)methodNameIn.Value);
+            audioReverbFilter.BroadcastMessage((System.String)methodNameIn.Value);
             // This is written only after the broadcast returns normally.
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = AudioReverbFilterIn;
+            result.Value = audioReverbFilter;
             ActivateTrigger();
         }
     }

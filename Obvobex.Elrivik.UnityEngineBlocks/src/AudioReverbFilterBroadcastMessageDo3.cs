@@ -65,8 +65,8 @@ Output parameters:
         {
             // A missing, destroyed or wrongly typed instance becomes null and takes the Error
             // path.
-            UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-            if (AudioReverbFilterIn == null)
+            UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+            if (audioReverbFilter == null)
             {
                 // The early return means neither the methodName nor the options output is written
                 // here.
@@ -76,12 +76,12 @@ Output parameters:
             }
             // The options unboxing throws when the input is null or holds another type. In that
             // case no output is written and no trigger fires.
-            AudioReverbFilterIn.BroadcastMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            audioReverbFilter.BroadcastMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The inputs are echoed only after the broadcast completes, so they reflect a call
             // that actually ran.
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = AudioReverbFilterIn;
+            result.Value = audioReverbFilter;
             ActivateTrigger();
         }
     }

@@ -45,8 +45,8 @@ Output parameters:
         {
             // A missing input, a wrong type or a destroyed component all become null and go to
             // Error.
-            UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-            if (AudioReverbFilterIn == null)
+            UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+            if (audioReverbFilter == null)
             {
                 // The early return leaves result holding whatever value it had before.
                 errorMessage.Value = ("AudioReverbFilter Instance is NULL");
@@ -55,7 +55,7 @@ Output parameters:
             }
             // The ID identifies this object within the current run, so it should be compared
             // within a session only.
-            result.Value = ((System.Int32)AudioReverbFilterIn.GetInstanceID());
+            result.Value = ((System.Int32)audioReverbFilter.GetInstanceID());
             ActivateTrigger();
         }
     }

@@ -55,8 +55,8 @@ Output parameters:
             // The "as" cast gives null for both an empty input and an object of another type, so
             // both take the Error path. Unity's overloaded null check also treats a destroyed
             // component as null.
-            UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-            if (AudioReverbFilterIn == null)
+            UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+            if (audioReverbFilter == null)
             {
                 // The block returns here, so none of the outputs are written on the Error path.
                 errorMessage.Value = ("AudioReverbFilter Instance is NULL");
@@ -65,11 +65,11 @@ Output parameters:
             }
             // A null methodName passes through the string cast. A value of any other type throws
             // an InvalidCastException before any output is set.
-            AudioReverbFilterIn.SendMessage((System.String)methodNameIn.Value);
+            audioReverbFilter.SendMessage((System.String)methodNameIn.Value);
             // Outputs are copied only after SendMessage returns. If the call throws, the outputs
             // keep their previous values and no trigger fires.
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = AudioReverbFilterIn;
+            result.Value = audioReverbFilter;
             ActivateTrigger();
         }
     }

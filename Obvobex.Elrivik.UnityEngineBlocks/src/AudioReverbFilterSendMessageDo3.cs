@@ -65,8 +65,8 @@ Output parameters:
         {
             // A missing input, a destroyed component or a value of another type all become null
             // here and take the Error path.
-            UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-            if (AudioReverbFilterIn == null)
+            UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+            if (audioReverbFilter == null)
             {
                 // The early return leaves methodName and options outputs unwritten on this path.
                 errorMessage.Value = ("AudioReverbFilter Instance is NULL");
@@ -76,12 +76,12 @@ Output parameters:
             // The options cast unboxes, so an unset (null) options input throws a
             // NullReferenceException. A boxed value of another type throws an
             // InvalidCastException. In both cases nothing below runs.
-            AudioReverbFilterIn.SendMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            audioReverbFilter.SendMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // Inputs are echoed to the outputs only after the send succeeds, so downstream blocks
             // see them only on the normal path.
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = AudioReverbFilterIn;
+            result.Value = audioReverbFilter;
             ActivateTrigger();
         }
     }

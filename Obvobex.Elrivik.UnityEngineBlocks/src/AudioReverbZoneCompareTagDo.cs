@@ -63,10 +63,10 @@ Output parameters:
 		{
 			// A direct cast with no null check: a value of another type throws here and a null
 			// input throws at the call, with no error output.
-			AudioReverbZone ARZ = (AudioReverbZone)AudioReverbZoneIn.Value;
+			AudioReverbZone audioReverbZone = (AudioReverbZone)AudioReverbZoneIn.Value;
 			
             // The result is stored before branching so both branches can read it.
-            result.Value = ARZ.CompareTag((String)(tagIn.Value));
+            result.Value = audioReverbZone.CompareTag((String)(tagIn.Value));
             tagOut.Value = tagIn.Value;
             // A true result fires the default trigger and a false result fires FALSE.
             if ((bool)result.Value) 

@@ -70,9 +70,9 @@ Output parameters:
 		{
 			// The "as" cast gives null for a missing input and for a value of another type, so
 			// both take the Error path instead of throwing.
-			AudioReverbZone ARZ = AudioReverbZoneIn.Value as AudioReverbZone;
+			AudioReverbZone audioReverbZone = AudioReverbZoneIn.Value as AudioReverbZone;
 			// Unity's overloaded == also treats a destroyed component as null.
-			if (ARZ == null)
+			if (audioReverbZone == null)
 			{
                 errorMessage.Value = "AudioReverbZone Instance is NULL";
                 ActivateTrigger("Error");
@@ -81,11 +81,11 @@ Output parameters:
 			
             // Unity fills the caller's list in place, so its earlier contents are replaced and the
             // list input must hold a List of Component.
-            ARZ.GetComponents((Type)(typeIn.Value), (List<Component>)resultsIn.Value);
+            audioReverbZone.GetComponents((Type)(typeIn.Value), (List<Component>)resultsIn.Value);
             // The output is the same list object as the input, so later changes through either are
             // seen by both.
             typeOut.Value = typeIn.Value; resultsOut.Value = resultsIn.Value;
-            result.Value = ARZ; // Copy instance to output
+            result.Value = audioReverbZone; // Copy instance to output
             ActivateTrigger();
 		}
 	}

@@ -63,9 +63,9 @@ Output parameters:
 		{
 			// The "as" cast gives null for a missing input and for a value of another type, so
 			// both take the Error path instead of throwing.
-			AudioReverbZone ARZ = AudioReverbZoneIn.Value as AudioReverbZone;
+			AudioReverbZone audioReverbZone = AudioReverbZoneIn.Value as AudioReverbZone;
 			// Unity's overloaded == also treats a destroyed component as null.
-			if (ARZ == null)
+			if (audioReverbZone == null)
 			{
                 errorMessage.Value = "AudioReverbZone Instance is NULL";
                 ActivateTrigger("Error");
@@ -74,7 +74,7 @@ Output parameters:
 			
             // The array is a new result on every entry; it is stored before the trigger fires so
             // downstream blocks read this call's values.
-            result.Value = ARZ.GetComponentsInChildren((Type)(tIn.Value));
+            result.Value = audioReverbZone.GetComponentsInChildren((Type)(tIn.Value));
             tOut.Value = tIn.Value;
             ActivateTrigger();
 		}

@@ -73,9 +73,9 @@ Output parameters:
 		{
 			// The "as" cast gives null for a missing input and for a value of another type, so
 			// both take the Error path instead of throwing.
-			AudioReverbZone ARZ = AudioReverbZoneIn.Value as AudioReverbZone;
+			AudioReverbZone audioReverbZone = AudioReverbZoneIn.Value as AudioReverbZone;
 			// Unity's overloaded == also treats a destroyed component as null.
-			if (ARZ == null)
+			if (audioReverbZone == null)
 			{
                 errorMessage.Value = "AudioReverbZone Instance is NULL";
                 ActivateTrigger("Error");
@@ -84,7 +84,7 @@ Output parameters:
 			
             // Unboxing to bool throws if includeInactive holds null or a non-Boolean, so that
             // input needs a value; the exception bypasses the Error trigger.
-            result.Value = ARZ.GetComponentsInParent((Type)(tIn.Value), (bool)includeInactiveIn.Value);
+            result.Value = audioReverbZone.GetComponentsInParent((Type)(tIn.Value), (bool)includeInactiveIn.Value);
             // The pass-through outputs are set only after a successful call and before the trigger
             // fires.
             tOut.Value = tIn.Value; includeInactiveOut.Value = includeInactiveIn.Value;

@@ -79,9 +79,9 @@ Output parameters:
 		{
 			// The "as" cast gives null for a missing input and for a value of another type, so
 			// both take the Error path instead of throwing.
-			AudioReverbZone ARZ = AudioReverbZoneIn.Value as AudioReverbZone;
+			AudioReverbZone audioReverbZone = AudioReverbZoneIn.Value as AudioReverbZone;
 			// Unity's overloaded == also treats a destroyed component as null.
-			if (ARZ == null)
+			if (audioReverbZone == null)
 			{
                 errorMessage.Value = "AudioReverbZone Instance is NULL";
                 ActivateTrigger("Error");
@@ -91,10 +91,10 @@ Output parameters:
             // The message goes to scripts on this GameObject and its ancestors and runs
             // synchronously, so receivers finish before the outputs below are set; unboxing
             // options throws if that input is null.
-            ARZ.SendMessageUpwards((String)(methodNameIn.Value), valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            audioReverbZone.SendMessageUpwards((String)(methodNameIn.Value), valueIn.Value, (SendMessageOptions)optionsIn.Value);
             // Inputs are copied to outputs only after the send returns without an exception.
             methodNameOut.Value = methodNameIn.Value; valueOut.Value = valueIn.Value; optionsOut.Value = optionsIn.Value;
-            result.Value = ARZ; // Copy instance to output
+            result.Value = audioReverbZone; // Copy instance to output
             ActivateTrigger();
 		}
 	}

@@ -69,9 +69,9 @@ Output parameters:
 		{
 			// The "as" cast gives null for a missing input and for a value of another type, so
 			// both take the Error path instead of throwing.
-			AudioReverbZone ARZ = AudioReverbZoneIn.Value as AudioReverbZone;
+			AudioReverbZone audioReverbZone = AudioReverbZoneIn.Value as AudioReverbZone;
 			// Unity's overloaded == also treats a destroyed component as null.
-			if (ARZ == null)
+			if (audioReverbZone == null)
 			{
                 errorMessage.Value = "AudioReverbZone Instance is NULL";
                 ActivateTrigger("Error");
@@ -80,10 +80,10 @@ Output parameters:
 			
             // Without an options input Unity's default options apply; receivers on this GameObject
             // and its ancestors run before this call returns.
-            ARZ.SendMessageUpwards((String)(methodNameIn.Value), valueIn.Value);
+            audioReverbZone.SendMessageUpwards((String)(methodNameIn.Value), valueIn.Value);
             // Inputs are copied to outputs only after the send returns without an exception.
             methodNameOut.Value = methodNameIn.Value; valueOut.Value = valueIn.Value;
-            result.Value = ARZ; // Copy instance to output
+            result.Value = audioReverbZone; // Copy instance to output
             ActivateTrigger();
 		}
 	}

@@ -31,18 +31,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null for a missing input and for a wrong type. Either case takes the Error
 // exit before maxDistanceIn is read.
-var AudioReverbZoneIn_c = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
-var AudioReverbZoneIn_r = AudioReverbZoneIn_c != null;
-if (!AudioReverbZoneIn_r) {
+var audioReverbZone = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+var isNotNull = audioReverbZone != null;
+if (!isNotNull) {
 errorMessage.Value = "AudioReverbZone is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AudioReverbZoneIn_r == true) {
+} else if (isNotNull == true) {
 // Unboxing needs an exact boxed float. A boxed double such as 15.0 or an int such as 15 throws
 // InvalidCastException.
-AudioReverbZoneIn_c.maxDistance =  (float) maxDistanceIn.Value;
+audioReverbZone.maxDistance =  (float) maxDistanceIn.Value;
 // The same zone goes out so further set blocks can chain on it.
-AudioReverbZoneOut.Value = AudioReverbZoneIn_c;
+AudioReverbZoneOut.Value = audioReverbZone;
 ActivateTrigger();
 }
         }

@@ -31,18 +31,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null for a missing input and for a wrong type. Either case takes the Error
 // exit before minDistanceIn is read.
-var AudioReverbZoneIn_c = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
-var AudioReverbZoneIn_r = AudioReverbZoneIn_c != null;
-if (!AudioReverbZoneIn_r) {
+var audioReverbZone = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+var isNotNull = audioReverbZone != null;
+if (!isNotNull) {
 errorMessage.Value = "AudioReverbZone is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AudioReverbZoneIn_r == true) {
+} else if (isNotNull == true) {
 // Unboxing needs an exact boxed float. A boxed double such as 2.0 or an int such as 2 throws
 // InvalidCastException.
-AudioReverbZoneIn_c.minDistance =  (float) minDistanceIn.Value;
+audioReverbZone.minDistance =  (float) minDistanceIn.Value;
 // The same zone goes out so further set blocks can chain on it.
-AudioReverbZoneOut.Value = AudioReverbZoneIn_c;
+AudioReverbZoneOut.Value = audioReverbZone;
 ActivateTrigger();
 }
         }

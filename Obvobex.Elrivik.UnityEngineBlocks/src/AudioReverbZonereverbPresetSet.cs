@@ -31,18 +31,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null for a missing input and for a wrong type. Either case takes the Error
 // exit before reverbPresetIn is read.
-var AudioReverbZoneIn_c = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
-var AudioReverbZoneIn_r = AudioReverbZoneIn_c != null;
-if (!AudioReverbZoneIn_r) {
+var audioReverbZone = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+var isNotNull = audioReverbZone != null;
+if (!isNotNull) {
 errorMessage.Value = "AudioReverbZone is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AudioReverbZoneIn_r == true) {
+} else if (isNotNull == true) {
 // This unboxing cast throws on null. It also throws on a boxed value of another type, such as a
 // plain int, so the input must hold an AudioReverbPreset.
-AudioReverbZoneIn_c.reverbPreset =  (UnityEngine.AudioReverbPreset) reverbPresetIn.Value;
+audioReverbZone.reverbPreset =  (UnityEngine.AudioReverbPreset) reverbPresetIn.Value;
 // The same zone goes out so further set blocks can chain on it.
-AudioReverbZoneOut.Value = AudioReverbZoneIn_c;
+AudioReverbZoneOut.Value = audioReverbZone;
 ActivateTrigger();
 }
         }

@@ -29,15 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null both for a missing input and for a non-AudioReverbZone object. Either
 // case takes the Error exit.
-var AudioReverbZoneIn_c = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
-var AudioReverbZoneIn_r = AudioReverbZoneIn_c != null;
-if (!AudioReverbZoneIn_r) {
+var audioReverbZone = AudioReverbZoneIn.Value as UnityEngine.AudioReverbZone;
+var isNotNull = audioReverbZone != null;
+if (!isNotNull) {
 errorMessage.Value = "AudioReverbZone is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AudioReverbZoneIn_r == true) {
+} else if (isNotNull == true) {
 // This is reached only with a non-null zone. On the Error path roomOut keeps its previous value.
-roomOut.Value = AudioReverbZoneIn_c.room;
+roomOut.Value = audioReverbZone.room;
 ActivateTrigger();
 }
         }

@@ -38,8 +38,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Unity's overloaded != makes a destroyed AudioSource compare equal to null, so
             // destroyed sources also take the error path.
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 // The message is written before the trigger fires, so nodes wired to "Error" can
                 // read it.
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (!temp_0001) return;
+            if (!isNotNull) return;
 
             // Reads the tag of the GameObject the source is attached to, not a value stored on the
             // AudioSource.
@@ -88,15 +88,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (!temp_0001) return;
+            if (!isNotNull) return;
 
             // The cast needs a string or null in tagIn. Any other boxed type throws
             // InvalidCastException. Unity also throws if the tag is not defined in the project's
@@ -136,15 +136,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (!temp_0001) return;
+            if (!isNotNull) return;
 
             // The name belongs to the underlying object, so renaming it through the Set block
             // changes what this returns for every component on that object.
@@ -179,15 +179,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (!temp_0001) return;
+            if (!isNotNull) return;
 
             // The cast accepts a string or null. A value of another boxed type throws before the
             // name changes.
@@ -224,15 +224,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (!temp_0001) return;
+            if (!isNotNull) return;
 
             // The enum is boxed into the output, so readers must unbox it as HideFlags or its
             // underlying int.
@@ -268,15 +268,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (!temp_0001) return;
+            if (!isNotNull) return;
 
             // Unboxing succeeds only for a boxed HideFlags or int. A long or a string stored in
             // hideFlagsIn throws InvalidCastException.

@@ -35,8 +35,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A value that is not an AudioSource also casts to null here, so it takes the Error
 			// path too.
-			AudioSource theOne = AudioSourceIn.Value as AudioSource;
-			if (theOne == null)
+			AudioSource audioSource = AudioSourceIn.Value as AudioSource;
+			if (audioSource == null)
 			{
 				errorMessage.Value = "AudioSource Instance is NULL";
 				ActivateTrigger("Error");
@@ -44,10 +44,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// A non-string methodName makes this cast throw before any output is written.
-			theOne.BroadcastMessage((String)methodNameIn.Value);
+			audioSource.BroadcastMessage((String)methodNameIn.Value);
 			// The name is echoed out only after the broadcast returns.
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = theOne;
+			result.Value = audioSource;
 			
 			ActivateTrigger();
 		}

@@ -38,8 +38,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			// A missing source or one of another type both land on the Error path.
-			AudioSource theOne = AudioSourceIn.Value as AudioSource;
-			if (theOne == null)
+			AudioSource audioSource = AudioSourceIn.Value as AudioSource;
+			if (audioSource == null)
 			{
 				errorMessage.Value = "AudioSource Instance is NULL";
 				ActivateTrigger("Error");
@@ -48,11 +48,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Both inputs are cast directly; a null or mistyped options value throws here and no
 			// output is set.
-			theOne.BroadcastMessage((String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+			audioSource.BroadcastMessage((String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			// Outputs echo the inputs unchanged, letting later blocks reuse them.
 			optionsOut.Value = optionsIn.Value;
-			result.Value = theOne;
+			result.Value = audioSource;
 			
 			ActivateTrigger();
 		}

@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			AudioSource theOne = AudioSourceIn.Value as AudioSource;
-			if (theOne == null)
+			AudioSource audioSource = AudioSourceIn.Value as AudioSource;
+			if (audioSource == null)
 			{
 				errorMessage.Value = "AudioSource Instance is NULL";
 				ActivateTrigger("Error");
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// The id is only written on success, so on Error the result keeps its previous value.
-			result.Value = theOne.GetInstanceID();
+			result.Value = audioSource.GetInstanceID();
 			
 			ActivateTrigger();
 		}

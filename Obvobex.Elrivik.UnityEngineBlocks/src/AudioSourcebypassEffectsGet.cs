@@ -46,15 +46,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// 'as' returns null for a non-AudioSource value, and Unity's != also treats a
 			// destroyed component as null.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On failure Error fires instead of the normal trigger and bypasseffectsOut is not
 			// updated.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -65,11 +65,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				bypasseffectsOut.Value                      = AudioSourceInAssert.bypassEffects;
+				bypasseffectsOut.Value                      = audioSource.bypassEffects;
 	            
     	        // Only the success path fires this trigger, after the flag has been copied.
     	        ActivateTrigger();

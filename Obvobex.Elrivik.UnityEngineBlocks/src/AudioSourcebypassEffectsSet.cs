@@ -51,13 +51,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// The error branch writes nothing to the source or AudioSourceOut, so bypassEffects
 			// stays unchanged.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -68,17 +68,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Block-specifics
 
-				AudioSourceInAssert.bypassEffects
+				audioSource.bypassEffects
 				 = (bool) bypassEffectsIn.Value;
 
 				
 				// Output value(s) and triggers
 
-	            AudioSourceOut.Value 					 = AudioSourceInAssert;	
+	            AudioSourceOut.Value 					 = audioSource;	
 
     	        // The source is output first so blocks wired to this trigger see the new
     	        // bypassEffects value.

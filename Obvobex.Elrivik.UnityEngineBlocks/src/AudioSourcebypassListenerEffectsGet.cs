@@ -46,15 +46,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// Null, a destroyed component and any non-AudioSource value all fail this check and
 			// take the error path.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// Error fires in place of the normal trigger, and bypasslistenereffectsOut keeps its
 			// previous value.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -65,11 +65,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				bypasslistenereffectsOut.Value                      = AudioSourceInAssert.bypassListenerEffects;
+				bypasslistenereffectsOut.Value                      = audioSource.bypassListenerEffects;
 	            
     	        // Fires only after the flag is written, so downstream readers get this call's
     	        // value.

@@ -46,15 +46,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// 'as' gives null for a value of another type, and Unity's != counts a destroyed
 			// component as null.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On failure only Error fires, and bypassreverbzonesOut is left with its earlier
 			// value.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -65,11 +65,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				bypassreverbzonesOut.Value                      = AudioSourceInAssert.bypassReverbZones;
+				bypassreverbzonesOut.Value                      = audioSource.bypassReverbZones;
 	            
     	        // Reached only on success, after the flag is copied, so Error and this trigger
     	        // never both fire.

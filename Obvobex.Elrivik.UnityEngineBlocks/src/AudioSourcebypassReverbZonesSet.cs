@@ -28,23 +28,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// The cast to UnityEngine.Object makes the comparison use Unity's null check, so a
 			// destroyed source counts as missing. A value of the wrong type also ends up null
 			// after the "as" cast.
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
-			if (!__valid_object)
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// This is an unboxing cast, so the input must hold a bool. Any other boxed type
 				// throws here.
-				__result.bypassReverbZones = (bool)bypassReverbZonesIn.Value;
-				AudioSourceOut.Value = __result;
+				audioSource.bypassReverbZones = (bool)bypassReverbZonesIn.Value;
+				AudioSourceOut.Value = audioSource;
 				ActivateTrigger();
 			}
 		}		

@@ -27,21 +27,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so it catches a destroyed source as well as a null one
 			// or a value of the wrong type.
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
-			if (!__valid_object)
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// The float is boxed into the output, so later changes to the source do not show
 				// up in this value.
-				dopplerlevelOut.Value = __result.dopplerLevel;
+				dopplerlevelOut.Value = audioSource.dopplerLevel;
 				ActivateTrigger();
 			}
 		}		

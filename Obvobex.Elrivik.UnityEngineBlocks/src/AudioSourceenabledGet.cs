@@ -30,21 +30,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source or a value of the wrong type
 			// reports an error instead of reading the flag.
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
-			if (!__valid_object)
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// The bool is copied into the output when the block runs. On error, this output is
 				// not written.
-				enabledOut.Value = __result.enabled;
+				enabledOut.Value = audioSource.enabled;
 				ActivateTrigger();
 			}
 		}		

@@ -31,22 +31,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
 			// This is Unity's null check, so a destroyed source goes to the Error trigger and the
 			// flag is left as it was.
-			if (!__valid_object)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// The input must hold a boxed bool. Any other boxed type throws at this cast
 				// before the source is passed on.
-				__result.enabled = (bool)enabledIn.Value;
-				AudioSourceOut.Value = __result;
+				audioSource.enabled = (bool)enabledIn.Value;
+				AudioSourceOut.Value = audioSource;
 				ActivateTrigger();
 			}
 		}		

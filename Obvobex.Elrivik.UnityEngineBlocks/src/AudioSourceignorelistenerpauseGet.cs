@@ -46,15 +46,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// 'as' gives null for a non-AudioSource value, and Unity's != treats a destroyed
 			// component as null too.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// Error replaces the normal trigger here, so ignorelistenerpauseOut keeps whatever
 			// value it held before.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -65,11 +65,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				ignorelistenerpauseOut.Value                      = AudioSourceInAssert.ignoreListenerPause;
+				ignorelistenerpauseOut.Value                      = audioSource.ignoreListenerPause;
 	            
     	        // Fires only after the flag is copied, so downstream blocks never see a stale
     	        // value from this call.

@@ -46,15 +46,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// 'as' plus Unity's overloaded != means a wrong type, null or destroyed component all
 			// take the error path.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// Error fires instead of the normal trigger, and the output variable keeps its earlier
 			// value.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -65,11 +65,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				ignorelistenervolumeOut.Value                      = AudioSourceInAssert.ignoreListenerVolume;
+				ignorelistenervolumeOut.Value                      = audioSource.ignoreListenerVolume;
 	            
     	        // Fires only once the flag has been copied, so readers downstream always get the
     	        // current value.

@@ -51,13 +51,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On a missing source nothing is written, AudioSourceOut is left as before, and only
 			// Error fires.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -68,17 +68,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Block-specifics
 
-				AudioSourceInAssert.ignoreListenerVolume
+				audioSource.ignoreListenerVolume
 				 = (bool) ignoreListenerVolumeIn.Value;
 
 				
 				// Output value(s) and triggers
 
-	            AudioSourceOut.Value 					 = AudioSourceInAssert;	
+	            AudioSourceOut.Value 					 = audioSource;	
 
     	        // AudioSourceOut is assigned before this trigger so the next block in the chain
     	        // receives the updated source.

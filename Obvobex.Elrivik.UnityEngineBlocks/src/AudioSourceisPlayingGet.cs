@@ -46,13 +46,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On a missing source the message is set and Error fires, but isplayingOut keeps
 			// whatever it held before.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -63,11 +63,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				isplayingOut.Value                       = AudioSourceInAssert.isPlaying;
+				isplayingOut.Value                       = audioSource.isPlaying;
 	            
     	        // Fires only after the output is written, so blocks downstream of this trigger see
     	        // the fresh isPlaying value.

@@ -46,13 +46,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// A value that is not an AudioSource, or a destroyed one, counts as missing just like
 			// null.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -63,11 +63,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				loopOut.Value                    		 = AudioSourceInAssert.loop;
+				loopOut.Value                    		 = audioSource.loop;
 
     	        // Only the success path reaches this trigger; on failure loopOut is not updated
     	        // and only Error fires.

@@ -51,13 +51,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// The error branch neither assigns loop nor sets AudioSourceOut, so the source keeps
 			// its previous setting.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -68,17 +68,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Block-specifics
 
-				AudioSourceInAssert.loop
+				audioSource.loop
 				 = (bool) loopIn.Value;
 
 				
 				// Output value(s) and triggers
 
-	            AudioSourceOut.Value 					 = AudioSourceInAssert;	
+	            AudioSourceOut.Value 					 = audioSource;	
 
     	        // The source is written out before this trigger fires so chained setters can use
     	        // AudioSourceOut at once.

@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source goes to the Error trigger instead
 			// of throwing.
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
-			if (!__valid_object)
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// The input must be a boxed float. Any other numeric box throws at this unboxing
 				// cast.
-				__result.maxDistance = (float)maxDistanceIn.Value;
-				AudioSourceOut.Value = __result;
+				audioSource.maxDistance = (float)maxDistanceIn.Value;
+				AudioSourceOut.Value = audioSource;
 				ActivateTrigger();
 			}
 		}		

@@ -46,14 +46,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// A wrong type, null or a destroyed component all fail this check and take the error
 			// path.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On failure only Error fires, and panlevelOut keeps its earlier value.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -64,11 +64,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				panlevelOut.Value                      = AudioSourceInAssert.panLevel;
+				panlevelOut.Value                      = audioSource.panLevel;
 	            
     	        // Fires after panlevelOut is set, so downstream blocks always read this call's
     	        // value.

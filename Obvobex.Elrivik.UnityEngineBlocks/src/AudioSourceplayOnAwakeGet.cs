@@ -46,14 +46,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// Null, a destroyed component and any non-AudioSource value all fail this check the
 			// same way.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On failure the message is set and Error fires; playonawakeOut is not touched.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -64,11 +64,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				playonawakeOut.Value                    		 = AudioSourceInAssert.playOnAwake;
+				playonawakeOut.Value                    		 = audioSource.playOnAwake;
 
     	        // Only the success path fires this trigger, after the output has been written.
     	        ActivateTrigger();

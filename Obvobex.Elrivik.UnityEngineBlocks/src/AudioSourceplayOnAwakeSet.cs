@@ -51,13 +51,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// A missing source skips the assignment entirely, so the error path never changes
 			// playOnAwake or AudioSourceOut.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -68,17 +68,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Block-specifics
 
-				AudioSourceInAssert.playOnAwake
+				audioSource.playOnAwake
 				 = (bool) playOnAwakeIn.Value;
 
 				
 				// Output value(s) and triggers
 
-	            AudioSourceOut.Value 					 = AudioSourceInAssert;	
+	            AudioSourceOut.Value 					 = audioSource;	
 
     	        // Output is set first so blocks wired to this trigger read the same source that
     	        // was just changed.

@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source is reported instead of throwing on
 			// the write below.
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
-			if (!__valid_object)
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// This is an unboxing cast, so the input must hold an int exactly. A boxed long,
 				// float or short throws here.
-				__result.priority = (int)priorityIn.Value;
-				AudioSourceOut.Value = __result;
+				audioSource.priority = (int)priorityIn.Value;
+				AudioSourceOut.Value = audioSource;
 				ActivateTrigger();
 			}
 		}		

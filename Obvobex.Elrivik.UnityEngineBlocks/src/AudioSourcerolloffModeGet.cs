@@ -27,19 +27,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source takes the Error path too.
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
-			if (!__valid_object)
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// The output holds a boxed AudioRolloffMode, not an int.
-				rolloffmodeOut.Value = __result.rolloffMode;
+				rolloffmodeOut.Value = audioSource.rolloffMode;
 				ActivateTrigger();
 			}
 		}		

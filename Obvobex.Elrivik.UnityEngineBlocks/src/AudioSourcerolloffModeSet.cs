@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.AudioSource __result = AudioSourceIn.Value as UnityEngine.AudioSource;
+			UnityEngine.AudioSource audioSource = AudioSourceIn.Value as UnityEngine.AudioSource;
 			// This is Unity's null check, so a destroyed source goes to the Error trigger before
 			// the write.
-			bool __valid_object = (UnityEngine.Object)__result != (UnityEngine.Object)null;
-			if (!__valid_object)
+			bool isNotNull = (UnityEngine.Object)audioSource != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "AudioSource is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (__valid_object)
+			else if (isNotNull)
 			{
 				// Unboxing to an enum accepts a boxed AudioRolloffMode or a boxed value of its
 				// underlying int type. Any other boxed type throws.
-				__result.rolloffMode = (UnityEngine.AudioRolloffMode)rolloffModeIn.Value;
-				AudioSourceOut.Value = __result;
+				audioSource.rolloffMode = (UnityEngine.AudioRolloffMode)rolloffModeIn.Value;
+				AudioSourceOut.Value = audioSource;
 				ActivateTrigger();
 			}
 		}		

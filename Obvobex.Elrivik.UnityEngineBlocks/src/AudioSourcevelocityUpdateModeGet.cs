@@ -44,14 +44,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// Null, a destroyed component and a value of another type all fail here, since 'as'
 			// yields null and Unity's != is overloaded.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On failure Error fires and velocityupdatemodeOut is left with its previous value.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -62,11 +62,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				velocityupdatemodeOut.Value                      = AudioSourceInAssert.velocityUpdateMode;
+				velocityupdatemodeOut.Value                      = audioSource.velocityUpdateMode;
 	            
     	        // Only the success path reaches this trigger, after the enum value has been
     	        // written.

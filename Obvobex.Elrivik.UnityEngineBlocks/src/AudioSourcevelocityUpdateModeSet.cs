@@ -50,13 +50,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// The error branch skips the assignment, so the mode and AudioSourceOut stay
 			// unchanged.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -67,17 +67,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert)
+			if (isNotNull)
 			{
 				// Block-specifics
 
-				AudioSourceInAssert.velocityUpdateMode
+				audioSource.velocityUpdateMode
 				 = (AudioVelocityUpdateMode) velocityUpdateModeIn.Value;
 
 				
 				// Output value(s) and triggers
 
-	            AudioSourceOut.Value 					 = AudioSourceInAssert;	
+	            AudioSourceOut.Value 					 = audioSource;	
 
     	        // The source is output before this trigger so the next block sees the updated
     	        // mode.

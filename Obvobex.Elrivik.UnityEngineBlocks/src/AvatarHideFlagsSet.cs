@@ -33,18 +33,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null both for a missing input and for a non-Avatar object. Either case takes
 // the Error exit before hideFlagsIn is read.
-var AvatarIn_c = AvatarIn.Value as UnityEngine.Avatar;
-var AvatarIn_r = AvatarIn_c != null;
-if (!AvatarIn_r) {
+var avatar = AvatarIn.Value as UnityEngine.Avatar;
+var isNotNull = avatar != null;
+if (!isNotNull) {
 errorMessage.Value = "Avatar is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AvatarIn_r == true) {
+} else if (isNotNull == true) {
 // This unboxing cast throws on null. It also throws on a boxed value of another type, such as a
 // plain int.
-AvatarIn_c.hideFlags =  (UnityEngine.HideFlags) hideFlagsIn.Value;
+avatar.hideFlags =  (UnityEngine.HideFlags) hideFlagsIn.Value;
 // The same instance goes out so further set blocks can chain on it.
-AvatarOut.Value = AvatarIn_c;
+AvatarOut.Value = avatar;
 ActivateTrigger();
 }
         }

@@ -29,16 +29,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null both for a missing input and for an object of another type, so both
 // cases take the Error exit.
-var AvatarIn_c = AvatarIn.Value as UnityEngine.Avatar;
-var AvatarIn_r = AvatarIn_c != null;
-if (!AvatarIn_r) {
+var avatar = AvatarIn.Value as UnityEngine.Avatar;
+var isNotNull = avatar != null;
+if (!isNotNull) {
 errorMessage.Value = "Avatar is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AvatarIn_r == true) {
+} else if (isNotNull == true) {
 // This is reached only with a non-null Avatar. On the Error path isvalidOut keeps its previous
 // value.
-isvalidOut.Value = AvatarIn_c.isValid;
+isvalidOut.Value = avatar.isValid;
 ActivateTrigger();
 }
         }

@@ -32,15 +32,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null both for a missing input and for a non-Avatar object. Either case takes
 // the Error exit.
-var AvatarIn_c = AvatarIn.Value as UnityEngine.Avatar;
-var AvatarIn_r = AvatarIn_c != null;
-if (!AvatarIn_r) {
+var avatar = AvatarIn.Value as UnityEngine.Avatar;
+var isNotNull = avatar != null;
+if (!isNotNull) {
 errorMessage.Value = "Avatar is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AvatarIn_r == true) {
+} else if (isNotNull == true) {
 // This is reached only with a non-null Avatar. On the Error path nameOut is not written.
-nameOut.Value = AvatarIn_c.name;
+nameOut.Value = avatar.name;
 ActivateTrigger();
 }
         }

@@ -33,18 +33,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null both for a missing input and for a non-Avatar object. Either case takes
 // the Error exit before nameIn is read.
-var AvatarIn_c = AvatarIn.Value as UnityEngine.Avatar;
-var AvatarIn_r = AvatarIn_c != null;
-if (!AvatarIn_r) {
+var avatar = AvatarIn.Value as UnityEngine.Avatar;
+var isNotNull = avatar != null;
+if (!isNotNull) {
 errorMessage.Value = "Avatar is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AvatarIn_r == true) {
+} else if (isNotNull == true) {
 // This reference cast throws if nameIn holds a non-string, while a null value passes through as
 // null.
-AvatarIn_c.name =  (string) nameIn.Value;
+avatar.name =  (string) nameIn.Value;
 // The same instance goes out so further set blocks can chain on it.
-AvatarOut.Value = AvatarIn_c;
+AvatarOut.Value = avatar;
 ActivateTrigger();
 }
         }

@@ -31,15 +31,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 // The as-cast yields null both for a missing input and for a non-Avatar object. Either case takes
 // the Error exit.
-var AvatarIn_c = AvatarIn.Value as UnityEngine.Avatar;
-var AvatarIn_r = AvatarIn_c != null;
-if (!AvatarIn_r) {
+var avatar = AvatarIn.Value as UnityEngine.Avatar;
+var isNotNull = avatar != null;
+if (!isNotNull) {
 errorMessage.Value = "Avatar is NULL";
 ActivateTrigger("Error");
 return;
-} else if (AvatarIn_r == true) {
+} else if (isNotNull == true) {
 // The enum is boxed into the output as HideFlags. On the Error path hideflagsOut is not written.
-hideflagsOut.Value = AvatarIn_c.hideFlags;
+hideflagsOut.Value = avatar.hideFlags;
 ActivateTrigger();
 }
         }

@@ -127,20 +127,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast yields null both for a null input and for a value of any other type,
 			// so both take the Error path.
-			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
-			var null_ = con != null;
-			// The null_ name is inverted: it is true when the instance exists. The else-if test is
-			// always true after the first branch, so it acts as a plain else.
-			if (null_ == false)
+			var humanTrait = HumanTraitIn.Value as UnityEngine.HumanTrait;
+			var isNotNull = humanTrait != null;
+			// The else-if test is always true after the first branch, so it acts as a plain else.
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HumanTrait is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_)
+			else if (isNotNull)
 			{
 				// nameOut is written only on success; after an error it keeps its earlier value.
-				nameOut.Value =	con.name;
+				nameOut.Value =	humanTrait.name;
 				ActivateTrigger();
 			}
 		}
@@ -173,22 +172,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
-			var null_ = con != null;
-			if (null_ == false)
+			var humanTrait = HumanTraitIn.Value as UnityEngine.HumanTrait;
+			var isNotNull = humanTrait != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HumanTrait is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_)
+			else if (isNotNull)
 			{
 				// The cast lets a null name through, but throws if nameIn holds a non-string
 				// value.
-				con.name = (string)nameIn.Value;
+				humanTrait.name = (string)nameIn.Value;
 				// The output is set only after the name has been assigned, so downstream blocks
 				// see the updated object.
-				HumanTraitOut.Value = con;
+				HumanTraitOut.Value = humanTrait;
 				ActivateTrigger();
 			}
 		}
@@ -220,17 +219,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
-			var null_ = con != null;
-			if (null_ == false)
+			var humanTrait = HumanTraitIn.Value as UnityEngine.HumanTrait;
+			var isNotNull = humanTrait != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HumanTrait is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_)
+			else if (isNotNull)
 			{
-				hideflagsOut.Value =	con.hideFlags;
+				hideflagsOut.Value =	humanTrait.hideFlags;
 				ActivateTrigger();
 			}
 		}
@@ -264,20 +263,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
-			var null_ = con != null;
-			if (null_ == false)
+			var humanTrait = HumanTraitIn.Value as UnityEngine.HumanTrait;
+			var isNotNull = humanTrait != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HumanTrait is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (null_)
+			else if (isNotNull)
 			{
 				// Unboxing needs a boxed HideFlags (or its exact boxed type); a boxed int of a
 				// different type throws.
-				con.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-				HumanTraitOut.Value = con;
+				humanTrait.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+				HumanTraitOut.Value = humanTrait;
 				ActivateTrigger();
 			}
 		}
@@ -551,17 +550,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var con = HumanTraitIn.Value as UnityEngine.HumanTrait;
+			var humanTrait = HumanTraitIn.Value as UnityEngine.HumanTrait;
 
 			// A wrong-typed input also becomes null through "as", so it is reported as a null
 			// instance.
-			if (con == null)
+			if (humanTrait == null)
 			{
 				errorMessage.Value = "HumanTrait Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-				result.Value =	con.GetInstanceID();
+				result.Value =	humanTrait.GetInstanceID();
 				ActivateTrigger();
 		}
 	}

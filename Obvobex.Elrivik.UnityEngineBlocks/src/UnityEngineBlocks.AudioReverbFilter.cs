@@ -47,8 +47,8 @@ Output parameters:
 
 			// "as" turns both a missing value and a value of another type into null. Either case
 			// takes the Error output instead of throwing.
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				// The message is set before the Error trigger fires, so blocks wired to Error can
 				// read it.
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
@@ -59,7 +59,7 @@ Output parameters:
 			}
 			// The type input is cast without a check. It must hold a System.Type, and Unity's
 			// lookup rejects a null type.
-			result.Value = AudioReverbFilterIn.GetComponentsInParent(((System.Type)tIn.Value));
+			result.Value = audioReverbFilter.GetComponentsInParent(((System.Type)tIn.Value));
 			// Inputs are copied to outputs only after the call returns, so an exception thrown by
 			// Unity leaves these outputs unchanged.
 			tOut.Value = tIn.Value;
@@ -105,15 +105,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// Unboxing includeInactive with (bool) throws if the input holds null or a value of
 			// another type. A wired Boolean value is required.
-			result.Value = AudioReverbFilterIn.GetComponentsInParent(((System.Type)tIn.Value), ((bool)includeInactiveIn.Value));
+			result.Value = audioReverbFilter.GetComponentsInParent(((System.Type)tIn.Value), ((bool)includeInactiveIn.Value));
 			tOut.Value = tIn.Value;
 		includeInactiveOut.Value = includeInactiveIn.Value;
 			ActivateTrigger();
@@ -151,15 +151,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// This overload returns a new array, unlike the block that fills a caller-supplied
 			// list.
-			result.Value = AudioReverbFilterIn.GetComponents(((System.Type)typeIn.Value));
+			result.Value = audioReverbFilter.GetComponents(((System.Type)typeIn.Value));
 			typeOut.Value = typeIn.Value;
 			ActivateTrigger();
 		}
@@ -200,21 +200,21 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// Unity fills the list passed in rather than returning a new array. It clears the list
 			// first, so it must not be null and any earlier contents are lost.
-			AudioReverbFilterIn.GetComponents(((System.Type)typeIn.Value), ((System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value));
+			audioReverbFilter.GetComponents(((System.Type)typeIn.Value), ((System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value));
 			typeOut.Value = typeIn.Value;
 		// The output holds the same list object that was passed in. Blocks downstream see the
 		// components written by the call above, not a copy.
 		resultsOut.Value = resultsIn.Value;
 			// Here result carries the filter instance itself, not the found components.
-			result.Value = AudioReverbFilterIn;
+			result.Value = audioReverbFilter;
 			ActivateTrigger();
 		}
 	}
@@ -254,10 +254,10 @@ Output parameters:
 
 			// This block uses a direct cast with no null check. A value that is not an
 			// AudioReverbFilter throws instead of reporting on an Error output.
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = (UnityEngine.AudioReverbFilter)this.AudioReverbFilterIn.Value;
+			UnityEngine.AudioReverbFilter audioReverbFilter = (UnityEngine.AudioReverbFilter)this.AudioReverbFilterIn.Value;
 			// The outcome is stored before branching, so downstream blocks can read result on
 			// either path.
-			result.Value = AudioReverbFilterIn.CompareTag(((string)tagIn.Value));
+			result.Value = audioReverbFilter.CompareTag(((string)tagIn.Value));
 			tagOut.Value = tagIn.Value;
 			// Unboxing is safe here because the line above always stores a bool.
 			if (((bool)result.Value)) {
@@ -313,21 +313,21 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// SendMessageUpwards calls the named method on this object and on every ancestor that
 			// has one. The options value decides whether a missing receiver is reported.
-			AudioReverbFilterIn.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
 		optionsOut.Value = optionsIn.Value;
 			// After a send, result carries the filter instance, letting later blocks keep using
 			// the same component.
-			result.Value = AudioReverbFilterIn;
+			result.Value = audioReverbFilter;
 			ActivateTrigger();
 		}
 	}
@@ -367,17 +367,17 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// Without an options argument, Unity uses its default options for a missing receiver.
-			AudioReverbFilterIn.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value));
+			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
-			result.Value = AudioReverbFilterIn;
+			result.Value = audioReverbFilter;
 			ActivateTrigger();
 		}
 	}
@@ -411,16 +411,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// No argument is passed, so the receiving method is called without a parameter.
-			AudioReverbFilterIn.SendMessageUpwards(((string)methodNameIn.Value));
+			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = AudioReverbFilterIn;
+			result.Value = audioReverbFilter;
 			ActivateTrigger();
 		}
 	}
@@ -460,16 +460,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
-			AudioReverbFilterIn.SendMessageUpwards(((string)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 		optionsOut.Value = optionsIn.Value;
-			result.Value = AudioReverbFilterIn;
+			result.Value = audioReverbFilter;
 			ActivateTrigger();
 		}
 	}
@@ -515,19 +515,19 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// SendMessage reaches only components on this object's own GameObject, not its
 			// parents.
-			AudioReverbFilterIn.SendMessage(((string)methodNameIn.Value), ((object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+			audioReverbFilter.SendMessage(((string)methodNameIn.Value), ((object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
 		optionsOut.Value = optionsIn.Value;
-			result.Value = AudioReverbFilterIn;
+			result.Value = audioReverbFilter;
 			ActivateTrigger();
 		}
 	}
@@ -567,17 +567,17 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
 
-			UnityEngine.AudioReverbFilter AudioReverbFilterIn = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
-			if (AudioReverbFilterIn == null) {
+			UnityEngine.AudioReverbFilter audioReverbFilter = this.AudioReverbFilterIn.Value as UnityEngine.AudioReverbFilter;
+			if (audioReverbFilter == null) {
 				this.errorMessage.Value = "AudioReverbFilter Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			// The value is passed as object, so value types arrive boxed in the receiving method.
-			AudioReverbFilterIn.SendMessage(((string)methodNameIn.Value), ((object)valueIn.Value));
+			audioReverbFilter.SendMessage(((string)methodNameIn.Value), ((object)valueIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
-			result.Value = AudioReverbFilterIn;
+			result.Value = audioReverbFilter;
 			ActivateTrigger();
 		}
 	}
