@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         // May be null when no base controller is assigned; this is still reported on "Exit", not
         // "Error".
-        this.runtimeanimatorcontrollerOut.Value = (object) overrideController.runtimeAnimatorController;
+        this.runtimeanimatorcontrollerOut.Value = overrideController.runtimeAnimatorController;
         this.ActivateTrigger();
       }
     }
@@ -73,7 +73,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -84,7 +84,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // other type throws before the output is set.
         overrideController.runtimeAnimatorController = (RuntimeAnimatorController) this.runtimeAnimatorControllerIn.Value;
         // Set only after the assignment succeeds, so a failed cast leaves this output unchanged.
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }
@@ -115,7 +115,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -124,7 +124,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         // Changing this array's elements later does not call the clips setter, so the controller
         // is not updated through this output.
-        this.clipsOut.Value = (object) overrideController.clips;
+        this.clipsOut.Value = overrideController.clips;
         this.ActivateTrigger();
       }
     }
@@ -155,7 +155,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -165,7 +165,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // The array must be AnimationClipPair[]; any other value type throws InvalidCastException,
         // while null is passed to the setter unchanged.
         overrideController.clips = (AnimationClipPair[]) this.clipsIn.Value;
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }
@@ -198,7 +198,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -207,7 +207,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         // The explicit cast reaches the base Object.name; the override controller itself adds no
         // name logic.
-        this.nameOut.Value = (object) ((UnityEngine.Object) overrideController).name;
+        this.nameOut.Value = ((UnityEngine.Object) overrideController).name;
         this.ActivateTrigger();
       }
     }
@@ -240,7 +240,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -249,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         ((UnityEngine.Object) overrideController).name = (string) this.nameIn.Value;
         // The same instance is output, so later blocks see the new name.
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }
@@ -281,7 +281,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -289,7 +289,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         if (!isNotNull)
           return;
         // The enum is boxed; downstream blocks must unbox it as HideFlags.
-        this.hideflagsOut.Value = (object) ((UnityEngine.Object) overrideController).hideFlags;
+        this.hideflagsOut.Value = ((UnityEngine.Object) overrideController).hideFlags;
         this.ActivateTrigger();
       }
     }
@@ -322,7 +322,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -331,7 +331,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         ((UnityEngine.Object) overrideController).hideFlags = (HideFlags) this.hideFlagsIn.Value;
         // The same instance is passed on, whatever flag value was just set.
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }

@@ -54,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // filter also counts as null.
       if (audioChorusFilter == (UnityEngine.Object) null)
       {
-        errorMessage.Value = (object) "AudioChorusFilter Instance is NULL";
+        errorMessage.Value = "AudioChorusFilter Instance is NULL";
         ActivateTrigger("Error");
       }
       else
@@ -66,7 +66,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // them unchanged and fires no trigger.
         methodNameOut.Value = methodNameIn.Value;
         optionsOut.Value = optionsIn.Value;
-        result.Value = (object) audioChorusFilter;
+        result.Value = audioChorusFilter;
         // Fires the default output only after result is set, so downstream blocks see the new
         // values.
         ActivateTrigger();
@@ -111,7 +111,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       AudioChorusFilter audioChorusFilter = AudioChorusFilterIn.Value as AudioChorusFilter;
       if (audioChorusFilter == (UnityEngine.Object) null)
       {
-        errorMessage.Value = (object) "AudioChorusFilter Instance is NULL";
+        errorMessage.Value = "AudioChorusFilter Instance is NULL";
         ActivateTrigger("Error");
       }
       else
@@ -122,7 +122,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         methodNameOut.Value = methodNameIn.Value;
         parameterOut.Value = parameterIn.Value;
         optionsOut.Value = optionsIn.Value;
-        result.Value = (object) audioChorusFilter;
+        result.Value = audioChorusFilter;
         ActivateTrigger();
       }
     }
@@ -161,7 +161,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       AudioChorusFilter audioChorusFilter = AudioChorusFilterIn.Value as AudioChorusFilter;
       if (audioChorusFilter == (UnityEngine.Object) null)
       {
-        errorMessage.Value = (object) "AudioChorusFilter Instance is NULL";
+        errorMessage.Value = "AudioChorusFilter Instance is NULL";
         ActivateTrigger("Error");
       }
       else
@@ -171,7 +171,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         audioChorusFilter.BroadcastMessage((string) methodNameIn.Value, parameterIn.Value);
         methodNameOut.Value = methodNameIn.Value;
         parameterOut.Value = parameterIn.Value;
-        result.Value = (object) audioChorusFilter;
+        result.Value = audioChorusFilter;
         ActivateTrigger();
       }
     }
@@ -205,7 +205,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       AudioChorusFilter audioChorusFilter = AudioChorusFilterIn.Value as AudioChorusFilter;
       if (audioChorusFilter == (UnityEngine.Object) null)
       {
-        errorMessage.Value = (object) "AudioChorusFilter Instance is NULL";
+        errorMessage.Value = "AudioChorusFilter Instance is NULL";
         ActivateTrigger("Error");
       }
       else
@@ -213,7 +213,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // Only methodNameIn is read, so no options or parameter value can make this call fail.
         audioChorusFilter.BroadcastMessage((string) methodNameIn.Value);
         methodNameOut.Value = methodNameIn.Value;
-        result.Value = (object) audioChorusFilter;
+        result.Value = audioChorusFilter;
         ActivateTrigger();
       }
     }
@@ -251,7 +251,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       AudioChorusFilter audioChorusFilter = AudioChorusFilterIn.Value as AudioChorusFilter;
       if (audioChorusFilter == (UnityEngine.Object) null)
       {
-        errorMessage.Value = (object) "AudioChorusFilter Instance is NULL";
+        errorMessage.Value = "AudioChorusFilter Instance is NULL";
         ActivateTrigger("Error");
       }
       else
@@ -260,7 +260,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         audioChorusFilter.BroadcastMessage((string) methodNameIn.Value, (SendMessageOptions) optionsIn.Value);
         methodNameOut.Value = methodNameIn.Value;
         optionsOut.Value = optionsIn.Value;
-        result.Value = (object) audioChorusFilter;
+        result.Value = audioChorusFilter;
         ActivateTrigger();
       }
     }
@@ -292,13 +292,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       AudioChorusFilter audioChorusFilter = AudioChorusFilterIn.Value as AudioChorusFilter;
       if (audioChorusFilter == (UnityEngine.Object) null)
       {
-        errorMessage.Value = (object) "AudioChorusFilter Instance is NULL";
+        errorMessage.Value = "AudioChorusFilter Instance is NULL";
         ActivateTrigger("Error");
       }
       else
       {
         // The int is boxed into result; there is no pass-through output here.
-        result.Value = (object) audioChorusFilter.GetInstanceID();
+        result.Value = audioChorusFilter.GetInstanceID();
         ActivateTrigger();
       }
     }

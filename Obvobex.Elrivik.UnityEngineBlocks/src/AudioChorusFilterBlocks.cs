@@ -267,7 +267,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if(self == null) {	errorMessage.Value = "AudioChorusFilter Instance is NULL"; base.ActivateTrigger("Error"); return; }
 			// Unboxing optionsIn throws if it holds null. valueIn goes through unchanged and may
 			// be null.
-			self.SendMessageUpwards((string) methodNameIn.Value,(object) valueIn.Value,(SendMessageOptions) optionsIn.Value);
+			self.SendMessageUpwards((string) methodNameIn.Value,valueIn.Value,(SendMessageOptions) optionsIn.Value);
 
 			//End Unity Specific 
 			methodNameOut.Value = methodNameIn.Value;
@@ -320,7 +320,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if(self == null) {	errorMessage.Value = "AudioChorusFilter Instance is NULL"; base.ActivateTrigger("Error"); return; }
 			// The value is forwarded as an object with no conversion, so the receiving method's
 			// parameter type decides whether it accepts it.
-			self.SendMessageUpwards((string) methodNameIn.Value,(object) valueIn.Value);
+			self.SendMessageUpwards((string) methodNameIn.Value,valueIn.Value);
 
 			//End Unity Specific 
 			methodNameOut.Value = methodNameIn.Value;
@@ -470,7 +470,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if(self == null) {	errorMessage.Value = "AudioChorusFilter Instance is NULL"; base.ActivateTrigger("Error"); return; }
 			// Unboxing optionsIn throws on null. The exception escapes In() rather than taking the
 			// Error exit.
-			self.SendMessage((string) methodNameIn.Value,(object) valueIn.Value,(SendMessageOptions) optionsIn.Value);
+			self.SendMessage((string) methodNameIn.Value,valueIn.Value,(SendMessageOptions) optionsIn.Value);
 
 			//End Unity Specific 
 			methodNameOut.Value = methodNameIn.Value;
@@ -520,7 +520,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			AudioChorusFilter self = AudioChorusFilterIn.Value as AudioChorusFilter;
 			if(self == null) {	errorMessage.Value = "AudioChorusFilter Instance is NULL"; base.ActivateTrigger("Error"); return; }
 			// The value goes to the receiver as an object, and null is allowed.
-			self.SendMessage((string) methodNameIn.Value,(object) valueIn.Value);
+			self.SendMessage((string) methodNameIn.Value,valueIn.Value);
 
 			//End Unity Specific 
 			methodNameOut.Value = methodNameIn.Value;

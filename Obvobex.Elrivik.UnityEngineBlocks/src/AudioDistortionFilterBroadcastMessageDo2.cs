@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if ( audioDistortionFilter == null ) 
 			{
-				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
+				errorMessage.Value = "AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
 				return;
 			}

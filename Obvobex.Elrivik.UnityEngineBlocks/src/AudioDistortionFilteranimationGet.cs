@@ -33,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
         
         // A null animation still goes out through Exit rather than Error.
-        animationOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).animation;
+        animationOut.Value = AudioDistortionFilter.animation;
         ActivateTrigger();
 	}
         }

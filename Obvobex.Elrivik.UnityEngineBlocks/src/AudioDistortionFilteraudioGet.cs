@@ -34,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             else if (!valueIsNull)
             {
                 // A null AudioSource still goes out through Exit rather than Error.
-                audioOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).audio;
+                audioOut.Value = AudioDistortionFilter.audio;
                 ActivateTrigger();
             }
         }

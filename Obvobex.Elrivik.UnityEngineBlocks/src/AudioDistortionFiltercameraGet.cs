@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (!valueIsNull)
 			{
                 // A null camera still goes out through Exit rather than Error.
-                cameraOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).camera;
+                cameraOut.Value = AudioDistortionFilter.camera;
                 ActivateTrigger();
 			}
         }

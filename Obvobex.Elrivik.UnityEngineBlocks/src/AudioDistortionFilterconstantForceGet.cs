@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (!valueIsNull)
 			{
                 // A null constantForce still goes out through Exit rather than Error.
-                constantforceOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).constantForce;
+                constantforceOut.Value = AudioDistortionFilter.constantForce;
                 ActivateTrigger();
 			}
         }

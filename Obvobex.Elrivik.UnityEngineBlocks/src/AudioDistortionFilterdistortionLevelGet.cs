@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (!valueIsNull)
 			{
-                distortionlevelOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).distortionLevel;
+                distortionlevelOut.Value = AudioDistortionFilter.distortionLevel;
                 ActivateTrigger();
 			}
         }

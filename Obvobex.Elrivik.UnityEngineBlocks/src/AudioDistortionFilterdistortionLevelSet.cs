@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (!valueIsNull)
 			{
-                ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).distortionLevel = (System.Single)distortionLevelIn.Value;
+                AudioDistortionFilter.distortionLevel = (System.Single)distortionLevelIn.Value;
 				// The same filter is passed on, so later blocks can keep working on the object
 				// that was just changed.
 				AudioDistortionFilterOut.Value = AudioDistortionFilter;

@@ -33,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
                 // This reads the component's own enabled flag, not whether its GameObject is
                 // active.
-                enabledOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).enabled;
+                enabledOut.Value = AudioDistortionFilter.enabled;
                 ActivateTrigger();
 			}
         }

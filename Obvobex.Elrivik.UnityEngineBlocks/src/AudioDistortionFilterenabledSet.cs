@@ -33,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (!valueIsNull)
 			{
-                ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).enabled = (System.Boolean)enabledIn.Value;
+                AudioDistortionFilter.enabled = (System.Boolean)enabledIn.Value;
 				AudioDistortionFilterOut.Value = AudioDistortionFilter;
                 ActivateTrigger();
 			}

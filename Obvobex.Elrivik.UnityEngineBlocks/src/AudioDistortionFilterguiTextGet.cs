@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (!valueIsNull)
 			{
                 // A null guiText still goes out through Exit rather than Error.
-                guitextOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).guiText;
+                guitextOut.Value = AudioDistortionFilter.guiText;
                 ActivateTrigger();
 			}
         }

@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (!valueIsNull)
 			{
                 // A null light still goes out through Exit rather than Error.
-                lightOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).light;
+                lightOut.Value = AudioDistortionFilter.light;
                 ActivateTrigger();
 			}
         }

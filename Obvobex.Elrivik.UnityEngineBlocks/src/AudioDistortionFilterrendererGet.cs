@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (!valueIsNull)
 			{
                 // A null renderer still goes out through Exit rather than Error.
-                rendererOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).renderer;
+                rendererOut.Value = AudioDistortionFilter.renderer;
                 ActivateTrigger();
 			}
         }

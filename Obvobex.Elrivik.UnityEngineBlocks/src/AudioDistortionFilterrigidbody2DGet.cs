@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
                 // A null result here still fires Exit, so the Error trigger covers only a missing
                 // filter.
-                rigidbody2dOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).rigidbody2D;
+                rigidbody2dOut.Value = AudioDistortionFilter.rigidbody2D;
                 ActivateTrigger();
 			}
         }

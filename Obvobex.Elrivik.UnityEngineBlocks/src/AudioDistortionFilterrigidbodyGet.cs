@@ -33,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
                 // This can be null when no Rigidbody is found; Exit still fires and leaves the
                 // null check to later blocks.
-                rigidbodyOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).rigidbody;
+                rigidbodyOut.Value = AudioDistortionFilter.rigidbody;
                 ActivateTrigger();
 			}
         }

@@ -33,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (!valueIsNull)
 			{
                 // Only the Error path skips writing transformOut, which then keeps its last value.
-                transformOut.Value = ((UnityEngine.AudioDistortionFilter)AudioDistortionFilter).transform;
+                transformOut.Value = AudioDistortionFilter.transform;
                 ActivateTrigger();
 			}
         }

@@ -295,7 +295,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // SendMessageUpwards runs the receivers synchronously, so any side effects they have
             // are done before the outputs below are set.
-            audioEchoFilterInValue.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            audioEchoFilterInValue.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;
@@ -338,7 +338,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This overload takes no options argument, so Unity's default send options apply.
-            audioEchoFilterInValue.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+            audioEchoFilterInValue.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             result.Value = audioEchoFilterInValue;
@@ -459,7 +459,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // SendMessage goes to the components on this filter's own GameObject only, while the
             // SendMessageUpwards blocks also reach its ancestors.
-            audioEchoFilterInValue.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            audioEchoFilterInValue.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;

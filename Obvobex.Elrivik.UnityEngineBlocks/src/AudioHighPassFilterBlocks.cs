@@ -148,7 +148,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The argument is passed by reference, so valueOut holds the same object the receiver
 			// got. Any changes the receiver makes to it show in the output.
-			instance.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			instance.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -195,7 +195,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			// A null value is passed on as a null argument.
-			instance.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+			instance.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = instance;
@@ -333,7 +333,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The options cast unboxes, so a null or wrongly typed options input throws here
 			// rather than taking the Error exit.
-			instance.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			instance.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			// The same object reference that was broadcast is handed on, so changes made by
 			// receivers are visible downstream.
@@ -381,7 +381,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			instance.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+			instance.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			result.Value = instance;

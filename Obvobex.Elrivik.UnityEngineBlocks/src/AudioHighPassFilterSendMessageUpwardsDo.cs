@@ -62,7 +62,7 @@ Output parameters:
             }
             // The options cast unboxes the enum. A null options input throws here, before any
             // output is written.
-            _audioHighPassFilter.SendMessageUpwards((global::System.String)methodNameIn.Value, (global::System.Object)valueIn.Value, (global::UnityEngine.SendMessageOptions)optionsIn.Value);
+            _audioHighPassFilter.SendMessageUpwards((global::System.String)methodNameIn.Value, valueIn.Value, (global::UnityEngine.SendMessageOptions)optionsIn.Value);
             // All three inputs are echoed only after the send returns, in declaration order.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;

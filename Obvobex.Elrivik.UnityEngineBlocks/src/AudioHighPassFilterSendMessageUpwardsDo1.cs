@@ -55,7 +55,7 @@ Output parameters:
             }
             // The value is passed as an object; the method name string is cast without being
             // checked first.
-            _audioHighPassFilter.SendMessageUpwards((global::System.String)methodNameIn.Value, (global::System.Object)valueIn.Value);
+            _audioHighPassFilter.SendMessageUpwards((global::System.String)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // The value is echoed by reference after the send has returned.
             valueOut.Value = valueIn.Value;

@@ -77,7 +77,7 @@ Output parameters:
             // The (SendMessageOptions) cast throws if options is null, so it must be set. With
             // RequireReceiver, Unity logs an error when no receiver has the method. value may be
             // null.
-            AudioListener.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            AudioListener.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			// The pass-through outputs are copied only after the send returns, so if a receiver
 			// throws, they keep their old values.
 			methodNameOut.Value = methodNameIn.Value;

@@ -76,7 +76,7 @@ Output parameters:
             }
             // This overload takes no options argument. A null parameter is accepted by the object
             // cast, and a non-string methodName throws before the outputs are set.
-            audioReverbFilter.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+            audioReverbFilter.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
             // The outputs mirror the inputs only once the broadcast has returned normally.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;

@@ -55,7 +55,7 @@ Output parameters:
             }
             // The ID identifies this object within the current run, so it should be compared
             // within a session only.
-            result.Value = ((System.Int32)audioReverbFilter.GetInstanceID());
+            result.Value = audioReverbFilter.GetInstanceID();
             ActivateTrigger();
         }
     }

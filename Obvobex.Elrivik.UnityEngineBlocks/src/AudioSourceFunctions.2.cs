@@ -52,7 +52,7 @@ Output parameters:
             }
             // The extra cast to AudioSource is redundant after the "as" check but harmless; a null
             // or non-Type input throws instead of raising Error.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponent((System.Type)typeIn.Value);
+            result.Value = audioSource.GetComponent((System.Type)typeIn.Value);
             // Only written after a successful lookup, so on failure typeOut keeps its earlier
             // value.
             typeOut.Value = typeIn.Value;
@@ -106,7 +106,7 @@ Output parameters:
             }
             // The string overload resolves the type by name, so a misspelled name gives a null
             // result rather than an Error.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponent((System.String)typeIn.Value);
+            result.Value = audioSource.GetComponent((System.String)typeIn.Value);
             typeOut.Value = typeIn.Value;
             this.ActivateTrigger();
         }
@@ -153,7 +153,7 @@ Output parameters:
                 return;
             }
             // Searches the AudioSource's own GameObject first, then its children.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponentInChildren((System.Type)tIn.Value);
+            result.Value = audioSource.GetComponentInChildren((System.Type)tIn.Value);
             tOut.Value = tIn.Value;
             this.ActivateTrigger();
         }
@@ -201,7 +201,7 @@ Output parameters:
             }
             // This overload leaves out inactive children, so the array can be empty even when
             // matching components sit under disabled objects.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponentsInChildren((System.Type)tIn.Value);
+            result.Value = audioSource.GetComponentsInChildren((System.Type)tIn.Value);
             tOut.Value = tIn.Value;
             this.ActivateTrigger();
         }
@@ -255,7 +255,7 @@ Output parameters:
             }
             // Unboxing a null includeInactive throws, so this input must always be connected or
             // given a default.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+            result.Value = audioSource.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
             tOut.Value = tIn.Value;
             // Echoed only after the call succeeds.
             includeInactiveOut.Value = includeInactiveIn.Value;
@@ -304,7 +304,7 @@ Output parameters:
                 return;
             }
             // Searches the GameObject itself first, then walks up through its parents.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponentInParent((System.Type)tIn.Value);
+            result.Value = audioSource.GetComponentInParent((System.Type)tIn.Value);
             tOut.Value = tIn.Value;
             this.ActivateTrigger();
         }
@@ -351,7 +351,7 @@ Output parameters:
                 return;
             }
             // Returns an empty array rather than null when nothing matches.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponentsInParent((System.Type)tIn.Value);
+            result.Value = audioSource.GetComponentsInParent((System.Type)tIn.Value);
             tOut.Value = tIn.Value;
             this.ActivateTrigger();
         }
@@ -404,7 +404,7 @@ Output parameters:
                 return;
             }
             // With includeInactive true, matches on inactive ancestors are returned too.
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+            result.Value = audioSource.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
             tOut.Value = tIn.Value;
             includeInactiveOut.Value = includeInactiveIn.Value;
             this.ActivateTrigger();
@@ -451,7 +451,7 @@ Output parameters:
                 this.ActivateTrigger("Error");
                 return;
             }
-            result.Value = ((UnityEngine.AudioSource)audioSource).GetComponents((System.Type)typeIn.Value);
+            result.Value = audioSource.GetComponents((System.Type)typeIn.Value);
             typeOut.Value = typeIn.Value;
             this.ActivateTrigger();
         }
@@ -511,7 +511,7 @@ Output parameters:
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.AudioSource)audioSource).GetComponents((System.Type)typeIn.Value, (System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value);
+            audioSource.GetComponents((System.Type)typeIn.Value, (System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value);
             typeOut.Value = typeIn.Value;
             // Forwards the same list object, now holding the matches found above.
             resultsOut.Value = resultsIn.Value;

@@ -25,7 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The cast unboxes a Keyframe struct, so a null or non-Keyframe slot value throws here
 			// before any trigger fires.
 			Keyframe keyframe=(Keyframe)KeyframeIn.Value;
-			intangentOut.Value=(System.Single)(keyframe.inTangent);
+			intangentOut.Value=keyframe.inTangent;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -61,7 +61,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			keyframe.inTangent=(System.Single)inTangentIn.Value;
 			// Writing the copy back out is the only way the edit leaves this block; the value in
 			// KeyframeIn stays as it was.
-			KeyframeOut.Value=(Keyframe)keyframe;
+			KeyframeOut.Value=keyframe;
 			ActivateTrigger();
 			// Custom triggers fire after Exit, so anything wired to them sees KeyframeOut already
 			// filled.
@@ -87,7 +87,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Keyframe keyframe=(Keyframe)KeyframeIn.Value;
-			outtangentOut.Value=(System.Single)(keyframe.outTangent);
+			outtangentOut.Value=keyframe.outTangent;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -115,7 +115,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			Keyframe keyframe=(Keyframe)KeyframeIn.Value;
 			keyframe.outTangent=(System.Single)outTangentIn.Value;
-			KeyframeOut.Value=(Keyframe)keyframe;
+			KeyframeOut.Value=keyframe;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -139,7 +139,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Keyframe keyframe=(Keyframe)KeyframeIn.Value;
-			tangentmodeOut.Value=(System.Int32)(keyframe.tangentMode);
+			tangentmodeOut.Value=keyframe.tangentMode;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -171,7 +171,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Keyframe keyframe=(Keyframe)KeyframeIn.Value;
 			// The slot must hold a boxed Int32; other integer types fail the unboxing cast.
 			keyframe.tangentMode=(System.Int32)tangentModeIn.Value;
-			KeyframeOut.Value=(Keyframe)keyframe;
+			KeyframeOut.Value=keyframe;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	

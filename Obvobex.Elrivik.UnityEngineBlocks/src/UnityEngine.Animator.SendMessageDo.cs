@@ -62,7 +62,7 @@ Output parameters:
 			}
 			// Receivers run before this call returns, so any graph logic they start happens before
 			// Exit fires.
-			anim.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			anim.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -123,7 +123,7 @@ Output parameters:
 			}
 			// The value is forwarded as is; a type mismatch with the receiver's parameter is
 			// raised by Unity, not caught here.
-			anim.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+			anim.SendMessage((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = anim;

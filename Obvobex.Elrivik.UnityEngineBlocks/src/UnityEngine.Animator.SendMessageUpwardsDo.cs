@@ -67,7 +67,7 @@ Output parameters:
 			}
 			// Receivers run synchronously inside this call, so any outputs they set already exist
 			// before the pass-through outputs and Exit below.
-			anim.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			anim.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -127,7 +127,7 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-			anim.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+			anim.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = anim;

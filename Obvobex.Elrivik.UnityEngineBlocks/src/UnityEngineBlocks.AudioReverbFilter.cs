@@ -321,7 +321,7 @@ Output parameters:
 			}
 			// SendMessageUpwards calls the named method on this object and on every ancestor that
 			// has one. The options value decides whether a missing receiver is reported.
-			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value), valueIn.Value, ((UnityEngine.SendMessageOptions)optionsIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
 		optionsOut.Value = optionsIn.Value;
@@ -374,7 +374,7 @@ Output parameters:
 				return;
 			}
 			// Without an options argument, Unity uses its default options for a missing receiver.
-			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value));
+			audioReverbFilter.SendMessageUpwards(((string)methodNameIn.Value), valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
 			result.Value = audioReverbFilter;
@@ -523,7 +523,7 @@ Output parameters:
 			}
 			// SendMessage reaches only components on this object's own GameObject, not its
 			// parents.
-			audioReverbFilter.SendMessage(((string)methodNameIn.Value), ((object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+			audioReverbFilter.SendMessage(((string)methodNameIn.Value), valueIn.Value, ((UnityEngine.SendMessageOptions)optionsIn.Value));
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
 		optionsOut.Value = optionsIn.Value;
@@ -574,7 +574,7 @@ Output parameters:
 				return;
 			}
 			// The value is passed as object, so value types arrive boxed in the receiving method.
-			audioReverbFilter.SendMessage(((string)methodNameIn.Value), ((object)valueIn.Value));
+			audioReverbFilter.SendMessage(((string)methodNameIn.Value), valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 		valueOut.Value = valueIn.Value;
 			result.Value = audioReverbFilter;

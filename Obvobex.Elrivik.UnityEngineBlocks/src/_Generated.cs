@@ -523,7 +523,7 @@ Output parameters:
             }
             // Unboxing optionsIn requires an enum value to be present, and a null throws here.
             // valueIn may be null and is passed to the call as it is.
-            component.SendMessageUpwards((String)(methodNameIn.Value), (System.Object)(valueIn.Value), (SendMessageOptions)(optionsIn.Value));
+            component.SendMessageUpwards((String)(methodNameIn.Value), valueIn.Value, (SendMessageOptions)(optionsIn.Value));
             // The inputs are echoed only after the message returns, so any receiver running during
             // the call sees the old output values.
             methodNameOut.Value = methodNameIn.Value;
@@ -581,7 +581,7 @@ Output parameters:
             }
             // The method name is cast from the graph value. A null name is passed on to Unity
             // unchanged.
-            component.SendMessageUpwards((String)(methodNameIn.Value), (System.Object)(valueIn.Value));
+            component.SendMessageUpwards((String)(methodNameIn.Value), valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // As in the overload with options, result holds the instance that sent the message.
