@@ -29,21 +29,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // Inputs of the wrong type become null here and are reported as a null Animation.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 // Set before the trigger so the message is visible when Error handlers run.
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (isNotNull) {
                     
                  // This is null when no ConstantForce is found; the normal exit is still taken.
-                 constantforceOut.Value = _checkingItem.constantForce;
+                 constantforceOut.Value = animation.constantForce;
                 ActivateTrigger();
                 }
             }

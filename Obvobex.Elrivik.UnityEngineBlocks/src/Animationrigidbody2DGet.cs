@@ -29,22 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In() {
             
-            var _checkingBool = true;
             // The "as" cast yields null for a missing input and for a value of any other type, so
             // both go to Error.
-            var _checkingItem = AnimationIn.Value as UnityEngine.Animation;
-            bool _result = _checkingItem != null;
-            if (!_result) {
+            var animation = AnimationIn.Value as UnityEngine.Animation;
+            bool isNotNull = animation != null;
+            if (!isNotNull) {
                 errorMessage.Value = "Animation is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             else {
-                if (_result == _checkingBool) {
+                if (isNotNull) {
                     
                  // The component may be absent, so this output can be null while the normal exit
                  // still fires.
-                 rigidbody2dOut.Value = _checkingItem.rigidbody2D;
+                 rigidbody2dOut.Value = animation.rigidbody2D;
                 ActivateTrigger();
                 }
             }

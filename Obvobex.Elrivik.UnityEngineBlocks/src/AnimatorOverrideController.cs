@@ -26,25 +26,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      // flag1 is fixed to true, so the early return below can be reached only when flag2 is false,
-      // which the if above already handles.
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
       // Compared through UnityEngine.Object, so a destroyed controller is treated the same as a
       // missing one.
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         // May be null when no base controller is assigned; this is still reported on "Exit", not
         // "Error".
-        this.runtimeanimatorcontrollerOut.Value = (object) overrideController.runtimeAnimatorController;
+        this.runtimeanimatorcontrollerOut.Value = overrideController.runtimeAnimatorController;
         this.ActivateTrigger();
       }
     }
@@ -72,23 +69,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         // This is a reference-type cast, so a null input is assigned as null, while a value of any
         // other type throws before the output is set.
         overrideController.runtimeAnimatorController = (RuntimeAnimatorController) this.runtimeAnimatorControllerIn.Value;
         // Set only after the assignment succeeds, so a failed cast leaves this output unchanged.
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }
@@ -115,21 +111,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         // Changing this array's elements later does not call the clips setter, so the controller
         // is not updated through this output.
-        this.clipsOut.Value = (object) overrideController.clips;
+        this.clipsOut.Value = overrideController.clips;
         this.ActivateTrigger();
       }
     }
@@ -156,22 +151,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         // The array must be AnimationClipPair[]; any other value type throws InvalidCastException,
         // while null is passed to the setter unchanged.
         overrideController.clips = (AnimationClipPair[]) this.clipsIn.Value;
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }
@@ -200,21 +194,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         // The explicit cast reaches the base Object.name; the override controller itself adds no
         // name logic.
-        this.nameOut.Value = (object) ((UnityEngine.Object) overrideController).name;
+        this.nameOut.Value = ((UnityEngine.Object) overrideController).name;
         this.ActivateTrigger();
       }
     }
@@ -243,21 +236,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         ((UnityEngine.Object) overrideController).name = (string) this.nameIn.Value;
         // The same instance is output, so later blocks see the new name.
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }
@@ -285,20 +277,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         // The enum is boxed; downstream blocks must unbox it as HideFlags.
-        this.hideflagsOut.Value = (object) ((UnityEngine.Object) overrideController).hideFlags;
+        this.hideflagsOut.Value = ((UnityEngine.Object) overrideController).hideFlags;
         this.ActivateTrigger();
       }
     }
@@ -327,21 +318,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool flag1 = true;
       AnimatorOverrideController overrideController = AnimatorOverrideControllerIn.Value as AnimatorOverrideController;
-      bool flag2 = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
-      if (!flag2)
+      bool isNotNull = (UnityEngine.Object) overrideController != (UnityEngine.Object) null;
+      if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "AnimatorOverrideController is NULL";
+        this.errorMessage.Value = "AnimatorOverrideController is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (flag2 != flag1)
+        if (!isNotNull)
           return;
         ((UnityEngine.Object) overrideController).hideFlags = (HideFlags) this.hideFlagsIn.Value;
         // The same instance is passed on, whatever flag value was just set.
-        this.AnimatorOverrideControllerOut.Value = (object) overrideController;
+        this.AnimatorOverrideControllerOut.Value = overrideController;
         this.ActivateTrigger();
       }
     }

@@ -26,21 +26,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			// The "as" cast yields null both when nothing is wired in and when the value is some
 			// other type, so either case takes the Error path below.
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 			// This comparison uses the Unity object equality, so a component that has been
 			// destroyed but is still referenced also counts as null here.
-			var flag = AudioDistortionFilterInInstance != null;
+			var isNotNull = AudioDistortionFilterInInstance != null;
 			// On the error path the output variables are left untouched and keep whatever they
 			// held from an earlier run.
-			if( !flag ) {
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				// The value is read at the moment the trigger fires, not cached, so later changes
 				// to the component show up on the next run.
 				networkviewOut.Value = AudioDistortionFilterInInstance.networkView;
@@ -69,15 +68,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				guitextureOut.Value = AudioDistortionFilterInInstance.guiTexture;
 				ActivateTrigger();
 			}
@@ -104,15 +102,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				// May legitimately be null when the object has no such component; that still
 				// leaves through the normal exit, not Error.
 				colliderOut.Value = AudioDistortionFilterInInstance.collider;
@@ -140,15 +137,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				// A null result here means no such component, and it still counts as success.
 				collider2dOut.Value = AudioDistortionFilterInInstance.collider2D;
 				ActivateTrigger();
@@ -176,15 +172,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				hingejointOut.Value = AudioDistortionFilterInInstance.hingeJoint;
 				ActivateTrigger();
 			}
@@ -211,15 +206,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				particleemitterOut.Value = AudioDistortionFilterInInstance.particleEmitter;
 				ActivateTrigger();
 			}
@@ -245,15 +239,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				particlesystemOut.Value = AudioDistortionFilterInInstance.particleSystem;
 				ActivateTrigger();
 			}
@@ -280,15 +273,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				gameobjectOut.Value = AudioDistortionFilterInInstance.gameObject;
 				ActivateTrigger();
 			}
@@ -315,15 +307,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				tagOut.Value = AudioDistortionFilterInInstance.tag;
 				ActivateTrigger();
 			}
@@ -352,15 +343,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				// The cast throws for a non-string input, and Unity rejects a tag that is not
 				// defined in the project, so a bad value ends in an exception rather than the
 				// Error trigger.
@@ -393,15 +383,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				nameOut.Value = AudioDistortionFilterInInstance.name;
 				ActivateTrigger();
 			}
@@ -430,15 +419,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				// A null input passes the cast unchanged; any non-string value throws
 				// InvalidCastException.
 				AudioDistortionFilterInInstance.name = (string)nameIn.Value;
@@ -468,15 +456,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				hideflagsOut.Value = AudioDistortionFilterInInstance.hideFlags;
 				ActivateTrigger();
 			}
@@ -504,15 +491,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			var success = true;
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter is NULL";
 				ActivateTrigger( "Error");
 				return ; 
 			}
-			if( flag == success ) {
+			if( isNotNull ) {
 				// Unboxing needs a boxed HideFlags or its underlying int; a null or any other type
 				// throws instead of reaching Error.
 				AudioDistortionFilterInInstance.hideFlags = (HideFlags)hideFlagsIn.Value;
@@ -548,8 +534,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				// This message differs from the property blocks ("Instance is NULL"), so anything
 				// matching on the text must allow for both forms.
 				errorMessage.Value = "AudioDistortionFilter Instance is NULL";
@@ -591,8 +577,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In() {
 			var AudioDistortionFilterInInstance = AudioDistortionFilterIn.Value as AudioDistortionFilter;
-			var flag = AudioDistortionFilterInInstance != null;
-			if( !flag ) {
+			var isNotNull = AudioDistortionFilterInInstance != null;
+			if( !isNotNull ) {
 				errorMessage.Value = "AudioDistortionFilter Instance is NULL";
 				ActivateTrigger( "Error");
 				return ; 

@@ -43,22 +43,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A null or wrong-typed instance gives null and leads to Error.
-			AudioDistortionFilter p0 = AudioDistortionFilterIn.Value as AudioDistortionFilter;
+			AudioDistortionFilter audioDistortionFilter = AudioDistortionFilterIn.Value as AudioDistortionFilter;
 
-			if ( p0 == null ) 
+			if ( audioDistortionFilter == null ) 
 			{
-				errorMessage.Value = (object)"AudioDistortionFilter Instance is NULL";
+				errorMessage.Value = "AudioDistortionFilter Instance is NULL";
 				ActivateTrigger ( "Error" );
 				return;
 			}
 
 			// The name cast throws on a non-string input, and then neither trigger fires.
-			p0.SendMessage( (System.String)methodNameIn.Value );
+			audioDistortionFilter.SendMessage( (System.String)methodNameIn.Value );
 			// Set after the call, so the echo never appears for a failed send.
 			methodNameOut.Value = methodNameIn.Value;
 
 			// Passes the instance on to later blocks.
-			result.Value = p0;
+			result.Value = audioDistortionFilter;
 			ActivateTrigger();
 		}
 	}

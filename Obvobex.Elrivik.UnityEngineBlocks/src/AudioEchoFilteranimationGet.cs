@@ -24,10 +24,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool ifTrue = true;
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// A missing filter or one of another type stops here, so Exit and animationOut
@@ -38,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1 == ifTrue) 
+			if (isNotNull) 
 			{
-				animationOut.Value = tw0.animation;
+				animationOut.Value = audioEchoFilter.animation;
 				ActivateTrigger();
 			}
 

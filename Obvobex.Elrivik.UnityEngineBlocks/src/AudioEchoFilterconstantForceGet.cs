@@ -24,10 +24,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool ifTrue = true;
-			UnityEngine.AudioEchoFilter tw0 = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-			bool ifVar1 = tw0 != null;
-			if(!ifVar1)
+			UnityEngine.AudioEchoFilter audioEchoFilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+			bool isNotNull = audioEchoFilter != null;
+			if(!isNotNull)
 			{
 				{
 					// The check covers the filter input alone; a missing ConstantForce is not
@@ -38,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			}
 
-			if (ifVar1 == ifTrue) 
+			if (isNotNull) 
 			{
-				constantforceOut.Value = tw0.constantForce;
+				constantforceOut.Value = audioEchoFilter.constantForce;
 				ActivateTrigger();
 			}
 

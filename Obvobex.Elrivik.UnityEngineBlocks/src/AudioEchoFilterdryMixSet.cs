@@ -32,11 +32,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool valid = true;
             bool pinState_AudioEchoFilterIn = false;
             // An empty, destroyed or wrongly typed input becomes null and is sent to Error.
-            UnityEngine.AudioEchoFilter AudioEchoFilterIn = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
-            pinState_AudioEchoFilterIn = AudioEchoFilterIn != null;
+            UnityEngine.AudioEchoFilter audioEchoFilter = this.AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
+            pinState_AudioEchoFilterIn = audioEchoFilter != null;
             if (pinState_AudioEchoFilterIn == false)
             {
                 // On this path the filter is not modified and AudioEchoFilterOut is not written.
@@ -44,14 +43,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (pinState_AudioEchoFilterIn== valid)
+            else if (pinState_AudioEchoFilterIn)
             {
 
                 // dryMixIn must hold a boxed float. Null throws a NullReferenceException, and a
                 // boxed double or int throws an InvalidCastException.
-                AudioEchoFilterIn.dryMix  = (System.Single)dryMixIn.Value;
+                audioEchoFilter.dryMix  = (System.Single)dryMixIn.Value;
                 // The same filter is forwarded for chaining.
-                AudioEchoFilterOut.Value = AudioEchoFilterIn;
+                AudioEchoFilterOut.Value = audioEchoFilter;
                 ActivateTrigger();
             }
         }

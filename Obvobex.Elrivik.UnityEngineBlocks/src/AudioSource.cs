@@ -35,12 +35,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             // Unity's overloaded != makes a destroyed AudioSource compare equal to null, so
             // destroyed sources also take the error path.
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 // The message is written before the trigger fires, so nodes wired to "Error" can
                 // read it.
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!isNotNull) return;
 
             // Reads the tag of the GameObject the source is attached to, not a value stored on the
             // AudioSource.
@@ -88,17 +87,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!isNotNull) return;
 
             // The cast needs a string or null in tagIn. Any other boxed type throws
             // InvalidCastException. Unity also throws if the tag is not defined in the project's
@@ -137,17 +135,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!isNotNull) return;
 
             // The name belongs to the underlying object, so renaming it through the Set block
             // changes what this returns for every component on that object.
@@ -181,17 +178,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!isNotNull) return;
 
             // The cast accepts a string or null. A value of another boxed type throws before the
             // name changes.
@@ -227,17 +223,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!isNotNull) return;
 
             // The enum is boxed into the output, so readers must unbox it as HideFlags or its
             // underlying int.
@@ -272,17 +267,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = true;
             UnityEngine.AudioSource input = AudioSourceIn.Value as UnityEngine.AudioSource;
-            bool temp_0001 = input != null;
-            if (temp_0001 == false)
+            bool isNotNull = input != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "AudioSource is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (temp_0001 != condition) return;
+            if (!isNotNull) return;
 
             // Unboxing succeeds only for a boxed HideFlags or int. A long or a string stored in
             // hideFlagsIn throws InvalidCastException.

@@ -44,18 +44,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool result = (bool)true;
-
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// A wrong type, null or a destroyed component all fail this check and take the error
 			// path.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On failure only Error fires, and panlevelOut keeps its earlier value.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -66,11 +64,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert == result)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				panlevelOut.Value                      = AudioSourceInAssert.panLevel;
+				panlevelOut.Value                      = audioSource.panLevel;
 	            
     	        // Fires after panlevelOut is set, so downstream blocks always read this call's
     	        // value.

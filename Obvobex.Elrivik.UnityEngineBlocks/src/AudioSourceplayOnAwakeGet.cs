@@ -44,18 +44,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool result = (bool)true;
-
 			// Block assertion(s)
 
-			AudioSource AudioSourceInAssert           = AudioSourceIn.Value as AudioSource;
+			AudioSource audioSource           = AudioSourceIn.Value as AudioSource;
 			 		
 			// Null, a destroyed component and any non-AudioSource value all fail this check the
 			// same way.
-			bool resultAudioSourceInAssert = (AudioSourceInAssert != null);
+			bool isNotNull = (audioSource != null);
 
 			// On failure the message is set and Error fires; playonawakeOut is not touched.
-			if (!resultAudioSourceInAssert) {
+			if (!isNotNull) {
 
 				errorMessage.Value = "AudioSource is NULL";
 
@@ -66,11 +64,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 			// Perform block execution based on the assertion(s)
 
-			if (resultAudioSourceInAssert == result)
+			if (isNotNull)
 			{
 				// Output value(s) and triggers
 
-				playonawakeOut.Value                    		 = AudioSourceInAssert.playOnAwake;
+				playonawakeOut.Value                    		 = audioSource.playOnAwake;
 
     	        // Only the success path fires this trigger, after the output has been written.
     	        ActivateTrigger();
