@@ -39,8 +39,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// operator. A destroyed Animator compares equal to null here and also takes the Error
 			// path.
 			bool result = value != null;
-			// Only two outcomes are possible: result is true or false. Because `expected` is
-			// always true, the else-if below is reached exactly when the Animator is present.
+			// Only two outcomes are possible: result is true or false, so the else-if below is
+			// reached exactly when the Animator is present.
 			if (result == false)
 			{
 

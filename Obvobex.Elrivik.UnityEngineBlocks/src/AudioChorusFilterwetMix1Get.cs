@@ -25,8 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var varAudioChorusFilter = AudioChorusFilterIn.Value as UnityEngine.AudioChorusFilter;
 
-			// Comparing against trueValue is the same as a plain null test; exactly one of the two
-			// branches runs.
+			// Exactly one of the two branches runs.
 			if(varAudioChorusFilter!=null)
 			{
 				wetmix1Out.Value = varAudioChorusFilter.wetMix1;

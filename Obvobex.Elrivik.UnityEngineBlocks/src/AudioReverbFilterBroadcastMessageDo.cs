@@ -85,9 +85,8 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
             }
-            // BroadcastMessage reaches this GameObject and its children. parameter may be null,
-            // since the object cast accepts it. The options unboxing throws on null or a wrong
-            // type before any output is set.
+            // BroadcastMessage reaches this GameObject and its children. parameter may be null. The
+            // options unboxing throws on null or a wrong type before any output is set.
             audioReverbFilter.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The echoed outputs are written only after the broadcast returns without throwing, in
             // the same order as the inputs.

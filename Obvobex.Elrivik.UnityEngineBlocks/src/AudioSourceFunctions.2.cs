@@ -50,8 +50,7 @@ Output parameters:
                 this.ActivateTrigger("Error");
                 return;
             }
-            // The extra cast to AudioSource is redundant after the "as" check but harmless; a null
-            // or non-Type input throws instead of raising Error.
+            // A null or non-Type input throws instead of raising Error.
             result.Value = audioSource.GetComponent((System.Type)typeIn.Value);
             // Only written after a successful lookup, so on failure typeOut keeps its earlier
             // value.
