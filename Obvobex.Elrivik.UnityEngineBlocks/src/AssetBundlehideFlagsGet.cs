@@ -23,18 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			const bool cCheckValue = true;
 			// A null or non-AssetBundle input becomes null here and is reported through Error.
 			AssetBundle tAssetBundle = AssetBundleIn.Value as AssetBundle;
 			bool result = (tAssetBundle != null);
-			if(result != cCheckValue)
+			if(!result)
 			{
 				// hideflagsOut is left unchanged on this path, so readers should branch on Error.
 				errorMessage.Value = "AssetBundle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(result != cCheckValue)
+			if(!result)
 				return;
 			// Reached only with a non-null bundle, and Exit fires after the output is set.
 			hideflagsOut.Value = tAssetBundle.hideFlags;

@@ -24,17 +24,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			const bool cCheckValue = true;
 			// The as cast sends a wrong input type to Error instead of throwing.
 			AssetBundle tAssetBundle = AssetBundleIn.Value as AssetBundle;
 			bool result = (tAssetBundle != null);
-			if(result != cCheckValue)
+			if(!result)
 			{
 				errorMessage.Value = "AssetBundle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(result != cCheckValue)
+			if(!result)
 				return;
 			// Unboxed as HideFlags; a null flags input throws after the bundle check has passed.
 			tAssetBundle.hideFlags = (HideFlags)hideFlagsIn.Value;

@@ -20,19 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			const bool cCheckValue = true;
 			// The as cast turns a wrong-typed input into null, so it takes the Error path instead
 			// of throwing.
 			AssetBundle tAssetBundle = AssetBundleIn.Value as AssetBundle;
 			bool result = (tAssetBundle != null);
-			if(result != cCheckValue)
+			if(!result)
 			{
 				// The output value is left as it was when the input is null.
 				errorMessage.Value = "AssetBundle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(result != cCheckValue)
+			if(!result)
 				return;
 			// Reached only with a non-null bundle, and Exit fires after the output is set.
 			mainassetOut.Value = tAssetBundle.mainAsset;

@@ -23,11 +23,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			const bool cCheckValue = true;
 			// A null or non-AssetBundle input becomes null here and takes the Error path.
 			AssetBundle tAssetBundle = AssetBundleIn.Value as AssetBundle;
 			bool result = (tAssetBundle != null);
-			if(result != cCheckValue)
+			if(!result)
 			{
 				// Sets the message before Error fires so handlers can read it; nameOut is left
 				// unchanged.
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(result != cCheckValue)
+			if(!result)
 				return;
 			// Reached only with a non-null bundle, and the name is written before Exit fires.
 			nameOut.Value = tAssetBundle.name;

@@ -24,17 +24,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			const bool cCheckValue = true;
 			// The as cast means a wrong input type reports through Error rather than throwing.
 			AssetBundle tAssetBundle = AssetBundleIn.Value as AssetBundle;
 			bool result = (tAssetBundle != null);
-			if(result != cCheckValue)
+			if(!result)
 			{
 				errorMessage.Value = "AssetBundle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(result != cCheckValue)
+			if(!result)
 				return;
 			// Renames the bundle in place, and the same instance is passed on through
 			// AssetBundleOut.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
-            bool true_boolean = true;
             // Null and wrong-type inputs both become null here and take the Error path.
             ComputeShader targetClass = ComputeShaderIn.Value as ComputeShader;
             bool notNull = (targetClass != null);
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                errorMessage.Value = "ComputeShader is NULL";
                ActivateTrigger("Error");
             }
-            else if (notNull == true_boolean)
+            else if (notNull)
             {
               // The flags are read at the moment the entry trigger runs; later changes are not
               // reflected until the block runs again.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
-            bool true_boolean = true;
             // A missing or wrong-type input becomes null and routes to Error without touching any
             // flags.
             ComputeShader targetClass = ComputeShaderIn.Value as ComputeShader;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                errorMessage.Value = "ComputeShader is NULL";
                ActivateTrigger("Error");
             }
-            else if (notNull == true_boolean)
+            else if (notNull)
             {
               // The unboxing cast requires a boxed HideFlags value; null or a boxed int throws
               // here before the flags change.

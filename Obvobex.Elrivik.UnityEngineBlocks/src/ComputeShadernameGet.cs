@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
-            bool true_boolean = true;
             // "as" yields null both for a missing value and for a value of another type, so both
             // cases take the Error path.
             ComputeShader targetClass = ComputeShaderIn.Value as ComputeShader;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                errorMessage.Value = "ComputeShader is NULL";
                ActivateTrigger("Error");
             }
-            else if (notNull == true_boolean)
+            else if (notNull)
             {
               // Exit fires only after the name is stored, so downstream blocks read the fresh
               // value.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
-            bool true_boolean = true;
             // A missing value or one that is not a ComputeShader both become null and route to
             // Error.
             ComputeShader targetClass = ComputeShaderIn.Value as ComputeShader;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                errorMessage.Value = "ComputeShader is NULL";
                ActivateTrigger("Error");
             }
-            else if (notNull == true_boolean)
+            else if (notNull)
             {
               // A non-string input throws on the cast before the name changes; a null name passes
               // the cast and is handed to the setter.

@@ -44,7 +44,6 @@ public class CubemaphideFlagsSet  : LogicBlock
     [EntryTrigger]
     public void In()
     {
-        bool stateOnStart = true;
         // The "as" cast turns both a missing value and a value of another type into null, so
         // either one takes the Error path below.
         Cubemap cast = CubemapIn.Value as Cubemap;
@@ -56,7 +55,7 @@ public class CubemaphideFlagsSet  : LogicBlock
             ActivateTrigger("Error");
             return;
         }
-        else if (isCorrectValue == stateOnStart)
+        else if (isCorrectValue)
         {
             // The hideFlags input is unboxed directly, so it must hold a HideFlags value; any
             // other boxed type throws InvalidCastException instead of reaching the Error trigger.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type-test the variable that was passed in
             Cubemap cubemap = CubemapIn.Value as Cubemap;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // filtermodeOut is written only on success; after an error it keeps its old value.
                 filtermodeOut.Value = cubemap.filterMode;

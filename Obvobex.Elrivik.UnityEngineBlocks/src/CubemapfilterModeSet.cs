@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type This variable will be used in two tests
             // Type-test the variable that was passed in
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // The unboxing cast throws if filterModeIn is null or not a boxed FilterMode.
                 cubemap.filterMode = (FilterMode)filterModeIn.Value;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type-test the variable that was passed in
             Cubemap cubemap = CubemapIn.Value as Cubemap;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // On success formatOut is written before Exit fires, while errorMessage keeps
                 // whatever it held before.

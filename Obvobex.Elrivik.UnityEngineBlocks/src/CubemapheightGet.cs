@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type-test the variable that was passed in
             Cubemap cubemap = CubemapIn.Value as Cubemap;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // heightOut is written only on success and keeps its prior value after an error.
                 heightOut.Value = cubemap.height;

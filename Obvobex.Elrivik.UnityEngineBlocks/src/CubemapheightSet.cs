@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type This variable will be used in two tests
             // Type-test the variable that was passed in
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // The unboxing cast throws if heightIn is null or not a boxed Int32, before any
                 // output or trigger is set.

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type This variable will be used in two tests
             // Type-test the variable that was passed in
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // Unboxing needs a boxed Single exactly; a boxed double or int throws here, and so
                 // does null.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type This variable will be used in two tests
             // Type-test the variable that was passed in
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // A reference cast: null passes through as a null name, while a non-string value
                 // throws.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Instantiate the output parameters
-            bool good = true;
 
             // Type This variable will be used in two tests
             // Type-test the variable that was passed in
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Call the function
-            if (test == good)
+            if (test)
             {
                 // The unboxing cast throws if widthIn is null or not a boxed Int32, before
                 // CubemapOut or any trigger is set.

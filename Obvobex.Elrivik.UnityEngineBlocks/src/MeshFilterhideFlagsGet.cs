@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-            var inValue = true;
             // The "as" cast yields null for a missing input and also for any object of another
             // type, so both go down the Error path.
             var MeshFilter_ = MeshFilterIn.Value as MeshFilter;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if(MeshFilterIsNotNull == inValue)
+            else if(MeshFilterIsNotNull)
             {
                 // hideflagsOut is written only on success, so after an Error it keeps whatever the
                 // last successful run left there.

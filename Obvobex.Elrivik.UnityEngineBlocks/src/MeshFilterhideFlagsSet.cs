@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-            var inValue = true;
             // A value that is not a MeshFilter becomes null here and takes the Error path, the
             // same as a missing one.
             var MeshFilter_ = MeshFilterIn.Value as MeshFilter;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if(MeshFilterIsNotNull == inValue)
+            else if(MeshFilterIsNotNull)
             {
                 // The unboxing cast throws if hideFlagsIn holds nothing or holds a boxed value of
                 // another type. The flags are assigned to the component itself and are not copied.

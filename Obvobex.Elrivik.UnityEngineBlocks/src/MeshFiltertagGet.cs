@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var three = true;
 			// A value that is not a MeshFilter becomes null through "as", so a wrong type takes
 			// the same Error path as an empty input.
 			MeshFilter MeshFilter0 = MeshFilterIn.Value as MeshFilter;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (five == three) 
+		else if (five) 
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.

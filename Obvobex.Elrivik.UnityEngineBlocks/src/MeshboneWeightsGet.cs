@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		
 		{
-			var trueChecked = true;
 			// Null and non-Mesh inputs both end up null here and take the error path.
 			var Case0 = MeshIn.Value as UnityEngine.Mesh;
 			var Case0_conditionValue = Case0 != null;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (Case0_conditionValue == trueChecked)
+			if (Case0_conditionValue)
 			{
 				boneweightsOut.Value = Case0.boneWeights;
 				ActivateTrigger();

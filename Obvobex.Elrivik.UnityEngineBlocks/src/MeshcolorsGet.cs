@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		
 		{
-			var trueChecked = true;
 			// A non-Mesh value casts to null here, so a wrongly typed input reports "Mesh is NULL"
 			// as well.
 			var Case0 = MeshIn.Value as UnityEngine.Mesh;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (Case0_conditionValue == trueChecked)
+			if (Case0_conditionValue)
 			{
 				colorsOut.Value = Case0.colors;
 				ActivateTrigger();

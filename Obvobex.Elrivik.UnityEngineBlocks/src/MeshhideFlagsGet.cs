@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
         public void In()
         {
-            var boolObject3658ed9f = true;
 			// An empty input or a non-Mesh object both become null here and end in the Error
 			// branch.
 			var mesh = MeshIn.Value as UnityEngine.Mesh;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			     return;
 			}
 			
-			if (checkNotNull == boolObject3658ed9f)
+			if (checkNotNull)
 			{
 			    // The output is written before the trigger fires, so blocks on the exit read the
 			    // current flags.

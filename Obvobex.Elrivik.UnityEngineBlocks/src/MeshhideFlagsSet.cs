@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
         public void In()
         {
-            var boolObject3658ed9f = true;
 			// An empty input or a non-Mesh object both become null and go to the Error branch.
 			var mesh = MeshIn.Value as UnityEngine.Mesh;
 			var checkNotNull = mesh != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			     return;
 			}
 			
-			if (checkNotNull == boolObject3658ed9f)
+			if (checkNotNull)
 			{
 			    // HideFlags is a value type, so this unboxing cast throws if hideFlagsIn holds
 			    // null or a boxed value of another type.

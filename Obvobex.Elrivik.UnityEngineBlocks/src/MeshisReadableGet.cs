@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Past the null check condition is always true, so the branch below always runs.
-			bool _bool_variable = true;
 			Mesh Mesh = MeshIn.Value  as Mesh;
 			bool condition = Mesh != null;
 			if (!condition) {
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Because condition is always true here, the success exit always fires once a mesh is
 			// present.
-			if (condition == _bool_variable) {
+			if (condition) {
 				isreadableOut.Value = Mesh.isReadable;
 
 				ActivateTrigger();

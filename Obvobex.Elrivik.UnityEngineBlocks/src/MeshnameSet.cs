@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
         public void In()
         {
-            var boolObject3658ed9f = true;
 			// The "as" cast gives null both for an empty input and for an object that is not a
 			// Mesh, so either case takes the Error branch instead of throwing.
 			var mesh = MeshIn.Value as UnityEngine.Mesh;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			     return;
 			}
 			
-			if (checkNotNull == boolObject3658ed9f)
+			if (checkNotNull)
 			{
 			    // A non-string input throws on this cast. A null input passes the cast and is
 			    // assigned to the name.

@@ -25,9 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// Together with condition, this makes the branch below run whenever the mesh is
-			// non-null.
-			bool _bool_variable = true;
 			Mesh Mesh = MeshIn.Value  as Mesh;
 			bool condition = Mesh != null;
 			if (!condition) {
@@ -35,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == _bool_variable) {
+			if (condition) {
 				// The output holds the array returned by the property at this moment.
 				normalsOut.Value = Mesh.normals;
 

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Once the null check passes, the branch below always runs.
-			bool _bool_variable = true;
 			Mesh Mesh = MeshIn.Value  as Mesh;
 			bool condition = Mesh != null;
 			if (!condition) {
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == _bool_variable) {
+			if (condition) {
 				// normalsIn must hold a Vector3[] or null; any other type throws
 				// InvalidCastException before MeshOut is written.
 				Mesh.normals = (UnityEngine.Vector3[])normalsIn.Value;

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		
 		{
-			var trueChecked = true;
 			// Null and non-Mesh inputs both end up null here and take the error path.
 			var Case0 = MeshIn.Value as UnityEngine.Mesh;
 			var Case0_conditionValue = Case0 != null;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (Case0_conditionValue == trueChecked)
+			if (Case0_conditionValue)
 			{
 				// Only an int[] or null casts. A long[] or a boxed list throws
 				// InvalidCastException.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		
 		{
-			var trueChecked = true;
 			// A non-Mesh value casts to null here, so a wrongly typed input reports "Mesh is NULL"
 			// as well.
 			var Case0 = MeshIn.Value as UnityEngine.Mesh;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (Case0_conditionValue == trueChecked)
+			if (Case0_conditionValue)
 			{
 				uv1Out.Value = Case0.uv1;
 				ActivateTrigger();

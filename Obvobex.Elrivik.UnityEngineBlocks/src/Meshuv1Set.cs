@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		
 		{
-			var trueChecked = true;
 			// Unity overloads != for its objects, so a destroyed mesh also fails this check.
 			var Case0 = MeshIn.Value as UnityEngine.Mesh;
 			var Case0_conditionValue = Case0 != null;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (Case0_conditionValue == trueChecked)
+			if (Case0_conditionValue)
 			{
 				// The input must hold a Vector2[] or null. Any other type throws
 				// InvalidCastException.

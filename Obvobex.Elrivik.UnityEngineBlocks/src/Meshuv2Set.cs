@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		
 		{
-			var trueChecked = true;
 			// The 'as' cast yields null for a missing value and for a value that is not a Mesh, so
 			// both take the error path.
 			var Case0 = MeshIn.Value as UnityEngine.Mesh;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (Case0_conditionValue == trueChecked)
+			if (Case0_conditionValue)
 			{
 				// A null uv2 input casts to a null array. A value of any other array type throws
 				// InvalidCastException.

@@ -25,8 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// Paired with condition, so the branch below is taken whenever the mesh is non-null.
-			bool _bool_variable = true;
 			Mesh Mesh = MeshIn.Value  as Mesh;
 			bool condition = Mesh != null;
 			if (!condition) {
@@ -34,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == _bool_variable) {
+			if (condition) {
 				// The output receives the array returned by the engine property; later edits to
 				// the mesh do not change it.
 				verticesOut.Value = Mesh.vertices;

@@ -29,14 +29,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var expected = true;
             // An 'as' cast yields null both when the input is empty and when it holds some other
             // type, so both cases take the Error path.
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
             var realIs = movietextureincasted != null;
 
-            // Equivalent to a plain null test, because expected is always true.
-            if (realIs != expected)
+            if (!realIs)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

@@ -31,11 +31,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var expected = true;
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
             var realIs = movietextureincasted != null;
 
-            if (realIs != expected)
+            if (!realIs)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

@@ -30,12 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var expected = true;
             // A wrong-typed input becomes null and follows the Error path.
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
             var realIs = movietextureincasted != null;
 
-            if (realIs != expected)
+            if (!realIs)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

@@ -28,12 +28,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var expected = true;
             // An empty input and an input of the wrong type both fail here.
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
             var realIs = movietextureincasted != null;
 
-            if (realIs != expected)
+            if (!realIs)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bool0 = true;
             NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
             bool bool2 = networkview1 != null;
             if(!bool2)
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2 == bool0)
+            else if(bool2)
             {
                 Animation animation3 = networkview1.animation;
                 // When there is no Animation on the object, the output is null and the block still

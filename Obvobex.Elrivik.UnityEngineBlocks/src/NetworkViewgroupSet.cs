@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bool0 = true;
             NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
             bool bool2 = networkview1 != null;
             if(!bool2)
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2 == bool0)
+            else if(bool2)
             {
                 // The unboxing needs an exact boxed int. A boxed long or short, or null, throws
                 // InvalidCastException.

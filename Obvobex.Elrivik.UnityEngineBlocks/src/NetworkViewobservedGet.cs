@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bool0 = true;
             // Any input that is not a NetworkView becomes null here and takes the Error path.
             NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
             bool bool2 = networkview1 != null;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2 == bool0)
+            else if(bool2)
             {
                 Component component3 = networkview1.observed;
                 // A NetworkView with nothing observed passes null on and still leaves through

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bool0 = true;
             NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
             bool bool2 = networkview1 != null;
             if(!bool2)
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2 == bool0)
+            else if(bool2)
             {
                 // The explicit cast throws InvalidCastException if the input is not a Component. A
                 // null input casts without error and clears the observed reference.

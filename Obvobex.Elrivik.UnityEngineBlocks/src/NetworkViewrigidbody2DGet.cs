@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bool0 = true;
             NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
             bool bool2 = networkview1 != null;
             if(!bool2)
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2 == bool0)
+            else if(bool2)
             {
                 Rigidbody2D rigidbody2d3 = networkview1.rigidbody2D;
                 // A missing Rigidbody2D gives null here, which is still sent through Exit and not

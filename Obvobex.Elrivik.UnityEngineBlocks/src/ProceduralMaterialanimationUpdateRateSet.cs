@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool compareBool = true;
 			// A wrong object type falls into the NULL error path because of the as cast.
 			UnityEngine.ProceduralMaterial unityObject = ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
 
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ProceduralMaterial is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isNotNull == compareBool)			
+			else if (isNotNull)			
 			{
 				// Set property value from an input
 				unityObject.animationUpdateRate = (int)animationUpdateRateIn.Value;

@@ -25,8 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool valuesFilled = true;
-			
 			var lObject = ProceduralMaterialIn.Value as ProceduralMaterial;
 			bool objectFilled = lObject != null;
 			
@@ -37,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(valuesFilled == objectFilled)
+			if(objectFilled)
 			{
 				// Color is a struct, so the output holds a copy and editing it does not change the
 				// material.

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool compareBool = true;
 			// The as cast returns null for other types, so those are reported as NULL too.
 			UnityEngine.ProceduralMaterial unityObject = ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
 
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ProceduralMaterial is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isNotNull == compareBool)			
+			else if (isNotNull)			
 			{
 				// Get property value to an output
 				isloadtimegeneratedOut.Value = unityObject.isLoadTimeGenerated;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool compareBool = true;
 			// The as cast folds type mismatches into the null case.
 			UnityEngine.ProceduralMaterial unityObject = ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
 
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ProceduralMaterial is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isNotNull == compareBool)			
+			else if (isNotNull)			
 			{
 				// Get property value to an output
 				isprocessingOut.Value = unityObject.isProcessing;

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool compareBool = true;
 			// The as cast makes any non-ProceduralMaterial value null.
 			UnityEngine.ProceduralMaterial unityObject = ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
 
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ProceduralMaterial is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isNotNull == compareBool)			
+			else if (isNotNull)			
 			{
 				// Get property value to an output
 				isreadableOut.Value = unityObject.isReadable;

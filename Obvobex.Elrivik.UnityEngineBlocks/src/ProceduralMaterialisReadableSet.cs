@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool compareBool = true;
 			// Mistyped inputs take the same NULL error path as missing ones.
 			UnityEngine.ProceduralMaterial unityObject = ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
 
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ProceduralMaterial is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isNotNull == compareBool)			
+			else if (isNotNull)			
 			{
 				// Set property value from an input
 				unityObject.isReadable = (bool)isReadableIn.Value;

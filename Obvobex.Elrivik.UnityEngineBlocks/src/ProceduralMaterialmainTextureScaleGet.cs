@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool valuesFilled = true;
-			
 			var lObject = ProceduralMaterialIn.Value as ProceduralMaterial;
 			bool objectFilled = lObject != null;
 			
@@ -36,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(valuesFilled == objectFilled)
+			if(objectFilled)
 			{
 				// The output holds a copy, for example (1, 1), and does not follow later changes
 				// to the material.

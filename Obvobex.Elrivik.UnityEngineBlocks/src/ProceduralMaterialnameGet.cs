@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool valuesFilled = true;
-			
 			var lObject = ProceduralMaterialIn.Value as ProceduralMaterial;
 			bool objectFilled = lObject != null;
 			
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(valuesFilled == objectFilled)
+			if(objectFilled)
 			{
 				// The name of the underlying object is returned and may be an empty string.
 				nameOut.Value = lObject.name;

@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool valuesFilled = true;
-			
 			var lObject = ProceduralMaterialIn.Value as ProceduralMaterial;
 			bool objectFilled = lObject != null;
 			
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(valuesFilled == objectFilled)
+			if(objectFilled)
 			{
 				// An unbox to int throws for a boxed long, float or null, even when the number
 				// fits in an int.

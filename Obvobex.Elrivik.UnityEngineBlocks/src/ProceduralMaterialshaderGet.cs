@@ -25,8 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool valuesFilled = true;
-			
 			// The "as" cast gives null for an empty input or a non-ProceduralMaterial value, so
 			// both end on the Error path.
 			var lObject = ProceduralMaterialIn.Value as ProceduralMaterial;
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(valuesFilled == objectFilled)
+			if(objectFilled)
 			{
 				shaderOut.Value = lObject.shader;
 				ActivateTrigger();

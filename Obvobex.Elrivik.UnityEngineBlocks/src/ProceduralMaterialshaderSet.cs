@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool valuesFilled = true;
-			
 			var lObject = ProceduralMaterialIn.Value as ProceduralMaterial;
 			bool objectFilled = lObject != null;
 			
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(valuesFilled == objectFilled)
+			if(objectFilled)
 			{
 				// A direct cast, so an input of another type throws instead of going to Error. A
 				// null input casts through and is assigned as null.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {      
-    	    bool c = true;
 			// The "as" cast gives null for both a missing input and a non-ProceduralTexture input.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
 			bool isBadObject = ProceduralTexture != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject == c)
+			if (isBadObject)
 			{
 				filtermodeOut.Value = ProceduralTexture.filterMode;
 				ActivateTrigger();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {      
-    	    bool c = true;
 			// A wrong input type casts to null and is reported with the same NULL message.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
 			bool isBadObject = ProceduralTexture != null;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject == c)
+			if (isBadObject)
 			{
 				formatOut.Value = ProceduralTexture.format;
 				ActivateTrigger();

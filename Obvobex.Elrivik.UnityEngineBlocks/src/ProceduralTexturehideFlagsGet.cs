@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // The "as" cast never throws. Any non-texture input falls through to the null check
             // below.
             UnityEngine.ProceduralTexture v = ProceduralTextureIn.Value as UnityEngine.ProceduralTexture;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // HideFlags is an enum, so the output receives a boxed copy of the value at this
               // moment.
               hideflagsOut.Value = v.hideFlags;

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // A non-texture input becomes null and takes the Error trigger, leaving the flags
             // unchanged.
             UnityEngine.ProceduralTexture v = ProceduralTextureIn.Value as UnityEngine.ProceduralTexture;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // Unboxing requires the input to hold a HideFlags value. A null or any other boxed
               // type throws here, before the output is set or a trigger fires.
               v.hideFlags =  (UnityEngine.HideFlags)hideFlagsIn.Value;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {      
-    	    bool c = true;
 			// Any input that is not a ProceduralTexture casts to null and counts as missing.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
 			bool isBadObject = ProceduralTexture != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject == c)
+			if (isBadObject)
 			{
 				mipmapbiasOut.Value = ProceduralTexture.mipMapBias;
 				ActivateTrigger();

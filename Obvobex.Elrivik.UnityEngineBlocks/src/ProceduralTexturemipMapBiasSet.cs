@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {      
-    	    bool c = true;
 			// Null and wrong-typed inputs both fall to the error branch below.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
 			bool isBadObject = ProceduralTexture != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject == c)
+			if (isBadObject)
 			{
 				// Unboxing needs a boxed float; a boxed double or int throws instead of
 				// converting.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // A wrong input type yields null here and is reported as "ProceduralTexture is NULL",
             // the same message as a missing object.
             UnityEngine.ProceduralTexture v = ProceduralTextureIn.Value as UnityEngine.ProceduralTexture;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               nameOut.Value = v.name;
               // Exit fires only after nameOut holds the new value, so downstream blocks read the
               // current name.

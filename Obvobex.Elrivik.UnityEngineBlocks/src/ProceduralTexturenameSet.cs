@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // A wrong input type becomes null through "as" and goes to the Error trigger without
             // changing anything.
             UnityEngine.ProceduralTexture v = ProceduralTextureIn.Value as UnityEngine.ProceduralTexture;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // The cast to String accepts a null input and assigns it. A value of any other type
               // throws InvalidCastException before ProceduralTextureOut is written or any trigger
               // fires.

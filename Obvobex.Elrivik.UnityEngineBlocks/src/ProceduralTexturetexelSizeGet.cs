@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // The "as" cast turns an input of the wrong type into null, so it takes the same error
             // path as a missing object.
             UnityEngine.ProceduralTexture v = ProceduralTextureIn.Value as UnityEngine.ProceduralTexture;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // The value is a Vector2 struct, so the output gets a snapshot that later texture
               // changes do not alter.
               texelsizeOut.Value = v.texelSize;

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {      
-    	    bool c = true;
 			// Null and wrong-typed inputs are both handled as a missing texture.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
 			bool isBadObject = ProceduralTexture != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject == c)
+			if (isBadObject)
 			{
 				// Unboxing to TextureWrapMode succeeds for the enum or its underlying int; other
 				// boxed types throw.

@@ -27,18 +27,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	[EntryTrigger]
     public void In()
     {
-    	bool isTrue = true;
     	RenderTexture obj = RenderTextureIn.Value as RenderTexture;
     	var check = (obj != null);
     	
-    	if(check != isTrue)
+    	if(!check)
     	{
     		errorMessage.Value = "RenderTexture is NULL";
     		ActivateTrigger("Error");
     		return;
     	}
     	
-    	if(check == isTrue)
+    	if(check)
     	{
 			// The unboxing cast needs a boxed int exactly; a boxed long or float throws instead of
 			// converting.

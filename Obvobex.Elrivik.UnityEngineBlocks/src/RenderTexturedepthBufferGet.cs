@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			RenderTexture _RenderTextureIn;
 			// Both an empty input and a non-RenderTexture value become null here and are reported
 			// with the same message.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 == flag)
+				if (flag2)
 				{
 					// RenderBuffer is a struct, so the output stores a boxed copy of it rather
 					// than a link back to the texture.

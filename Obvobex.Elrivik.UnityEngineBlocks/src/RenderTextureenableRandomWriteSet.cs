@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			RenderTexture _RenderTextureIn;
 			// Both an empty input and a non-RenderTexture value become null here and are reported
 			// with the same message.
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 == flag)
+				if (flag2)
 				{
 					// This is an unboxing cast. It throws if the input is empty or holds anything
 					// other than a boxed bool.

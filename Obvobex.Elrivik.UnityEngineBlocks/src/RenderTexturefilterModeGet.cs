@@ -26,13 +26,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	[EntryTrigger]
     public void In()
     {
-    	bool isTrue = true;
     	// The "as" cast yields null for an unset input or one holding another type, so both end up
     	// on the Error path.
     	RenderTexture obj = RenderTextureIn.Value as RenderTexture;
     	var check = (obj != null);
     	
-    	if(check != isTrue)
+    	if(!check)
     	{
     		errorMessage.Value = "RenderTexture is NULL";
     		// Error is fired without touching filtermodeOut, so that output keeps whatever value
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     		return;
     	}
     	
-    	if(check == isTrue)
+    	if(check)
     	{
 			// The value is written to the output before Exit fires, so blocks run by Exit read the
 			// fresh value.

@@ -27,11 +27,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	[EntryTrigger]
     public void In()
     {
-    	bool isTrue = true;
     	RenderTexture obj = RenderTextureIn.Value as RenderTexture;
     	var check = (obj != null);
     	
-    	if(check != isTrue)
+    	if(!check)
     	{
     		// On a null texture neither the property nor RenderTextureOut is written; only the
     		// message is set and Error fires.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     		return;
     	}
     	
-    	if(check == isTrue)
+    	if(check)
     	{
 			// The direct cast throws if the input holds a value that is not a boxed FilterMode,
 			// including null.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			RenderTexture _RenderTextureIn;
 			// The "as" cast gives null both when the input is empty and when it holds something
 			// that is not a RenderTexture, so both cases take the Error path.
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 == flag)
+				if (flag2)
 				{
 					// This is an unboxing cast. It throws if the input is empty or holds a boxed
 					// value of any type other than bool.

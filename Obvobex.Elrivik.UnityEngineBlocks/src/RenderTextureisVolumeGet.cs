@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			RenderTexture _RenderTextureIn;
 			// Both an empty input and a non-RenderTexture value become null here and are reported
 			// with the same message.
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 == flag)
+				if (flag2)
 				{
 					// The bool is boxed into the output variable. Later changes to the texture do
 					// not update this stored value.

@@ -27,18 +27,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	[EntryTrigger]
     public void In()
     {
-    	bool isTrue = true;
     	RenderTexture obj = RenderTextureIn.Value as RenderTexture;
     	var check = (obj != null);
     	
-    	if(check != isTrue)
+    	if(!check)
     	{
     		errorMessage.Value = "RenderTexture is NULL";
     		ActivateTrigger("Error");
     		return;
     	}
     	
-    	if(check == isTrue)
+    	if(check)
     	{
 			// Written before Exit so that downstream blocks read the current name.
 			nameOut.Value = obj.name;

@@ -28,18 +28,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	[EntryTrigger]
     public void In()
     {
-    	bool isTrue = true;
     	RenderTexture obj = RenderTextureIn.Value as RenderTexture;
     	var check = (obj != null);
     	
-    	if(check != isTrue)
+    	if(!check)
     	{
     		errorMessage.Value = "RenderTexture is NULL";
     		ActivateTrigger("Error");
     		return;
     	}
     	
-    	if(check == isTrue)
+    	if(check)
     	{
 			// A null input casts to a null string without throwing; any non-string value throws.
 			obj.name = (string)nameIn.Value;

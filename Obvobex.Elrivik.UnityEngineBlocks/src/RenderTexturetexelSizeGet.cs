@@ -25,18 +25,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	[EntryTrigger]
     public void In()
     {
-    	bool isTrue = true;
     	RenderTexture obj = RenderTextureIn.Value as RenderTexture;
     	var check = (obj != null);
     	
-    	if(check != isTrue)
+    	if(!check)
     	{
     		errorMessage.Value = "RenderTexture is NULL";
     		ActivateTrigger("Error");
     		return;
     	}
     	
-    	if(check == isTrue)
+    	if(check)
     	{
 			// texelSize is one over the texture size, so a 256x128 texture gives (0.00390625,
 			// 0.0078125).

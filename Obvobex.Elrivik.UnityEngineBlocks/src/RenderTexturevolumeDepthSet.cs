@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			RenderTexture _RenderTextureIn;
 			// Both an empty input and a non-RenderTexture value become null here and are reported
 			// with the same message.
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 == flag)
+				if (flag2)
 				{
 					// The unboxing cast needs an exact boxed int. A boxed long, float or an empty
 					// input throws, even for a value such as 4.

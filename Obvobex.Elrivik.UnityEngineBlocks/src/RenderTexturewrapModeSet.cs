@@ -26,18 +26,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	[EntryTrigger]
     public void In()
     {
-    	bool isTrue = true;
     	RenderTexture obj = RenderTextureIn.Value as RenderTexture;
     	var check = (obj != null);
     	
-    	if(check != isTrue)
+    	if(!check)
     	{
     		errorMessage.Value = "RenderTexture is NULL";
     		ActivateTrigger("Error");
     		return;
     	}
     	
-    	if(check == isTrue)
+    	if(check)
     	{
 			// The cast throws unless the input holds a boxed TextureWrapMode.
 			obj.wrapMode = (TextureWrapMode)wrapModeIn.Value;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// The "as" cast turns a wrong type into null, so a non-Sprite input takes the same
 			// error path as a missing one.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				boundsOut.Value = aSprite.bounds;

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// The "as" cast sends non-Sprite values to "Error" as if they were null.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				hideflagsOut.Value = aSprite.hideFlags;

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// Because of the "as" cast, only a real Sprite gets past this point; anything else is
 			// reported as null.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				aSprite.hideFlags = (HideFlags)hideFlagsIn.Value;

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// The "as" cast makes any non-Sprite input take the null error path.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				nameOut.Value = aSprite.name;

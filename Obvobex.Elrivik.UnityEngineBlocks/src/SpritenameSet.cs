@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// Wrong-typed inputs become null through "as" and go to the error path without
 			// renaming anything.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				aSprite.name = (string)nameIn.Value;

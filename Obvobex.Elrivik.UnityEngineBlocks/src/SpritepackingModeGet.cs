@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// Non-Sprite values become null through "as" and leave through the "Error" trigger.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				packingmodeOut.Value = aSprite.packingMode;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// A wrong input type is treated like null because of the "as" cast.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				packingrotationOut.Value = aSprite.packingRotation;

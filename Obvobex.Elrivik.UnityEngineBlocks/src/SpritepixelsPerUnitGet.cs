@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// The "as" cast makes any non-Sprite input look null, so it goes to the "Error"
 			// trigger instead of throwing.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				pixelsperunitOut.Value = aSprite.pixelsPerUnit;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// A non-Sprite input also becomes null through "as" and is reported as null.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				rectOut.Value = aSprite.rect;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// Wrong-typed inputs fall into the null check through "as" rather than raising a cast
 			// exception.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				textureOut.Value = aSprite.texture;

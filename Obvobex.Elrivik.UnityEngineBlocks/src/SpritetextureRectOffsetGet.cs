@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// Because of "as", input of any other type reaches the error branch described as null.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (resultSprite)
 			{
 				// resultSprite
 				texturerectoffsetOut.Value = aSprite.textureRectOffset;

@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			// The "as" cast yields null for a wrong type as well as a missing one, so both go to
 			// the Error path. Unity's overloaded != also treats a destroyed Texture as null.
 			var __Texture = TextureIn.Value as Texture; 
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				nameOut.Value = __Texture.name;
 				ActivateTrigger();
@@ -82,7 +81,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __Texture = TextureIn.Value as Texture; 
 			var __errorType = __Texture != null;
 
@@ -92,7 +90,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// A null name passes through the cast unchanged and is assigned as is.
 				__Texture.name = (string)nameIn.Value;
@@ -128,7 +126,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __Texture = TextureIn.Value as Texture; 
 			var __errorType = __Texture != null;
 
@@ -138,7 +135,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				hideflagsOut.Value = __Texture.hideFlags;
 				ActivateTrigger();
@@ -171,7 +168,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __Texture = TextureIn.Value as Texture; 
 			var __errorType = __Texture != null;
 
@@ -181,7 +177,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// Unboxing cast: a null hideFlags input throws here, after the null check has
 				// already passed, so neither trigger fires.
@@ -491,7 +487,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			// A wrong type, a missing collider and a destroyed collider all fail this test and
 			// take the Error path.
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
@@ -503,7 +498,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// A null terrainData is a valid result here and leaves through Exit, not Error.
 				// Only the collider itself is checked.
@@ -539,7 +534,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
 			var __errorType = __TerrainCollider != null;
 
@@ -549,7 +543,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// A reference cast: a null input assigns null terrain data without error. A
 				// non-TerrainData value throws InvalidCastException.
@@ -585,7 +579,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
 			var __errorType = __TerrainCollider != null;
 
@@ -595,7 +588,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				enabledOut.Value = __TerrainCollider.enabled;
 				ActivateTrigger();
@@ -627,7 +620,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
 			var __errorType = __TerrainCollider != null;
 
@@ -637,7 +629,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// Unboxing cast: a null or non-bool input throws here, after the null check has
 				// passed, and no trigger fires.
@@ -671,7 +663,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
 			var __errorType = __TerrainCollider != null;
 
@@ -681,7 +672,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// A collider with no attached Rigidbody yields null and still leaves through Exit.
 				attachedrigidbodyOut.Value = __TerrainCollider.attachedRigidbody;
@@ -713,7 +704,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
 			var __errorType = __TerrainCollider != null;
 
@@ -723,7 +713,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				istriggerOut.Value = __TerrainCollider.isTrigger;
 				ActivateTrigger();
@@ -755,7 +745,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
 			var __errorType = __TerrainCollider != null;
 
@@ -765,7 +754,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// Same unboxing rule as the enabled setter: only a boxed bool is accepted.
 				__TerrainCollider.isTrigger = (bool)isTriggerIn.Value;
@@ -798,7 +787,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var validType = true;
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
 			var __errorType = __TerrainCollider != null;
 
@@ -808,7 +796,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType == validType)
+			else if(__errorType)
 			{
 				// The material value is passed on as returned by the engine. Editing it downstream
 				// affects whatever object that reference points to.

@@ -22,22 +22,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger]
 		public void In () {
-				// The presence test is compared with this constant, so the else branch below runs
-				// exactly when the instance exists.
-				var inRefEComparisionResult = true;
-			
 			// The "as" cast yields null both for an empty input and for an object of another type,
 			// so both reach the Error path.
 			var _inRefInstance = Texture3DIn.Value as UnityEngine.Texture3D;
 			var refExists = _inRefInstance != null;
-			if (refExists != inRefEComparisionResult) {
+			if (!refExists) {
 				errorMessage.Value = "Texture3D is NULL";
 				ActivateTrigger("Error");
 				// Returning here keeps the Exit trigger from firing after Error, so only one
 				// output fires per call.
 				return;
 			}
-			else if (refExists == inRefEComparisionResult) {
+			else if (refExists) {
 			// The instance is known to be non-null here, so reading the property cannot
 			// dereference null.
 			depthOut.Value = _inRefInstance.depth;
@@ -65,16 +61,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger]
 		public void In () {
-				var inRefEComparisionResult = true;
-			
 			var _inRefInstance = Texture3DIn.Value as UnityEngine.Texture3D;
 			var refExists = _inRefInstance != null;
-			if (refExists != inRefEComparisionResult) {
+			if (!refExists) {
 				errorMessage.Value = "Texture3D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (refExists == inRefEComparisionResult) {
+			else if (refExists) {
 			// The value is stored as the TextureFormat enumeration, matching the declared output
 			// type of this port.
 			formatOut.Value = _inRefInstance.format;
@@ -101,16 +95,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger]
 		public void In () {
-				var inRefEComparisionResult = true;
-			
 			var _inRefInstance = Texture3DIn.Value as UnityEngine.Texture3D;
 			var refExists = _inRefInstance != null;
-			if (refExists != inRefEComparisionResult) {
+			if (!refExists) {
 				errorMessage.Value = "Texture3D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (refExists == inRefEComparisionResult) {
+			else if (refExists) {
 			// The value is written to the output before Exit fires, so blocks downstream see the
 			// new width.
 			widthOut.Value = _inRefInstance.width;
@@ -138,16 +130,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger]
 		public void In () {
-				var inRefEComparisionResult = true;
-			
 			var _inRefInstance = Texture3DIn.Value as UnityEngine.Texture3D;
 			var refExists = _inRefInstance != null;
-			if (refExists != inRefEComparisionResult) {
+			if (!refExists) {
 				errorMessage.Value = "Texture3D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (refExists == inRefEComparisionResult) {
+			else if (refExists) {
 			// The input must hold a boxed Int32; a value of another numeric type makes this
 			// unboxing cast throw.
 			_inRefInstance.width = (int)widthIn.Value;
@@ -177,16 +167,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger]
 		public void In () {
-				var inRefEComparisionResult = true;
-			
 			var _inRefInstance = Texture3DIn.Value as UnityEngine.Texture3D;
 			var refExists = _inRefInstance != null;
-			if (refExists != inRefEComparisionResult) {
+			if (!refExists) {
 				errorMessage.Value = "Texture3D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (refExists == inRefEComparisionResult) {
+			else if (refExists) {
 			heightOut.Value = _inRefInstance.height;
 			ActivateTrigger();
 			}
@@ -212,16 +200,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger]
 		public void In () {
-				var inRefEComparisionResult = true;
-			
 			var _inRefInstance = Texture3DIn.Value as UnityEngine.Texture3D;
 			var refExists = _inRefInstance != null;
-			if (refExists != inRefEComparisionResult) {
+			if (!refExists) {
 				errorMessage.Value = "Texture3D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (refExists == inRefEComparisionResult) {
+			else if (refExists) {
 			// As with width, the input must be a boxed Int32 for this cast to succeed.
 			_inRefInstance.height = (int)heightIn.Value;
 			Texture3DOut.Value = _inRefInstance;
@@ -248,16 +234,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger]
 		public void In () {
-				var inRefEComparisionResult = true;
-			
 			var _inRefInstance = Texture3DIn.Value as UnityEngine.Texture3D;
 			var refExists = _inRefInstance != null;
-			if (refExists != inRefEComparisionResult) {
+			if (!refExists) {
 				errorMessage.Value = "Texture3D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (refExists == inRefEComparisionResult) {
+			else if (refExists) {
 			filtermodeOut.Value = _inRefInstance.filterMode;
 			ActivateTrigger();
 			}

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A non-Texture3D input becomes null here and is reported as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull is true when the texture exists. Unity's Object comparison makes a destroyed
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Reached only with a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				
 				// Reads the value at trigger time. Later changes to the texture do not update this

@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// Any input that is not a Texture3D is turned into null and handled as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull means a texture is present. A destroyed Unity texture compares equal to null.
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Executes only when a live texture was found.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				// Unboxing needs a boxed Int32. Null or another numeric type such as float throws.
 				Texture3Dvalue.anisoLevel = (System.Int32)anisoLevelIn.Value;

@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// 'as' yields null when the input holds some other type, so a wrong type takes the
 			// same Error path as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Runs only when a live texture was found.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				// Unboxing throws if filterModeIn holds null or a value that is not a FilterMode.
 				Texture3Dvalue.filterMode = (UnityEngine.FilterMode)filterModeIn.Value;

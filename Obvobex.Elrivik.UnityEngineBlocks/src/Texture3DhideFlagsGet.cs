@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A wrong input type turns into null here and ends on Error.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull is true when a texture is present. Unity's comparison makes a destroyed
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Only reached with a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				
 				// Outputs the flags enum as it is at trigger time. Combined flags are kept as one

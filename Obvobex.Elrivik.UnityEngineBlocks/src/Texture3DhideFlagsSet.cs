@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// Any non-Texture3D input becomes null and is handled as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True means a texture exists. A destroyed Unity object compares equal to null.
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Runs only for a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				// Unboxing needs a boxed HideFlags, so null or a plain int throws.
 				Texture3Dvalue.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;

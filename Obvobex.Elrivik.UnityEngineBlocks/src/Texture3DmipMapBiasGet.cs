@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A wrong input type yields null, so it ends on the Error output.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True when a texture exists. Unity's comparison treats a destroyed texture as null.
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Only reached with a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				
 				// The float is boxed into the output. It is a snapshot, not a live link.

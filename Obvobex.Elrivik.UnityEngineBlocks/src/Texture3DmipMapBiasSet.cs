@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A non-Texture3D input turns into null and is treated as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull holds true for a present texture. A destroyed one counts as null.
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Runs only for a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				// Unboxing demands a boxed Single. A double or int in mipMapBiasIn throws.
 				Texture3Dvalue.mipMapBias = (System.Single)mipMapBiasIn.Value;

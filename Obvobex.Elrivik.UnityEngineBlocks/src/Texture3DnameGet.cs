@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A wrong input type yields null and takes the Error path.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull is true when a texture is present. Unity's Object comparison also catches
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Only runs for a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				
 				#pragma warning disable 0618 // obsolete

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A non-Texture3D input becomes null and is reported as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True when the texture exists. A destroyed texture compares equal to null.
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Executes only with a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				#pragma warning disable 0618 // obsolete
 				// A reference cast, so a null nameIn passes through. Any non-string value throws

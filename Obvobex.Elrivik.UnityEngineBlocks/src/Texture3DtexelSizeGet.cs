@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// Any input that is not a Texture3D becomes null and is reported as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True means a texture exists. Destroyed Unity objects compare equal to null.
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Entered only with a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				
 				// Vector2 is a struct, so the output holds a copied value.

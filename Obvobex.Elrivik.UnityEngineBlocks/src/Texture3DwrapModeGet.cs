@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A wrong input type yields null and ends on the Error output.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True means a texture exists. A destroyed texture is treated as null by Unity's
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Only runs for a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				
 				// Returns the enum value as stored on the texture at this moment.

@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool isnull = false;
-			System.Boolean errorflag = true;
 			// A non-Texture3D input becomes null and is reported as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull is true when a texture is present. Destroyed Unity objects compare equal to
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Entered only with a live texture.
-			if((isnull == errorflag))
+			if(isnull)
 			{
 				// Unboxing throws when wrapModeIn is null or holds anything but a TextureWrapMode.
 				Texture3Dvalue.wrapMode = (UnityEngine.TextureWrapMode)wrapModeIn.Value;

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             // A wrong type and a null input both become null here and go to the Error trigger.
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             bool isNotNull = (CastedValue != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, because the null case has already returned.
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 anisolevelOut.Value = CastedValue.anisoLevel;
                 ActivateTrigger();

@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             // A non-Texture input is reported the same as a missing one.
             bool isNotNull = (CastedValue != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // The value is assigned without any range check; a null or non-int input throws on
                 // unboxing, and no trigger fires.

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             // The as-cast makes a wrong-typed input indistinguishable from a missing one; both
             // lead to the Error trigger.
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // The enum is stored boxed as a FilterMode, matching the declared output type.
                 filtermodeOut.Value = CastedValue.filterMode;

@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             // A null input and a non-Texture input both take the Error path.
             bool isNotNull = (CastedValue != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // filterModeIn must hold a boxed FilterMode; a null or other type throws, and that
                 // exception is not caught.

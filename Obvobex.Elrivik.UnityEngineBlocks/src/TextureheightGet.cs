@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             // A null input and a value that is not a Texture both become null here and go to the
             // Error trigger.
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, because the null case has already returned.
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 heightOut.Value = CastedValue.height;
                 ActivateTrigger();

@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             // Both a missing input and a non-Texture value fail this check.
             bool isNotNull = (CastedValue != null);
@@ -37,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // A null or non-int heightIn throws on unboxing, and that exception is not caught,
                 // so no trigger fires.

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             // A null input and a non-Texture input both lead to the Error trigger.
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             bool isNotNull = (CastedValue != null);
@@ -37,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // The float is stored boxed, so readers must unbox it as a Single.
                 mipmapbiasOut.Value = CastedValue.mipMapBias;

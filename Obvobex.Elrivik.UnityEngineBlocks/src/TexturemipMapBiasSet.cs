@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             // A non-Texture input is reported the same as a missing one.
             bool isNotNull = (CastedValue != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // The cast is an unbox, so a boxed double or int throws; only a boxed float is
                 // accepted.

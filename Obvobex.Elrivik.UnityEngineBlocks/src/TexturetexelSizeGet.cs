@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             // A null input and a non-Texture input both become null here and take the Error path.
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             bool isNotNull = (CastedValue != null);
@@ -37,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // The Vector2 is copied out as a boxed value, so changing it later does not affect
                 // the texture.

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             // The as-cast yields null both for a missing input and for a value that is not a
             // Texture, so both cases take the Error path.
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true at this point, because the null case has already returned.
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 widthOut.Value = CastedValue.width;
                 ActivateTrigger();

@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             // A wrong type and a null input are treated the same, as a null texture.
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             bool isNotNull = (CastedValue != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // The unboxing cast throws if widthIn is null or not an int, and that exception is
                 // not caught, so neither trigger fires.

@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
-
             UnityEngine.Texture CastedValue = (TextureIn.Value as UnityEngine.Texture);
             // A wrong type and a null input are both treated as a null texture.
             bool isNotNull = (CastedValue != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isNotNull == TRUE)
+            if (isNotNull)
             {
                 // wrapModeIn must hold a boxed TextureWrapMode; any other value throws, and no
                 // trigger fires.

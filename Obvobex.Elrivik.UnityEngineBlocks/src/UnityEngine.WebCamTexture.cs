@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			// The "as" cast turns a value of any other type into null, so a wrongly typed input
 			// takes the same Error path and message as an empty one.
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    anisolevelOut.Value = WebCamTextureLocal.anisoLevel;
 	
@@ -96,7 +95,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -108,7 +106,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    // The cast must match the type held in the input variable.
 			    WebCamTextureLocal.anisoLevel = (int)anisoLevelIn.Value;
@@ -151,7 +149,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -163,7 +160,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    wrapmodeOut.Value = WebCamTextureLocal.wrapMode;
 	
@@ -205,7 +202,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -217,7 +213,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    // The input is cast straight to the enum, with no check that it is a defined
 			    // TextureWrapMode value.
@@ -259,7 +255,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -271,7 +266,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    mipmapbiasOut.Value = WebCamTextureLocal.mipMapBias;
 	
@@ -313,7 +308,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -325,7 +319,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    WebCamTextureLocal.mipMapBias = (float)mipMapBiasIn.Value;
 		
@@ -369,7 +363,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -381,7 +374,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    texelsizeOut.Value = WebCamTextureLocal.texelSize;
 	
@@ -423,7 +416,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -435,7 +427,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    nameOut.Value = WebCamTextureLocal.name;
 	
@@ -478,7 +470,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -490,7 +481,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    WebCamTextureLocal.name = (string)nameIn.Value;
 		
@@ -534,7 +525,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -546,7 +536,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    hideflagsOut.Value = WebCamTextureLocal.hideFlags;
 	
@@ -589,7 +579,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		bool errorFlag = true;
 			var WebCamTextureLocal = WebCamTextureIn.Value as WebCamTexture;
 			
 		
@@ -601,7 +590,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// validation is OK
-			if (WebCamTextureLocal != null == errorFlag)
+			if (WebCamTextureLocal != null)
 			{
 			    // The input is cast straight to the flags enum, so combined flag values pass
 			    // through unchanged.

@@ -434,8 +434,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			// reference is the value the guarded branch compares against.
-			bool reference = true;
 
 			// A non-Texture2D value or a destroyed texture becomes null here or compares equal to
 			// null, and goes to Error.
@@ -450,7 +448,7 @@ Output parameters:
 			}
 			
 			// Past the early return, notEqualNull is always true, so this branch always runs.
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The property is already an Int32, so the cast leaves the value unchanged.
 				mipmapcountOut.Value = (Int32)Texture2DInTexture2D.mipmapCount;
@@ -483,8 +481,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -495,7 +491,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The property already has type TextureFormat, so the cast leaves the value
 				// unchanged.
@@ -529,8 +525,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -541,7 +535,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The value read is the one on the texture object at the moment the block runs.
 				alphaistransparencyOut.Value = (Boolean)Texture2DInTexture2D.alphaIsTransparency;
@@ -577,8 +571,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -589,7 +581,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// alphaIsTransparencyIn.Value is unboxed. A null or non-Boolean value throws after
 				// the null check has passed but before any output is set.
@@ -626,8 +618,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -638,7 +628,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The width is read from the texture each time the block runs, so it reflects any
 				// earlier change on the same instance.
@@ -675,8 +665,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -687,7 +675,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// widthIn.Value is unboxed to Int32, and a null or non-Int32 value throws here.
 				// Any exception from Unity's width setter also stops the block before the output
@@ -725,8 +713,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -737,7 +723,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The height is read each time the block runs, and no value is cached between
 				// runs.

@@ -78,7 +78,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-		bool check = true;
 		// The "as" cast plus Unity's null check sends empty, mistyped and destroyed textures to
 		// the Error path.
 		var RenderTextureCasted = RenderTextureIn.Value as UnityEngine.RenderTexture;
@@ -89,7 +88,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// On error the width output keeps its previous value.
 			return;
 		}
-		if(RenderTextureCheck == check) {
+		if(RenderTextureCheck) {
 			widthOut.Value = RenderTextureCasted.width;
 			ActivateTrigger();
 		}
@@ -116,7 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-		bool check = true;
 		var RenderTextureCasted = RenderTextureIn.Value as UnityEngine.RenderTexture;
 		var RenderTextureCheck = RenderTextureCasted != null;
 		if(!RenderTextureCheck) {
@@ -124,7 +122,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ActivateTrigger("Error");
 			return;
 		}
-		if(RenderTextureCheck == check) {
+		if(RenderTextureCheck) {
 			// Unboxing requires a boxed Int32 exactly; a boxed long or float throws
 			// InvalidCastException even if the number would fit.
 			RenderTextureCasted.width = (System.Int32)widthIn.Value;
@@ -154,7 +152,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-		bool check = true;
 		var RenderTextureCasted = RenderTextureIn.Value as UnityEngine.RenderTexture;
 		var RenderTextureCheck = RenderTextureCasted != null;
 		if(!RenderTextureCheck) {
@@ -162,7 +159,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ActivateTrigger("Error");
 			return;
 		}
-		if(RenderTextureCheck == check) {
+		if(RenderTextureCheck) {
 			heightOut.Value = RenderTextureCasted.height;
 			ActivateTrigger();
 		}
@@ -189,7 +186,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-		bool check = true;
 		var RenderTextureCasted = RenderTextureIn.Value as UnityEngine.RenderTexture;
 		var RenderTextureCheck = RenderTextureCasted != null;
 		if(!RenderTextureCheck) {
@@ -197,7 +193,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ActivateTrigger("Error");
 			return;
 		}
-		if(RenderTextureCheck == check) {
+		if(RenderTextureCheck) {
 			// The same exact-Int32 unboxing rule applies to height; an empty input throws
 			// NullReferenceException.
 			RenderTextureCasted.height = (System.Int32)heightIn.Value;
@@ -229,7 +225,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-		bool check = true;
 		var RenderTextureCasted = RenderTextureIn.Value as UnityEngine.RenderTexture;
 		var RenderTextureCheck = RenderTextureCasted != null;
 		if(!RenderTextureCheck) {
@@ -237,7 +232,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ActivateTrigger("Error");
 			return;
 		}
-		if(RenderTextureCheck == check) {
+		if(RenderTextureCheck) {
 			// Depth is read as the texture reports it, without any conversion.
 			depthOut.Value = RenderTextureCasted.depth;
 			ActivateTrigger();
@@ -264,7 +259,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-		bool check = true;
 		var RenderTextureCasted = RenderTextureIn.Value as UnityEngine.RenderTexture;
 		var RenderTextureCheck = RenderTextureCasted != null;
 		if(!RenderTextureCheck) {
@@ -272,7 +266,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ActivateTrigger("Error");
 			return;
 		}
-		if(RenderTextureCheck == check) {
+		if(RenderTextureCheck) {
 			// An empty or non-Int32 depth input throws here, and RenderTextureOut keeps its old
 			// value.
 			RenderTextureCasted.depth = (System.Int32)depthIn.Value;
@@ -302,7 +296,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-		bool check = true;
 		var RenderTextureCasted = RenderTextureIn.Value as UnityEngine.RenderTexture;
 		var RenderTextureCheck = RenderTextureCasted != null;
 		if(!RenderTextureCheck) {
@@ -310,7 +303,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ActivateTrigger("Error");
 			return;
 		}
-		if(RenderTextureCheck == check) {
+		if(RenderTextureCheck) {
 			// The flag is copied as a boxed bool, and it is read fresh from the texture on each
 			// run.
 			ispoweroftwoOut.Value = RenderTextureCasted.isPowerOfTwo;

@@ -43,8 +43,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: height
       // Source (output): height
   
-      bool OTrue =  true;
-  
       // Unity overloads != for its objects, so a texture that has been destroyed also counts as
       // null here.
       bool CheckIfNotNull =  Texture2DInCasted != null;
@@ -54,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // The value is assigned without any range check.
        Texture2DInCasted.height = height;
         // CollectSelectedProperties (output): Texture2D
@@ -99,14 +97,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: Texture2DIn
       // Source (output): Texture2DIn
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // The enum is boxed into the output variable. Readers must unbox it as FilterMode.
        filtermodeOut.Value = Texture2DInCasted.filterMode;
         // Fires only after the output holds the value.
@@ -152,14 +148,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Cast Object
       FilterMode filterMode =  (FilterMode) filterModeIn.Value ;
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // This changes the shared texture, so the new filter mode applies everywhere the texture is
        // used.
        Texture2DInCasted.filterMode = filterMode;
@@ -205,14 +199,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: Texture2DIn
       // Source (output): Texture2DIn
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        anisolevelOut.Value = Texture2DInCasted.anisoLevel;
         ActivateTrigger();
   
@@ -259,14 +251,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: anisoLevel
       // Source (output): anisoLevel
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Stored as given. Nothing here limits the range.
        Texture2DInCasted.anisoLevel = anisoLevel;
         // CollectSelectedProperties (output): Texture2D
@@ -311,14 +301,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: Texture2DIn
       // Source (output): Texture2DIn
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Sent out as a boxed TextureWrapMode.
        wrapmodeOut.Value = Texture2DInCasted.wrapMode;
         ActivateTrigger();
@@ -363,14 +351,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Cast Object
       TextureWrapMode wrapMode =  (TextureWrapMode) wrapModeIn.Value ;
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Sets the wrap mode the texture uses.
        Texture2DInCasted.wrapMode = wrapMode;
         // CollectSelectedProperties (output): Texture2D
@@ -415,14 +401,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: Texture2DIn
       // Source (output): Texture2DIn
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        mipmapbiasOut.Value = Texture2DInCasted.mipMapBias;
         ActivateTrigger();
   
@@ -469,14 +453,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: mipMapBias
       // Source (output): mipMapBias
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Stored as given.
        Texture2DInCasted.mipMapBias = mipMapBias;
         // CollectSelectedProperties (output): Texture2D
@@ -522,14 +504,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: Texture2DIn
       // Source (output): Texture2DIn
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Vector2 is a struct, so the output holds a boxed copy. Changing it does not touch the
        // texture.
        texelsizeOut.Value = Texture2DInCasted.texelSize;
@@ -572,14 +552,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: Texture2DIn
       // Source (output): Texture2DIn
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // This may send out a null or empty name.
        nameOut.Value = Texture2DInCasted.name;
         ActivateTrigger();
@@ -624,14 +602,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Cast Object
       String name =  (String) nameIn.Value ;
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Renames the shared texture object.
        Texture2DInCasted.name = name;
         // CollectSelectedProperties (output): Texture2D
@@ -676,14 +652,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Target: Texture2DIn
       // Source (output): Texture2DIn
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Sent out as a boxed HideFlags. It is a flags enum, so the value can combine several bits.
        hideflagsOut.Value = Texture2DInCasted.hideFlags;
         ActivateTrigger();
@@ -728,14 +702,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       // Cast Object
       HideFlags hideFlags =  (HideFlags) hideFlagsIn.Value ;
   
-      bool OTrue =  true;
-  
       bool CheckIfNotNull =  Texture2DInCasted != null;
       if(!CheckIfNotNull) {
         errorMessage.Value = "Texture2D is NULL";
         ActivateTrigger("Error");
         return;
-      } else if(CheckIfNotNull == OTrue){
+      } else if(CheckIfNotNull){
        // Replaces the whole flag set instead of adding to it.
        Texture2DInCasted.hideFlags = hideFlags;
         // CollectSelectedProperties (output): Texture2D

@@ -123,7 +123,6 @@ result.Value = new NotificationServices();
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			// Because of the `as` cast, a value of any other type also becomes null here. That
 			// case takes the Error path with the same "is NULL" message.
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
@@ -135,7 +134,7 @@ result.Value = new NotificationServices();
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			// On the Error path the output variable is not written and keeps its previous value.
 			audioclipOut.Value = movieTexture.audioClip;
@@ -163,7 +162,6 @@ result.Value = new NotificationServices();
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -171,7 +169,7 @@ result.Value = new NotificationServices();
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			loopOut.Value = movieTexture.loop;
 			ActivateTrigger();
@@ -199,7 +197,6 @@ result.Value = new NotificationServices();
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -207,7 +204,7 @@ result.Value = new NotificationServices();
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 // Unboxing loopIn.Value to bool throws if it is null or not a bool. Nothing catches this, so
 // neither trigger fires and MovieTextureOut is not updated.
@@ -239,7 +236,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -247,7 +243,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			isplayingOut.Value = movieTexture.isPlaying;
 			ActivateTrigger();
@@ -274,7 +270,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -282,7 +277,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			isreadytoplayOut.Value = movieTexture.isReadyToPlay;
 			ActivateTrigger();
@@ -309,7 +304,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -317,7 +311,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			durationOut.Value = movieTexture.duration;
 			ActivateTrigger();
@@ -353,7 +347,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -361,7 +354,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			widthOut.Value = movieTexture.width;
 			ActivateTrigger();
@@ -390,7 +383,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -398,7 +390,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 // Unboxing to int throws if widthIn.Value is null or holds a boxed type other than int, such as a
 // float or long. No conversion is attempted.
@@ -429,7 +421,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -437,7 +428,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			heightOut.Value = movieTexture.height;
 			ActivateTrigger();
@@ -466,7 +457,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -474,7 +464,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 // The same unboxing rule as for width applies: only a boxed int succeeds.
 movieTexture.height = (int)heightIn.Value;
@@ -504,7 +494,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -512,7 +501,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			filtermodeOut.Value = movieTexture.filterMode;
 			ActivateTrigger();
@@ -541,7 +530,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -549,7 +537,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 // Unboxing to FilterMode requires a boxed FilterMode or a value with the same underlying integer
 // type. A null value throws.
@@ -580,7 +568,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -588,7 +575,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			anisolevelOut.Value = movieTexture.anisoLevel;
 			ActivateTrigger();
@@ -617,7 +604,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -625,7 +611,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 // The value is passed through unchanged. Any clamping of the level is left to Unity.
 movieTexture.anisoLevel = (int)anisoLevelIn.Value;
@@ -655,7 +641,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -663,7 +648,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 			wrapmodeOut.Value = movieTexture.wrapMode;
 			ActivateTrigger();
@@ -692,7 +677,6 @@ MovieTextureOut.Value = movieTexture;
 		[EntryTrigger]
 		public void In()
 		{
-			var expected = true;
 			var movieTexture = MovieTextureIn.Value as MovieTexture;
 			var hasTexture = (movieTexture != null);
 			if (!hasTexture)
@@ -700,7 +684,7 @@ MovieTextureOut.Value = movieTexture;
 				errorMessage.Value = "MovieTexture is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (hasTexture == expected)
+			else if (hasTexture)
 			{
 // Unboxing to TextureWrapMode follows the same rule as filterMode. The assignment takes effect on
 // the shared texture before it is passed out.
