@@ -48,8 +48,8 @@ Output parameters:
 		{
 			// The "as" cast turns both a missing value and a value of another type into null, so
 			// either one takes the Error path below instead of throwing.
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				// The message is written before the Error trigger fires, so anything wired to
 				// Error can already read it. The return keeps the material call and the
@@ -61,7 +61,7 @@ Output parameters:
 
 			// Unboxing with (int) needs a boxed Int32: a null or other boxed type such as a long
 			// throws here, before any output is written.
-			this.result.Value = ProceduralMaterialIn.GetVector ((int)this.nameIDIn.Value);
+			this.result.Value = proceduralMaterial.GetVector ((int)this.nameIDIn.Value);
 			// The id is copied only after the lookup succeeds, so if GetVector throws, nameIDOut
 			// keeps whatever it held from an earlier run.
 			this.nameIDOut.Value = this.nameIDIn.Value;
@@ -109,8 +109,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -119,14 +119,14 @@ Output parameters:
 
 			// The string cast passes a null name through unchanged, and the texture cast does the
 			// same for a null texture. Any check on either one is left to SetTexture itself.
-			ProceduralMaterialIn.SetTexture ((System.String)this.propertyNameIn.Value, (UnityEngine.Texture)this.textureIn.Value);
+			proceduralMaterial.SetTexture ((System.String)this.propertyNameIn.Value, (UnityEngine.Texture)this.textureIn.Value);
 			// The inputs are passed on only after SetTexture returns, so a throwing call leaves
 			// the outputs unchanged.
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			this.textureOut.Value = this.textureIn.Value;
 			// The same material instance is passed on rather than a copy, so a chained block keeps
 			// changing this material.
-			this.result.Value = ProceduralMaterialIn;
+			this.result.Value = proceduralMaterial;
 			ActivateTrigger ();
 		}
 	}
@@ -169,8 +169,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -179,10 +179,10 @@ Output parameters:
 
 			// Unlike the string-keyed block above, the id has to unbox as Int32. A null or another
 			// numeric type throws before the texture is set.
-			ProceduralMaterialIn.SetTexture ((int)this.nameIDIn.Value, (UnityEngine.Texture)this.textureIn.Value);
+			proceduralMaterial.SetTexture ((int)this.nameIDIn.Value, (UnityEngine.Texture)this.textureIn.Value);
 			this.nameIDOut.Value = this.nameIDIn.Value;
 			this.textureOut.Value = this.textureIn.Value;
-			this.result.Value = ProceduralMaterialIn;
+			this.result.Value = proceduralMaterial;
 			ActivateTrigger ();
 		}
 	}
@@ -221,8 +221,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -230,7 +230,7 @@ Output parameters:
 			}
 
 			// The texture that is found, or null, is stored first. The name is passed on after it.
-			this.result.Value = ProceduralMaterialIn.GetTexture ((System.String)this.propertyNameIn.Value);
+			this.result.Value = proceduralMaterial.GetTexture ((System.String)this.propertyNameIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			ActivateTrigger ();
 		}
@@ -270,8 +270,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -280,7 +280,7 @@ Output parameters:
 
 			// As with the other id-keyed blocks, a nameIDIn that is not a boxed Int32 throws here,
 			// and no output changes.
-			this.result.Value = ProceduralMaterialIn.GetTexture ((int)this.nameIDIn.Value);
+			this.result.Value = proceduralMaterial.GetTexture ((int)this.nameIDIn.Value);
 			this.nameIDOut.Value = this.nameIDIn.Value;
 			ActivateTrigger ();
 		}
@@ -324,8 +324,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -334,12 +334,12 @@ Output parameters:
 
 			// Vector2 is a struct, so unboxing a null offset throws here, while a null property
 			// name is passed on to the engine call.
-			ProceduralMaterialIn.SetTextureOffset ((System.String)this.propertyNameIn.Value, (UnityEngine.Vector2)this.offsetIn.Value);
+			proceduralMaterial.SetTextureOffset ((System.String)this.propertyNameIn.Value, (UnityEngine.Vector2)this.offsetIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			// The boxed offset is forwarded as it stands, not the value handed to
 			// SetTextureOffset.
 			this.offsetOut.Value = this.offsetIn.Value;
-			this.result.Value = ProceduralMaterialIn;
+			this.result.Value = proceduralMaterial;
 			ActivateTrigger ();
 		}
 	}
@@ -379,8 +379,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -389,7 +389,7 @@ Output parameters:
 
 			// The offset read back is a Vector2 value, so later changes to the material do not
 			// alter the value stored here.
-			this.result.Value = ProceduralMaterialIn.GetTextureOffset ((System.String)this.propertyNameIn.Value);
+			this.result.Value = proceduralMaterial.GetTextureOffset ((System.String)this.propertyNameIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			ActivateTrigger ();
 		}
@@ -439,8 +439,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -448,10 +448,10 @@ Output parameters:
 			}
 
 			// Unboxing a null or non-Vector2 scale throws before the material is changed.
-			ProceduralMaterialIn.SetTextureScale ((System.String)this.propertyNameIn.Value, (UnityEngine.Vector2)this.scaleIn.Value);
+			proceduralMaterial.SetTextureScale ((System.String)this.propertyNameIn.Value, (UnityEngine.Vector2)this.scaleIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			this.scaleOut.Value = this.scaleIn.Value;
-			this.result.Value = ProceduralMaterialIn;
+			this.result.Value = proceduralMaterial;
 			ActivateTrigger ();
 		}
 	}
@@ -491,8 +491,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -501,7 +501,7 @@ Output parameters:
 
 			// The scale is read by property name only. Unlike the texture, matrix and vector
 			// blocks, this set has no id-keyed variant.
-			this.result.Value = ProceduralMaterialIn.GetTextureScale ((System.String)this.propertyNameIn.Value);
+			this.result.Value = proceduralMaterial.GetTextureScale ((System.String)this.propertyNameIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			ActivateTrigger ();
 		}
@@ -545,8 +545,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -555,11 +555,11 @@ Output parameters:
 
 			// Matrix4x4 is a struct. A missing matrix input throws on unboxing, and the material
 			// is left as it was.
-			ProceduralMaterialIn.SetMatrix ((System.String)this.propertyNameIn.Value, (UnityEngine.Matrix4x4)this.matrixIn.Value);
+			proceduralMaterial.SetMatrix ((System.String)this.propertyNameIn.Value, (UnityEngine.Matrix4x4)this.matrixIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			// The matrix is passed on in the boxed form it arrived in.
 			this.matrixOut.Value = this.matrixIn.Value;
-			this.result.Value = ProceduralMaterialIn;
+			this.result.Value = proceduralMaterial;
 			ActivateTrigger ();
 		}
 	}
@@ -601,8 +601,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -611,10 +611,10 @@ Output parameters:
 
 			// Both arguments are value-type unboxes, so a value of the wrong type on either input
 			// stops the block before SetMatrix runs.
-			ProceduralMaterialIn.SetMatrix ((int)this.nameIDIn.Value, (UnityEngine.Matrix4x4)this.matrixIn.Value);
+			proceduralMaterial.SetMatrix ((int)this.nameIDIn.Value, (UnityEngine.Matrix4x4)this.matrixIn.Value);
 			this.nameIDOut.Value = this.nameIDIn.Value;
 			this.matrixOut.Value = this.matrixIn.Value;
-			this.result.Value = ProceduralMaterialIn;
+			this.result.Value = proceduralMaterial;
 			ActivateTrigger ();
 		}
 	}
@@ -653,8 +653,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -663,7 +663,7 @@ Output parameters:
 
 			// The matrix that is read back is stored before the name is passed on. If GetMatrix
 			// throws, neither output changes.
-			this.result.Value = ProceduralMaterialIn.GetMatrix ((System.String)this.propertyNameIn.Value);
+			this.result.Value = proceduralMaterial.GetMatrix ((System.String)this.propertyNameIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			ActivateTrigger ();
 		}
@@ -703,8 +703,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -713,7 +713,7 @@ Output parameters:
 
 			// The result is a copy of the matrix value, so editing it later does not write back to
 			// the material.
-			this.result.Value = ProceduralMaterialIn.GetMatrix ((int)this.nameIDIn.Value);
+			this.result.Value = proceduralMaterial.GetMatrix ((int)this.nameIDIn.Value);
 			this.nameIDOut.Value = this.nameIDIn.Value;
 			ActivateTrigger ();
 		}
@@ -756,8 +756,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{
-			var ProceduralMaterialIn = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
-			if (ProceduralMaterialIn == null)
+			var proceduralMaterial = this.ProceduralMaterialIn.Value as UnityEngine.ProceduralMaterial;
+			if (proceduralMaterial == null)
 			{
 				this.errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
@@ -766,12 +766,12 @@ Output parameters:
 
 			// The value has to unbox as Single. A boxed double or int throws here even though the
 			// number would fit.
-			ProceduralMaterialIn.SetFloat ((System.String)this.propertyNameIn.Value, (System.Single)this.valueIn.Value);
+			proceduralMaterial.SetFloat ((System.String)this.propertyNameIn.Value, (System.Single)this.valueIn.Value);
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			// The value passed on is the boxed input, not a value read back from the material, so
 			// it shows what was requested, not what the material stored.
 			this.valueOut.Value = this.valueIn.Value;
-			this.result.Value = ProceduralMaterialIn;
+			this.result.Value = proceduralMaterial;
 			ActivateTrigger ();
 		}
 	}

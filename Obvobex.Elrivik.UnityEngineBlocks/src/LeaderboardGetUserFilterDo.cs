@@ -31,15 +31,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Null or non-Leaderboard input is reported through Error rather than throwing.
-            var local = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
-            if( local == null )
+            var leaderboard = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
+            if( leaderboard == null )
             {
                 errorMessage.Value = "Leaderboard Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // The array returned by the leaderboard is exposed directly as the result.
-            result.Value = local.GetUserFilter();
+            result.Value = leaderboard.GetUserFilter();
 
             ActivateTrigger();
         }

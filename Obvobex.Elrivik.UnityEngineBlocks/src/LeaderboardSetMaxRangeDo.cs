@@ -42,8 +42,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast gives null instead of throwing, so a missing input and an input of the
             // wrong type are both handled by the single null check below.
-            var local = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
-            if( local == null )
+            var leaderboard = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
+            if( leaderboard == null )
             {
                 // The message is set before the trigger fires so that blocks wired to Error can
                 // already read it.
@@ -53,10 +53,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // Unboxing requires a boxed UInt32. A boxed Int32, even one such as 5, throws
             // InvalidCastException here instead of being converted.
-            local.SetMaxRange((global::System.UInt32)maxRangeIn.Value);
+            leaderboard.SetMaxRange((global::System.UInt32)maxRangeIn.Value);
             // Echoes the exact input value, so the output shows what was applied.
             maxRangeOut.Value = maxRangeIn.Value;
-            result.Value = local;
+            result.Value = leaderboard;
 
             ActivateTrigger();
         }

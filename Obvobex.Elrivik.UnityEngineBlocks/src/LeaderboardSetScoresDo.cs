@@ -35,8 +35,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Non-Leaderboard values and null both become null here and are reported through
             // Error.
-            var local = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
-            if( local == null )
+            var leaderboard = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
+            if( leaderboard == null )
             {
                 errorMessage.Value = "Leaderboard Instance is NULL";
                 ActivateTrigger("Error");
@@ -44,11 +44,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // The cast accepts null, which passes null on to SetScores. An array of any other
             // element type throws InvalidCastException.
-            local.SetScores((global::UnityEngine.SocialPlatforms.IScore[])scoresIn.Value);
+            leaderboard.SetScores((global::UnityEngine.SocialPlatforms.IScore[])scoresIn.Value);
             // Forwards the same array reference, so later changes to its elements are visible
             // through both outputs.
             scoresOut.Value = scoresIn.Value;
-            result.Value = local;
+            result.Value = leaderboard;
 
             ActivateTrigger();
         }

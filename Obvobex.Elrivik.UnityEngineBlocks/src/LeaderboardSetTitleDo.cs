@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // A wrong type or a null value both end up on the Error path.
-            var local = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
-            if( local == null )
+            var leaderboard = LeaderboardIn.Value as global::UnityEngine.SocialPlatforms.Impl.Leaderboard;
+            if( leaderboard == null )
             {
                 errorMessage.Value = "Leaderboard Instance is NULL";
                 ActivateTrigger("Error");
@@ -43,9 +43,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // A null title passes through the cast unchanged. Any non-string value throws
             // InvalidCastException.
-            local.SetTitle((global::System.String)titleIn.Value);
+            leaderboard.SetTitle((global::System.String)titleIn.Value);
             titleOut.Value = titleIn.Value;
-            result.Value = local;
+            result.Value = leaderboard;
 
             ActivateTrigger();
         }

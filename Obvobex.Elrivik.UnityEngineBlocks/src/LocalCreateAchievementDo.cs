@@ -21,8 +21,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or wrong-typed input fires Error before any achievement is created.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Each activation yields a fresh achievement object, and nothing in this block keeps a
 			// reference to it.
-			result.Value = p0.CreateAchievement();
+			result.Value = local.CreateAchievement();
 			ActivateTrigger();
 		}
 	}

@@ -21,8 +21,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or wrong-typed input fires Error before any leaderboard is created.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// A new leaderboard object is made on every activation and never cached, so repeated
 			// triggers give distinct objects.
-			result.Value = p0.CreateLeaderboard();
+			result.Value = local.CreateLeaderboard();
 			ActivateTrigger();
 		}
 	}

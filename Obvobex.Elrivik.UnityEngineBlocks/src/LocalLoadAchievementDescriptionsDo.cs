@@ -24,8 +24,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Only the instance is validated. A callback of the wrong type throws at the cast on
 			// the call.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -33,10 +33,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The descriptions arrive through the callback. Exit below fires without waiting for
 			// it.
-			p0.LoadAchievementDescriptions((Action<IAchievementDescription[]>)callbackIn.Value);
+			local.LoadAchievementDescriptions((Action<IAchievementDescription[]>)callbackIn.Value);
 			callbackOut.Value = callbackIn.Value;
 			// The instance is output so further calls can chain on the same object.
-			result.Value = p0;
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

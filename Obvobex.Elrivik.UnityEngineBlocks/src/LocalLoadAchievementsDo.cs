@@ -23,8 +23,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Wrong-typed or null instances both end on the Error trigger.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -32,10 +32,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The results come only through the callback, so Exit does not mean loading has
 			// finished.
-			p0.LoadAchievements((Action<IAchievement[]>)callbackIn.Value);
+			local.LoadAchievements((Action<IAchievement[]>)callbackIn.Value);
 			callbackOut.Value = callbackIn.Value;
 			// The instance is passed through so further calls can chain on it.
-			result.Value = p0;
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

@@ -25,8 +25,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Error fires and the method returns before any cast of the other inputs.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -34,11 +34,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The scores arrive asynchronously through the callback. Exit fires immediately after
 			// this call.
-			p0.LoadScores((String)leaderboardIDIn.Value, (Action<IScore[]>)callbackIn.Value);
+			local.LoadScores((String)leaderboardIDIn.Value, (Action<IScore[]>)callbackIn.Value);
 			leaderboardIDOut.Value = leaderboardIDIn.Value;
 			callbackOut.Value = callbackIn.Value;
 			// The instance is returned so further calls can chain on the same object.
-			result.Value = p0;
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

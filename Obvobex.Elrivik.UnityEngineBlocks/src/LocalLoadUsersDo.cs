@@ -25,8 +25,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Null and wrong-typed inputs both fire Error before any call is made.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -34,12 +34,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The callback may run later. Exit fires now, so it does not mean the users have been
 			// loaded.
-			p0.LoadUsers((String[])userIDsIn.Value, (Action<IUserProfile[]>)callbackIn.Value);
+			local.LoadUsers((String[])userIDsIn.Value, (Action<IUserProfile[]>)callbackIn.Value);
 			// Inputs are echoed after the call so downstream blocks can reuse them without
 			// rewiring.
 			userIDsOut.Value = userIDsIn.Value;
 			callbackOut.Value = callbackIn.Value;
-			result.Value = p0;
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// This is the only check. Wrong id, progress or callback types throw at the casts
 			// below rather than firing Error.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -37,12 +37,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The progress input must hold a boxed Double. A boxed float or int fails the unboxing
 			// cast.
-			p0.ReportProgress((String)idIn.Value, (Double)progressIn.Value, (Action<bool>)callbackIn.Value);
+			local.ReportProgress((String)idIn.Value, (Double)progressIn.Value, (Action<bool>)callbackIn.Value);
 			idOut.Value = idIn.Value;
 			progressOut.Value = progressIn.Value;
 			callbackOut.Value = callbackIn.Value;
 			// The instance is returned so further calls can chain on the same object.
-			result.Value = p0;
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Only the instance is validated before the unchecked casts below.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -36,12 +36,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The score input must hold a boxed Int64. An Int32 value throws on unboxing instead
 			// of converting.
-			p0.ReportScore((Int64)scoreIn.Value, (String)boardIn.Value, (Action<bool>)callbackIn.Value);
+			local.ReportScore((Int64)scoreIn.Value, (String)boardIn.Value, (Action<bool>)callbackIn.Value);
 			scoreOut.Value = scoreIn.Value;
 			boardOut.Value = boardIn.Value;
 			callbackOut.Value = callbackIn.Value;
 			// The callback, not Exit, reports whether the score was accepted.
-			result.Value = p0;
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

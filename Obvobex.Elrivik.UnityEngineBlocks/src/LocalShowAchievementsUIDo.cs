@@ -20,8 +20,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or wrong-typed input fires Error and the UI call is skipped.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// This call returns nothing to output, so result carries the instance forward for
 			// chaining.
-			p0.ShowAchievementsUI();
-			result.Value = p0;
+			local.ShowAchievementsUI();
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

@@ -20,8 +20,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or wrong-typed input fires Error and no UI is requested.
-			Local p0 = LocalIn.Value as Local;
-			if (p0 == null)
+			Local local = LocalIn.Value as Local;
+			if (local == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// There is no return value here. The block only passes the instance through
 			// afterwards.
-			p0.ShowLeaderboardUI();
-			result.Value = p0;
+			local.ShowLeaderboardUI();
+			result.Value = local;
 			ActivateTrigger();
 		}
 	}

@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            LocalUser comp = LocalUserIn.Value as LocalUser;
+            LocalUser localUser = LocalUserIn.Value as LocalUser;
             // The switch maps null to case 0 and anything else to case 1, so exactly one of the
             // two triggers fires.
-            switch(comp == null ? 0 : 1)
+            switch(localUser == null ? 0 : 1)
             {
                 case 1:
                     // An empty friends list still takes the Exit path; only a missing LocalUser is
                     // an error.
-                    friendsOut.Value = comp.friends;
+                    friendsOut.Value = localUser.friends;
                     ActivateTrigger();
                     break;
                 case 0:
@@ -70,11 +70,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Input that is not a LocalUser, including any other IUserProfile, is treated the same
             // as null.
-            LocalUser comp = LocalUserIn.Value as LocalUser;
-            switch(comp == null ? 0 : 1)
+            LocalUser localUser = LocalUserIn.Value as LocalUser;
+            switch(localUser == null ? 0 : 1)
             {
                 case 1:
-                    authenticatedOut.Value = comp.authenticated;
+                    authenticatedOut.Value = localUser.authenticated;
                     ActivateTrigger();
                     break;
                 case 0:
@@ -106,11 +106,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            LocalUser comp = LocalUserIn.Value as LocalUser;
-            switch(comp == null ? 0 : 1)
+            LocalUser localUser = LocalUserIn.Value as LocalUser;
+            switch(localUser == null ? 0 : 1)
             {
                 case 1:
-                    underageOut.Value = comp.underage;
+                    underageOut.Value = localUser.underage;
                     ActivateTrigger();
                     break;
                 case 0:
@@ -147,12 +147,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            LocalUser comp = LocalUserIn.Value as LocalUser;
-            switch(comp == null ? 0 : 1)
+            LocalUser localUser = LocalUserIn.Value as LocalUser;
+            switch(localUser == null ? 0 : 1)
             {
                 case 1:
                     // userName may be empty before sign-in; only a null LocalUser goes to Error.
-                    usernameOut.Value = comp.userName;
+                    usernameOut.Value = localUser.userName;
                     ActivateTrigger();
                     break;
                 case 0:
@@ -181,12 +181,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            LocalUser comp = LocalUserIn.Value as LocalUser;
-            switch(comp == null ? 0 : 1)
+            LocalUser localUser = LocalUserIn.Value as LocalUser;
+            switch(localUser == null ? 0 : 1)
             {
                 case 1:
                     // id is passed through as a string with no check for an empty value.
-                    idOut.Value = comp.id;
+                    idOut.Value = localUser.id;
                     ActivateTrigger();
                     break;
                 case 0:
@@ -219,11 +219,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            LocalUser comp = LocalUserIn.Value as LocalUser;
-            switch(comp == null ? 0 : 1)
+            LocalUser localUser = LocalUserIn.Value as LocalUser;
+            switch(localUser == null ? 0 : 1)
             {
                 case 1:
-                    isfriendOut.Value = comp.isFriend;
+                    isfriendOut.Value = localUser.isFriend;
                     ActivateTrigger();
                     break;
                 case 0:
@@ -252,12 +252,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            LocalUser comp = LocalUserIn.Value as LocalUser;
-            switch(comp == null ? 0 : 1)
+            LocalUser localUser = LocalUserIn.Value as LocalUser;
+            switch(localUser == null ? 0 : 1)
             {
                 case 1:
                     // state is a UserState enum, so it is stored boxed in the untyped output.
-                    stateOut.Value = comp.state;
+                    stateOut.Value = localUser.state;
                     ActivateTrigger();
                     break;
                 case 0:

@@ -22,8 +22,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A switch on the null test picks the branch, and exactly one of the Exit or Error
 			// triggers fires.
-			Local p0 = LocalIn.Value as Local;
-			switch (p0 != null)
+			Local local = LocalIn.Value as Local;
+			switch (local != null)
 			{
 				case false:
 					errorMessage.Value = "Local is NULL";
@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				case true:
 					// This value is read at the moment the block runs and is not refreshed when
 					// the user later changes.
-					localuserOut.Value = p0.localUser;
+					localuserOut.Value = local.localUser;
 					ActivateTrigger();
 					break;
 			}

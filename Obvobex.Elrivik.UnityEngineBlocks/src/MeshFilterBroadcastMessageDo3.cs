@@ -41,11 +41,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The 'as' cast yields null for a missing instance or for any non-MeshFilter value,
 			// and both take the Error path.
-			var sender = MeshFilterIn.Value as MeshFilter;
-			if(sender != null)
+			var meshFilter = MeshFilterIn.Value as MeshFilter;
+			if(meshFilter != null)
 			{
 				//Write your code here
-				sender.BroadcastMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+				meshFilter.BroadcastMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
 				
 				// The inputs are copied after the call, so the outputs only update when
 				// BroadcastMessage returns without throwing.
@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				optionsOut.Value = optionsIn.Value;
 
 				//Write your code here
-				result.Value=sender;
+				result.Value=meshFilter;
 				
 				//Active Output Trigger (index)
 				ActivateTrigger();

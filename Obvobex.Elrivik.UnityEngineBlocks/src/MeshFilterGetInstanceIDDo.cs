@@ -31,11 +31,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or mistyped input fails this cast and leaves result unchanged.
-			var sender = MeshFilterIn.Value as MeshFilter;
-			if(sender != null)
+			var meshFilter = MeshFilterIn.Value as MeshFilter;
+			if(meshFilter != null)
 			{
 				//Write your code here
-				result.Value=sender.GetInstanceID();
+				result.Value=meshFilter.GetInstanceID();
 				
 				//Active Output Trigger (index)
 				ActivateTrigger();

@@ -24,19 +24,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A value that is not a MeshFilter becomes null through "as", so a wrong type takes
 			// the same Error path as an empty input.
-			MeshFilter MeshFilter0 = MeshFilterIn.Value as MeshFilter;
-			var five = MeshFilter0 != null;
-		if (!five) 
+			MeshFilter meshFilter = MeshFilterIn.Value as MeshFilter;
+			var isNotNull = meshFilter != null;
+		if (!isNotNull) 
 		{
 			errorMessage.Value = "MeshFilter is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (five) 
+		else if (isNotNull) 
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			collider2dOut.Value = (UnityEngine.Collider2D) MeshFilter0.collider2D;
+			collider2dOut.Value = (UnityEngine.Collider2D) meshFilter.collider2D;
 			ActivateTrigger();
 			return;
 		}

@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A value that is not a MeshFilter becomes null through "as", so a wrong type takes
 			// the same Error path as an empty input.
-			MeshFilter MeshFilter0 = MeshFilterIn.Value as MeshFilter;
-			var five = MeshFilter0 != null;
-		if (!five) 
+			MeshFilter meshFilter = MeshFilterIn.Value as MeshFilter;
+			var isNotNull = meshFilter != null;
+		if (!isNotNull) 
 		{
 			errorMessage.Value = "MeshFilter is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (five) 
+		else if (isNotNull) 
 		{
 			// A non-string tag input makes this cast throw InvalidCastException instead of
 			// reaching the Error trigger.
-			MeshFilter0.tag = (string) tagIn.Value;
+			meshFilter.tag = (string) tagIn.Value;
 			// The same component is passed on so later nodes can keep working on it after the
 			// change.
-			MeshFilterOut.Value = MeshFilter0;
+			MeshFilterOut.Value = meshFilter;
 			ActivateTrigger();
 			return;
 		}

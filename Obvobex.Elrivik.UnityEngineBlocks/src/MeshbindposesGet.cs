@@ -29,20 +29,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, bindposesOut keeps its previous value.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
-				bindposesOut.Value = Case0.bindposes;
+				bindposesOut.Value = mesh.bindposes;
 				ActivateTrigger();
 			}
 		}

@@ -31,22 +31,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// Returns before any write, so neither the mesh nor MeshOut changes on error.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// A Matrix4x4[] or null is accepted. Any other type throws InvalidCastException.
-				Case0.bindposes = (UnityEngine.Matrix4x4[])bindposesIn.Value;
-				MeshOut.Value = Case0;
+				mesh.bindposes = (UnityEngine.Matrix4x4[])bindposesIn.Value;
+				MeshOut.Value = mesh;
 				ActivateTrigger();
 			}
 		}

@@ -31,20 +31,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, blendshapecountOut keeps its previous value rather than being set to zero.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
-				blendshapecountOut.Value = Case0.blendShapeCount;
+				blendshapecountOut.Value = mesh.blendShapeCount;
 				ActivateTrigger();
 			}
 		}

@@ -29,22 +29,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, boundsOut keeps its previous value.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// Bounds is a struct, so the output holds a boxed copy, and edits to it do not
 				// reach the mesh.
-				boundsOut.Value = Case0.bounds;
+				boundsOut.Value = mesh.bounds;
 				ActivateTrigger();
 			}
 		}

@@ -31,23 +31,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// Returns before any write, so neither the mesh nor MeshOut changes on error.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// Bounds is a struct, so unboxing a null input throws NullReferenceException and
 				// any other type throws InvalidCastException.
-				Case0.bounds = (UnityEngine.Bounds)boundsIn.Value;
-				MeshOut.Value = Case0;
+				mesh.bounds = (UnityEngine.Bounds)boundsIn.Value;
+				MeshOut.Value = mesh;
 				ActivateTrigger();
 			}
 		}

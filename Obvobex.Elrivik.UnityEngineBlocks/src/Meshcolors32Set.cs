@@ -31,23 +31,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// Returns before any write, so neither the mesh nor MeshOut changes on error.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// A Color32[] or null is accepted. A Color[] is a different array type and throws
 				// InvalidCastException here.
-				Case0.colors32 = (UnityEngine.Color32[])colors32In.Value;
-				MeshOut.Value = Case0;
+				mesh.colors32 = (UnityEngine.Color32[])colors32In.Value;
+				MeshOut.Value = mesh;
 				ActivateTrigger();
 			}
 		}

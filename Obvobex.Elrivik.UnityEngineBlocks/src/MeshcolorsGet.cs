@@ -32,21 +32,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A non-Mesh value casts to null here, so a wrongly typed input reports "Mesh is NULL"
 			// as well.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, colorsOut is left unchanged, so downstream logic should follow the Error
 			// trigger.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
-				colorsOut.Value = Case0.colors;
+				colorsOut.Value = mesh.colors;
 				ActivateTrigger();
 			}
 		}

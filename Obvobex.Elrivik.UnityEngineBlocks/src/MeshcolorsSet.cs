@@ -33,23 +33,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// Returns before any write, so neither the mesh nor MeshOut changes on error.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// A Color[] or null is accepted. A Color32[] is a different array type and throws
 				// InvalidCastException here.
-				Case0.colors = (UnityEngine.Color[])colorsIn.Value;
-				MeshOut.Value = Case0;
+				mesh.colors = (UnityEngine.Color[])colorsIn.Value;
+				MeshOut.Value = mesh;
 				ActivateTrigger();
 			}
 		}

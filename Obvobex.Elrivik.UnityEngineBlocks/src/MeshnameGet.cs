@@ -33,21 +33,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, nameOut keeps its previous value.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// The output is declared in the editor as a string.
-				nameOut.Value = Case0.name;
+				nameOut.Value = mesh.name;
 				ActivateTrigger();
 			}
 		}

@@ -32,23 +32,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// Returns before any write, so neither the mesh nor MeshOut changes on error.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// Only an int[] or null casts. A long[] or a boxed list throws
 				// InvalidCastException.
-				Case0.triangles = (Int32[])trianglesIn.Value;
-				MeshOut.Value = Case0;
+				mesh.triangles = (Int32[])trianglesIn.Value;
+				MeshOut.Value = mesh;
 				ActivateTrigger();
 			}
 		}

@@ -30,21 +30,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A non-Mesh value casts to null here, so a wrongly typed input reports "Mesh is NULL"
 			// as well.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, uv1Out is left unchanged, so readers must branch on the Error trigger
 			// rather than test the output.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
-				uv1Out.Value = Case0.uv1;
+				uv1Out.Value = mesh.uv1;
 				ActivateTrigger();
 			}
 		}

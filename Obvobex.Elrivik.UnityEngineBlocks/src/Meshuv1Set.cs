@@ -31,23 +31,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		{
 			// Unity overloads != for its objects, so a destroyed mesh also fails this check.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// Returns before any write, so neither the mesh nor MeshOut changes on error.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// The input must hold a Vector2[] or null. Any other type throws
 				// InvalidCastException.
-				Case0.uv1 = (UnityEngine.Vector2[])uv1In.Value;
-				MeshOut.Value = Case0;
+				mesh.uv1 = (UnityEngine.Vector2[])uv1In.Value;
+				MeshOut.Value = mesh;
 				ActivateTrigger();
 			}
 		}

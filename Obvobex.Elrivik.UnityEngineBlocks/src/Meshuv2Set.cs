@@ -33,23 +33,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The 'as' cast yields null for a missing value and for a value that is not a Mesh, so
 			// both take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, MeshOut is not written and keeps whatever it held before.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue)
+			if (isNotNull)
 			{
 				// A null uv2 input casts to a null array. A value of any other array type throws
 				// InvalidCastException.
-				Case0.uv2 = (UnityEngine.Vector2[])uv2In.Value;
-				MeshOut.Value = Case0;
+				mesh.uv2 = (UnityEngine.Vector2[])uv2In.Value;
+				MeshOut.Value = mesh;
 				ActivateTrigger();
 			}
 		}

@@ -31,9 +31,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
-            var realIs = movietextureincasted != null;
+            var isNotNull = movietextureincasted != null;
 
-            if (!realIs)
+            if (!isNotNull)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

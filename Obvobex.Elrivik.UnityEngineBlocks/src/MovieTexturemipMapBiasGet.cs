@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // An 'as' cast yields null both when the input is empty and when it holds some other
             // type, so both cases take the Error path.
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
-            var realIs = movietextureincasted != null;
+            var isNotNull = movietextureincasted != null;
 
-            if (!realIs)
+            if (!isNotNull)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

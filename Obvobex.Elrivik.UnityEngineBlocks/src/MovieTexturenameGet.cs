@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A wrong-typed input becomes null and follows the Error path.
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
-            var realIs = movietextureincasted != null;
+            var isNotNull = movietextureincasted != null;
 
-            if (!realIs)
+            if (!isNotNull)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

@@ -30,9 +30,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // An empty input and an input of the wrong type both fail here.
             var movietextureincasted = MovieTextureIn.Value as UnityEngine.MovieTexture;
-            var realIs = movietextureincasted != null;
+            var isNotNull = movietextureincasted != null;
 
-            if (!realIs)
+            if (!isNotNull)
             {
                 errorMessage.Value = "MovieTexture is NULL";
                 ActivateTrigger("Error");

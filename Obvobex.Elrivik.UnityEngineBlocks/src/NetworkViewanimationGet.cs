@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                Animation animation3 = networkview1.animation;
+                Animation animation = networkView.animation;
                 // When there is no Animation on the object, the output is null and the block still
                 // leaves through Exit.
-                animationOut.Value = animation3;
+                animationOut.Value = animation;
                 ActivateTrigger();
                 return;
             }

@@ -26,20 +26,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                Camera camera3 = networkview1.camera;
+                Camera camera = networkView.camera;
                 // When there is no Camera on the object, a null output still leaves through Exit.
                 // Only a null NetworkView goes to Error.
-                cameraOut.Value = camera3;
+                cameraOut.Value = camera;
                 ActivateTrigger();
                 return;
             }

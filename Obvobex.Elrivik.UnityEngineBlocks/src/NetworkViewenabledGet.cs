@@ -28,20 +28,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
                 // This reads only the component's own flag. Whether the GameObject is active is
                 // not checked.
-                bool bool3 = networkview1.enabled;
-                enabledOut.Value = bool3;
+                bool enabled = networkView.enabled;
+                enabledOut.Value = enabled;
                 ActivateTrigger();
                 return;
             }

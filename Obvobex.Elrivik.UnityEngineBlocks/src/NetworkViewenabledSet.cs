@@ -28,21 +28,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
                 // The unboxing cast throws if enabledIn is null or is not a bool, so the input
                 // must always be connected.
-                networkview1.enabled = (bool)enabledIn.Value;
+                networkView.enabled = (bool)enabledIn.Value;
                 // The same instance is passed on, so later blocks see the new enabled state.
-                NetworkViewOut.Value = networkview1;
+                NetworkViewOut.Value = networkView;
                 ActivateTrigger();
                 return;
             }

@@ -24,19 +24,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                int int3 = networkview1.group;
+                int group = networkView.group;
                 // The int is boxed, so any block that consumes it has to unbox it as int.
-                groupOut.Value = int3;
+                groupOut.Value = group;
                 ActivateTrigger();
                 return;
             }

@@ -25,20 +25,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
                 // The unboxing needs an exact boxed int. A boxed long or short, or null, throws
                 // InvalidCastException.
-                networkview1.group = (int)groupIn.Value;
-                NetworkViewOut.Value = networkview1;
+                networkView.group = (int)groupIn.Value;
+                NetworkViewOut.Value = networkView;
                 ActivateTrigger();
                 return;
             }

@@ -24,19 +24,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                bool bool3 = networkview1.isMine;
+                bool isMine = networkView.isMine;
                 // The value is boxed as a bool, and it is written only when the view is not null.
-                ismineOut.Value = bool3;
+                ismineOut.Value = isMine;
                 ActivateTrigger();
                 return;
             }

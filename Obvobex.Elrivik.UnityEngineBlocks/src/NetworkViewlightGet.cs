@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                Light light3 = networkview1.light;
+                Light light = networkView.light;
                 // When there is no Light on the object, the output is null but the block still
                 // leaves through Exit.
-                lightOut.Value = light3;
+                lightOut.Value = light;
                 ActivateTrigger();
                 return;
             }

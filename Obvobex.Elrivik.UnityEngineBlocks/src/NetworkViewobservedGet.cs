@@ -25,20 +25,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Any input that is not a NetworkView becomes null here and takes the Error path.
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                Component component3 = networkview1.observed;
+                Component observed = networkView.observed;
                 // A NetworkView with nothing observed passes null on and still leaves through
                 // Exit.
-                observedOut.Value = component3;
+                observedOut.Value = observed;
                 ActivateTrigger();
                 return;
             }

@@ -26,20 +26,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
                 // The explicit cast throws InvalidCastException if the input is not a Component. A
                 // null input casts without error and clears the observed reference.
-                networkview1.observed = (Component)observedIn.Value;
-                NetworkViewOut.Value = networkview1;
+                networkView.observed = (Component)observedIn.Value;
+                NetworkViewOut.Value = networkView;
                 ActivateTrigger();
                 return;
             }

@@ -24,20 +24,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                NetworkPlayer networkplayer3 = networkview1.owner;
+                NetworkPlayer owner = networkView.owner;
                 // NetworkPlayer is a struct, so the output holds a boxed copy taken at the moment
                 // this block fires.
-                ownerOut.Value = networkplayer3;
+                ownerOut.Value = owner;
                 ActivateTrigger();
                 return;
             }

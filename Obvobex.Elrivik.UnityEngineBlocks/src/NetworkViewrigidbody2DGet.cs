@@ -26,20 +26,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                Rigidbody2D rigidbody2d3 = networkview1.rigidbody2D;
+                Rigidbody2D rigidbody2D = networkView.rigidbody2D;
                 // A missing Rigidbody2D gives null here, which is still sent through Exit and not
                 // through Error.
-                rigidbody2dOut.Value = rigidbody2d3;
+                rigidbody2dOut.Value = rigidbody2D;
                 ActivateTrigger();
                 return;
             }

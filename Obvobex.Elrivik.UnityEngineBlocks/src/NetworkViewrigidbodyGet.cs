@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                Rigidbody rigidbody3 = networkview1.rigidbody;
+                Rigidbody rigidbody = networkView.rigidbody;
                 // When the GameObject has no Rigidbody, null is passed on and the block still
                 // fires Exit.
-                rigidbodyOut.Value = rigidbody3;
+                rigidbodyOut.Value = rigidbody;
                 ActivateTrigger();
                 return;
             }

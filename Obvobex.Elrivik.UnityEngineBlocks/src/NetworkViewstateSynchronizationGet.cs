@@ -25,20 +25,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                NetworkStateSynchronization networkstatesynchronization3 = networkview1.stateSynchronization;
+                NetworkStateSynchronization stateSynchronization = networkView.stateSynchronization;
                 // The enum is boxed into the variable, so readers must unbox it as
                 // NetworkStateSynchronization and not as int.
-                statesynchronizationOut.Value = networkstatesynchronization3;
+                statesynchronizationOut.Value = stateSynchronization;
                 ActivateTrigger();
                 return;
             }

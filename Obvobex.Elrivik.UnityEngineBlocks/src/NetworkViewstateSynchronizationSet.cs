@@ -25,20 +25,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
                 // The unboxing cast needs a boxed NetworkStateSynchronization. A boxed int, or
                 // null, throws, and in that case neither trigger fires.
-                networkview1.stateSynchronization = (NetworkStateSynchronization)stateSynchronizationIn.Value;
-                NetworkViewOut.Value = networkview1;
+                networkView.stateSynchronization = (NetworkStateSynchronization)stateSynchronizationIn.Value;
+                NetworkViewOut.Value = networkView;
                 ActivateTrigger();
                 return;
             }

@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
                 // A component always belongs to a GameObject, so a non-null view gives a non-null
                 // transform here.
-                Transform transform3 = networkview1.transform;
-                transformOut.Value = transform3;
+                Transform transform = networkView.transform;
+                transformOut.Value = transform;
                 ActivateTrigger();
                 return;
             }

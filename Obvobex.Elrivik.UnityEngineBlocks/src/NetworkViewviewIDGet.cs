@@ -24,20 +24,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            NetworkView networkview1 = NetworkViewIn.Value as NetworkView;
-            bool bool2 = networkview1 != null;
-            if(!bool2)
+            NetworkView networkView = NetworkViewIn.Value as NetworkView;
+            bool isNotNull = networkView != null;
+            if(!isNotNull)
             {
                 errorMessage.Value = ("NetworkView is NULL");
                 ActivateTrigger("Error");
                 return;
             }
-            else if(bool2)
+            else if(isNotNull)
             {
-                NetworkViewID networkviewid3 = networkview1.viewID;
+                NetworkViewID viewID = networkView.viewID;
                 // NetworkViewID is a struct, so the output holds a boxed copy. Later changes to
                 // the view do not show up in it.
-                viewidOut.Value = networkviewid3;
+                viewidOut.Value = viewID;
                 ActivateTrigger();
                 return;
             }

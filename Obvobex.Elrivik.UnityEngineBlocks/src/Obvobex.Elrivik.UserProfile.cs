@@ -31,12 +31,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Only the UserProfile class from SocialPlatforms.Impl passes this cast. Other profile
 			// implementations of the social API come out as null and are reported as errors.
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
 			// ReferenceEquals compares references directly, without any overloaded equality
 			// operator.
-			if(!ReferenceEquals(that, null))
+			if(!ReferenceEquals(userProfile, null))
 			{
-				this.usernameOut.Value = that.userName;
+				this.usernameOut.Value = userProfile.userName;
 				ActivateTrigger();
 			}
 			else
@@ -65,12 +65,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
-			if(!ReferenceEquals(that, null))
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			if(!ReferenceEquals(userProfile, null))
 			{
 				// The id is passed through unchanged; an empty or null string is not treated as an
 				// error.
-				this.idOut.Value = that.id;
+				this.idOut.Value = userProfile.id;
 				ActivateTrigger();
 			}
 			else
@@ -97,10 +97,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
-			if(!ReferenceEquals(that, null))
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			if(!ReferenceEquals(userProfile, null))
 			{
-				this.isfriendOut.Value = that.isFriend;
+				this.isfriendOut.Value = userProfile.isFriend;
 				ActivateTrigger();
 			}
 			else
@@ -127,11 +127,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
-			if(!ReferenceEquals(that, null))
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			if(!ReferenceEquals(userProfile, null))
 			{
 				// The state is an enum and is stored boxed in the output.
-				this.stateOut.Value = that.state;
+				this.stateOut.Value = userProfile.state;
 				ActivateTrigger();
 			}
 			else
@@ -158,12 +158,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
-			if(!ReferenceEquals(that, null))
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			if(!ReferenceEquals(userProfile, null))
 			{
 				// The image reference is shared with the profile, not copied. Changes to the
 				// texture are visible through both.
-				this.imageOut.Value = that.image;
+				this.imageOut.Value = userProfile.image;
 				ActivateTrigger();
 			}
 			else
@@ -207,10 +207,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
 			// Returning early means nothing is set and no output is touched when the profile is
 			// missing.
-			if(ReferenceEquals(that, null))
+			if(ReferenceEquals(userProfile, null))
 			{
 				errorMessage.Value = "UserProfile Instance is NULL"; 
             	ActivateTrigger("Error");
@@ -219,13 +219,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// A null name passes this cast. A non-string value throws, after the profile check has
 			// already passed.
-			that.SetUserName((System.String)this.nameIn.Value);
+			userProfile.SetUserName((System.String)this.nameIn.Value);
 			// This echoes the raw input object rather than reading back from the profile. nameOut
 			// equals what was passed in, even if it was null.
 			this.nameOut.Value = this.nameIn.Value;
 			// The same reference is placed on result, so nodes reading it see the change just
 			// made.
-			this.result.Value = that;
+			this.result.Value = userProfile;
 			ActivateTrigger();		
 		}
 	}
@@ -256,8 +256,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
-			if(ReferenceEquals(that, null))
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			if(ReferenceEquals(userProfile, null))
 			{
 				errorMessage.Value = "UserProfile Instance is NULL"; 
             	ActivateTrigger("Error");
@@ -266,10 +266,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// A null id casts through. Any non-string value throws here without firing either
 			// trigger.
-			that.SetUserID((System.String)this.idIn.Value);
+			userProfile.SetUserID((System.String)this.idIn.Value);
 			// idOut repeats the input as given rather than the value read back from the profile.
 			this.idOut.Value = this.idIn.Value;
-			this.result.Value = that;
+			this.result.Value = userProfile;
 			ActivateTrigger();		
 		}
 	}
@@ -300,8 +300,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.SocialPlatforms.Impl.UserProfile that = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
-			if(ReferenceEquals(that, null))
+			UnityEngine.SocialPlatforms.Impl.UserProfile userProfile = this.UserProfileIn.Value as UnityEngine.SocialPlatforms.Impl.UserProfile;
+			if(ReferenceEquals(userProfile, null))
 			{
 				errorMessage.Value = "UserProfile Instance is NULL"; 
             	ActivateTrigger("Error");
@@ -310,10 +310,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The cast accepts null or a Texture2D. Other texture types, such as RenderTexture,
 			// throw.
-			that.SetImage((UnityEngine.Texture2D)this.imageIn.Value);
+			userProfile.SetImage((UnityEngine.Texture2D)this.imageIn.Value);
 			// The output shares the same texture reference that the profile now holds.
 			this.imageOut.Value = this.imageIn.Value;
-			this.result.Value = that;
+			this.result.Value = userProfile;
 			ActivateTrigger();		
 		}
 	}

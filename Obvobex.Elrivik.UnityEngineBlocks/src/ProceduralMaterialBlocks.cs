@@ -32,10 +32,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			ProceduralMaterial cachedComponent = ProceduralMaterialIn.Value as ProceduralMaterial;
+			ProceduralMaterial proceduralMaterial = ProceduralMaterialIn.Value as ProceduralMaterial;
 			// The "as" cast also yields null when the input holds some other type, so a wrong type
 			// reports the same NULL message.
-			if (cachedComponent == null) {
+			if (proceduralMaterial == null) {
 				errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -43,14 +43,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// matIn is cast directly; a value that is not a Material throws here instead of taking
 			// the Error trigger.
-			cachedComponent.CopyPropertiesFromMaterial ((Material)matIn.Value);
+			proceduralMaterial.CopyPropertiesFromMaterial ((Material)matIn.Value);
 			
 			// The input is passed through unchanged so downstream nodes can chain on the same
 			// material.
 			matOut.Value = matIn.Value;
 			
 			// result carries the instance that was modified, not the copied material.
-			result.Value = cachedComponent;
+			result.Value = proceduralMaterial;
 			
 			// No name given, so the first registered trigger, "Exit", fires.
 			ActivateTrigger ();
@@ -80,20 +80,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			ProceduralMaterial cachedComponent = ProceduralMaterialIn.Value as ProceduralMaterial;
-			if (cachedComponent == null) {
+			ProceduralMaterial proceduralMaterial = ProceduralMaterialIn.Value as ProceduralMaterial;
+			if (proceduralMaterial == null) {
 				errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			
 			// A value that is not a string makes the cast throw; only the instance is checked.
-			cachedComponent.EnableKeyword ((String)keywordIn.Value);
+			proceduralMaterial.EnableKeyword ((String)keywordIn.Value);
 			
 			// Pass-through of the keyword lets several keyword nodes be chained from one source.
 			keywordOut.Value = keywordIn.Value;
 			
-			result.Value = cachedComponent;
+			result.Value = proceduralMaterial;
 			
 			ActivateTrigger ();
 		}
@@ -122,19 +122,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			ProceduralMaterial cachedComponent = ProceduralMaterialIn.Value as ProceduralMaterial;
-			if (cachedComponent == null) {
+			ProceduralMaterial proceduralMaterial = ProceduralMaterialIn.Value as ProceduralMaterial;
+			if (proceduralMaterial == null) {
 				errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
 			}
 			
 			// Same unchecked string cast as EnableKeyword; only the instance is validated.
-			cachedComponent.DisableKeyword ((String)keywordIn.Value);
+			proceduralMaterial.DisableKeyword ((String)keywordIn.Value);
 			
 			keywordOut.Value = keywordIn.Value;
 			
-			result.Value = cachedComponent;
+			result.Value = proceduralMaterial;
 			
 			ActivateTrigger ();
 		}
@@ -163,8 +163,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			ProceduralMaterial cachedComponent = ProceduralMaterialIn.Value as ProceduralMaterial;
-			if (cachedComponent == null) {
+			ProceduralMaterial proceduralMaterial = ProceduralMaterialIn.Value as ProceduralMaterial;
+			if (proceduralMaterial == null) {
 				errorMessage.Value = "ProceduralMaterial Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -173,7 +173,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The ID is written only after the null check, so on Error the result output keeps
 			// whatever it held before.
-			result.Value = (Int32)cachedComponent.GetInstanceID ();
+			result.Value = (Int32)proceduralMaterial.GetInstanceID ();
 			
 			
 			ActivateTrigger ();

@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// Wrong-typed and null inputs both become null through the "as" cast.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// On failure "Exit" is not fired and the anisoLevel output keeps its previous value.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				anisolevelOut.Value = ProceduralTexture.anisoLevel;
 				ActivateTrigger();

@@ -32,14 +32,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// A null or non-ProceduralTexture input leads to the error branch.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
-			if (!isBadObject)
+			bool isNotNull = ProceduralTexture != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				// The unboxing cast needs a boxed int; any other numeric box throws
 				// InvalidCastException.

@@ -29,16 +29,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// The "as" cast gives null for both a missing input and a non-ProceduralTexture input.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// The early return means only the error message changes; filterMode output stays
 			// stale.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				filtermodeOut.Value = ProceduralTexture.filterMode;
 				ActivateTrigger();

@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// Any input that is not a ProceduralTexture is treated the same as null.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
-			if (!isBadObject)
+			bool isNotNull = ProceduralTexture != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				// The cast to FilterMode unboxes; the boxed value must be that enum type, or an
 				// int, or it throws.

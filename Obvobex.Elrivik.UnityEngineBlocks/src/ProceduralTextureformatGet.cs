@@ -29,15 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// A wrong input type casts to null and is reported with the same NULL message.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// On error only the message is written; the format output is left as it was.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				formatOut.Value = ProceduralTexture.format;
 				ActivateTrigger();

@@ -31,16 +31,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// both then take the error path.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
 			// Despite its name, this flag is true when the object is usable.
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// An early return here means "Exit" never fires on error, and the output keeps its
 			// previous value.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				hasalphaOut.Value = ProceduralTexture.hasAlpha;
 				ActivateTrigger();

@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// A wrong input type casts to null and is reported as NULL.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// On error "Exit" is skipped, and the height output keeps its last value.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				heightOut.Value = ProceduralTexture.height;
 				ActivateTrigger();

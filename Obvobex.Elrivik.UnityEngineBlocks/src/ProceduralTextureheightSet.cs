@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// Null or wrong-typed input ends up on the error path below.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
-			if (!isBadObject)
+			bool isNotNull = ProceduralTexture != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				// Unboxing requires the stored value to be an int; a boxed long or float throws
 				// here.

@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// Any input that is not a ProceduralTexture casts to null and counts as missing.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// Returning early keeps "Exit" silent and leaves the float output at its last value.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				mipmapbiasOut.Value = ProceduralTexture.mipMapBias;
 				ActivateTrigger();

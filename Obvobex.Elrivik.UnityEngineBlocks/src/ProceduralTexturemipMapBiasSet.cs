@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// Null and wrong-typed inputs both fall to the error branch below.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
-			if (!isBadObject)
+			bool isNotNull = ProceduralTexture != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				// Unboxing needs a boxed float; a boxed double or int throws instead of
 				// converting.

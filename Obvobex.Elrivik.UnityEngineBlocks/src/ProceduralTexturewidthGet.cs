@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// The "as" cast makes a wrong-typed input indistinguishable from a null one.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// Returning here keeps "Exit" from firing and leaves the width output unchanged.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				widthOut.Value = ProceduralTexture.width;
 				ActivateTrigger();

@@ -32,14 +32,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// Null and wrong-typed inputs both become null here and go to "Error".
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
-			if (!isBadObject)
+			bool isNotNull = ProceduralTexture != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				// The input is unboxed as int, so a boxed value of any other type throws instead
 				// of converting.

@@ -29,15 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// The "as" cast maps a wrong input type to null, giving the same NULL report.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// On error the early return skips "Exit" and leaves wrapMode output unchanged.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				wrapmodeOut.Value = ProceduralTexture.wrapMode;
 				ActivateTrigger();

@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {      
 			// Null and wrong-typed inputs are both handled as a missing texture.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
-			if (!isBadObject)
+			bool isNotNull = ProceduralTexture != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject)
+			if (isNotNull)
 			{
 				// Unboxing to TextureWrapMode succeeds for the enum or its underlying int; other
 				// boxed types throw.

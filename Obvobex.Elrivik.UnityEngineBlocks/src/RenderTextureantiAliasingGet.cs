@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Both an empty input and a non-RenderTexture value become null here and are reported
 			// with the same message.
 			_RenderTextureIn = RenderTextureIn.Value as RenderTexture;
-			bool flag2 = _RenderTextureIn != null;
-			if (!flag2)
+			bool isNotNull = _RenderTextureIn != null;
+			if (!isNotNull)
 			{
 				// The message must be set before the trigger fires so that listeners on Error see
 				// it.
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2)
+				if (isNotNull)
 				{
 					// The int is boxed into the output variable, so readers must unbox it as int
 					// and not as long or float.

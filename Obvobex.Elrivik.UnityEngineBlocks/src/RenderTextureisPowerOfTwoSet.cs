@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast gives null both when the input is empty and when it holds something
 			// that is not a RenderTexture, so both cases take the Error path.
 			_RenderTextureIn = RenderTextureIn.Value as RenderTexture;
-			bool flag2 = _RenderTextureIn != null;
-			if (!flag2)
+			bool isNotNull = _RenderTextureIn != null;
+			if (!isNotNull)
 			{
 				// The message is written before the Error trigger fires, so blocks wired to Error
 				// can already read it.
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2)
+				if (isNotNull)
 				{
 					// This is an unboxing cast. It throws if the input is empty or holds a boxed
 					// value of any type other than bool.

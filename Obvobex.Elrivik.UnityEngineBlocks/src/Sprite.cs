@@ -183,8 +183,8 @@ Output parameters:
 		{
 			// The "as" cast turns both a null input and an input of another type into null, and
 			// both go to the Error output.
-			var obj_cast_1 = SpriteIn.Value as UnityEngine.Sprite;
-			if (obj_cast_1 == null)
+			var sprite = SpriteIn.Value as UnityEngine.Sprite;
+			if (sprite == null)
 			{
 				errorMessage.Value = "Sprite Instance is NULL";
 				ActivateTrigger("Error");
@@ -192,7 +192,7 @@ Output parameters:
 			}
 			// The result is written only on the success path, so after an error it keeps whatever
 			// value it had before.
-			result.Value = obj_cast_1.GetInstanceID();
+			result.Value = sprite.GetInstanceID();
 			ActivateTrigger();
 		}
 	}

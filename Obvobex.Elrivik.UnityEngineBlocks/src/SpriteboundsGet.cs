@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// error path as a missing one.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				// The error text only says null, even when the input was another type.
 				errorMessage.Value = "Sprite is NULL";
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite)
+			if (isNotNull)
 			{
 				// resultSprite
 				boundsOut.Value = aSprite.bounds;

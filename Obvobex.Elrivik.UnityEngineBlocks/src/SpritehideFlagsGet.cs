@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast sends non-Sprite values to "Error" as if they were null.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				errorMessage.Value = "Sprite is NULL";
 
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite)
+			if (isNotNull)
 			{
 				// resultSprite
 				hideflagsOut.Value = aSprite.hideFlags;

@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast makes any non-Sprite input take the null error path.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				errorMessage.Value = "Sprite is NULL";
 
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite)
+			if (isNotNull)
 			{
 				// resultSprite
 				nameOut.Value = aSprite.name;

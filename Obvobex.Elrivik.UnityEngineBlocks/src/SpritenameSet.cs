@@ -35,8 +35,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// renaming anything.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				errorMessage.Value = "Sprite is NULL";
 
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite)
+			if (isNotNull)
 			{
 				// resultSprite
 				aSprite.name = (string)nameIn.Value;

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// exception.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				errorMessage.Value = "Sprite is NULL";
 
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite)
+			if (isNotNull)
 			{
 				// resultSprite
 				textureOut.Value = aSprite.texture;

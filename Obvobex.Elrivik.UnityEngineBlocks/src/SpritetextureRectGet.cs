@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast sends non-Sprite values to the error path together with null ones.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				errorMessage.Value = "Sprite is NULL";
 
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite)
+			if (isNotNull)
 			{
 				// resultSprite
 				texturerectOut.Value = aSprite.textureRect;

@@ -38,9 +38,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast yields null for a wrong type as well as a missing one, so both go to
 			// the Error path. Unity's overloaded != also treats a destroyed Texture as null.
 			var __Texture = TextureIn.Value as Texture; 
-			var __errorType = __Texture != null;
+			var isNotNull = __Texture != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				// The message is written before the trigger fires, so blocks on the Error path can
 				// read it.
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				nameOut.Value = __Texture.name;
 				ActivateTrigger();
@@ -82,15 +82,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __Texture = TextureIn.Value as Texture; 
-			var __errorType = __Texture != null;
+			var isNotNull = __Texture != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Texture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// A null name passes through the cast unchanged and is assigned as is.
 				__Texture.name = (string)nameIn.Value;
@@ -127,15 +127,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __Texture = TextureIn.Value as Texture; 
-			var __errorType = __Texture != null;
+			var isNotNull = __Texture != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Texture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				hideflagsOut.Value = __Texture.hideFlags;
 				ActivateTrigger();
@@ -169,15 +169,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __Texture = TextureIn.Value as Texture; 
-			var __errorType = __Texture != null;
+			var isNotNull = __Texture != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Texture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// Unboxing cast: a null hideFlags input throws here, after the null check has
 				// already passed, so neither trigger fires.
@@ -490,15 +490,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A wrong type, a missing collider and a destroyed collider all fail this test and
 			// take the Error path.
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// A null terrainData is a valid result here and leaves through Exit, not Error.
 				// Only the collider itself is checked.
@@ -535,15 +535,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// A reference cast: a null input assigns null terrain data without error. A
 				// non-TerrainData value throws InvalidCastException.
@@ -580,15 +580,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				enabledOut.Value = __TerrainCollider.enabled;
 				ActivateTrigger();
@@ -621,15 +621,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// Unboxing cast: a null or non-bool input throws here, after the null check has
 				// passed, and no trigger fires.
@@ -664,15 +664,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// A collider with no attached Rigidbody yields null and still leaves through Exit.
 				attachedrigidbodyOut.Value = __TerrainCollider.attachedRigidbody;
@@ -705,15 +705,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				istriggerOut.Value = __TerrainCollider.isTrigger;
 				ActivateTrigger();
@@ -746,15 +746,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// Same unboxing rule as the enabled setter: only a boxed bool is accepted.
 				__TerrainCollider.isTrigger = (bool)isTriggerIn.Value;
@@ -788,15 +788,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var __TerrainCollider = TerrainColliderIn.Value as TerrainCollider; 
-			var __errorType = __TerrainCollider != null;
+			var isNotNull = __TerrainCollider != null;
 
-			if(!__errorType)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "TerrainCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(__errorType)
+			else if(isNotNull)
 			{
 				// The material value is passed on as returned by the engine. Editing it downstream
 				// affects whatever object that reference points to.

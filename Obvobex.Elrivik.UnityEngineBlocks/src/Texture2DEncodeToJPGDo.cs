@@ -37,8 +37,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A missing or non-Texture2D input stops here, before the quality input is read, so an
             // empty quality does not matter on this path.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The cast to int throws if the quality input is empty or boxed as another numeric
             // type, and no catch turns that into the Error trigger.
-            result.Value = Texture2D1.EncodeToJPG((int)qualityIn.Value);
+            result.Value = texture2D.EncodeToJPG((int)qualityIn.Value);
             // The quality is echoed only after encoding succeeds.
             qualityOut.Value = qualityIn.Value;
 

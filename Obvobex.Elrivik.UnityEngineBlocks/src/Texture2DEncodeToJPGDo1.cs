@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Null and wrong-type inputs both take the Error path with the same message.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Any exception from the encoder escapes this block, because only the null check
             // routes to Error.
-            result.Value = Texture2D1.EncodeToJPG();
+            result.Value = texture2D.EncodeToJPG();
 
             ActivateTrigger();
         }

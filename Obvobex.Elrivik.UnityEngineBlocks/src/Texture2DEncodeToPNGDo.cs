@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The type check and the null check happen in one step. A wrong type is reported with
             // the same "is NULL" message.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The encoder is not guarded by a try block, so an exception from it propagates
             // instead of firing the Error trigger.
-            result.Value = Texture2D1.EncodeToPNG();
+            result.Value = texture2D.EncodeToPNG();
 
             ActivateTrigger();
         }

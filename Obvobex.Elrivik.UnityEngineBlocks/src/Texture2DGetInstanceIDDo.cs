@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A texture that is missing or of the wrong type fires Error and leaves the result
             // unset.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // The instance ID is boxed as an int in the result output.
-            result.Value = Texture2D1.GetInstanceID();
+            result.Value = texture2D.GetInstanceID();
 
             ActivateTrigger();
         }

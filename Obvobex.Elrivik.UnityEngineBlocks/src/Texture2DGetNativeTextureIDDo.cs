@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Null and wrong-type inputs both trigger Error before Unity is called.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The value is boxed as an int. The block does not check for a zero or otherwise
             // invalid ID.
-            result.Value = Texture2D1.GetNativeTextureID();
+            result.Value = texture2D.GetNativeTextureID();
 
             ActivateTrigger();
         }

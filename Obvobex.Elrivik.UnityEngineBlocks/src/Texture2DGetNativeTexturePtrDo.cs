@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Both a missing value and a non-Texture2D value become null here and fire Error.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The pointer is written to the output as a boxed IntPtr. Readers must unbox it as
             // IntPtr, not as an int or a long.
-            result.Value = Texture2D1.GetNativeTexturePtr();
+            result.Value = texture2D.GetNativeTexturePtr();
 
             ActivateTrigger();
         }

@@ -53,8 +53,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast turns both a missing value and a value of another type into null, so
             // either one takes the Error path.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -63,14 +63,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Each input is unboxed with a direct cast. An empty or mistyped input throws here
             // rather than taking the Error trigger, because no try block guards this call.
-            Texture2D1.ReadPixels((Rect)sourceIn.Value, (int)destXIn.Value, (int)destYIn.Value, (bool)recalculateMipMapsIn.Value);
+            texture2D.ReadPixels((Rect)sourceIn.Value, (int)destXIn.Value, (int)destYIn.Value, (bool)recalculateMipMapsIn.Value);
             // The echoes are written only after a successful read, so downstream blocks never see
             // values for a read that did not happen.
             sourceOut.Value = sourceIn.Value;
             destXOut.Value = destXIn.Value;
             destYOut.Value = destYIn.Value;
             recalculateMipMapsOut.Value = recalculateMipMapsIn.Value;
-            result.Value = Texture2D1;
+            result.Value = texture2D;
 
             // With no argument this fires the default output, which is assumed to be the "Exit"
             // trigger registered above.

@@ -47,8 +47,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A null input or an input that is not a Texture2D goes to the Error trigger and sets
             // no other outputs.
-            var Texture2D1 = Texture2DIn.Value as Texture2D;
-            if (Texture2D1 == null)
+            var texture2D = Texture2DIn.Value as Texture2D;
+            if (texture2D == null)
             {
                 errorMessage.Value = "Texture2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -57,13 +57,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The unboxing casts throw on an empty or mistyped input. No catch surrounds this
             // call, so such input does not reach the Error trigger.
-            Texture2D1.ReadPixels((Rect)sourceIn.Value, (int)destXIn.Value, (int)destYIn.Value);
+            texture2D.ReadPixels((Rect)sourceIn.Value, (int)destXIn.Value, (int)destYIn.Value);
             // Outputs are copied only after ReadPixels returns, which keeps them tied to a
             // completed read.
             sourceOut.Value = sourceIn.Value;
             destXOut.Value = destXIn.Value;
             destYOut.Value = destYIn.Value;
-            result.Value = Texture2D1;
+            result.Value = texture2D;
 
             ActivateTrigger();
         }

@@ -45,22 +45,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
         	// Check Object Instance
-			Texture3D returnParam1 = Texture3DIn.Value as Texture3D;
+			Texture3D texture3D = Texture3DIn.Value as Texture3D;
 			// Error is fired and the method returns, so Exit and the outputs are never touched for
 			// a missing texture.
-			if(returnParam1 == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
+			if(texture3D == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
 			     return; }
 			  
 			// Uploads pending pixel changes to the GPU; when updateMipmapsIn is true the mip
 			// levels are rebuilt from level zero first.
-			returnParam1.Apply(                 (bool)updateMipmapsIn.Value                                    );
+			texture3D.Apply(                 (bool)updateMipmapsIn.Value                                    );
 			          	
 			// Passes the input flag through unchanged so later nodes can read the same value.
 			updateMipmapsOut.Value = updateMipmapsIn.Value;
 			          	        		         
 			// Returns the same texture instance, not a copy, so chained nodes keep working on the
 			// uploaded texture.
-			result.Value = returnParam1;
+			result.Value = texture3D;
 			       	                    	    
             ActivateTrigger();
         }

@@ -35,17 +35,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
         	// Check Object Instance
-			Texture3D returnParam1 = Texture3DIn.Value as Texture3D;
+			Texture3D texture3D = Texture3DIn.Value as Texture3D;
 			// Returning right after Error keeps Exit from firing as well on a failed call.
-			if(returnParam1 == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
+			if(texture3D == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
 			     return; }
 			  
 			// Parameterless Apply uses the engine's default mipmap handling; the other Apply node
 			// exposes that flag as an input.
-			returnParam1.Apply();
+			texture3D.Apply();
 			          	        		         
 			// Hands back the same instance so the graph can keep chaining on it.
-			result.Value = returnParam1;
+			result.Value = texture3D;
 			       	                    	    
             ActivateTrigger();
         }

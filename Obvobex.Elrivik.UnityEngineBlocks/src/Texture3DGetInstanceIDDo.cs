@@ -40,13 +40,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
         	// Check Object Instance
-			Texture3D returnParam1 = Texture3DIn.Value as Texture3D;
+			Texture3D texture3D = Texture3DIn.Value as Texture3D;
 			// Returning here keeps Exit from firing after Error.
-			if(returnParam1 == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
+			if(texture3D == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
 			     return; }
 			  
 			// Reads the engine object's instance ID, which is distinct for each live object.
-			result.Value = returnParam1.GetInstanceID();
+			result.Value = texture3D.GetInstanceID();
 			       	                    	    
             ActivateTrigger();
         }

@@ -38,15 +38,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
         	// Check Object Instance
-			Texture3D returnParam1 = Texture3DIn.Value as Texture3D;
+			Texture3D texture3D = Texture3DIn.Value as Texture3D;
 			// The result output is left untouched on this path, so readers must follow the Error
 			// trigger rather than the value.
-			if(returnParam1 == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
+			if(texture3D == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
 			     return; }
 			  
 			// Read on every run because the native object behind the ID can change when the
 			// texture is rebuilt.
-			result.Value = returnParam1.GetNativeTextureID();
+			result.Value = texture3D.GetNativeTextureID();
 			       	                    	    
             ActivateTrigger();
         }

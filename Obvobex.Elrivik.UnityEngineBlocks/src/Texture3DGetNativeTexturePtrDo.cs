@@ -39,15 +39,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
         	// Check Object Instance
-			Texture3D returnParam1 = Texture3DIn.Value as Texture3D;
+			Texture3D texture3D = Texture3DIn.Value as Texture3D;
 			// On a missing texture only the message is set and the result output keeps its
 			// previous value.
-			if(returnParam1 == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
+			if(texture3D == null) { errorMessage.Value = "Texture3D Instance is NULL"; ActivateTrigger("Error"); 
 			     return; }
 			  
 			// The handle belongs to the engine and may change if the texture is recreated, so it
 			// is read fresh on every run and not cached.
-			result.Value = returnParam1.GetNativeTexturePtr();
+			result.Value = texture3D.GetNativeTexturePtr();
 			       	                    	    
             ActivateTrigger();
         }

@@ -31,13 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// A non-Texture3D input becomes null here and is reported as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull is true when the texture exists. Unity's Object comparison makes a destroyed
 			// texture count as null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Reached only with a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				
 				// Reads the value at trigger time. Later changes to the texture do not update this

@@ -33,12 +33,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// Any input that is not a Texture3D is turned into null and handled as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull means a texture is present. A destroyed Unity texture compares equal to null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Executes only when a live texture was found.
-			if(isnull)
+			if(isNotNull)
 			{
 				// Unboxing needs a boxed Int32. Null or another numeric type such as float throws.
 				Texture3Dvalue.anisoLevel = (System.Int32)anisoLevelIn.Value;

@@ -36,14 +36,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// 'as' yields null when the input holds some other type, so a wrong type takes the
 			// same Error path as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// Despite its name, isnull is true when a texture is present. Unity's Object
 			// comparison also treats a destroyed texture as null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Runs only when a live texture was found.
-			if(isnull)
+			if(isNotNull)
 			{
 				// Unboxing throws if filterModeIn holds null or a value that is not a FilterMode.
 				Texture3Dvalue.filterMode = (UnityEngine.FilterMode)filterModeIn.Value;

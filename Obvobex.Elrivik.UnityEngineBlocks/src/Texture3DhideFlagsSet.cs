@@ -35,12 +35,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// Any non-Texture3D input becomes null and is handled as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True means a texture exists. A destroyed Unity object compares equal to null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Runs only for a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				// Unboxing needs a boxed HideFlags, so null or a plain int throws.
 				Texture3Dvalue.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;

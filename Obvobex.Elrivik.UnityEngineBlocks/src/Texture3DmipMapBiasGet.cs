@@ -31,12 +31,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// A wrong input type yields null, so it ends on the Error output.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True when a texture exists. Unity's comparison treats a destroyed texture as null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Only reached with a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				
 				// The float is boxed into the output. It is a snapshot, not a live link.

@@ -33,12 +33,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// A non-Texture3D input turns into null and is treated as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull holds true for a present texture. A destroyed one counts as null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Runs only for a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				// Unboxing demands a boxed Single. A double or int in mipMapBiasIn throws.
 				Texture3Dvalue.mipMapBias = (System.Single)mipMapBiasIn.Value;

@@ -33,13 +33,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// A wrong input type yields null and takes the Error path.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull is true when a texture is present. Unity's Object comparison also catches
 			// destroyed textures.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Only runs for a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				
 				#pragma warning disable 0618 // obsolete

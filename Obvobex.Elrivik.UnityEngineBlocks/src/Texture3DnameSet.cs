@@ -35,12 +35,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// A non-Texture3D input becomes null and is reported as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True when the texture exists. A destroyed texture compares equal to null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Executes only with a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				#pragma warning disable 0618 // obsolete
 				// A reference cast, so a null nameIn passes through. Any non-string value throws

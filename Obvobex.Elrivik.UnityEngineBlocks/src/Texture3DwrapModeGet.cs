@@ -31,13 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// A wrong input type yields null and ends on the Error output.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// True means a texture exists. A destroyed texture is treated as null by Unity's
 			// comparison.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Only runs for a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				
 				// Returns the enum value as stored on the texture at this moment.

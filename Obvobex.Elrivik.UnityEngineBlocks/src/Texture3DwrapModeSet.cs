@@ -33,13 +33,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In()
 		{
-			bool isnull = false;
+			bool isNotNull = false;
 			// A non-Texture3D input becomes null and is reported as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
 			// isnull is true when a texture is present. Destroyed Unity objects compare equal to
 			// null.
-			isnull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
-			if((isnull == false))
+			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
+			if((isNotNull == false))
 			{
 				errorMessage.Value = "Texture3D is NULL";
 				this.ActivateTrigger("Error");
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Entered only with a live texture.
-			if(isnull)
+			if(isNotNull)
 			{
 				// Unboxing throws when wrapModeIn is null or holds anything but a TextureWrapMode.
 				Texture3Dvalue.wrapMode = (UnityEngine.TextureWrapMode)wrapModeIn.Value;

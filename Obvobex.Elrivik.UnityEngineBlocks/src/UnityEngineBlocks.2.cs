@@ -65,12 +65,12 @@ Output parameters:
 			// The `as` cast gives null both for an empty input and for a value that is not a Tree,
 			// so either one takes the Error path. Tree is a UnityEngine.Object, and its overloaded
 			// == also treats a destroyed tree as null.
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
 			// The error text is written before the Error trigger fires, so blocks on that path can
 			// read it. Nothing else is assigned on this path, so the other outputs keep whatever
 			// they held from an earlier run.
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -79,7 +79,7 @@ Output parameters:
 			// optionsIn.Value is unboxed to SendMessageOptions. If it is null or holds a different
 			// boxed type, this throws before any output is set and no trigger fires. The name is
 			// passed with `as String`, so a non-string value arrives as null.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value, 
+			tree.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value, 
 				(SendMessageOptions)optionsIn.Value);
 			
 			// The outputs are copied only after BroadcastMessage returns, so every receiver has
@@ -88,7 +88,7 @@ Output parameters:
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
 			// The output is the same Tree instance that was passed in.
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -137,9 +137,9 @@ Output parameters:
 		{									
 			// A missing, destroyed or non-Tree input goes to Error, the same as the other Tree
 			// blocks.
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -147,11 +147,11 @@ Output parameters:
 			
 			// This overload takes no options argument, so Unity's default SendMessageOptions
 			// applies.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value);
+			tree.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -192,9 +192,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{									
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -202,10 +202,10 @@ Output parameters:
 			
 			// With only a method name, receivers are called with no parameter and Unity's default
 			// options.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String);
+			tree.BroadcastMessage (methodNameIn.Value as String);
 			
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -252,9 +252,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{									
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -262,11 +262,11 @@ Output parameters:
 			
 			// The unbox of optionsIn.Value throws if the value is null or not a
 			// SendMessageOptions.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String, (SendMessageOptions)optionsIn.Value);
+			tree.BroadcastMessage (methodNameIn.Value as String, (SendMessageOptions)optionsIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -308,9 +308,9 @@ Output parameters:
 		{									
 			// A destroyed Tree compares equal to null here, so its id is never read and the Error
 			// path runs.
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -318,7 +318,7 @@ Output parameters:
 			
 			// The result is written before the trigger fires, so downstream blocks read the new
 			// id.
-			result.Value = treeInWater.GetInstanceID();			
+			result.Value = tree.GetInstanceID();			
 			ActivateTrigger ();
 		}
 		

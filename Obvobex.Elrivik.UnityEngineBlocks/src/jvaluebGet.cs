@@ -16,8 +16,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void bOutOut_onGetValue( VariableEventArgs args )
         {
             // A null or non-jvalue input throws, because Get blocks have no error handling.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
-            args.variableValue = sceneValue.b;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            args.variableValue = jvalue.b;
         }
     }
 }

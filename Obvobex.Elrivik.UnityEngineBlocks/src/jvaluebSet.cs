@@ -31,11 +31,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Unboxing yields an independent copy of the struct.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Requires a boxed Byte exactly. A boxed Int32 such as 200 throws instead of
             // narrowing.
-            sceneValue.b = (System.Byte)bIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.b = (System.Byte)bIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

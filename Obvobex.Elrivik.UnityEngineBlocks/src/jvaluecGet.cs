@@ -17,8 +17,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void cOutOut_onGetValue( VariableEventArgs args )
         {
             // Throws if the input is not a boxed jvalue.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
-            args.variableValue = sceneValue.c;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            args.variableValue = jvalue.c;
         }
     }
 }

@@ -32,10 +32,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Working on a copy keeps jvalueIn unchanged.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Needs a boxed char. A one-character string still throws InvalidCastException.
-            sceneValue.c = (char)cIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.c = (char)cIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

@@ -16,8 +16,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void dOutOut_onGetValue( VariableEventArgs args )
         {
             // Throws if the input is not a boxed jvalue.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
-            args.variableValue = sceneValue.d;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            args.variableValue = jvalue.d;
         }
     }
 }

@@ -31,10 +31,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Working on a copy keeps jvalueIn unchanged.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Needs a boxed Double. A Single or an integer value fails the unbox.
-            sceneValue.d = (System.Double)dIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.d = (System.Double)dIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

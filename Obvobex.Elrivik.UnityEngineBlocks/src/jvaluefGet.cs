@@ -16,8 +16,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void fOutOut_onGetValue( VariableEventArgs args )
         {
             // Throws if the input is not a boxed jvalue.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
-            args.variableValue = sceneValue.f;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            args.variableValue = jvalue.f;
         }
     }
 }

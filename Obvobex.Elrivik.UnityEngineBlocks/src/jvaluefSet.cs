@@ -32,10 +32,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Working on a copy keeps jvalueIn unchanged.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Needs a boxed Single. A boxed Double such as 1.5 throws InvalidCastException.
-            sceneValue.f = (System.Single)fIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.f = (System.Single)fIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

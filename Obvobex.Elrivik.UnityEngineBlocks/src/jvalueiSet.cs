@@ -31,10 +31,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Working on a copy keeps jvalueIn unchanged.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Needs a boxed Int32. A Int64 or Int16 value fails the unbox.
-            sceneValue.i = (System.Int32)iIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.i = (System.Int32)iIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

@@ -31,10 +31,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Working on a copy keeps jvalueIn unchanged.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Needs a boxed Int64. A boxed Int32 such as 1 throws rather than widening.
-            sceneValue.j = (System.Int64)jIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.j = (System.Int64)jIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

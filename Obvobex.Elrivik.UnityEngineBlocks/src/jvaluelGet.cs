@@ -16,8 +16,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void lOutOut_onGetValue( VariableEventArgs args )
         {
             // Throws if the input is not a boxed jvalue.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
-            args.variableValue = sceneValue.l;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            args.variableValue = jvalue.l;
         }
     }
 }

@@ -31,11 +31,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Working on a copy keeps jvalueIn unchanged.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Needs a boxed IntPtr. A boxed Int64 or Int32 address value throws instead of
             // converting.
-            sceneValue.l = (System.IntPtr)lIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.l = (System.IntPtr)lIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

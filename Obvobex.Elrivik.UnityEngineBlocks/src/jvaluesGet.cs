@@ -16,8 +16,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void sOutOut_onGetValue( VariableEventArgs args )
         {
             // Throws if the input is not a boxed jvalue.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
-            args.variableValue = sceneValue.s;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            args.variableValue = jvalue.s;
         }
     }
 }

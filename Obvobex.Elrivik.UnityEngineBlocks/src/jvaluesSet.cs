@@ -31,10 +31,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Unboxing yields a copy, leaving the input untouched.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // Needs a boxed Int16 exactly. A boxed Int32 such as 7 throws InvalidCastException.
-            sceneValue.s = (System.Int16)sIn.Value;
-            jvalueOut.Value = sceneValue;
+            jvalue.s = (System.Int16)sIn.Value;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 

@@ -17,8 +17,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Unboxing a null or a non-jvalue value throws here. There is no Error path on Get
             // blocks.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
-            args.variableValue = sceneValue.z;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            args.variableValue = jvalue.z;
         }
     }
 }

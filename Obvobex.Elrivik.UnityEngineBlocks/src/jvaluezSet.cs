@@ -32,12 +32,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Unboxing produces a copy, so the assignment below never touches the value held by
             // jvalueIn.
-            var sceneValue = (global::UnityEngine.jvalue)jvalueIn.Value;
+            var jvalue = (global::UnityEngine.jvalue)jvalueIn.Value;
             // The input must be a boxed Boolean, or the cast throws.
-            sceneValue.z = (System.Boolean)zIn.Value;
+            jvalue.z = (System.Boolean)zIn.Value;
             // Only the output receives the changed struct. Chain jvalueOut onward to keep the
             // change.
-            jvalueOut.Value = sceneValue;
+            jvalueOut.Value = jvalue;
 
             ActivateTrigger();
 
