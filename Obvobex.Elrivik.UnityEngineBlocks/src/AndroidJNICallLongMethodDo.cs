@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Unboxing with (IntPtr) needs the stored value to be exactly IntPtr. A boxed int or
             // long throws InvalidCastException, and so does null. Nothing is passed through if the
             // call throws.
-            result.Value = (long)global::UnityEngine.AndroidJNI.CallLongMethod ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.methodIDIn.Value, (global::UnityEngine.jvalue[])this.argsIn.Value);
+            result.Value = global::UnityEngine.AndroidJNI.CallLongMethod ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.methodIDIn.Value, (global::UnityEngine.jvalue[])this.argsIn.Value);
             objOut.Value = objIn.Value;
             methodIDOut.Value = methodIDIn.Value;
             argsOut.Value = argsIn.Value;

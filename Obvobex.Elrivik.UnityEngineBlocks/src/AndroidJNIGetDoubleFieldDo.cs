@@ -26,7 +26,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Readers must unbox the result as double exactly. A null or non-IntPtr obj or fieldID
             // throws here, before the pass-through outputs and triggers.
-            result.Value = (double)global::UnityEngine.AndroidJNI.GetDoubleField ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.fieldIDIn.Value);
+            result.Value = global::UnityEngine.AndroidJNI.GetDoubleField ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.fieldIDIn.Value);
             objOut.Value = objIn.Value;
             fieldIDOut.Value = fieldIDIn.Value;
             ActivateTrigger ();

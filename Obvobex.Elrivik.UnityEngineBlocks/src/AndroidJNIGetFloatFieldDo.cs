@@ -26,7 +26,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Readers of result must unbox it as float, because unboxing as double would throw.
             // The inputs must be boxed IntPtr, or this throws before anything is written.
-            result.Value = (float)global::UnityEngine.AndroidJNI.GetFloatField ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.fieldIDIn.Value);
+            result.Value = global::UnityEngine.AndroidJNI.GetFloatField ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.fieldIDIn.Value);
             objOut.Value = objIn.Value;
             fieldIDOut.Value = fieldIDIn.Value;
             ActivateTrigger ();

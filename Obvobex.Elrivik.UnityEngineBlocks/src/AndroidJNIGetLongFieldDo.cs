@@ -27,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The inputs are unboxed as exact IntPtr, so null or another type throws. If that
             // happens, the result and pass-through outputs are not updated and no trigger fires.
-            result.Value = (long)global::UnityEngine.AndroidJNI.GetLongField ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.fieldIDIn.Value);
+            result.Value = global::UnityEngine.AndroidJNI.GetLongField ((global::System.IntPtr)this.objIn.Value, (global::System.IntPtr)this.fieldIDIn.Value);
             objOut.Value = objIn.Value;
             fieldIDOut.Value = fieldIDIn.Value;
             ActivateTrigger ();

@@ -35,7 +35,7 @@ Output parameters:
 		{
 			// The input is passed as object, so this picks the single-object overload of
 			// GetSignature rather than the array one.
-			result.Value = UnityEngine.AndroidJNIHelper.GetSignature((System.Object)objIn.Value);
+			result.Value = UnityEngine.AndroidJNIHelper.GetSignature(objIn.Value);
 			objOut.Value = objIn.Value;
 			this.ActivateTrigger();
 			// Custom triggers fire after the default trigger, in that order.

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			animationOut.Value = (UnityEngine.Animation) meshFilter.animation;
+			animationOut.Value = meshFilter.animation;
 			ActivateTrigger();
 			return;
 		}

@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			collider2dOut.Value = (UnityEngine.Collider2D) meshFilter.collider2D;
+			collider2dOut.Value = meshFilter.collider2D;
 			ActivateTrigger();
 			return;
 		}

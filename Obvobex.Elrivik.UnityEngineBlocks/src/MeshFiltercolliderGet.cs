@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			colliderOut.Value = (UnityEngine.Collider) meshFilter.collider;
+			colliderOut.Value = meshFilter.collider;
 			ActivateTrigger();
 			return;
 		}

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			constantforceOut.Value = (UnityEngine.ConstantForce) meshFilter.constantForce;
+			constantforceOut.Value = meshFilter.constantForce;
 			ActivateTrigger();
 			return;
 		}

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			guitextOut.Value = (UnityEngine.GUIText) meshFilter.guiText;
+			guitextOut.Value = meshFilter.guiText;
 			ActivateTrigger();
 			return;
 		}

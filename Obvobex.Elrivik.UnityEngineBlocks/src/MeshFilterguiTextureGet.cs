@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			guitextureOut.Value = (UnityEngine.GUITexture) meshFilter.guiTexture;
+			guitextureOut.Value = meshFilter.guiTexture;
 			ActivateTrigger();
 			return;
 		}

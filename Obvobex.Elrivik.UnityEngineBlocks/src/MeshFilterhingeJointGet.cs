@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			hingejointOut.Value = (UnityEngine.HingeJoint) meshFilter.hingeJoint;
+			hingejointOut.Value = meshFilter.hingeJoint;
 			ActivateTrigger();
 			return;
 		}

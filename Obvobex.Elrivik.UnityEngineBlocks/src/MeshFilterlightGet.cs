@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			lightOut.Value = (UnityEngine.Light) meshFilter.light;
+			lightOut.Value = meshFilter.light;
 			ActivateTrigger();
 			return;
 		}

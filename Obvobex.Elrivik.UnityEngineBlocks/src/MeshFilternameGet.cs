@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			nameOut.Value = (string) meshFilter.name;
+			nameOut.Value = meshFilter.name;
 			ActivateTrigger();
 			return;
 		}

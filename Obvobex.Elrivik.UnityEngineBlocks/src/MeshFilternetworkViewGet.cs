@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			networkviewOut.Value = (UnityEngine.NetworkView) meshFilter.networkView;
+			networkviewOut.Value = meshFilter.networkView;
 			ActivateTrigger();
 			return;
 		}

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			particleemitterOut.Value = (UnityEngine.ParticleEmitter) meshFilter.particleEmitter;
+			particleemitterOut.Value = meshFilter.particleEmitter;
 			ActivateTrigger();
 			return;
 		}

@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			particlesystemOut.Value = (UnityEngine.ParticleSystem) meshFilter.particleSystem;
+			particlesystemOut.Value = meshFilter.particleSystem;
 			ActivateTrigger();
 			return;
 		}

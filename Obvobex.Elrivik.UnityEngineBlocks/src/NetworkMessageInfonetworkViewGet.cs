@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     
                  	// The input is cast but not checked for null, so the output may be null while
                  	// Exit still fires.
-                 	networkviewOut.Value = (UnityEngine.NetworkView)targetObj.networkView; 
+                 	networkviewOut.Value = targetObj.networkView; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

@@ -27,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	            NetworkMessageInfo targetObj = (NetworkMessageInfo)NetworkMessageInfoIn.Value;
 			    
                     
-                 	senderOut.Value = (UnityEngine.NetworkPlayer)targetObj.sender; 
+                 	senderOut.Value = targetObj.sender; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	            NetworkMessageInfo targetObj = (NetworkMessageInfo)NetworkMessageInfoIn.Value;
 			    
                     
-                 	timestampOut.Value = (System.Double)targetObj.timestamp; 
+                 	timestampOut.Value = targetObj.timestamp; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

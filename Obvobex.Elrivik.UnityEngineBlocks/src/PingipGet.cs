@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 	return;
                 	
                  case 1:     
-                 	ipOut.Value = (System.String)targetObj.ip; 
+                 	ipOut.Value = targetObj.ip; 
 		                    
                     ActivateTrigger();
 					break;

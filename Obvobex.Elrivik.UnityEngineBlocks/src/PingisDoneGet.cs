@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 	return;
                 	
                  case 1:     
-                 	isdoneOut.Value = (System.Boolean)targetObj.isDone; 
+                 	isdoneOut.Value = targetObj.isDone; 
 		                    
                     ActivateTrigger();
 					break;

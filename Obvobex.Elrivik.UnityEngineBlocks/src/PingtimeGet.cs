@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                  case 1:     
                  	// Read this once isDone is true; before that the value does not hold a
                  	// finished result.
-                 	timeOut.Value = (System.Int32)targetObj.time; 
+                 	timeOut.Value = targetObj.time; 
 		                    
                     ActivateTrigger();
 					break;

@@ -173,7 +173,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The ID is written only after the null check, so on Error the result output keeps
 			// whatever it held before.
-			result.Value = (Int32)proceduralMaterial.GetInstanceID ();
+			result.Value = proceduralMaterial.GetInstanceID ();
 			
 			
 			ActivateTrigger ();

@@ -614,9 +614,7 @@ Output parameters:
 		        ActivateTrigger("Error");
 		        return;
 		    }
-		    // GetTexelOffset already returns a Vector2. The cast only fixes the static type before
-		    // the value is boxed into the output variable.
-		    result.Value = (Vector2)instance_RenderTexture.GetTexelOffset();
+		    result.Value = instance_RenderTexture.GetTexelOffset();
 		    ActivateTrigger();
 		}
 	}
@@ -660,7 +658,7 @@ Output parameters:
 		    }
 		    // The pointer is boxed as an IntPtr and only passed along. This block never reads or
 		    // frees it.
-		    result.Value = (IntPtr)instance_RenderTexture.GetNativeTexturePtr();
+		    result.Value = instance_RenderTexture.GetNativeTexturePtr();
 		    ActivateTrigger();
 		}
 	}
@@ -698,8 +696,7 @@ Output parameters:
 		        ActivateTrigger("Error");
 		        return;
 		    }
-		    // The int cast here matches the declared result type of Int32 on the output parameter.
-		    result.Value = (int)instance_RenderTexture.GetNativeTextureID();
+		    result.Value = instance_RenderTexture.GetNativeTextureID();
 		    ActivateTrigger();
 		}
 	}
@@ -740,7 +737,7 @@ Output parameters:
 		    }
 		    // The ID is read only after the null check. This block is marked Obsolete, but the
 		    // graph tool can still show it under the inherited category.
-		    result.Value = (int)instance_RenderTexture.GetInstanceID();
+		    result.Value = instance_RenderTexture.GetInstanceID();
 		    ActivateTrigger();
 		}
 	}

@@ -450,8 +450,7 @@ Output parameters:
 			// Past the early return, notEqualNull is always true, so this branch always runs.
 			if (notEqualNull)
 			{
-				// The property is already an Int32, so the cast leaves the value unchanged.
-				mipmapcountOut.Value = (Int32)Texture2DInTexture2D.mipmapCount;
+				mipmapcountOut.Value = Texture2DInTexture2D.mipmapCount;
 				ActivateTrigger ();
 			}		
 		}
@@ -493,9 +492,7 @@ Output parameters:
 			
 			if (notEqualNull)
 			{
-				// The property already has type TextureFormat, so the cast leaves the value
-				// unchanged.
-				formatOut.Value = (TextureFormat)Texture2DInTexture2D.format;
+				formatOut.Value = Texture2DInTexture2D.format;
 				ActivateTrigger ();
 			}		
 		}
@@ -538,7 +535,7 @@ Output parameters:
 			if (notEqualNull)
 			{
 				// The value read is the one on the texture object at the moment the block runs.
-				alphaistransparencyOut.Value = (Boolean)Texture2DInTexture2D.alphaIsTransparency;
+				alphaistransparencyOut.Value = Texture2DInTexture2D.alphaIsTransparency;
 				ActivateTrigger ();
 			}		
 		}
@@ -632,7 +629,7 @@ Output parameters:
 			{
 				// The width is read from the texture each time the block runs, so it reflects any
 				// earlier change on the same instance.
-				widthOut.Value = (Int32)Texture2DInTexture2D.width;
+				widthOut.Value = Texture2DInTexture2D.width;
 				ActivateTrigger ();
 			}		
 		}
@@ -727,7 +724,7 @@ Output parameters:
 			{
 				// The height is read each time the block runs, and no value is cached between
 				// runs.
-				heightOut.Value = (Int32)Texture2DInTexture2D.height;
+				heightOut.Value = Texture2DInTexture2D.height;
 				ActivateTrigger ();
 			}		
 		}

@@ -63,7 +63,7 @@ public class MeshFilterSendMessageUpwardsDo : LogicBlock {
     }
     // The string cast accepts null, but the options cast unboxes a value type. A null or non-enum
     // optionsIn therefore throws here, leaving the outputs unset and firing no trigger.
-    meshFilter.SendMessageUpwards(((string)(methodNameIn.Value)),((object)(valueIn.Value)),((SendMessageOptions)(optionsIn.Value)));
+    meshFilter.SendMessageUpwards(((string)(methodNameIn.Value)),(valueIn.Value),((SendMessageOptions)(optionsIn.Value)));
     // The outputs are copied only after the call returns, so downstream blocks see them only when
     // the message was delivered without an exception.
     methodNameOut.Value = methodNameIn.Value;
@@ -124,7 +124,7 @@ public class MeshFilterSendMessageUpwardsDo1 : LogicBlock {
     }
     // Without an options argument, no enum unboxing happens, so an unset valueIn simply reaches
     // the receiver as null.
-    meshFilter.SendMessageUpwards(((string)(methodNameIn.Value)),((object)(valueIn.Value)));
+    meshFilter.SendMessageUpwards(((string)(methodNameIn.Value)),(valueIn.Value));
     methodNameOut.Value = methodNameIn.Value;
     valueOut.Value = valueIn.Value;
     result.Value = meshFilter;
@@ -283,7 +283,7 @@ public class MeshFilterSendMessageDo : LogicBlock {
     }
     // The delivery rules match the upwards call, but the search is limited to this object. The
     // options unboxing has the same failure mode as before.
-    meshFilter.SendMessage(((string)(methodNameIn.Value)),((object)(valueIn.Value)),((SendMessageOptions)(optionsIn.Value)));
+    meshFilter.SendMessage(((string)(methodNameIn.Value)),(valueIn.Value),((SendMessageOptions)(optionsIn.Value)));
     methodNameOut.Value = methodNameIn.Value;
     valueOut.Value = valueIn.Value;
     optionsOut.Value = optionsIn.Value;
@@ -335,7 +335,7 @@ public class MeshFilterSendMessageDo1 : LogicBlock {
       ActivateTrigger("Error");
       return;
     }
-    meshFilter.SendMessage(((string)(methodNameIn.Value)),((object)(valueIn.Value)));
+    meshFilter.SendMessage(((string)(methodNameIn.Value)),(valueIn.Value));
     methodNameOut.Value = methodNameIn.Value;
     valueOut.Value = valueIn.Value;
     result.Value = meshFilter;
@@ -492,7 +492,7 @@ public class MeshFilterBroadcastMessageDo : LogicBlock {
     }
     // The same options unboxing caveat applies. The parameter object is handed to every receiver
     // in the subtree as the same reference.
-    meshFilter.BroadcastMessage(((string)(methodNameIn.Value)),((object)(parameterIn.Value)),((SendMessageOptions)(optionsIn.Value)));
+    meshFilter.BroadcastMessage(((string)(methodNameIn.Value)),(parameterIn.Value),((SendMessageOptions)(optionsIn.Value)));
     methodNameOut.Value = methodNameIn.Value;
     parameterOut.Value = parameterIn.Value;
     optionsOut.Value = optionsIn.Value;
@@ -545,7 +545,7 @@ public class MeshFilterBroadcastMessageDo1 : LogicBlock {
       return;
     }
     // A null parameterIn is delivered as null to each receiver.
-    meshFilter.BroadcastMessage(((string)(methodNameIn.Value)),((object)(parameterIn.Value)));
+    meshFilter.BroadcastMessage(((string)(methodNameIn.Value)),(parameterIn.Value));
     methodNameOut.Value = methodNameIn.Value;
     parameterOut.Value = parameterIn.Value;
     result.Value = meshFilter;
