@@ -24,22 +24,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var three = true;
 			// A value that is not a MeshFilter becomes null through "as", so a wrong type takes
 			// the same Error path as an empty input.
-			MeshFilter MeshFilter0 = MeshFilterIn.Value as MeshFilter;
-			var five = MeshFilter0 != null;
-		if (!five) 
+			MeshFilter meshFilter = MeshFilterIn.Value as MeshFilter;
+			var isNotNull = meshFilter != null;
+		if (!isNotNull) 
 		{
 			errorMessage.Value = "MeshFilter is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (five == three) 
+		else if (isNotNull) 
 		{
 			// The output is written before the trigger fires so that nodes run from it read the
 			// new value.
-			gameobjectOut.Value = (UnityEngine.GameObject) MeshFilter0.gameObject;
+			gameobjectOut.Value = meshFilter.gameObject;
 			ActivateTrigger();
 			return;
 		}

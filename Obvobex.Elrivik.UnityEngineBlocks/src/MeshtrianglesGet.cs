@@ -29,22 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		
 		{
-			var trueChecked = true;
 			// Null and non-Mesh inputs both end up null here and take the error path.
-			var Case0 = MeshIn.Value as UnityEngine.Mesh;
-			var Case0_conditionValue = Case0 != null;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
+			var isNotNull = mesh != null;
 			
 			// On error, trianglesOut keeps its previous value.
-			if (!Case0_conditionValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (Case0_conditionValue == trueChecked)
+			if (isNotNull)
 			{
-				trianglesOut.Value = Case0.triangles;
+				trianglesOut.Value = mesh.triangles;
 				ActivateTrigger();
 			}
 		}

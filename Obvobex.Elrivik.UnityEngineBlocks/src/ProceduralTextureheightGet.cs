@@ -28,18 +28,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {      
-    	    bool c = true;
 			// A wrong input type casts to null and is reported as NULL.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
+			bool isNotNull = ProceduralTexture != null;
 			// On error "Exit" is skipped, and the height output keeps its last value.
-			if (!isBadObject)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject == c)
+			if (isNotNull)
 			{
 				heightOut.Value = ProceduralTexture.height;
 				ActivateTrigger();

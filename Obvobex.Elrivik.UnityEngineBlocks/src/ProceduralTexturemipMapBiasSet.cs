@@ -29,17 +29,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {      
-    	    bool c = true;
 			// Null and wrong-typed inputs both fall to the error branch below.
 			ProceduralTexture ProceduralTexture = ProceduralTextureIn.Value as ProceduralTexture;
-			bool isBadObject = ProceduralTexture != null;
-			if (!isBadObject)
+			bool isNotNull = ProceduralTexture != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ProceduralTexture is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (isBadObject == c)
+			if (isNotNull)
 			{
 				// Unboxing needs a boxed float; a boxed double or int throws instead of
 				// converting.

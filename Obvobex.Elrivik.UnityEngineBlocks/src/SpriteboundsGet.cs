@@ -26,13 +26,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// The "as" cast turns a wrong type into null, so a non-Sprite input takes the same
 			// error path as a missing one.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				// The error text only says null, even when the input was another type.
 				errorMessage.Value = "Sprite is NULL";
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (isNotNull)
 			{
 				// resultSprite
 				boundsOut.Value = aSprite.bounds;

@@ -29,12 +29,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// The "as" cast makes any non-Sprite input take the null error path.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				errorMessage.Value = "Sprite is NULL";
 
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (isNotNull)
 			{
 				// resultSprite
 				nameOut.Value = aSprite.name;

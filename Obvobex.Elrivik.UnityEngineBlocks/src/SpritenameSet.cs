@@ -31,13 +31,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// Wrong-typed inputs become null through "as" and go to the error path without
 			// renaming anything.
 			var aSprite = SpriteIn.Value as UnityEngine.Sprite;
 
-			var resultSprite = (aSprite != null);
-			if (!resultSprite) 
+			var isNotNull = (aSprite != null);
+			if (!isNotNull) 
 			{
 				errorMessage.Value = "Sprite is NULL";
 
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (resultSprite == success)
+			if (isNotNull)
 			{
 				// resultSprite
 				aSprite.name = (string)nameIn.Value;

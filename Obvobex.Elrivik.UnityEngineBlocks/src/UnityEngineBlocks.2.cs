@@ -65,12 +65,12 @@ Output parameters:
 			// The `as` cast gives null both for an empty input and for a value that is not a Tree,
 			// so either one takes the Error path. Tree is a UnityEngine.Object, and its overloaded
 			// == also treats a destroyed tree as null.
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
 			// The error text is written before the Error trigger fires, so blocks on that path can
 			// read it. Nothing else is assigned on this path, so the other outputs keep whatever
 			// they held from an earlier run.
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -79,7 +79,7 @@ Output parameters:
 			// optionsIn.Value is unboxed to SendMessageOptions. If it is null or holds a different
 			// boxed type, this throws before any output is set and no trigger fires. The name is
 			// passed with `as String`, so a non-string value arrives as null.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value, 
+			tree.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value, 
 				(SendMessageOptions)optionsIn.Value);
 			
 			// The outputs are copied only after BroadcastMessage returns, so every receiver has
@@ -88,7 +88,7 @@ Output parameters:
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
 			// The output is the same Tree instance that was passed in.
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -137,9 +137,9 @@ Output parameters:
 		{									
 			// A missing, destroyed or non-Tree input goes to Error, the same as the other Tree
 			// blocks.
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -147,11 +147,11 @@ Output parameters:
 			
 			// This overload takes no options argument, so Unity's default SendMessageOptions
 			// applies.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value);
+			tree.BroadcastMessage (methodNameIn.Value as String, parameterIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -192,9 +192,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{									
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -202,10 +202,10 @@ Output parameters:
 			
 			// With only a method name, receivers are called with no parameter and Unity's default
 			// options.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String);
+			tree.BroadcastMessage (methodNameIn.Value as String);
 			
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -252,9 +252,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{									
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -262,11 +262,11 @@ Output parameters:
 			
 			// The unbox of optionsIn.Value throws if the value is null or not a
 			// SendMessageOptions.
-			treeInWater.BroadcastMessage (methodNameIn.Value as String, (SendMessageOptions)optionsIn.Value);
+			tree.BroadcastMessage (methodNameIn.Value as String, (SendMessageOptions)optionsIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = treeInWater;
+			result.Value = tree;
 			
 			ActivateTrigger ();
 		}
@@ -308,9 +308,9 @@ Output parameters:
 		{									
 			// A destroyed Tree compares equal to null here, so its id is never read and the Error
 			// path runs.
-			var treeInWater = TreeIn.Value as Tree;
+			var tree = TreeIn.Value as Tree;
 
-			if (treeInWater == null) {
+			if (tree == null) {
 				errorMessage.Value = "Tree Instance is NULL";
 				ActivateTrigger ("Error");
 				return;
@@ -318,7 +318,7 @@ Output parameters:
 			
 			// The result is written before the trigger fires, so downstream blocks read the new
 			// id.
-			result.Value = treeInWater.GetInstanceID();			
+			result.Value = tree.GetInstanceID();			
 			ActivateTrigger ();
 		}
 		
@@ -434,8 +434,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			// reference is the value the guarded branch compares against.
-			bool reference = true;
 
 			// A non-Texture2D value or a destroyed texture becomes null here or compares equal to
 			// null, and goes to Error.
@@ -450,10 +448,9 @@ Output parameters:
 			}
 			
 			// Past the early return, notEqualNull is always true, so this branch always runs.
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
-				// The property is already an Int32, so the cast leaves the value unchanged.
-				mipmapcountOut.Value = (Int32)Texture2DInTexture2D.mipmapCount;
+				mipmapcountOut.Value = Texture2DInTexture2D.mipmapCount;
 				ActivateTrigger ();
 			}		
 		}
@@ -483,8 +480,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -495,11 +490,9 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
-				// The property already has type TextureFormat, so the cast leaves the value
-				// unchanged.
-				formatOut.Value = (TextureFormat)Texture2DInTexture2D.format;
+				formatOut.Value = Texture2DInTexture2D.format;
 				ActivateTrigger ();
 			}		
 		}
@@ -529,8 +522,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -541,10 +532,10 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The value read is the one on the texture object at the moment the block runs.
-				alphaistransparencyOut.Value = (Boolean)Texture2DInTexture2D.alphaIsTransparency;
+				alphaistransparencyOut.Value = Texture2DInTexture2D.alphaIsTransparency;
 				ActivateTrigger ();
 			}		
 		}
@@ -577,8 +568,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -589,7 +578,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// alphaIsTransparencyIn.Value is unboxed. A null or non-Boolean value throws after
 				// the null check has passed but before any output is set.
@@ -626,8 +615,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -638,11 +625,11 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The width is read from the texture each time the block runs, so it reflects any
 				// earlier change on the same instance.
-				widthOut.Value = (Int32)Texture2DInTexture2D.width;
+				widthOut.Value = Texture2DInTexture2D.width;
 				ActivateTrigger ();
 			}		
 		}
@@ -675,8 +662,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -687,7 +672,7 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// widthIn.Value is unboxed to Int32, and a null or non-Int32 value throws here.
 				// Any exception from Unity's width setter also stops the block before the output
@@ -725,8 +710,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-			bool reference = true;
-
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;
 			bool notEqualNull = null != Texture2DInTexture2D;			
 			
@@ -737,11 +720,11 @@ Output parameters:
 				return;
 			}
 			
-			if (notEqualNull == reference)
+			if (notEqualNull)
 			{
 				// The height is read each time the block runs, and no value is cached between
 				// runs.
-				heightOut.Value = (Int32)Texture2DInTexture2D.height;
+				heightOut.Value = Texture2DInTexture2D.height;
 				ActivateTrigger ();
 			}		
 		}
