@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				borderOut.Value = aSprite.border;
 
 				// The default trigger is "Exit", which fires after the border is stored.

@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				boundsOut.Value = aSprite.bounds;
 
 				// The output is written before the trigger fires, so blocks wired to "Exit" read

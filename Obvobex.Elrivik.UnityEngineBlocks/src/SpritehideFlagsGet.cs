@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				hideflagsOut.Value = aSprite.hideFlags;
 
 				// The flags are stored before the default "Exit" trigger runs.

@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				aSprite.hideFlags = (HideFlags)hideFlagsIn.Value;
 				// The same instance is passed on so later blocks act on the sprite whose flags
 				// were just set.

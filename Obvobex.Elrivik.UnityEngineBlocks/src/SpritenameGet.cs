@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				nameOut.Value = aSprite.name;
 
 				// Exit fires after the name string has been stored in the output.

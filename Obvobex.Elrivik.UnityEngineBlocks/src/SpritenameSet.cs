@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				aSprite.name = (string)nameIn.Value;
 				// The same instance is passed on, so downstream blocks see the renamed object and
 				// not a copy.

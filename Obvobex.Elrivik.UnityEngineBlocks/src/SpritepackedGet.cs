@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				packedOut.Value = aSprite.packed;
 
 				// The boolean is written first; only then does the default "Exit" trigger run.

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				packingmodeOut.Value = aSprite.packingMode;
 
 				// The "Exit" trigger fires after the enum is boxed into the output.

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				packingrotationOut.Value = aSprite.packingRotation;
 
 				// The rotation is stored before "Exit" fires, so wired blocks see the current

@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				pixelsperunitOut.Value = aSprite.pixelsPerUnit;
 
 				// The default trigger is "Exit", the first one registered, and it fires after the

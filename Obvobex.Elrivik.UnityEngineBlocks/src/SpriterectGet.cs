@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				rectOut.Value = aSprite.rect;
 
 				// rect is written first so downstream blocks see it when the default "Exit"

@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				textureOut.Value = aSprite.texture;
 
 				// Exit fires after the texture reference has been stored in the output.

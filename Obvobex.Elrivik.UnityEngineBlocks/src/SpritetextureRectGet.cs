@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				texturerectOut.Value = aSprite.textureRect;
 
 				// The default trigger "Exit" fires only after the Rect is copied into the output.

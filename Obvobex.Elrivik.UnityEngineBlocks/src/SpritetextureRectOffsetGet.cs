@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull)
 			{
-				// resultSprite
+				// isNotNull
 				texturerectoffsetOut.Value = aSprite.textureRectOffset;
 
 				// Exit fires after the Vector2 is stored, so downstream blocks read the current

@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool isNotNull = false;
 			// A non-Texture3D input becomes null here and is reported as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
-			// isnull is true when the texture exists. Unity's Object comparison makes a destroyed
-			// texture count as null.
+			// isNotNull is true when the texture exists. Unity's Object comparison makes a
+			// destroyed texture count as null.
 			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
 			if((isNotNull == false))
 			{

@@ -36,7 +36,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool isNotNull = false;
 			// Any input that is not a Texture3D is turned into null and handled as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
-			// isnull means a texture is present. A destroyed Unity texture compares equal to null.
+			// isNotNull means a texture is present. A destroyed Unity texture compares equal to
+			// null.
 			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
 			if((isNotNull == false))
 			{

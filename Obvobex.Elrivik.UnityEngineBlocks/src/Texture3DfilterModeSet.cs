@@ -40,8 +40,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// 'as' yields null when the input holds some other type, so a wrong type takes the
 			// same Error path as a missing texture.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
-			// Despite its name, isnull is true when a texture is present. Unity's Object
-			// comparison also treats a destroyed texture as null.
+			// isNotNull is true when a texture is present. Unity's Object comparison also treats a
+			// destroyed texture as null.
 			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
 			if((isNotNull == false))
 			{

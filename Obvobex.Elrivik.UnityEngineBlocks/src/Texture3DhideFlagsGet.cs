@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool isNotNull = false;
 			// A wrong input type turns into null here and ends on Error.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
-			// isnull is true when a texture is present. Unity's comparison makes a destroyed
+			// isNotNull is true when a texture is present. Unity's comparison makes a destroyed
 			// texture count as null.
 			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
 			if((isNotNull == false))

@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool isNotNull = false;
 			// A non-Texture3D input turns into null and is treated as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
-			// isnull holds true for a present texture. A destroyed one counts as null.
+			// isNotNull holds true for a present texture. A destroyed one counts as null.
 			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
 			if((isNotNull == false))
 			{

@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool isNotNull = false;
 			// A wrong input type yields null and takes the Error path.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
-			// isnull is true when a texture is present. Unity's Object comparison also catches
+			// isNotNull is true when a texture is present. Unity's Object comparison also catches
 			// destroyed textures.
 			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
 			if((isNotNull == false))

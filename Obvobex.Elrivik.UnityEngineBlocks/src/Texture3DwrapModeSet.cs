@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool isNotNull = false;
 			// A non-Texture3D input becomes null and is reported as missing.
 			UnityEngine.Texture3D Texture3Dvalue = Texture3DIn.Value as UnityEngine.Texture3D;
-			// isnull is true when a texture is present. Destroyed Unity objects compare equal to
+			// isNotNull is true when a texture is present. Destroyed Unity objects compare equal to
 			// null.
 			isNotNull = ((UnityEngine.Object)Texture3Dvalue != (UnityEngine.Object)null);
 			if((isNotNull == false))
