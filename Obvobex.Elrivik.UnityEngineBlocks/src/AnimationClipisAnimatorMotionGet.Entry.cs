@@ -9,7 +9,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool CsCompChecking = true;
 			AnimationClip AnimationClip = AnimationClipIn.Value as AnimationClip;
 			// After the early return isSetData is always true, so the animator-motion flag is
 			// always read.
@@ -21,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (isSetData == CsCompChecking)
+			if (isSetData)
 			{
 				isanimatormotionOut.Value = AnimationClip.isAnimatorMotion;
 			}

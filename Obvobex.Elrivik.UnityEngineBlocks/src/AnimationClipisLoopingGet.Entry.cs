@@ -9,7 +9,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool CsCompChecking = true;
 			AnimationClip AnimationClip = AnimationClipIn.Value as AnimationClip;
 			// After the early return isSetData is always true, so the looping flag is always read.
 			Boolean isSetData = (AnimationClip == null) ? false : true;
@@ -20,7 +19,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (isSetData == CsCompChecking)
+			if (isSetData)
 			{
 				isloopingOut.Value = AnimationClip.isLooping;
 			}

@@ -9,7 +9,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool CsCompChecking = true;
 			AnimationClip AnimationClip = AnimationClipIn.Value as AnimationClip;
 			// isSetData is true only when a clip was given, so the block below always runs after
 			// the null check.
@@ -21,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (isSetData == CsCompChecking)
+			if (isSetData)
 			{
 				// The bounds input is cast directly, so a wrongly typed value throws instead of
 				// taking the Error exit.

@@ -9,7 +9,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool CsCompChecking = true;
 			AnimationClip AnimationClip = AnimationClipIn.Value as AnimationClip;
 			// After the early return isSetData is always true, so the rename always runs.
 			Boolean isSetData = (AnimationClip == null) ? false : true;
@@ -20,7 +19,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (isSetData == CsCompChecking)
+			if (isSetData)
 			{
 				// A wrongly typed name value throws on this cast instead of taking the Error exit.
 				AnimationClip.name = (String)nameIn.Value;

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			// The as cast turns a value of any other type into null, so a wrong input type is
 			// reported as "Behaviour is NULL" too.
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 			// This is reached only with a non-null Behaviour, because the null case returned
 			// above.
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				particlesystemOut.Value = _in_object.particleSystem;
 
@@ -84,7 +83,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
 			var _in_object_not_null = (UnityEngine.Behaviour)null != _in_object;
 			if (_in_object_not_null == false) {
@@ -93,7 +91,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				gameobjectOut.Value = _in_object.gameObject;
 
@@ -126,7 +124,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
 			var _in_object_not_null = (UnityEngine.Behaviour)null != _in_object;
 			if (_in_object_not_null == false) {
@@ -135,7 +132,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				tagOut.Value = _in_object.tag;
 
@@ -170,7 +167,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
 			var _in_object_not_null = (UnityEngine.Behaviour)null != _in_object;
 			if (_in_object_not_null == false) {
@@ -179,7 +175,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				// The explicit string cast throws InvalidCastException if the port holds a
 				// non-string value. A null value passes the cast and reaches the tag setter as
@@ -217,7 +213,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
 			var _in_object_not_null = (UnityEngine.Behaviour)null != _in_object;
 			if (_in_object_not_null == false) {
@@ -226,7 +221,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				nameOut.Value = _in_object.name;
 
@@ -261,7 +256,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
 			var _in_object_not_null = (UnityEngine.Behaviour)null != _in_object;
 			if (_in_object_not_null == false) {
@@ -270,7 +264,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				// The string cast throws on a non-string value, while null passes through to the
 				// name setter.
@@ -306,7 +300,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
 			var _in_object_not_null = (UnityEngine.Behaviour)null != _in_object;
 			if (_in_object_not_null == false) {
@@ -315,7 +308,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				hideflagsOut.Value = _in_object.hideFlags;
 
@@ -350,7 +343,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var _out_true = true;
 			var _in_object = BehaviourIn.Value as UnityEngine.Behaviour;
 			var _in_object_not_null = (UnityEngine.Behaviour)null != _in_object;
 			if (_in_object_not_null == false) {
@@ -359,7 +351,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (_in_object_not_null == _out_true) {
+			if (_in_object_not_null) {
 
 				// This unboxes the port value, so it must hold a boxed HideFlags. A null value
 				// throws NullReferenceException, and a boxed int throws InvalidCastException.

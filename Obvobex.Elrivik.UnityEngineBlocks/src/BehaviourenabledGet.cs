@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// expected is always true, so whenever the instance is non-null the else branch runs.
-			bool expected = true;
 			Behaviour instance = BehaviourIn.Value as Behaviour;
 			// Unity's overloaded equality also treats a destroyed Behaviour as null here, which
 			// sends it to Error.
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Behaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (matched == expected)
+			else if (matched)
 			{
 				// enabledOut keeps its previous value on the Error path because it is only written
 				// here.

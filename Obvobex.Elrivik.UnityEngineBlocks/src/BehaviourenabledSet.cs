@@ -33,8 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// expected never changes, so a non-null instance always reaches the setter.
-			bool expected = true;
 			Behaviour instance = BehaviourIn.Value as Behaviour;
 			// A destroyed Behaviour compares equal to null under Unity's equality and is reported
 			// as an error.
@@ -43,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Behaviour is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (matched == expected)
+			else if (matched)
 			{
 				// Behaviour is a reference type, so this changes the live component itself, not a
 				// copy. The input must box an exact Boolean.

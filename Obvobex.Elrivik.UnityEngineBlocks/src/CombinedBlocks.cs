@@ -401,7 +401,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 // The local shadows the Display type name inside this method. Member access below goes through the
 // instance, not the static type.
 var Display = DisplayIn.Value as Display;
@@ -413,7 +412,7 @@ if(!Display_isnotnull)
 	errorMessage.Value = "Display is NULL";
 	ActivateTrigger("Error");
 }
-else if(Display_isnotnull == bool__)
+else if(Display_isnotnull)
 {
 	// The width is read at the moment of firing. Later changes are not reflected until the block
 	// runs again.
@@ -443,7 +442,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 var Display = DisplayIn.Value as Display;
 var Display_isnotnull = Display != null;
 if(!Display_isnotnull)
@@ -451,7 +449,7 @@ if(!Display_isnotnull)
 	errorMessage.Value = "Display is NULL";
 	ActivateTrigger("Error");
 }
-else if(Display_isnotnull == bool__)
+else if(Display_isnotnull)
 {
 	renderingheightOut.Value = Display.renderingHeight;
 	ActivateTrigger();
@@ -479,7 +477,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 var Display = DisplayIn.Value as Display;
 var Display_isnotnull = Display != null;
 if(!Display_isnotnull)
@@ -487,7 +484,7 @@ if(!Display_isnotnull)
 	errorMessage.Value = "Display is NULL";
 	ActivateTrigger("Error");
 }
-else if(Display_isnotnull == bool__)
+else if(Display_isnotnull)
 {
 	systemwidthOut.Value = Display.systemWidth;
 	ActivateTrigger();
@@ -515,7 +512,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 var Display = DisplayIn.Value as Display;
 var Display_isnotnull = Display != null;
 if(!Display_isnotnull)
@@ -523,7 +519,7 @@ if(!Display_isnotnull)
 	errorMessage.Value = "Display is NULL";
 	ActivateTrigger("Error");
 }
-else if(Display_isnotnull == bool__)
+else if(Display_isnotnull)
 {
 	systemheightOut.Value = Display.systemHeight;
 	ActivateTrigger();
@@ -551,7 +547,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 var Display = DisplayIn.Value as Display;
 var Display_isnotnull = Display != null;
 if(!Display_isnotnull)
@@ -559,7 +554,7 @@ if(!Display_isnotnull)
 	errorMessage.Value = "Display is NULL";
 	ActivateTrigger("Error");
 }
-else if(Display_isnotnull == bool__)
+else if(Display_isnotnull)
 {
 	// RenderBuffer is a struct, so the output holds a copy of the handle taken at this moment.
 	colorbufferOut.Value = Display.colorBuffer;
@@ -588,7 +583,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 var Display = DisplayIn.Value as Display;
 var Display_isnotnull = Display != null;
 if(!Display_isnotnull)
@@ -596,7 +590,7 @@ if(!Display_isnotnull)
 	errorMessage.Value = "Display is NULL";
 	ActivateTrigger("Error");
 }
-else if(Display_isnotnull == bool__)
+else if(Display_isnotnull)
 {
 	// RenderBuffer is a struct, so the output holds a copy taken when the block fires.
 	depthbufferOut.Value = Display.depthBuffer;
@@ -754,7 +748,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 // ConstantForce is a Unity component, so the null test uses Unity's overloaded equality. A
 // destroyed component also takes the Error path instead of throwing on access.
 var ConstantForce = ConstantForceIn.Value as ConstantForce;
@@ -764,7 +757,7 @@ if(!ConstantForce_isnotnull)
 	errorMessage.Value = "ConstantForce is NULL";
 	ActivateTrigger("Error");
 }
-else if(ConstantForce_isnotnull == bool__)
+else if(ConstantForce_isnotnull)
 {
 	// Vector3 is a struct, so the output is a snapshot. Editing it does not change the component.
 	forceOut.Value = ConstantForce.force;
@@ -794,7 +787,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 // Unity's equality makes a destroyed component count as null here, so it goes to Error rather than
 // being written to.
 var ConstantForce = ConstantForceIn.Value as ConstantForce;
@@ -804,7 +796,7 @@ if(!ConstantForce_isnotnull)
 	errorMessage.Value = "ConstantForce is NULL";
 	ActivateTrigger("Error");
 }
-else if(ConstantForce_isnotnull == bool__)
+else if(ConstantForce_isnotnull)
 {
 	// Unboxing fails if the force input is unset or not a Vector3. That throws before the
 	// pass-through output or Exit is set.
@@ -836,7 +828,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]            
         public void In()
         {
-            var bool__ = true;
 var ConstantForce = ConstantForceIn.Value as ConstantForce;
 var ConstantForce_isnotnull = ConstantForce != null;
 if(!ConstantForce_isnotnull)
@@ -844,7 +835,7 @@ if(!ConstantForce_isnotnull)
 	errorMessage.Value = "ConstantForce is NULL";
 	ActivateTrigger("Error");
 }
-else if(ConstantForce_isnotnull == bool__)
+else if(ConstantForce_isnotnull)
 {
 	// Copied out as a Vector3 value; later writes to the component are not seen through this
 	// output.

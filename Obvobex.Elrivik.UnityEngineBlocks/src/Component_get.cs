@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			// The `as` cast yields null for any value that is not a Component, so a wrong type on
 			// the input takes the same Error path as an empty input.
 			Component target = this.ComponentIn.Value as Component;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// This branch runs whenever the target is non-null, because action1 is always
 				// true. The output may still be null when the game object has no such component.
@@ -91,7 +90,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -99,7 +97,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// The target's hingeJoint may be null when none is attached. It is still copied
 				// and Exit still fires.
@@ -137,7 +135,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -145,7 +142,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// A missing emitter gives a null output, not an Error.
 				this.particleemitterOut.Value = target.particleEmitter;
@@ -181,7 +178,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -189,7 +185,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// A missing particle system gives a null output, not an Error.
 				this.particlesystemOut.Value = target.particleSystem;
@@ -226,7 +222,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -234,7 +229,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// A component always belongs to a game object, so this output is non-null whenever
 				// the guard passes.
@@ -272,7 +267,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -280,7 +274,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// The tag is read from the owning game object, so every component on that object
 				// reports the same value.
@@ -324,7 +318,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -332,7 +325,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// The cast accepts a null input value. UnityEngine decides what happens with a
 				// null or an undefined tag.
@@ -373,7 +366,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -381,7 +373,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// The name is shared with the owning game object.
 				this.nameOut.Value = target.name;
@@ -420,7 +412,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -428,7 +419,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// Renaming through a component renames its game object, and with it every sibling
 				// component.
@@ -467,7 +458,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -475,7 +465,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				this.hideflagsOut.Value = target.hideFlags;
 				ActivateTrigger();
@@ -513,7 +503,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
 			bool action2 = (target != null);
 			if (!action2)
@@ -521,7 +510,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (action2)
 			{
 				// Unboxing a null input throws NullReferenceException, and a value of another
 				// boxed type throws InvalidCastException. Either way the input must hold a

@@ -12,7 +12,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-        	bool boolTrue = true;
 
  			GUIText	temp0 = GUITextIn.Value as GUIText;
         	bool 	temp1 = temp0 != null;
@@ -23,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
         		
-        	if (temp1 == boolTrue)
+        	if (temp1)
         	{
 				// The input must hold a boxed TextAnchor, or this cast throws before Exit fires.
 				temp0.anchor	= (TextAnchor)anchorIn.Value;

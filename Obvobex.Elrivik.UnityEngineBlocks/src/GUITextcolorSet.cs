@@ -12,7 +12,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-        	bool boolTrue = true;
 
  			GUIText	temp0 = GUITextIn.Value as GUIText;
         	bool 	temp1 = temp0 != null;
@@ -23,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
         		
-        	if (temp1 == boolTrue)
+        	if (temp1)
         	{
 				// The input must be a boxed Color, or unboxing throws before Exit.
 				temp0.color	= (Color)colorIn.Value;

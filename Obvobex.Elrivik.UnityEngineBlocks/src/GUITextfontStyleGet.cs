@@ -12,7 +12,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-        	bool boolTrue = true;
 
  			GUIText	temp0 = GUITextIn.Value as GUIText;
         	bool 	temp1 = temp0 != null;
@@ -23,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
         		
-        	if (temp1 == boolTrue)
+        	if (temp1)
         	{
 				// The enum value is boxed as FontStyle into the output.
 				fontstyleOut.Value = temp0.fontStyle;

@@ -12,7 +12,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-        	bool boolTrue = true;
 
  			GUIText	temp0 = GUITextIn.Value as GUIText;
         	bool 	temp1 = temp0 != null;
@@ -23,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
         		
-        	if (temp1 == boolTrue)
+        	if (temp1)
         	{
 				// The output is only set on success; on the Error path it keeps its earlier value.
 				richtextOut.Value = temp0.richText;

@@ -12,7 +12,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-        	bool boolTrue = true;
 
  			GUIText	temp0 = GUITextIn.Value as GUIText;
         	bool 	temp1 = temp0 != null;
@@ -23,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
         		
-        	if (temp1 == boolTrue)
+        	if (temp1)
         	{
 				// The output is set before the default trigger, so downstream blocks see it.
 				tabsizeOut.Value = temp0.tabSize;

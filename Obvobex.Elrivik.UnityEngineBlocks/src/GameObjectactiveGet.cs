@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			bool conditionIsTrue = true;
 			// The "as" cast yields null both for a missing object and for a value of another type,
 			// and both go to Error.
 			UnityEngine.GameObject instance = GameObjectIn.Value as UnityEngine.GameObject;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// This test always holds inside the else branch, so Exit fires whenever the
 				// instance exists.
-				if (condition == conditionIsTrue)
+				if (condition)
 				{
 					activeOut.Value = instance.active;
 					ActivateTrigger();

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			bool conditionIsTrue = true;
 			// Missing objects and wrong types both give null here and take the Error path.
 			UnityEngine.GameObject instance = GameObjectIn.Value as UnityEngine.GameObject;
 			bool condition = instance != null;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (condition == conditionIsTrue)
+				if (condition)
 				{
 					// The cast throws if the active input is not a boolean, after the null check
 					// has passed.

@@ -415,19 +415,17 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			var isNotNull = true;
 			// A missing value, a non-ClothRenderer value, or a destroyed renderer all leave lhs
 			// null and take the Error path.
 			var lhs = this.ClothRendererIn.Value as ClothRenderer;
-			// isNotNull is always true, so this test holds exactly when lhs is null.
-			if ( (bool) (lhs != null) != isNotNull ) {
+			if ( lhs == null ) {
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
 			// Reaching this point means the renderer is present, so this test always holds and the
 			// property read cannot see a null target.
-			if ( (bool) (lhs != null) == isNotNull ) {
+			if ( (bool) (lhs != null) ) {
 				// The value is read at trigger time. Later changes to the renderer are not
 				// reflected in the output until the block runs again.
 				this.pausewhennotvisibleOut.Value = (bool) lhs.pauseWhenNotVisible;
@@ -454,16 +452,15 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			var isNotNull = true;
 			// A missing, mistyped or destroyed renderer takes the Error path, and the renderer is
 			// then left untouched.
 			var lhs = this.ClothRendererIn.Value as ClothRenderer;
-			if ( (bool) (lhs != null) != isNotNull ) {
+			if ( lhs == null ) {
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) == isNotNull ) {
+			if ( (bool) (lhs != null) ) {
 				// Unboxing happens after the null check, so an unset or non-bool input throws only
 				// when a renderer is present. In that case ClothRendererOut is not written.
 				lhs.pauseWhenNotVisible = (Boolean) this.pauseWhenNotVisibleIn.Value;
@@ -493,14 +490,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			var isNotNull = true;
 			var lhs = this.ClothRendererIn.Value as ClothRenderer;
-			if ( (bool) (lhs != null) != isNotNull ) {
+			if ( lhs == null ) {
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) == isNotNull ) {
+			if ( (bool) (lhs != null) ) {
 				// isPartOfStaticBatch is inherited from Renderer and is read-only, which is why
 				// there is only a Get block for it.
 				this.ispartofstaticbatchOut.Value = (bool) lhs.isPartOfStaticBatch;
@@ -527,14 +523,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			var isNotNull = true;
 			var lhs = this.ClothRendererIn.Value as ClothRenderer;
-			if ( (bool) (lhs != null) != isNotNull ) {
+			if ( lhs == null ) {
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) == isNotNull ) {
+			if ( (bool) (lhs != null) ) {
 				// Matrix4x4 is a struct, so the output holds a copy taken now. It does not follow
 				// later movement of the transform.
 				this.worldtolocalmatrixOut.Value = (Matrix4x4) lhs.worldToLocalMatrix;
@@ -561,14 +556,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			var isNotNull = true;
 			var lhs = this.ClothRendererIn.Value as ClothRenderer;
-			if ( (bool) (lhs != null) != isNotNull ) {
+			if ( lhs == null ) {
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) == isNotNull ) {
+			if ( (bool) (lhs != null) ) {
 				// This is also a struct copy, fixed at the moment the block runs.
 				this.localtoworldmatrixOut.Value = (Matrix4x4) lhs.localToWorldMatrix;
 				this.ActivateTrigger ();
@@ -594,14 +588,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			var isNotNull = true;
 			var lhs = this.ClothRendererIn.Value as ClothRenderer;
-			if ( (bool) (lhs != null) != isNotNull ) {
+			if ( lhs == null ) {
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) == isNotNull ) {
+			if ( (bool) (lhs != null) ) {
 				// This reads the renderer's own enabled flag, which is separate from whether its
 				// GameObject is active.
 				this.enabledOut.Value = (bool) lhs.enabled;
@@ -629,14 +622,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			var isNotNull = true;
 			var lhs = this.ClothRendererIn.Value as ClothRenderer;
-			if ( (bool) (lhs != null) != isNotNull ) {
+			if ( lhs == null ) {
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) == isNotNull ) {
+			if ( (bool) (lhs != null) ) {
 				// enabledIn must hold a boxed bool. An unset input throws NullReferenceException
 				// here, after the renderer has already been found non-null.
 				lhs.enabled = (Boolean) this.enabledIn.Value;

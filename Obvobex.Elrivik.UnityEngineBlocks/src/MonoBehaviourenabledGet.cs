@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Comparing against this constant makes the else-if equal to plain "else".
-            const bool ASSERT = true;
             // The cast gives null for missing or wrongly typed input, which leads to Error.
             UnityEngine.MonoBehaviour target = MonoBehaviourIn.Value as UnityEngine.MonoBehaviour;
             bool succeeded = target != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "MonoBehaviour is NULL"; 
                 ActivateTrigger("Error"); 
             }
-            else if (succeeded == ASSERT)
+            else if (succeeded)
             {
                 // Set only on success, so on Error the enabled output stays as it was.
                 enabledOut.Value = target.enabled;

@@ -29,8 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            // The else-if against this constant is always true after the null check.
-            const bool ASSERT = true;
             // A wrongly typed input is reported as null.
             UnityEngine.MonoBehaviour target = MonoBehaviourIn.Value as UnityEngine.MonoBehaviour;
             bool succeeded = target != null;
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "MonoBehaviour is NULL"; 
                 ActivateTrigger("Error"); 
             }
-            else if (succeeded == ASSERT)
+            else if (succeeded)
             {
                 // The unbox throws on a null or non-bool input, leaving the target untouched.
                 target.enabled = (bool)enabledIn.Value;

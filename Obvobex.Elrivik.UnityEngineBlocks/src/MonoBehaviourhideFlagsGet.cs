@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean OKx = true;
 
 			var component = MonoBehaviourIn.Value as MonoBehaviour;
 			Boolean flag = component != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (flag == OKx) {
+			if (flag) {
 
 		// Read all variables
 		var localMonoBehaviourOut = component.hideFlags;

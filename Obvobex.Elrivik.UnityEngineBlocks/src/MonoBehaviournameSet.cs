@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean OKx = true;
 
 			var component = MonoBehaviourIn.Value as MonoBehaviour;
 			Boolean flag = component != null;
@@ -40,16 +39,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (flag == OKx) {
+			if (flag) {
 
-		// Read all variables
-		var localMonoBehaviourOut = component;
 		
 		// Calculation
 		component.name = (String)nameIn.Value;
 		
 		// Write all variables
-		MonoBehaviourOut.Value = localMonoBehaviourOut;
+		MonoBehaviourOut.Value = component;
 		
 		// Activate the Output Trigger
 		ActivateTrigger();

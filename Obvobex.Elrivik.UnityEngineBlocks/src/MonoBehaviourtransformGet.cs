@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // The else-if against this constant always holds once target is known to be non-null.
-            const bool ASSERT = true;
             // A null input and a non-MonoBehaviour input both take the Error path.
             UnityEngine.MonoBehaviour target = MonoBehaviourIn.Value as UnityEngine.MonoBehaviour;
             bool succeeded = target != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "MonoBehaviour is NULL"; 
                 ActivateTrigger("Error"); 
             }
-            else if (succeeded == ASSERT)
+            else if (succeeded)
             {
                 // The transform is read only for a live target; on Error transformOut keeps its
                 // earlier value.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Since succeeded is false only in the first branch, the else-if always holds when
             // reached.
-            const bool ASSERT = true;
             // Null and non-MonoBehaviour inputs both end in Error.
             UnityEngine.MonoBehaviour target = MonoBehaviourIn.Value as UnityEngine.MonoBehaviour;
             bool succeeded = target != null;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "MonoBehaviour is NULL"; 
                 ActivateTrigger("Error"); 
             }
-            else if (succeeded == ASSERT)
+            else if (succeeded)
             {
                 // Written only on success; on Error the output keeps its earlier value.
                 useguilayoutOut.Value = target.useGUILayout;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // The else-if against this constant always holds once the null case is ruled out.
-            const bool ASSERT = true;
             // A wrongly typed input is treated the same as null.
             UnityEngine.MonoBehaviour target = MonoBehaviourIn.Value as UnityEngine.MonoBehaviour;
             bool succeeded = target != null;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "MonoBehaviour is NULL"; 
                 ActivateTrigger("Error"); 
             }
-            else if (succeeded == ASSERT)
+            else if (succeeded)
             {
                 // The unbox throws if the input is null or not a bool, before the target is
                 // returned.

@@ -27,16 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean truth = true;
 			var object_1 = ObjectIn.Value as UnityEngine.Object;
 			// UnityEngine.Object overrides !=, so an object that has been destroyed also compares
 			// equal to null and goes to Error.
-			if ((Boolean)(object_1 != null) == truth)
+			if ((Boolean)(object_1 != null))
 			{
 				nameOut.Value = object_1.name;
 				ActivateTrigger();
 			}
-			else if((Boolean)(object_1 != null) != truth)
+			else if(object_1 == null)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
@@ -63,9 +62,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean truth = true;
 			var object_1 = ObjectIn.Value as UnityEngine.Object;
-			if ((Boolean)(object_1 != null) == truth)
+			if ((Boolean)(object_1 != null))
 			{
 				// A null name input reaches the setter unchanged; only a null object is caught.
 				object_1.name = (String)nameIn.Value;
@@ -74,7 +72,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ObjectOut.Value = object_1;
 				ActivateTrigger();
 			}
-			else if((Boolean)(object_1 != null) != truth)
+			else if(object_1 == null)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
@@ -100,16 +98,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean truth = true;
 			var object_1 = ObjectIn.Value as UnityEngine.Object;
-			if ((Boolean)(object_1 != null) == truth)
+			if ((Boolean)(object_1 != null))
 			{
 				// Read only after the null check, so an Error leaves the previous output value in
 				// place.
 				hideflagsOut.Value = object_1.hideFlags;
 				ActivateTrigger();
 			}
-			else if((Boolean)(object_1 != null) != truth)
+			else if(object_1 == null)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool check = true;
             // The "as" cast yields null both when no object is wired in and when the value is some
             // other type, so both cases take the Error path.
             ScriptableObject obj = ScriptableObjectIn.Value as ScriptableObject;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state == check)
+                if (state)
                 {
                     // The cast throws if the input holds something other than a HideFlags value,
                     // including null.

@@ -26,15 +26,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool _True = true;
 			ScriptableObject _ScriptableObject = ScriptableObjectIn.Value as ScriptableObject;
 			// Uses the engine's null equality, so a destroyed object counts as null as well.
 			bool _bis = _ScriptableObject != null;
 			// The two branches cover both values of _bis, so exactly one trigger fires.
-			if (_bis != _True) {
+			if (!_bis) {
 				errorMessage.Value = "ScriptableObject is NULL";
 				ActivateTrigger ("Error");
-			} else if (_bis == _True) {
+			} else if (_bis) {
 				nameOut.Value = _ScriptableObject.name;
 				ActivateTrigger ();
 			}
@@ -64,13 +63,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool _True = true;
 			ScriptableObject _ScriptableObject = ScriptableObjectIn.Value as ScriptableObject;
 			bool _bis = _ScriptableObject != null;
-			if (_bis != _True) {
+			if (!_bis) {
 				errorMessage.Value = "ScriptableObject is NULL";
 				ActivateTrigger ("Error");
-			} else if (_bis == _True) {
+			} else if (_bis) {
 				// The (string) cast throws on a non-string value; a null value passes through to
 				// the engine setter.
 				_ScriptableObject.name = (string)nameIn.Value;
@@ -102,13 +100,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool _True = true;
 			ScriptableObject _ScriptableObject = ScriptableObjectIn.Value as ScriptableObject;
 			bool _bis = _ScriptableObject != null;
-			if (_bis != _True) {
+			if (!_bis) {
 				errorMessage.Value = "ScriptableObject is NULL";
 				ActivateTrigger ("Error");
-			} else if (_bis == _True) {
+			} else if (_bis) {
 				hideflagsOut.Value = _ScriptableObject.hideFlags;
 				ActivateTrigger ();
 			}

@@ -37,21 +37,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool test2 = true;
 
 			// copy the data from the input
 	        TextAsset copy = TextAssetIn.Value as TextAsset;
 
 			// Uses UnityEngine.Object equality, so a destroyed asset is treated as null.
 			bool nullCheck = copy!=null;
-			if (nullCheck!=test2)
+			if (!nullCheck)
 			{
 				// The message is written before the trigger so the Error path can read it.
 				errorMessage.Value = "TextAsset is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (nullCheck==test2)
+			else if (nullCheck)
 			{
 			// set the output
 				bytesOut.Value = copy.bytes;

@@ -39,21 +39,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool test2 = true;
 
 			// copy the data from the input
 	        TextAsset copy = TextAssetIn.Value as TextAsset;
 
 			// UnityEngine.Object equality makes a destroyed asset compare as null.
 			bool nullCheck = copy!=null;
-			if (nullCheck!=test2)
+			if (!nullCheck)
 			{
 				// Set before the trigger so the Error path can read the message.
 				errorMessage.Value = "TextAsset is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (nullCheck==test2)
+			else if (nullCheck)
 			{
 			// set the output
 				nameOut.Value = copy.name;

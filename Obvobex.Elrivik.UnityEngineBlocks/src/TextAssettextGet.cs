@@ -39,7 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool test2 = true;
 
 			// copy the data from the input
 	        TextAsset copy = TextAssetIn.Value as TextAsset;
@@ -47,14 +46,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// UnityEngine.Object overloads !=, so an asset that has been destroyed also counts as
 			// null here.
 			bool nullCheck = copy!=null;
-			if (nullCheck!=test2)
+			if (!nullCheck)
 			{
 				// The message is set before the trigger so the Error path can read it.
 				errorMessage.Value = "TextAsset is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (nullCheck==test2)
+			else if (nullCheck)
 			{
 			// set the output
 				textOut.Value = copy.text;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			// The as-cast yields null when the input holds anything other than a Transform, so a
 			// wrongly typed input ends on the Error path, just like an empty one.
 			Transform transform = TransformIn.Value as Transform;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// The component lookup goes through the owning GameObject, and the output can be
 				// null when no such component is attached. That still leaves by the normal
@@ -76,7 +75,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -85,7 +83,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				networkviewOut.Value = transform.networkView;
 				ActivateTrigger();
@@ -114,7 +112,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -123,7 +120,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				guitextureOut.Value = transform.guiTexture;
 				ActivateTrigger();
@@ -152,7 +149,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -161,7 +157,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// As with the other component getters, a missing Collider gives a null output on
 				// the success path.
@@ -191,7 +187,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -200,7 +195,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// A missing Collider2D yields null here, and execution still continues through the
 				// normal trigger.
@@ -231,7 +226,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -240,7 +234,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				hingejointOut.Value = transform.hingeJoint;
 				ActivateTrigger();
@@ -269,7 +263,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -278,7 +271,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				particleemitterOut.Value = transform.particleEmitter;
 				ActivateTrigger();
@@ -306,7 +299,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -315,7 +307,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				particlesystemOut.Value = transform.particleSystem;
 				ActivateTrigger();
@@ -344,7 +336,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -353,7 +344,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// A live Transform always has a GameObject, so on this path the output is never
 				// null.
@@ -384,7 +375,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -393,7 +383,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// tag is read from the owning GameObject, so every component on the same object
 				// reports the same value.
@@ -427,7 +417,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -436,7 +425,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// Unity rejects a tag that is not defined in the project's tag list by throwing,
 				// so only registered tag names can pass here. The change applies to the owning
@@ -471,7 +460,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -480,7 +468,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				nameOut.Value = transform.name;
 				ActivateTrigger();
@@ -512,7 +500,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -521,7 +508,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// The name belongs to the GameObject, so renaming through the Transform renames
 				// the object for every component on it.
@@ -553,7 +540,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -562,7 +548,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// HideFlags is a flags enum, so the output can hold several bits at once, not just
 				// a single named value.
@@ -596,7 +582,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
 			bool test = ((Transform) transform != (Transform)null);
 			if(!test)
@@ -605,7 +590,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(test)
 			{
 				// The enum is unboxed directly, so the input must hold a HideFlags value, or a
 				// value boxed as that enum type. The flags are combinable bits, and the whole set

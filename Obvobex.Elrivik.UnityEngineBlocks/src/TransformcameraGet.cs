@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Only Transform values pass; others become null.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Whatever the property returns goes out through Exit without a null check.
                 cameraOut.Value = source.camera;

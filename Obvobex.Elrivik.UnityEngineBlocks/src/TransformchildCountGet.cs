@@ -39,7 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // The input must be a Transform component, not a GameObject, or it is treated as
             // missing.
             var source = TransformIn.Value as Transform;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Boxed as an int at call time. 0 means no children, not an error. Example: a
                 // parent of A and B, where A has its own child, gives 2.

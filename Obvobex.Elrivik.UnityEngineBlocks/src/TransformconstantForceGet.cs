@@ -41,7 +41,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A failed cast takes the Error path.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // No check on the returned value.
                 constantforceOut.Value = source.constantForce;

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// Missing or wrongly typed input turns into null and goes to Error.
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// Computed from the current rotation, not stored separately.
 				forwardOut.Value = transformObject.forward;

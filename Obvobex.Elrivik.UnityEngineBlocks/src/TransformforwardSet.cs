@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
 			if (flagCheck == false)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// Assigning forward rewrites the rotation; the cast throws if the input is not a
 				// Vector3.

@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Destroyed or wrong-typed inputs end up null here.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Reading does not reset the flag; pair with the hasChanged setter to clear it.
                 haschangedOut.Value = source.hasChanged;

@@ -44,7 +44,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Only the source Transform is checked for null.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -55,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // A null or non-bool input throws InvalidCastException here, and neither exit
                 // fires.

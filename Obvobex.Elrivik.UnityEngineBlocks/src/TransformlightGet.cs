@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A destroyed or wrong-typed input is handled as missing.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The property result is not checked before it is passed on.
                 lightOut.Value = source.light;

@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// Null and non-Transform inputs alike lead to the Error exit below.
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// The angles come from the stored rotation, so a set value of -90 can be read back
 				// as 270.

@@ -38,7 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
 			if (flagCheck == false)
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// The input is cast to Vector3 and throws if it holds anything else; the Error
 				// exit covers only a missing Transform.

@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// A missing object or a value of any other type both end on the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
@@ -48,8 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// Always true after the null check, since flag is fixed at true.
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				localpositionOut.Value = transformObject.localPosition;
 				this.ActivateTrigger();			 

@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// Null and non-Transform inputs both take the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// With no parent, this equals the world rotation.
 				localrotationOut.Value = transformObject.localRotation;

@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
 			if (flagCheck == false)
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// The input must be a Quaternion, or the cast throws without firing any exit.
 				transformObject.localRotation = (UnityEngine.Quaternion)localRotationIn.Value;

@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // The "as" cast yields null for a wrong type as well as for no value, so both end up
             // on the Error exit.
             var source = TransformIn.Value as Transform;
@@ -55,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Unboxing cast: the input must hold a boxed Vector3 exactly, else
                 // InvalidCastException is thrown before any exit fires.

@@ -41,7 +41,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A non-Transform input gives null here and takes the Error path, not an exception.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // A struct copy taken at call time. Example: with parent scale 2 and local
                 // position (1,0,0), the matrix maps local (0,0,0) to world (2,0,0) when the parent

@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A wrong input type is not reported separately from an empty one.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Read-only value copied at call time. Example: parent scale (2,2,2) and
                 // localScale (3,1,1) give (6,2,2) when nothing is rotated.

@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Unity's overloaded == makes a destroyed Transform compare equal to null, so it also
             // reaches the Error path.
             var source = TransformIn.Value as Transform;
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // A null parent is a valid result and is passed on as is; only a missing source
                 // counts as an error.

@@ -43,7 +43,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Only the source is checked; parentIn is not checked before use.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -55,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Assigning parent keeps the world position, so local position, rotation and scale
                 // are recomputed. A non-Transform value throws InvalidCastException.

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// The "as" cast yields null both for a missing object and for a value that is not a
 			// Transform, so both take the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
@@ -48,8 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// flag is always true, so this branch always runs once the null check has passed.
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				positionOut.Value = transformObject.position;
 				this.ActivateTrigger();			 

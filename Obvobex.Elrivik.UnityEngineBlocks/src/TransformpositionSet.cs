@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
 			if (flagCheck == false)
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// The cast throws if positionIn does not hold a Vector3; the Error exit covers
 				// only a missing Transform.

@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// Missing or wrongly typed input becomes null here and takes the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// The vector is derived from the current rotation; it is not a stored field.
 				rightOut.Value = transformObject.right;

@@ -41,7 +41,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Null for a missing or wrong-typed input alike.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The returned value goes out unchecked through Exit.
                 rigidbody2dOut.Value = source.rigidbody2D;

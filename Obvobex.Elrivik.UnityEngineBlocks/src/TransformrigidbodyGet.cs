@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A failed cast is treated as a missing input.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Only the source is checked; whatever this property returns is passed on through
                 // Exit.

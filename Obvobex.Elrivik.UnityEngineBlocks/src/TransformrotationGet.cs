@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// A missing object and a value of another type are treated the same way, through the
 			// Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
@@ -49,8 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// flag is always true, so this branch always runs after the null check.
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				rotationOut.Value = transformObject.rotation;
 				this.ActivateTrigger();			 

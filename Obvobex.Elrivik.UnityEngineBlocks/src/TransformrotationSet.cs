@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			Transform transformObject = TransformIn.Value as Transform;
 			bool flagCheck = (transformObject != null);
 			if (flagCheck == false)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (flagCheck)
 			{
 				// The cast throws unless rotationIn holds a Quaternion; only a missing Transform
 				// reaches the Error exit.

@@ -41,7 +41,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A non-Transform input gives null and is reported as an error.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Output is the same object as the input, not a copy.
                 transformOut.Value = source.transform;

@@ -41,7 +41,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A failed cast and a missing value are treated the same.
             var source = TransformIn.Value as Transform;
             bool isValid = source != null;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Matrix4x4 is a struct, so the output holds a snapshot; later moves of the object
                 // do not update it. Example: at world position (2,0,0) with no rotation or scale,

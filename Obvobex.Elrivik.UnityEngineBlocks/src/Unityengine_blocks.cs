@@ -361,7 +361,6 @@ Output parameters:
             // Each Component getter below follows the same shape: a null or non-Component input
             // sets the message and fires Error, and otherwise the property is copied out and Exit
             // fires.
-            bool ValueTrue = true;
 		      // The "as" cast makes a wrong-typed input look the same as a missing one, and
 		      // Unity's null check also treats a destroyed component as null.
 		      Component T0 = ComponentIn.Value as Component;
@@ -372,7 +371,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { transformOut.Value = T0.transform; ActivateTrigger(); return;
 		      }
 
@@ -402,7 +401,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -411,7 +409,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { rigidbodyOut.Value = T0.rigidbody; ActivateTrigger(); return;
 		      }
 
@@ -440,7 +438,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -449,7 +446,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { rigidbody2dOut.Value = T0.rigidbody2D; ActivateTrigger(); return;
 		      }
 
@@ -482,7 +479,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -491,7 +487,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { cameraOut.Value = T0.camera; ActivateTrigger(); return;
 		      }
 
@@ -521,7 +517,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -530,7 +525,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { lightOut.Value = T0.light; ActivateTrigger(); return;
 		      }
 
@@ -560,7 +555,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -569,7 +563,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { animationOut.Value = T0.animation; ActivateTrigger(); return;
 		      }
 
@@ -599,7 +593,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -608,7 +601,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { constantforceOut.Value = T0.constantForce; ActivateTrigger(); return;
 		      }
 
@@ -638,7 +631,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -647,7 +639,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { rendererOut.Value = T0.renderer; ActivateTrigger(); return;
 		      }
 
@@ -677,7 +669,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -686,7 +677,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { audioOut.Value = T0.audio; ActivateTrigger(); return;
 		      }
 
@@ -716,7 +707,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -725,7 +715,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { guitextOut.Value = T0.guiText; ActivateTrigger(); return;
 		      }
 
@@ -755,7 +745,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -764,7 +753,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { networkviewOut.Value = T0.networkView; ActivateTrigger(); return;
 		      }
 
@@ -794,7 +783,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -803,7 +791,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { guitextureOut.Value = T0.guiTexture; ActivateTrigger(); return;
 		      }
 
@@ -833,7 +821,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-            bool ValueTrue = true;
 		      Component T0 = ComponentIn.Value as Component;
 		      bool S0 = (T0 != null);
 		      if(!S0)
@@ -842,7 +829,7 @@ Output parameters:
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0 == ValueTrue)
+		      if(S0)
 		      { colliderOut.Value = T0.collider; ActivateTrigger(); return;
 		      }
 
