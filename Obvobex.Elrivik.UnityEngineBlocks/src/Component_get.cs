@@ -42,15 +42,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Component target = this.ComponentIn.Value as Component;
 			// This comparison uses UnityEngine.Object's overloaded inequality, so a component
 			// whose object has been destroyed also counts as null here.
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				// The message is written before the trigger fires, so nodes wired to Error can
 				// read it.
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// This branch runs whenever the target is non-null, because action1 is always
 				// true. The output may still be null when the game object has no such component.
@@ -91,13 +91,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// The target's hingeJoint may be null when none is attached. It is still copied
 				// and Exit still fires.
@@ -136,13 +136,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// A missing emitter gives a null output, not an Error.
 				this.particleemitterOut.Value = target.particleEmitter;
@@ -179,13 +179,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// A missing particle system gives a null output, not an Error.
 				this.particlesystemOut.Value = target.particleSystem;
@@ -223,13 +223,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// A component always belongs to a game object, so this output is non-null whenever
 				// the guard passes.
@@ -268,13 +268,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// The tag is read from the owning game object, so every component on that object
 				// reports the same value.
@@ -319,13 +319,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// The cast accepts a null input value. UnityEngine decides what happens with a
 				// null or an undefined tag.
@@ -367,13 +367,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// The name is shared with the owning game object.
 				this.nameOut.Value = target.name;
@@ -413,13 +413,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// Renaming through a component renames its game object, and with it every sibling
 				// component.
@@ -459,13 +459,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				this.hideflagsOut.Value = target.hideFlags;
 				ActivateTrigger();
@@ -504,13 +504,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2)
+			else if (isNotNull)
 			{
 				// Unboxing a null input throws NullReferenceException, and a value of another
 				// boxed type throws InvalidCastException. Either way the input must hold a

@@ -13,20 +13,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
- 			GUIText	temp0 = GUITextIn.Value as GUIText;
-        	bool 	temp1 = temp0 != null;
-        	if (!temp1)
+ 			GUIText	guiText = GUITextIn.Value as GUIText;
+        	bool 	isNotNull = guiText != null;
+        	if (!isNotNull)
         	{
         		errorMessage.Value = "GUIText is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
         		
-        	if (temp1)
+        	if (isNotNull)
         	{
 				// Color is a struct, so the output receives a boxed copy; later edits to it do not
 				// affect the element.
-				colorOut.Value = temp0.color;
+				colorOut.Value = guiText.color;
 					
 				ActivateTrigger();
 			}

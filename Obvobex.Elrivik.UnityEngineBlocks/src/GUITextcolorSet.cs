@@ -13,20 +13,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
- 			GUIText	temp0 = GUITextIn.Value as GUIText;
-        	bool 	temp1 = temp0 != null;
-        	if (!temp1)
+ 			GUIText	guiText = GUITextIn.Value as GUIText;
+        	bool 	isNotNull = guiText != null;
+        	if (!isNotNull)
         	{
         		errorMessage.Value = "GUIText is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
         		
-        	if (temp1)
+        	if (isNotNull)
         	{
 				// The input must be a boxed Color, or unboxing throws before Exit.
-				temp0.color	= (Color)colorIn.Value;
-				GUITextOut.Value = temp0;
+				guiText.color	= (Color)colorIn.Value;
+				GUITextOut.Value = guiText;
 					
 				ActivateTrigger();
 			}

@@ -13,20 +13,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
- 			GUIText	temp0 = GUITextIn.Value as GUIText;
-        	bool 	temp1 = temp0 != null;
-        	if (!temp1)
+ 			GUIText	guiText = GUITextIn.Value as GUIText;
+        	bool 	isNotNull = guiText != null;
+        	if (!isNotNull)
         	{
         		errorMessage.Value = "GUIText is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
         		
-        	if (temp1)
+        	if (isNotNull)
         	{
 				// The input must hold a boxed bool, or this cast throws before Exit fires.
-				temp0.enabled	= (bool)enabledIn.Value;
-				GUITextOut.Value = temp0;
+				guiText.enabled	= (bool)enabledIn.Value;
+				GUITextOut.Value = guiText;
 					
 				ActivateTrigger();
 			}

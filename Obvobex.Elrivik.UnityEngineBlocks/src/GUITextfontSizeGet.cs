@@ -13,19 +13,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
- 			GUIText	temp0 = GUITextIn.Value as GUIText;
-        	bool 	temp1 = temp0 != null;
-        	if (!temp1)
+ 			GUIText	guiText = GUITextIn.Value as GUIText;
+        	bool 	isNotNull = guiText != null;
+        	if (!isNotNull)
         	{
         		errorMessage.Value = "GUIText is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
         		
-        	if (temp1)
+        	if (isNotNull)
         	{
 				// Assigned before ActivateTrigger so blocks linked to Exit read the new value.
-				fontsizeOut.Value = temp0.fontSize;
+				fontsizeOut.Value = guiText.fontSize;
 					
 				ActivateTrigger();
 			}

@@ -13,20 +13,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
- 			GUIText	temp0 = GUITextIn.Value as GUIText;
-        	bool 	temp1 = temp0 != null;
-        	if (!temp1)
+ 			GUIText	guiText = GUITextIn.Value as GUIText;
+        	bool 	isNotNull = guiText != null;
+        	if (!isNotNull)
         	{
         		errorMessage.Value = "GUIText is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
         		
-        	if (temp1)
+        	if (isNotNull)
         	{
 				// Unboxing needs an actual float; a boxed double or int throws here.
-				temp0.lineSpacing = (float)lineSpacingIn.Value;
-				GUITextOut.Value = temp0;
+				guiText.lineSpacing = (float)lineSpacingIn.Value;
+				GUITextOut.Value = guiText;
 					
 				ActivateTrigger();
 			}

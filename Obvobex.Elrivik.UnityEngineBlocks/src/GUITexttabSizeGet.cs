@@ -13,19 +13,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
- 			GUIText	temp0 = GUITextIn.Value as GUIText;
-        	bool 	temp1 = temp0 != null;
-        	if (!temp1)
+ 			GUIText	guiText = GUITextIn.Value as GUIText;
+        	bool 	isNotNull = guiText != null;
+        	if (!isNotNull)
         	{
         		errorMessage.Value = "GUIText is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
         		
-        	if (temp1)
+        	if (isNotNull)
         	{
 				// The output is set before the default trigger, so downstream blocks see it.
-				tabsizeOut.Value = temp0.tabSize;
+				tabsizeOut.Value = guiText.tabSize;
 					
 				ActivateTrigger();
 			}

@@ -13,20 +13,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 
- 			GUIText	temp0 = GUITextIn.Value as GUIText;
-        	bool 	temp1 = temp0 != null;
-        	if (!temp1)
+ 			GUIText	guiText = GUITextIn.Value as GUIText;
+        	bool 	isNotNull = guiText != null;
+        	if (!isNotNull)
         	{
         		errorMessage.Value = "GUIText is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
         		
-        	if (temp1)
+        	if (isNotNull)
         	{
 				// The value must be boxed as float, not double or int, or unboxing throws.
-				temp0.tabSize = (float)tabSizeIn.Value;
-				GUITextOut.Value = temp0;
+				guiText.tabSize = (float)tabSizeIn.Value;
+				GUITextOut.Value = guiText;
 					
 				ActivateTrigger();
 			}

@@ -21,19 +21,19 @@ public 		Variable errorMessage;
 		[EntryTrigger]
 		public void In()
 		{
-			bool __bool__ = false;
+			bool isNotNull = false;
 			// The "as" cast gives null both when no object is wired in and when the value is not a
 			// GameObject, so either case takes the Error path.
 			var g = GameObjectIn.Value as UnityEngine.GameObject;
-			 __bool__ = g !=null;
-			if( !__bool__ )
+			 isNotNull = g !=null;
+			if( !isNotNull )
 			{
 				// The message is set before Error fires so blocks on that output can read it.
 				errorMessage.Value = "GameObject is NULL";
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( __bool__ == true)
+			if( isNotNull == true)
 			{
 				// The output is written before Exit fires, so connected blocks see the new value.
 				isstaticOut.Value=g.isStatic;

@@ -22,18 +22,18 @@ public 		Variable errorMessage;
 		[EntryTrigger]
 		public void In()
 		{
-			bool __bool__ = false;
+			bool isNotNull = false;
 			// The "as" cast gives null for a missing value and for a non-GameObject value, and
 			// both end on the Error path.
 			var g = GameObjectIn.Value as UnityEngine.GameObject;
-			 __bool__ = g !=null;
-			if( !__bool__ )
+			 isNotNull = g !=null;
+			if( !isNotNull )
 			{
 				errorMessage.Value = "GameObject is NULL";
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( __bool__ == true)
+			if( isNotNull == true)
 			{
 				// Unboxing throws if the input is null or holds anything other than a Boolean. The
 				// object is passed on unchanged, so later blocks can chain on it.

@@ -21,18 +21,18 @@ public 		Variable errorMessage;
 		[EntryTrigger]
 		public void In()
 		{
-			bool __bool__ = false;
+			bool isNotNull = false;
 			// The "as" cast gives null for a missing value and for a non-GameObject value. A
 			// destroyed object also counts as null under Unity's comparison.
 			var g = GameObjectIn.Value as UnityEngine.GameObject;
-			 __bool__ = g !=null;
-			if( !__bool__ )
+			 isNotNull = g !=null;
+			if( !isNotNull )
 			{
 				errorMessage.Value = "GameObject is NULL";
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( __bool__ == true)
+			if( isNotNull == true)
 			{
 				// The output is set before Exit fires. It may hold null when no Renderer is
 				// attached.

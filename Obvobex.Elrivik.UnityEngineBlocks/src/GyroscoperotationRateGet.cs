@@ -31,12 +31,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The "as" cast treats a wrong-typed input the same as a missing gyroscope.
-			Gyroscope tmp = GyroscopeIn.Value as Gyroscope;
-			if (tmp != null)
+			Gyroscope gyroscope = GyroscopeIn.Value as Gyroscope;
+			if (gyroscope != null)
 			{
 				// The Vector3 rate is copied into the output at trigger time, so it is not
 				// refreshed until the block runs again.
-				rotationrateOut.Value = tmp.rotationRate;
+				rotationrateOut.Value = gyroscope.rotationRate;
 				ActivateTrigger();
 			}
 			else 

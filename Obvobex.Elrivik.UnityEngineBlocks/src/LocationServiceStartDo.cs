@@ -34,11 +34,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var sender = LocationServiceIn.Value as LocationService;
-			if(sender != null)
+			var locationService = LocationServiceIn.Value as LocationService;
+			if(locationService != null)
 			{
 				//Write your code here
-				sender.Start((float)desiredAccuracyInMetersIn.Value, (float)updateDistanceInMetersIn.Value);
+				locationService.Start((float)desiredAccuracyInMetersIn.Value, (float)updateDistanceInMetersIn.Value);
 				
 				// These copies happen only after Start returns, so the outputs reflect the values
 				// actually used.
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				updateDistanceInMetersOut.Value = updateDistanceInMetersIn.Value;
 
 				//Write your code here
-				result.Value=sender;
+				result.Value=locationService;
 			
 				//Active Output Trigger (index)
 				ActivateTrigger();

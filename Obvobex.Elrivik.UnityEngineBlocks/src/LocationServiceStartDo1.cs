@@ -31,17 +31,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var sender = LocationServiceIn.Value as LocationService;
-			if(sender != null)
+			var locationService = LocationServiceIn.Value as LocationService;
+			if(locationService != null)
 			{
 				//Write your code here
-				sender.Start((float)desiredAccuracyInMetersIn.Value);
+				locationService.Start((float)desiredAccuracyInMetersIn.Value);
 				
 				// This passes the value through after the call, so later nodes can reuse it.
 				desiredAccuracyInMetersOut.Value = desiredAccuracyInMetersIn.Value;
 
 				//Write your code here
-				result.Value=sender;
+				result.Value=locationService;
 			
 				//Active Output Trigger (index)
 				ActivateTrigger();

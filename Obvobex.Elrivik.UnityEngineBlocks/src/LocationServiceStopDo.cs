@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var sender = LocationServiceIn.Value as LocationService;
-			if(sender != null)
+			var locationService = LocationServiceIn.Value as LocationService;
+			if(locationService != null)
 			{
 				//Write your code here
-				sender.Stop();
+				locationService.Stop();
 
 				//Write your code here
-				result.Value=sender;
+				result.Value=locationService;
 			
 				//Active Output Trigger (index)
 				ActivateTrigger();

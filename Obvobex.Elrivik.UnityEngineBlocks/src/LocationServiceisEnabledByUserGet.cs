@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 
 		/// <summary>
-		/// The property is read through a second cast of the same input. That cast matches sender
+		/// The property is read through a second cast of the same input. That cast matches locationService
 		/// because the null check has just passed.
 		/// </summary>
 		[EntryTrigger]
 		public void In()
 		{
-			var sender = LocationServiceIn.Value as LocationService;
-			if(sender != null)
+			var locationService = LocationServiceIn.Value as LocationService;
+			if(locationService != null)
 			{
 				//Write your code here
 				isenabledbyuserOut.Value=(LocationServiceIn.Value as LocationService).isEnabledByUser;

@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var sender = LocationServiceIn.Value as LocationService;
-			if(sender != null)
+			var locationService = LocationServiceIn.Value as LocationService;
+			if(locationService != null)
 			{
 				//Write your code here
 				lastdataOut.Value=(LocationServiceIn.Value as LocationService).lastData;

@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var sender = LocationServiceIn.Value as LocationService;
-			if(sender != null)
+			var locationService = LocationServiceIn.Value as LocationService;
+			if(locationService != null)
 			{
 				//Write your code here
 				statusOut.Value=(LocationServiceIn.Value as LocationService).status;

@@ -47,15 +47,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			float am0 = (float)this.currentVelocityIn.Value;
+			float currentVelocity = (float)this.currentVelocityIn.Value;
 			// Angle version: the target is approached along the shortest arc in degrees, so
 			// current 350 heads toward target 10 by increasing.
-			this.result.Value = Mathf.SmoothDampAngle((float)this.currentIn.Value, (float)this.targetIn.Value, ref(am0), (float)this.smoothTimeIn.Value, (float)this.maxSpeedIn.Value);
+			this.result.Value = Mathf.SmoothDampAngle((float)this.currentIn.Value, (float)this.targetIn.Value, ref(currentVelocity), (float)this.smoothTimeIn.Value, (float)this.maxSpeedIn.Value);
 			this.currentOut.Value = this.currentIn.Value;
 			this.targetOut.Value = this.targetIn.Value;
 			// Updated velocity from the by-ref local; route it back into currentVelocityIn on the
 			// next call to keep the motion continuous.
-			this.currentVelocityOut.Value = ((float)am0);
+			this.currentVelocityOut.Value = ((float)currentVelocity);
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.maxSpeedOut.Value = this.maxSpeedIn.Value;
 			this.ActivateTrigger();

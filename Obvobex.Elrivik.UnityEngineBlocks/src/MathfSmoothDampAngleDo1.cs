@@ -44,15 +44,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			float am0 = (float)this.currentVelocityIn.Value;
-			// Shortest-arc damping in degrees with unlimited maxSpeed; the local am0 receives the
+			float currentVelocity = (float)this.currentVelocityIn.Value;
+			// Shortest-arc damping in degrees with unlimited maxSpeed; the local currentVelocity receives the
 			// new velocity.
-			this.result.Value = Mathf.SmoothDampAngle((float)this.currentIn.Value, (float)this.targetIn.Value, ref(am0), (float)this.smoothTimeIn.Value);
+			this.result.Value = Mathf.SmoothDampAngle((float)this.currentIn.Value, (float)this.targetIn.Value, ref(currentVelocity), (float)this.smoothTimeIn.Value);
 			this.currentOut.Value = this.currentIn.Value;
 			this.targetOut.Value = this.targetIn.Value;
 			// Outputs the updated velocity, not the input; without looping it back the damping
 			// restarts each call.
-			this.currentVelocityOut.Value = ((float)am0);
+			this.currentVelocityOut.Value = ((float)currentVelocity);
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.ActivateTrigger();
 			this.ActivateCustomTriggers();

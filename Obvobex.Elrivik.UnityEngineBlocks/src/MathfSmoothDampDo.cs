@@ -49,14 +49,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The velocity is copied into a local because a Variable's Value cannot be passed by
 			// ref. SmoothDamp updates this local with the new velocity.
-			float am0 = (float)this.currentVelocityIn.Value;
-			this.result.Value = Mathf.SmoothDamp((float)this.currentIn.Value, (float)this.targetIn.Value, ref(am0), (float)this.smoothTimeIn.Value, (float)this.maxSpeedIn.Value);
+			float currentVelocity = (float)this.currentVelocityIn.Value;
+			this.result.Value = Mathf.SmoothDamp((float)this.currentIn.Value, (float)this.targetIn.Value, ref(currentVelocity), (float)this.smoothTimeIn.Value, (float)this.maxSpeedIn.Value);
 			this.currentOut.Value = this.currentIn.Value;
 			this.targetOut.Value = this.targetIn.Value;
 			// Outputs the updated velocity, not the input velocity. The graph must wire
 			// currentVelocityOut back into currentVelocityIn between frames, or the damping
 			// restarts from the old speed each call.
-			this.currentVelocityOut.Value = ((float)am0);
+			this.currentVelocityOut.Value = ((float)currentVelocity);
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.maxSpeedOut.Value = this.maxSpeedIn.Value;
 			this.ActivateTrigger();

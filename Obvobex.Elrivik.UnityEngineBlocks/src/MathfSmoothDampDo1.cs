@@ -45,13 +45,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The local stands in for the by-ref velocity argument; after the call it holds the
 			// new velocity.
-			float am0 = (float)this.currentVelocityIn.Value;
-			this.result.Value = Mathf.SmoothDamp((float)this.currentIn.Value, (float)this.targetIn.Value, ref(am0), (float)this.smoothTimeIn.Value);
+			float currentVelocity = (float)this.currentVelocityIn.Value;
+			this.result.Value = Mathf.SmoothDamp((float)this.currentIn.Value, (float)this.targetIn.Value, ref(currentVelocity), (float)this.smoothTimeIn.Value);
 			this.currentOut.Value = this.currentIn.Value;
 			this.targetOut.Value = this.targetIn.Value;
 			// Feed this back into currentVelocityIn on the next call; reusing the original input
 			// velocity makes the motion stall or jitter.
-			this.currentVelocityOut.Value = ((float)am0);
+			this.currentVelocityOut.Value = ((float)currentVelocity);
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.ActivateTrigger();
 			this.ActivateCustomTriggers();

@@ -51,15 +51,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			float am0 = (float)this.currentVelocityIn.Value;
+			float currentVelocity = (float)this.currentVelocityIn.Value;
 			// The explicit deltaTime replaces Time.deltaTime. A deltaTime of zero leaves the
 			// result equal to current.
-			this.result.Value = Mathf.SmoothDamp((float)this.currentIn.Value, (float)this.targetIn.Value, ref(am0), (float)this.smoothTimeIn.Value, (float)this.maxSpeedIn.Value, (float)this.deltaTimeIn.Value);
+			this.result.Value = Mathf.SmoothDamp((float)this.currentIn.Value, (float)this.targetIn.Value, ref(currentVelocity), (float)this.smoothTimeIn.Value, (float)this.maxSpeedIn.Value, (float)this.deltaTimeIn.Value);
 			this.currentOut.Value = this.currentIn.Value;
 			this.targetOut.Value = this.targetIn.Value;
 			// Writes the updated velocity; it must be looped back into currentVelocityIn for the
 			// next step.
-			this.currentVelocityOut.Value = ((float)am0);
+			this.currentVelocityOut.Value = ((float)currentVelocity);
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.maxSpeedOut.Value = this.maxSpeedIn.Value;
 			this.deltaTimeOut.Value = this.deltaTimeIn.Value;

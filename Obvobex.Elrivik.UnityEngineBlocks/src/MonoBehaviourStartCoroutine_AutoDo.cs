@@ -39,9 +39,9 @@ Output parameters:
 		public void In()
 		{
 			var component = MonoBehaviourIn.Value as MonoBehaviour;
-			Boolean flag = component != null;
+			Boolean isNotNull = component != null;
 
-			if (!flag) {
+			if (!isNotNull) {
 				errorMessage.Value = "MonoBehaviour Instance is NULL";
 				ActivateTrigger("Error");
 				return;

@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			var component = MonoBehaviourIn.Value as MonoBehaviour;
-			Boolean flag = component != null;
+			Boolean isNotNull = component != null;
 
-			if (!flag) {
+			if (!isNotNull) {
 				errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (flag) {
+			if (isNotNull) {
 
 		// Read all variables
 		var localMonoBehaviourOut = component.tag;

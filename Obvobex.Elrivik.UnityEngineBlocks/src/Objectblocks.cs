@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var object_1 = ObjectIn.Value as UnityEngine.Object;
+			var instance = ObjectIn.Value as UnityEngine.Object;
 			// UnityEngine.Object overrides !=, so an object that has been destroyed also compares
 			// equal to null and goes to Error.
-			if ((Boolean)(object_1 != null))
+			if ((Boolean)(instance != null))
 			{
-				nameOut.Value = object_1.name;
+				nameOut.Value = instance.name;
 				ActivateTrigger();
 			}
-			else if(object_1 == null)
+			else if(instance == null)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
@@ -62,17 +62,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var object_1 = ObjectIn.Value as UnityEngine.Object;
-			if ((Boolean)(object_1 != null))
+			var instance = ObjectIn.Value as UnityEngine.Object;
+			if ((Boolean)(instance != null))
 			{
 				// A null name input reaches the setter unchanged; only a null object is caught.
-				object_1.name = (String)nameIn.Value;
+				instance.name = (String)nameIn.Value;
 				// Passing out the same reference lets later blocks keep working on the renamed
 				// object.
-				ObjectOut.Value = object_1;
+				ObjectOut.Value = instance;
 				ActivateTrigger();
 			}
-			else if(object_1 == null)
+			else if(instance == null)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
@@ -98,15 +98,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var object_1 = ObjectIn.Value as UnityEngine.Object;
-			if ((Boolean)(object_1 != null))
+			var instance = ObjectIn.Value as UnityEngine.Object;
+			if ((Boolean)(instance != null))
 			{
 				// Read only after the null check, so an Error leaves the previous output value in
 				// place.
-				hideflagsOut.Value = object_1.hideFlags;
+				hideflagsOut.Value = instance.hideFlags;
 				ActivateTrigger();
 			}
-			else if(object_1 == null)
+			else if(instance == null)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");

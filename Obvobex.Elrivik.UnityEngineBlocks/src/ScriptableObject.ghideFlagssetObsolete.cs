@@ -31,9 +31,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The "as" cast yields null both when no object is wired in and when the value is some
             // other type, so both cases take the Error path.
             ScriptableObject obj = ScriptableObjectIn.Value as ScriptableObject;
-            bool state = (obj != null);
+            bool isNotNull = (obj != null);
 
-            if (state == false)
+            if (isNotNull == false)
             {
                 // Set the message before firing Error so blocks on that trigger can read it.
                 errorMessage.Value = "ScriptableObject is NULL";
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state)
+                if (isNotNull)
                 {
                     // The cast throws if the input holds something other than a HideFlags value,
                     // including null.

@@ -28,12 +28,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			ScriptableObject _ScriptableObject = ScriptableObjectIn.Value as ScriptableObject;
 			// Uses the engine's null equality, so a destroyed object counts as null as well.
-			bool _bis = _ScriptableObject != null;
-			// The two branches cover both values of _bis, so exactly one trigger fires.
-			if (!_bis) {
+			bool isNotNull = _ScriptableObject != null;
+			// The two branches cover both values of isNotNull, so exactly one trigger fires.
+			if (!isNotNull) {
 				errorMessage.Value = "ScriptableObject is NULL";
 				ActivateTrigger ("Error");
-			} else if (_bis) {
+			} else if (isNotNull) {
 				nameOut.Value = _ScriptableObject.name;
 				ActivateTrigger ();
 			}
@@ -64,11 +64,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			ScriptableObject _ScriptableObject = ScriptableObjectIn.Value as ScriptableObject;
-			bool _bis = _ScriptableObject != null;
-			if (!_bis) {
+			bool isNotNull = _ScriptableObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ScriptableObject is NULL";
 				ActivateTrigger ("Error");
-			} else if (_bis) {
+			} else if (isNotNull) {
 				// The (string) cast throws on a non-string value; a null value passes through to
 				// the engine setter.
 				_ScriptableObject.name = (string)nameIn.Value;
@@ -101,11 +101,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			ScriptableObject _ScriptableObject = ScriptableObjectIn.Value as ScriptableObject;
-			bool _bis = _ScriptableObject != null;
-			if (!_bis) {
+			bool isNotNull = _ScriptableObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ScriptableObject is NULL";
 				ActivateTrigger ("Error");
-			} else if (_bis) {
+			} else if (isNotNull) {
 				hideflagsOut.Value = _ScriptableObject.hideFlags;
 				ActivateTrigger ();
 			}

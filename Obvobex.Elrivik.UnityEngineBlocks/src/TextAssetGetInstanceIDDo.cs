@@ -52,9 +52,9 @@ Output parameters:
         public void In()
         {
 		 // copy the data from the input
-         TextAsset copy = TextAssetIn.Value as TextAsset;
+         TextAsset textAsset = TextAssetIn.Value as TextAsset;
          // UnityEngine.Object equality also treats a destroyed asset as null.
-         if (copy==null)
+         if (textAsset==null)
          {
              // This message text differs from the other TextAsset blocks, so anything that matches
              // on the message must allow for both wordings.
@@ -64,7 +64,7 @@ Output parameters:
          }
 
  // The ID is boxed as an int into result. It is read per call and not cached by this block.
- result.Value = copy.GetInstanceID();
+ result.Value = textAsset.GetInstanceID();
 
          // Reached only when the asset is present and result is set.
          ActivateTrigger();

@@ -39,10 +39,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
 			// copy the data from the input
-	        TextAsset copy = TextAssetIn.Value as TextAsset;
+	        TextAsset textAsset = TextAssetIn.Value as TextAsset;
 
 			// Uses UnityEngine.Object equality, so a destroyed asset is treated as null.
-			bool nullCheck = copy!=null;
+			bool nullCheck = textAsset!=null;
 			if (!nullCheck)
 			{
 				// The message is written before the trigger so the Error path can read it.
@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (nullCheck)
 			{
 			// set the output
-				bytesOut.Value = copy.bytes;
+				bytesOut.Value = textAsset.bytes;
 				// Fires only after bytes are assigned.
 				ActivateTrigger();
 			}

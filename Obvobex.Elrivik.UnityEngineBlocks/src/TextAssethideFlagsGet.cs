@@ -40,10 +40,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
 			// copy the data from the input
-	        TextAsset copy = TextAssetIn.Value as TextAsset;
+	        TextAsset textAsset = TextAssetIn.Value as TextAsset;
 
 			// A destroyed asset compares as null through UnityEngine.Object equality.
-			bool nullCheck = copy!=null;
+			bool nullCheck = textAsset!=null;
 			if (!nullCheck)
 			{
 				// Set before the trigger so the Error path can read the message.
@@ -54,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (nullCheck)
 			{
 			// set the output
-				hideflagsOut.Value = copy.hideFlags;
+				hideflagsOut.Value = textAsset.hideFlags;
 				// Fires only after hideFlags is assigned.
 				ActivateTrigger();
 			}

@@ -42,10 +42,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
 			// copy the data from the input
-		   TextAsset copy = TextAssetIn.Value as TextAsset;
+		   TextAsset textAsset = TextAssetIn.Value as TextAsset;
 
 			// A destroyed asset compares as null through UnityEngine.Object equality.
-			bool nullCheck = copy!=null;
+			bool nullCheck = textAsset!=null;
 			if (!nullCheck)
 			{
 				// Set before the trigger so the Error path can read the message.
@@ -56,10 +56,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (nullCheck)
 			{
 			// set the output
-   copy.hideFlags=(HideFlags)hideFlagsIn.Value;
+   textAsset.hideFlags=(HideFlags)hideFlagsIn.Value;
 		   // The flags change on the shared asset itself. The output is the same reference as the
 		   // input.
-		   TextAssetOut.Value = copy;
+		   TextAssetOut.Value = textAsset;
 				// Fires after the flags and the output are set.
 				ActivateTrigger();
 			}

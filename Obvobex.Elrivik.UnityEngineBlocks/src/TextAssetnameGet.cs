@@ -41,10 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
 			// copy the data from the input
-	        TextAsset copy = TextAssetIn.Value as TextAsset;
+	        TextAsset textAsset = TextAssetIn.Value as TextAsset;
 
 			// UnityEngine.Object equality makes a destroyed asset compare as null.
-			bool nullCheck = copy!=null;
+			bool nullCheck = textAsset!=null;
 			if (!nullCheck)
 			{
 				// Set before the trigger so the Error path can read the message.
@@ -55,7 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (nullCheck)
 			{
 			// set the output
-				nameOut.Value = copy.name;
+				nameOut.Value = textAsset.name;
 				// Fires only after name is assigned.
 				ActivateTrigger();
 			}

@@ -42,10 +42,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
 			// copy the data from the input
-		   TextAsset copy = TextAssetIn.Value as TextAsset;
+		   TextAsset textAsset = TextAssetIn.Value as TextAsset;
 
 			// A destroyed asset compares as null through UnityEngine.Object equality.
-			bool nullCheck = copy!=null;
+			bool nullCheck = textAsset!=null;
 			if (!nullCheck)
 			{
 				// Set before the trigger so the Error path can read the message.
@@ -56,10 +56,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (nullCheck)
 			{
 			// set the output
-   copy.name=(string)nameIn.Value;
+   textAsset.name=(string)nameIn.Value;
 		   // TextAsset is a reference type, so the rename changes the shared asset itself. The
 		   // output is the same object as the input.
-		   TextAssetOut.Value = copy;
+		   TextAssetOut.Value = textAsset;
 				// Fires after the rename and the output assignment.
 				ActivateTrigger();
 			}

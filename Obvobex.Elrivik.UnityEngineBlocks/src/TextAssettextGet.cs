@@ -41,11 +41,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
 			// copy the data from the input
-	        TextAsset copy = TextAssetIn.Value as TextAsset;
+	        TextAsset textAsset = TextAssetIn.Value as TextAsset;
 
 			// UnityEngine.Object overloads !=, so an asset that has been destroyed also counts as
 			// null here.
-			bool nullCheck = copy!=null;
+			bool nullCheck = textAsset!=null;
 			if (!nullCheck)
 			{
 				// The message is set before the trigger so the Error path can read it.
@@ -56,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (nullCheck)
 			{
 			// set the output
-				textOut.Value = copy.text;
+				textOut.Value = textAsset.text;
 				// Runs only once text has been assigned, so Exit always sees a filled output.
 				ActivateTrigger();
 			}

@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Casting both sides to Transform makes this use UnityEngine.Object's overloaded
 			// inequality, so a destroyed Transform also counts as null and is routed to the Error
 			// trigger, not only a missing reference.
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				// The message is written before the Error trigger fires so that blocks wired to
 				// Error can read it as soon as they run.
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// The component lookup goes through the owning GameObject, and the output can be
 				// null when no such component is attached. That still leaves by the normal
@@ -76,14 +76,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				networkviewOut.Value = transform.networkView;
 				ActivateTrigger();
@@ -113,14 +113,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				guitextureOut.Value = transform.guiTexture;
 				ActivateTrigger();
@@ -150,14 +150,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// As with the other component getters, a missing Collider gives a null output on
 				// the success path.
@@ -188,14 +188,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// A missing Collider2D yields null here, and execution still continues through the
 				// normal trigger.
@@ -227,14 +227,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				hingejointOut.Value = transform.hingeJoint;
 				ActivateTrigger();
@@ -264,14 +264,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				particleemitterOut.Value = transform.particleEmitter;
 				ActivateTrigger();
@@ -300,14 +300,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				particlesystemOut.Value = transform.particleSystem;
 				ActivateTrigger();
@@ -337,14 +337,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// A live Transform always has a GameObject, so on this path the output is never
 				// null.
@@ -376,14 +376,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// tag is read from the owning GameObject, so every component on the same object
 				// reports the same value.
@@ -418,14 +418,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// Unity rejects a tag that is not defined in the project's tag list by throwing,
 				// so only registered tag names can pass here. The change applies to the owning
@@ -461,14 +461,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				nameOut.Value = transform.name;
 				ActivateTrigger();
@@ -501,14 +501,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// The name belongs to the GameObject, so renaming through the Transform renames
 				// the object for every component on it.
@@ -541,14 +541,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// HideFlags is a flags enum, so the output can hold several bits at once, not just
 				// a single named value.
@@ -583,14 +583,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() 
 		{
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test)
+			else if(isNotNull)
 			{
 				// The enum is unboxed directly, so the input must hold a HideFlags value, or a
 				// value boxed as that enum type. The flags are combinable bits, and the whole set

@@ -43,8 +43,8 @@ Output parameters:
         {
             // A hard cast with no null check, unlike the other blocks, so a missing Transform
             // throws instead of firing an error output.
-            Transform transform0 = (Transform)TransformIn.Value;
-            result.Value = transform0.CompareTag((string)tagIn.Value);
+            Transform transform = (Transform)TransformIn.Value;
+            result.Value = transform.CompareTag((string)tagIn.Value);
             tagOut.Value = tagIn.Value;
             // The result is written before branching, so either path sees the comparison outcome.
             if ((bool)result.Value)

@@ -52,10 +52,10 @@ Input parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    // The null test also catches an input that holds an object which is not a
 			    // Transform, because the "as" cast yields null for it.
@@ -67,10 +67,10 @@ Input parameters:
 			}
 
             // Method execution statement
-			__target.SetAsFirstSibling();
+			transform.SetAsFirstSibling();
 
             // Output variables assignment
-            result.Value = __target;
+            result.Value = transform;
 
             // On method finish trigger activation
 			ActivateTrigger();
@@ -122,10 +122,10 @@ Input parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -133,10 +133,10 @@ Input parameters:
 			}
 
             // Method execution statement
-			__target.SetAsLastSibling();
+			transform.SetAsLastSibling();
 
             // Output variables assignment
-            result.Value = __target;
+            result.Value = transform;
 
             // On method finish trigger activation
 			ActivateTrigger();
@@ -201,10 +201,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -212,14 +212,14 @@ Output parameters:
 			}
 
             // Method execution statement
-			__target.SetSiblingIndex((int)indexIn.Value);
+			transform.SetSiblingIndex((int)indexIn.Value);
 
             // Output variables assignment
             indexOut.Value = indexIn.Value;
 
             // Outputs are written before the trigger fires, so blocks connected downstream read
             // the values from this run.
-            result.Value = __target;
+            result.Value = transform;
 
             // On method finish trigger activation
 			ActivateTrigger();
@@ -274,10 +274,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -285,7 +285,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetSiblingIndex();
+            result.Value = transform.GetSiblingIndex();
 
             // On method finish trigger activation
 			ActivateTrigger();
@@ -349,10 +349,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -360,7 +360,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.Find((string)nameIn.Value);
+            result.Value = transform.Find((string)nameIn.Value);
 
             // The name is passed through after the lookup, whether or not a child was found.
             nameOut.Value = nameIn.Value;
@@ -428,10 +428,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = (UnityEngine.Transform)TransformIn.Value;
+			var transform = (UnityEngine.Transform)TransformIn.Value;
 
             // Output variables assignment
-            result.Value = __target.IsChildOf((UnityEngine.Transform)parentIn.Value);
+            result.Value = transform.IsChildOf((UnityEngine.Transform)parentIn.Value);
 
             // The parent is passed through before either trigger fires, so blocks on both the TRUE
             // and FALSE paths can read it.
@@ -511,10 +511,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -522,7 +522,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.FindChild((string)nameIn.Value);
+            result.Value = transform.FindChild((string)nameIn.Value);
 
             nameOut.Value = nameIn.Value;
 
@@ -578,10 +578,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -589,7 +589,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetEnumerator();
+            result.Value = transform.GetEnumerator();
 
             // On method finish trigger activation
 			ActivateTrigger();
@@ -653,10 +653,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -664,7 +664,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetChild((int)indexIn.Value);
+            result.Value = transform.GetChild((int)indexIn.Value);
 
             // The index is passed through only after GetChild returns. An index outside 0 to
             // childCount - 1 makes Unity throw there, so this output is never updated on that
@@ -735,10 +735,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -746,7 +746,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetComponent((System.Type)typeIn.Value);
+            result.Value = transform.GetComponent((System.Type)typeIn.Value);
 
             typeOut.Value = typeIn.Value;
 
@@ -814,10 +814,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -825,7 +825,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetComponent((string)typeIn.Value);
+            result.Value = transform.GetComponent((string)typeIn.Value);
 
             typeOut.Value = typeIn.Value;
 
@@ -893,10 +893,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -904,7 +904,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetComponentInChildren((System.Type)tIn.Value);
+            result.Value = transform.GetComponentInChildren((System.Type)tIn.Value);
 
             tOut.Value = tIn.Value;
 
@@ -972,10 +972,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -983,7 +983,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetComponentsInChildren((System.Type)tIn.Value);
+            result.Value = transform.GetComponentsInChildren((System.Type)tIn.Value);
 
             tOut.Value = tIn.Value;
 
@@ -1061,10 +1061,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -1072,7 +1072,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetComponentsInChildren((System.Type)tIn.Value,(bool)includeInactiveIn.Value);
+            result.Value = transform.GetComponentsInChildren((System.Type)tIn.Value,(bool)includeInactiveIn.Value);
 
             // Both inputs are passed through after the search, so a failed cast above also leaves
             // them unchanged.
@@ -1144,10 +1144,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In() {
             // Variables declaration
-			var __target = TransformIn.Value as Transform;
+			var transform = TransformIn.Value as Transform;
 
             // Validation
-			if(__target == null)
+			if(transform == null)
 			{
 			    errorMessage.Value = "Transform Instance is NULL";
 			    ActivateTrigger("Error");
@@ -1155,7 +1155,7 @@ Output parameters:
 			}
 
             // Output variables assignment
-            result.Value = __target.GetComponentInParent((System.Type)tIn.Value);
+            result.Value = transform.GetComponentInParent((System.Type)tIn.Value);
 
             tOut.Value = tIn.Value;
 

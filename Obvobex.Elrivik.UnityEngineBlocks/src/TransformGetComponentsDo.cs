@@ -43,8 +43,8 @@ Output parameters:
         public void In()
         {
             // The "as" cast makes an unassigned or mistyped Transform input take the Error path.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -53,7 +53,7 @@ Output parameters:
 
                 // The type input is cast directly, so a null or non-Type value throws instead of
                 // firing Error.
-                result.Value = transform0.GetComponents((Type)(object)typeIn.Value);
+                result.Value = transform.GetComponents((Type)(object)typeIn.Value);
                 // The type is passed through only on success, after the result array has been set.
                 typeOut.Value = typeIn.Value;
                 ActivateTrigger();

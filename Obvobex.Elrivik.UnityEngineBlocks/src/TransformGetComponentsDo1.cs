@@ -47,8 +47,8 @@ Output parameters:
         public void In()
         {
             // Missing or wrongly typed Transform inputs are reported through the Error trigger.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -57,13 +57,13 @@ Output parameters:
 
                 // The list in the results input is filled in place, so the same list object is
                 // what reaches the output.
-                transform0.GetComponents((Type)(object)typeIn.Value, (List<Component>)(object)resultsIn.Value);
+                transform.GetComponents((Type)(object)typeIn.Value, (List<Component>)(object)resultsIn.Value);
                 typeOut.Value = typeIn.Value;
                 // Passes on the same list reference, so later blocks see the filled contents.
                 resultsOut.Value = resultsIn.Value;
                 // The untyped result output carries the Transform itself, not the components
                 // found.
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

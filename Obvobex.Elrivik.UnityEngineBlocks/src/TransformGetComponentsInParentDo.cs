@@ -43,8 +43,8 @@ Output parameters:
         {
             // The "as" cast turns a missing or wrongly typed input into null, so both take the
             // Error path instead of throwing.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -53,7 +53,7 @@ Output parameters:
 
                 // The type input is cast without a check, so a null or non-Type value fails inside
                 // the call rather than reaching the Error trigger.
-                result.Value = transform0.GetComponentsInParent((Type)(object)tIn.Value);
+                result.Value = transform.GetComponentsInParent((Type)(object)tIn.Value);
                 // Inputs are echoed only after the call succeeds, so an exception leaves the
                 // previous outputs in place.
                 tOut.Value = tIn.Value;

@@ -49,8 +49,8 @@ Output parameters:
         {
             // Null or non-Transform input is routed to the Error trigger with a message rather
             // than throwing.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -59,7 +59,7 @@ Output parameters:
 
                 // Unboxing includeInactive to bool throws if the input holds null or another type;
                 // that exception is not caught here.
-                result.Value = transform0.GetComponentsInParent((Type)(object)tIn.Value, (bool)(object)includeInactiveIn.Value);
+                result.Value = transform.GetComponentsInParent((Type)(object)tIn.Value, (bool)(object)includeInactiveIn.Value);
                 tOut.Value = tIn.Value;
                 // Both inputs are copied to their outputs so later blocks can chain on the same
                 // values.

@@ -54,8 +54,8 @@ Output parameters:
         {
             // The null check covers only the Transform; other inputs are cast without checks
             // below.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -64,13 +64,13 @@ Output parameters:
 
                 // Options are unboxed directly, so an unset options input throws and skips both
                 // triggers.
-                transform0.SendMessage((string)(object)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)(object)optionsIn.Value);
+                transform.SendMessage((string)(object)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)(object)optionsIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 // Passes all three inputs through so later blocks can repeat or chain the call.
                 optionsOut.Value = optionsIn.Value;
                 // The untyped result output is the target Transform itself.
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

@@ -46,8 +46,8 @@ Output parameters:
         public void In()
         {
             // Null or mistyped Transform input fires Error with a message instead of throwing.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -56,11 +56,11 @@ Output parameters:
 
                 // Receivers run synchronously during this call, before the pass-through outputs
                 // are set.
-                transform0.SendMessage((string)(object)methodNameIn.Value, (object)valueIn.Value);
+                transform.SendMessage((string)(object)methodNameIn.Value, (object)valueIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 // Exposes the target Transform for chaining.
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

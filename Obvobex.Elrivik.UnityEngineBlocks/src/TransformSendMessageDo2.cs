@@ -40,8 +40,8 @@ Output parameters:
         public void In()
         {
             // A missing Transform input is reported through the Error trigger and nothing is sent.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -49,10 +49,10 @@ Output parameters:
             {
 
                 // Default options apply, since no options input exists for this block.
-                transform0.SendMessage((string)(object)methodNameIn.Value);
+                transform.SendMessage((string)(object)methodNameIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 // The result output carries the Transform the message was sent to.
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

@@ -53,8 +53,8 @@ Output parameters:
         public void In()
         {
             // Null or non-Transform input goes to Error before any message is sent.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -63,14 +63,14 @@ Output parameters:
 
                 // Options are unboxed without a check, so an unset options input throws here and
                 // no outputs are written.
-                transform0.SendMessageUpwards((string)(object)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)(object)optionsIn.Value);
+                transform.SendMessageUpwards((string)(object)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)(object)optionsIn.Value);
                 // Inputs are passed through after dispatch, so receivers have already run when
                 // outputs update.
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 optionsOut.Value = optionsIn.Value;
                 // The untyped result output carries the Transform the message started from.
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

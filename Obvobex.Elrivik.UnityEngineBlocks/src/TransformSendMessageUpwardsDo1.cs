@@ -48,8 +48,8 @@ Output parameters:
         {
             // Missing Transform input produces the Error trigger and message instead of an
             // exception.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -58,11 +58,11 @@ Output parameters:
 
                 // Receivers on this object and its parents run synchronously inside this call,
                 // before the outputs below are set.
-                transform0.SendMessageUpwards((string)(object)methodNameIn.Value, (object)valueIn.Value);
+                transform.SendMessageUpwards((string)(object)methodNameIn.Value, (object)valueIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 // Exposes the starting Transform so later blocks can keep using it.
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

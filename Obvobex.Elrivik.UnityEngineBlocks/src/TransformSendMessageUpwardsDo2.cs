@@ -40,8 +40,8 @@ Output parameters:
         public void In()
         {
             // A null or mistyped Transform routes to Error; nothing is sent in that case.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -49,10 +49,10 @@ Output parameters:
             {
 
                 // Only the method name is passed, so receivers get no argument value.
-                transform0.SendMessageUpwards((string)(object)methodNameIn.Value);
+                transform.SendMessageUpwards((string)(object)methodNameIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 // The result output holds the Transform used, not any return value from receivers.
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

@@ -46,8 +46,8 @@ Output parameters:
         public void In()
         {
             // A missing Transform input goes to the Error path before the options are read.
-            Transform transform0 = TransformIn.Value as Transform;
-            if (transform0 == null)
+            Transform transform = TransformIn.Value as Transform;
+            if (transform == null)
             {
                 errorMessage.Value = "Transform Instance is NULL"; ActivateTrigger("Error");
             }
@@ -56,11 +56,11 @@ Output parameters:
 
                 // Unboxing options to SendMessageOptions throws if the input is null or holds
                 // another type.
-                transform0.SendMessageUpwards((string)(object)methodNameIn.Value, (SendMessageOptions)(object)optionsIn.Value);
+                transform.SendMessageUpwards((string)(object)methodNameIn.Value, (SendMessageOptions)(object)optionsIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 // Options are echoed only on success, alongside the method name.
                 optionsOut.Value = optionsIn.Value;
-                result.Value = transform0;
+                result.Value = transform;
                 ActivateTrigger();
             }
         }

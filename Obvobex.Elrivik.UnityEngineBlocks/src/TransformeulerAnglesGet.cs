@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// Missing or wrongly typed input both become null here and go to Error.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// Unity returns the angles it computes from the rotation, so they may differ from
 				// the values that were set, e.g. -90 can come back as 270.

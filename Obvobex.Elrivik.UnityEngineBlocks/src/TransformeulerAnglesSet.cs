@@ -38,15 +38,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{              
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// The cast needs a Vector3 input and throws otherwise; Unity turns the angles into
 				// a rotation.

@@ -38,15 +38,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// Missing or wrongly typed input turns into null and goes to Error.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// Computed from the current rotation, not stored separately.
 				forwardOut.Value = transformObject.forward;

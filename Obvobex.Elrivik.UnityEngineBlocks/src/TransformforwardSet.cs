@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{              
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// Assigning forward rewrites the rotation; the cast throws if the input is not a
 				// Vector3.

@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// Null and non-Transform inputs alike lead to the Error exit below.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// The angles come from the stored rotation, so a set value of -90 can be read back
 				// as 270.

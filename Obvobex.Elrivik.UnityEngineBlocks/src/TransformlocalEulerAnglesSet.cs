@@ -39,15 +39,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{              
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// The input is cast to Vector3 and throws if it holds anything else; the Error
 				// exit covers only a missing Transform.

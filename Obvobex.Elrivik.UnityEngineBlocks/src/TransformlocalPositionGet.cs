@@ -39,15 +39,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// A missing object or a value of any other type both end on the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				localpositionOut.Value = transformObject.localPosition;
 				this.ActivateTrigger();			 

@@ -36,15 +36,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// Null and non-Transform inputs both take the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// With no parent, this equals the world rotation.
 				localrotationOut.Value = transformObject.localRotation;

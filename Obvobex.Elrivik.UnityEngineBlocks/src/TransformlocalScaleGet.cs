@@ -36,15 +36,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// A missing object or a value of another type both take the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// This is the scale relative to the parent only; the parents' scales are not
 				// folded in.

@@ -39,15 +39,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast yields null both for a missing object and for a value that is not a
 			// Transform, so both take the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				positionOut.Value = transformObject.position;
 				this.ActivateTrigger();			 

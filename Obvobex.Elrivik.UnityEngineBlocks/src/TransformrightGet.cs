@@ -39,15 +39,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// Missing or wrongly typed input becomes null here and takes the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// The vector is derived from the current rotation; it is not a stored field.
 				rightOut.Value = transformObject.right;

@@ -38,15 +38,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{              
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// Setting this direction changes the rotation; the Vector3 cast throws on any
 				// other input type.

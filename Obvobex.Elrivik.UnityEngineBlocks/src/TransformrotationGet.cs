@@ -40,15 +40,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A missing object and a value of another type are treated the same way, through the
 			// Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				rotationOut.Value = transformObject.rotation;
 				this.ActivateTrigger();			 

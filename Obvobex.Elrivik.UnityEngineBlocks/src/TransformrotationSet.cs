@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{              
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// The cast throws unless rotationIn holds a Quaternion; only a missing Transform
 				// reaches the Error exit.

@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{              
 			// Null and non-Transform inputs both go to Error.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck)
+			if (isNotNull)
 			{
 				// Derived from the current rotation on each read.
 				upOut.Value = transformObject.up;

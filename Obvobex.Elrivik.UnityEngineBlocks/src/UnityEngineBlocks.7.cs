@@ -317,8 +317,8 @@ Output parameters:
 		public void In() {
 			// The "as" cast yields null both for an unset input and for a value of any other type,
 			// so both cases leave through "Error" with the same message.
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack is NULL";
 				ActivateTrigger("Error");
 				return;
@@ -326,7 +326,7 @@ Output parameters:
 
 			// Count is read at this moment; a later Push or Pop on the same stack does not update
 			// countOut until the block runs again.
-			countOut.Value = GenericStackInit__TMP.Count;
+			countOut.Value = genericStack.Count;
 			ActivateTrigger();
 		}
 	}
@@ -346,14 +346,14 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			issynchronizedOut.Value = GenericStackInit__TMP.IsSynchronized;
+			issynchronizedOut.Value = genericStack.IsSynchronized;
 			ActivateTrigger();
 		}
 	}
@@ -373,8 +373,8 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack is NULL";
 				ActivateTrigger("Error");
 				return;
@@ -382,7 +382,7 @@ Output parameters:
 
 			// SyncRoot is passed on as a plain object, for flows that need the lock target the
 			// stack reports.
-			syncrootOut.Value = GenericStackInit__TMP.SyncRoot;
+			syncrootOut.Value = genericStack.SyncRoot;
 			ActivateTrigger();
 		}
 	}
@@ -407,17 +407,17 @@ Input parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			GenericStackInit__TMP.Clear();
+			genericStack.Clear();
 			// result is the cleared instance itself, letting a chain continue on the now empty
 			// stack.
-			result.Value = GenericStackInit__TMP;
+			result.Value = genericStack;
 			ActivateTrigger();
 		}
 	}
@@ -445,8 +445,8 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack Instance is NULL";
 				ActivateTrigger("Error");
 				return;
@@ -454,7 +454,7 @@ Output parameters:
 
 			// Clone returns System.Object, so downstream blocks must cast it back to GenericStack
 			// before using the stack blocks on it.
-			result.Value = GenericStackInit__TMP.Clone();
+			result.Value = genericStack.Clone();
 			ActivateTrigger();
 		}
 	}
@@ -495,8 +495,8 @@ Output parameters:
 			// Unlike the other stack blocks, a null or non-stack input is not routed to "Error":
 			// the direct cast throws here instead, and the block registers no "Error" trigger to
 			// route it to.
-			var GenericStackInit__TMP = (UnityEngineInternal.GenericStack)GenericStackIn.Value;
-			result.Value = GenericStackInit__TMP.Contains((object)objIn.Value);
+			var genericStack = (UnityEngineInternal.GenericStack)GenericStackIn.Value;
+			result.Value = genericStack.Contains((object)objIn.Value);
 			objOut.Value = objIn.Value;
 			// result was just assigned a bool, so this unboxing cast cannot fail; a true result
 			// leaves through the default trigger, false through "FALSE".
@@ -541,8 +541,8 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack Instance is NULL";
 				ActivateTrigger("Error");
 				return;
@@ -550,12 +550,12 @@ Output parameters:
 
 			// Neither the array nor the index is checked here, so a null array, a too small array
 			// or a negative index is not routed to "Error".
-			GenericStackInit__TMP.CopyTo((Array)arrayIn.Value, (int)indexIn.Value);
+			genericStack.CopyTo((Array)arrayIn.Value, (int)indexIn.Value);
 			arrayOut.Value = arrayIn.Value;
 			indexOut.Value = indexIn.Value;
 			// Exposing the same stack lets a flow continue after the copy; what is written into
 			// the array, and where, is decided by GenericStack.CopyTo from index onward.
-			result.Value = GenericStackInit__TMP;
+			result.Value = genericStack;
 			ActivateTrigger();
 		}
 	}
@@ -582,8 +582,8 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack Instance is NULL";
 				ActivateTrigger("Error");
 				return;
@@ -591,7 +591,7 @@ Output parameters:
 
 			// The enumerator is created now; changing the stack before it is used may invalidate
 			// it, depending on GenericStack.
-			result.Value = GenericStackInit__TMP.GetEnumerator();
+			result.Value = genericStack.GetEnumerator();
 			ActivateTrigger();
 		}
 	}
@@ -619,15 +619,15 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
 			// Peek leaves the stack unchanged; as with Pop, an empty stack is not checked here.
-			result.Value = GenericStackInit__TMP.Peek();
+			result.Value = genericStack.Peek();
 			ActivateTrigger();
 		}
 	}
@@ -655,8 +655,8 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack Instance is NULL";
 				ActivateTrigger("Error");
 				return;
@@ -665,7 +665,7 @@ Output parameters:
 			// Pop removes the top element, so running this block twice in one flow removes two
 			// elements; the null check does not cover an empty stack, whose failure is decided by
 			// GenericStack itself.
-			result.Value = GenericStackInit__TMP.Pop();
+			result.Value = genericStack.Pop();
 			ActivateTrigger();
 		}
 	}
@@ -697,8 +697,8 @@ Output parameters:
 
 		[EntryTriggerAttribute]
 		public void In() {
-			var GenericStackInit__TMP = GenericStackIn.Value as UnityEngineInternal.GenericStack;
-			if (GenericStackInit__TMP == null) {
+			var genericStack = GenericStackIn.Value as UnityEngineInternal.GenericStack;
+			if (genericStack == null) {
 				errorMessage.Value = "GenericStack Instance is NULL";
 				ActivateTrigger("Error");
 				return;
@@ -706,11 +706,11 @@ Output parameters:
 
 			// The same object that is pushed is echoed to objOut, so later nodes can keep using it
 			// without reading the input again.
-			GenericStackInit__TMP.Push((object)objIn.Value);
+			genericStack.Push((object)objIn.Value);
 			objOut.Value = objIn.Value;
 			// result holds the same stack instance, not a copy, so later blocks wired to it see
 			// the pushed element.
-			result.Value = GenericStackInit__TMP;
+			result.Value = genericStack;
 			ActivateTrigger();
 		}
 	}

@@ -63,11 +63,11 @@ Output parameters:
 		      // The "as" cast gives null both when the input is missing and when it holds
 		      // something other than a GameObject, so both cases take the Error path. Unity's
 		      // overloaded null check also treats a destroyed GameObject as null here.
-		      GameObject T0 = GameObjectIn.Value as GameObject;
+		      GameObject gameObject = GameObjectIn.Value as GameObject;
 		      // On this path result keeps whatever it held from an earlier run, and errorMessage
 		      // is written only here. Downstream blocks should read errorMessage only after Error
 		      // fires.
-		      if(T0 == null)
+		      if(gameObject == null)
 		      {
                 errorMessage.Value = "GameObject Instance is NULL";
                 ActivateTrigger("Error");
@@ -75,7 +75,7 @@ Output parameters:
 		      }
 		      // This call is not inside a try block. Any exception from the type cast or from
 		      // AddComponent leaves In() without firing either Exit or Error.
-		      result.Value = T0.AddComponent(
+		      result.Value = gameObject.AddComponent(
 		      (System.Type)
 		      componentTypeIn.Value);
 
@@ -122,8 +122,8 @@ Output parameters:
 			
 		      // A missing input, a non-GameObject value and a destroyed GameObject all count as
 		      // null and route to Error.
-		      GameObject T0 = GameObjectIn.Value as GameObject;
-		      if(T0 == null)
+		      GameObject gameObject = GameObjectIn.Value as GameObject;
+		      if(gameObject == null)
 		      {
                 errorMessage.Value = "GameObject Instance is NULL";
                 ActivateTrigger("Error");
@@ -131,7 +131,7 @@ Output parameters:
 		      }
 		      // The id is read from the live object at the moment this block runs, so it is never
 		      // cached between runs.
-		      result.Value = T0.GetInstanceID();
+		      result.Value = gameObject.GetInstanceID();
 
 			ActivateTrigger();
 			
@@ -363,16 +363,16 @@ Output parameters:
             // fires.
 		      // The "as" cast makes a wrong-typed input look the same as a missing one, and
 		      // Unity's null check also treats a destroyed component as null.
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { transformOut.Value = T0.transform; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { transformOut.Value = component.transform; ActivateTrigger(); return;
 		      }
 
 		}
@@ -401,16 +401,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { rigidbodyOut.Value = T0.rigidbody; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { rigidbodyOut.Value = component.rigidbody; ActivateTrigger(); return;
 		      }
 
 		}
@@ -438,16 +438,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { rigidbody2dOut.Value = T0.rigidbody2D; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { rigidbody2dOut.Value = component.rigidbody2D; ActivateTrigger(); return;
 		      }
 
 		}
@@ -479,16 +479,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { cameraOut.Value = T0.camera; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { cameraOut.Value = component.camera; ActivateTrigger(); return;
 		      }
 
 		}
@@ -517,16 +517,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { lightOut.Value = T0.light; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { lightOut.Value = component.light; ActivateTrigger(); return;
 		      }
 
 		}
@@ -555,16 +555,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { animationOut.Value = T0.animation; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { animationOut.Value = component.animation; ActivateTrigger(); return;
 		      }
 
 		}
@@ -593,16 +593,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { constantforceOut.Value = T0.constantForce; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { constantforceOut.Value = component.constantForce; ActivateTrigger(); return;
 		      }
 
 		}
@@ -631,16 +631,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { rendererOut.Value = T0.renderer; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { rendererOut.Value = component.renderer; ActivateTrigger(); return;
 		      }
 
 		}
@@ -669,16 +669,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { audioOut.Value = T0.audio; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { audioOut.Value = component.audio; ActivateTrigger(); return;
 		      }
 
 		}
@@ -707,16 +707,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { guitextOut.Value = T0.guiText; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { guitextOut.Value = component.guiText; ActivateTrigger(); return;
 		      }
 
 		}
@@ -745,16 +745,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { networkviewOut.Value = T0.networkView; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { networkviewOut.Value = component.networkView; ActivateTrigger(); return;
 		      }
 
 		}
@@ -783,16 +783,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { guitextureOut.Value = T0.guiTexture; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { guitextureOut.Value = component.guiTexture; ActivateTrigger(); return;
 		      }
 
 		}
@@ -821,16 +821,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		      Component T0 = ComponentIn.Value as Component;
-		      bool S0 = (T0 != null);
-		      if(!S0)
+		      Component component = ComponentIn.Value as Component;
+		      bool isNotNull = (component != null);
+		      if(!isNotNull)
 		      {
                 errorMessage.Value = "Component is NULL";
                 ActivateTrigger("Error");
                 return;
 		      }
-		      if(S0)
-		      { colliderOut.Value = T0.collider; ActivateTrigger(); return;
+		      if(isNotNull)
+		      { colliderOut.Value = component.collider; ActivateTrigger(); return;
 		      }
 
 		}
