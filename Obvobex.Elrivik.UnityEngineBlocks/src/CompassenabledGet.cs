@@ -38,12 +38,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (CompassIn.Value as Compass != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "Compass is NULL";
+				this.errorMessage.Value = "Compass is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:
 				// The boolean is boxed into enabledOut; on Error this output is left as it was.
-				this.enabledOut.Value = (object) (CompassIn.Value as Compass).enabled;
+				this.enabledOut.Value = (CompassIn.Value as Compass).enabled;
 				this.ActivateTrigger();
 				break;
 			}

@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (CompassIn.Value as Compass != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "Compass is NULL";
+				this.errorMessage.Value = "Compass is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:

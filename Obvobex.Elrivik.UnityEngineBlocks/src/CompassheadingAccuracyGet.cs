@@ -37,13 +37,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (CompassIn.Value as Compass != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "Compass is NULL";
+				this.errorMessage.Value = "Compass is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:
 				// The float is boxed into the output; on the Error path this variable keeps its
 				// previous value.
-				this.headingaccuracyOut.Value = (object) (CompassIn.Value as Compass).headingAccuracy;
+				this.headingaccuracyOut.Value = (CompassIn.Value as Compass).headingAccuracy;
 				this.ActivateTrigger();
 				break;
 			}

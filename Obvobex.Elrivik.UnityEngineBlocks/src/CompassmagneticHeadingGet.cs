@@ -38,13 +38,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (CompassIn.Value as Compass != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "Compass is NULL";
+				this.errorMessage.Value = "Compass is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:
 				// The float is boxed into the output before Exit fires, so downstream nodes read
 				// the fresh heading.
-				this.magneticheadingOut.Value = (object) (CompassIn.Value as Compass).magneticHeading;
+				this.magneticheadingOut.Value = (CompassIn.Value as Compass).magneticHeading;
 				this.ActivateTrigger();
 				break;
 			}

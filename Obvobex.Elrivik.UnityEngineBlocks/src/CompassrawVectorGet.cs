@@ -37,13 +37,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (CompassIn.Value as Compass != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "Compass is NULL";
+				this.errorMessage.Value = "Compass is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:
 				// Vector3 is a struct, so the output holds a boxed copy, not a live link to the
 				// compass.
-				this.rawvectorOut.Value = (object) (CompassIn.Value as Compass).rawVector;
+				this.rawvectorOut.Value = (CompassIn.Value as Compass).rawVector;
 				this.ActivateTrigger();
 				break;
 			}

@@ -37,13 +37,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (CompassIn.Value as Compass != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "Compass is NULL";
+				this.errorMessage.Value = "Compass is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:
 				// The double is boxed into the output before the default trigger fires to continue
 				// the graph.
-				this.timestampOut.Value = (object) (CompassIn.Value as Compass).timestamp;
+				this.timestampOut.Value = (CompassIn.Value as Compass).timestamp;
 				this.ActivateTrigger();
 				break;
 			}

@@ -38,13 +38,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (CompassIn.Value as Compass != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "Compass is NULL";
+				this.errorMessage.Value = "Compass is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:
 				// The output is written before the trigger fires, so nodes linked to it see this
 				// value.
-				this.trueheadingOut.Value = (object) (CompassIn.Value as Compass).trueHeading;
+				this.trueheadingOut.Value = (CompassIn.Value as Compass).trueHeading;
 				this.ActivateTrigger();
 				break;
 			}

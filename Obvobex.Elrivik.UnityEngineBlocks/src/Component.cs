@@ -496,7 +496,7 @@ Output parameters:
             // The message goes to this component's GameObject and then to each ancestor in turn.
             // With options set to require a receiver, a missing method is reported by the engine
             // rather than sent to the Error exit.
-            component.SendMessageUpwards((System.String)this.methodNameIn.Value, (System.Object)this.valueIn.Value, (global::UnityEngine.SendMessageOptions)this.optionsIn.Value);
+            component.SendMessageUpwards((System.String)this.methodNameIn.Value, this.valueIn.Value, (global::UnityEngine.SendMessageOptions)this.optionsIn.Value);
             this.methodNameOut.Value = this.methodNameIn.Value;
             this.valueOut.Value = this.valueIn.Value;
             this.optionsOut.Value = this.optionsIn.Value;
@@ -570,7 +570,7 @@ Output parameters:
             }
             // Without an options argument the engine uses its default SendMessageOptions for this
             // overload.
-            component.SendMessageUpwards((System.String)this.methodNameIn.Value, (System.Object)this.valueIn.Value);
+            component.SendMessageUpwards((System.String)this.methodNameIn.Value, this.valueIn.Value);
             this.methodNameOut.Value = this.methodNameIn.Value;
             this.valueOut.Value = this.valueIn.Value;
             this.result.Value = component;
@@ -781,7 +781,7 @@ Output parameters:
             }
             // Unlike SendMessageUpwards, SendMessage reaches only the behaviours on this
             // component's own GameObject, not its parents.
-            component.SendMessage((System.String)this.methodNameIn.Value, (System.Object)this.valueIn.Value, (global::UnityEngine.SendMessageOptions)this.optionsIn.Value);
+            component.SendMessage((System.String)this.methodNameIn.Value, this.valueIn.Value, (global::UnityEngine.SendMessageOptions)this.optionsIn.Value);
             this.methodNameOut.Value = this.methodNameIn.Value;
             this.valueOut.Value = this.valueIn.Value;
             this.optionsOut.Value = this.optionsIn.Value;
@@ -852,7 +852,7 @@ Output parameters:
                 return;
             }
             // Default options apply for this overload, as in the two-argument upward send.
-            component.SendMessage((System.String)this.methodNameIn.Value, (System.Object)this.valueIn.Value);
+            component.SendMessage((System.String)this.methodNameIn.Value, this.valueIn.Value);
             this.methodNameOut.Value = this.methodNameIn.Value;
             this.valueOut.Value = this.valueIn.Value;
             this.result.Value = component;

@@ -452,7 +452,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            UnityEngine.Debug.Log((object)messageIn.Value);
+            UnityEngine.Debug.Log(messageIn.Value);
             messageOut.Value = messageIn.Value;
             ActivateTrigger();
             ActivateCustomTriggers();
@@ -485,7 +485,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            UnityEngine.Debug.Log((object)messageIn.Value, (UnityEngine.Object)contextIn.Value);
+            UnityEngine.Debug.Log(messageIn.Value, (UnityEngine.Object)contextIn.Value);
             messageOut.Value = messageIn.Value;
             contextOut.Value = contextIn.Value;
             ActivateTrigger();

@@ -663,7 +663,7 @@ Output parameters:
             // SendMessageUpwards calls the named method on every MonoBehaviour of this object and
             // then of each ancestor in turn. With SendMessageOptions.RequireReceiver, Unity logs
             // an error when nothing handles the method.
-            go.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            go.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;

@@ -92,7 +92,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Runs the method on this object and on every descendant. Parameter may be null.
             // Options must unbox to SendMessageOptions, or the call throws before anything is
             // delivered. Options govern only whether a missing receiver is reported.
-            gameObjectInstance.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+            gameObjectInstance.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
             // All outputs are written after the broadcast, so none is set if a cast throws.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;

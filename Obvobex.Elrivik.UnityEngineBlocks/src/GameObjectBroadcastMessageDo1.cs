@@ -82,7 +82,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Reaches this object and all its descendants using Unity's default options. The
             // parameter is passed as given and may be null. A non-string name makes the cast
             // throw.
-            gameObjectInstance.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+            gameObjectInstance.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
             // The outputs are echoed only after the broadcast returns.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;

@@ -92,7 +92,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Delivers the message only to components on this object, not to its parents or
             // children. The value may be null. A null options value or an options value of the
             // wrong type makes the unboxing throw before sending.
-            gameObjectInstance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            gameObjectInstance.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             // All three outputs are copied only after the send, so they never reflect a call that
             // threw during the casts.
             methodNameOut.Value = methodNameIn.Value;

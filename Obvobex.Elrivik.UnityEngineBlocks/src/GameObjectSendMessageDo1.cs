@@ -81,7 +81,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             
             // Targets only this object's components. Without an options argument, Unity's default
             // applies, which requires a receiver. A non-string name makes the cast throw.
-            gameObjectInstance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+            gameObjectInstance.SendMessage((string)methodNameIn.Value, valueIn.Value);
             // The outputs are echoed after the send completes.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;

@@ -87,7 +87,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Runs the method on this object and then on every ancestor. The value is passed as
             // given and may be null. A methodName that is not a string makes the cast throw before
             // anything is sent.
-            gameObjectInstance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+            gameObjectInstance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
             // The pass-through outputs are set only after the send returns, so wired readers see
             // them once delivery is done.
             methodNameOut.Value = methodNameIn.Value;

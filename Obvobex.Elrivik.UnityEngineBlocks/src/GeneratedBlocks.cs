@@ -166,7 +166,7 @@ Output parameters:
 
 			// The parameter may be null or of any type, but options must hold a boxed
 			// SendMessageOptions or the unboxing throws before the broadcast.
-			instance.BroadcastMessage((String)methodNameIn.Value, (System.Object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+			instance.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			// parameterOut receives the same reference that was passed in. If the receiver mutates
 			// a reference-type parameter, the output reflects that change.
@@ -220,7 +220,7 @@ Output parameters:
 
 			// Unlike the three-argument overload, this one has no options input, so the engine's
 			// default options apply.
-			instance.BroadcastMessage((String)methodNameIn.Value, (System.Object)parameterIn.Value);
+			instance.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			result.Value = instance;
@@ -425,10 +425,10 @@ Output parameters:
 			}
 			// Reaching this point means the renderer is present, so this test always holds and the
 			// property read cannot see a null target.
-			if ( (bool) (lhs != null) ) {
+			if ( lhs != null ) {
 				// The value is read at trigger time. Later changes to the renderer are not
 				// reflected in the output until the block runs again.
-				this.pausewhennotvisibleOut.Value = (bool) lhs.pauseWhenNotVisible;
+				this.pausewhennotvisibleOut.Value = lhs.pauseWhenNotVisible;
 				this.ActivateTrigger ();
 				return;
 			}
@@ -460,7 +460,7 @@ Output parameters:
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) ) {
+			if ( lhs != null ) {
 				// Unboxing happens after the null check, so an unset or non-bool input throws only
 				// when a renderer is present. In that case ClothRendererOut is not written.
 				lhs.pauseWhenNotVisible = (Boolean) this.pauseWhenNotVisibleIn.Value;
@@ -496,10 +496,10 @@ Output parameters:
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) ) {
+			if ( lhs != null ) {
 				// isPartOfStaticBatch is inherited from Renderer and is read-only, which is why
 				// there is only a Get block for it.
-				this.ispartofstaticbatchOut.Value = (bool) lhs.isPartOfStaticBatch;
+				this.ispartofstaticbatchOut.Value = lhs.isPartOfStaticBatch;
 				this.ActivateTrigger ();
 				return;
 			}
@@ -529,7 +529,7 @@ Output parameters:
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) ) {
+			if ( lhs != null ) {
 				// Matrix4x4 is a struct, so the output holds a copy taken now. It does not follow
 				// later movement of the transform.
 				this.worldtolocalmatrixOut.Value = (Matrix4x4) lhs.worldToLocalMatrix;
@@ -562,7 +562,7 @@ Output parameters:
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) ) {
+			if ( lhs != null ) {
 				// This is also a struct copy, fixed at the moment the block runs.
 				this.localtoworldmatrixOut.Value = (Matrix4x4) lhs.localToWorldMatrix;
 				this.ActivateTrigger ();
@@ -594,10 +594,10 @@ Output parameters:
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) ) {
+			if ( lhs != null ) {
 				// This reads the renderer's own enabled flag, which is separate from whether its
 				// GameObject is active.
-				this.enabledOut.Value = (bool) lhs.enabled;
+				this.enabledOut.Value = lhs.enabled;
 				this.ActivateTrigger ();
 				return;
 			}
@@ -628,7 +628,7 @@ Output parameters:
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			if ( (bool) (lhs != null) ) {
+			if ( lhs != null ) {
 				// enabledIn must hold a boxed bool. An unset input throws NullReferenceException
 				// here, after the renderer has already been found non-null.
 				lhs.enabled = (Boolean) this.enabledIn.Value;

@@ -55,7 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			this.targetOut.Value = this.targetIn.Value;
 			// Updated velocity from the by-ref local; route it back into currentVelocityIn on the
 			// next call to keep the motion continuous.
-			this.currentVelocityOut.Value = ((float)currentVelocity);
+			this.currentVelocityOut.Value = currentVelocity;
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.maxSpeedOut.Value = this.maxSpeedIn.Value;
 			this.ActivateTrigger();

@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			this.targetOut.Value = this.targetIn.Value;
 			// Outputs the updated velocity, not the input; without looping it back the damping
 			// restarts each call.
-			this.currentVelocityOut.Value = ((float)currentVelocity);
+			this.currentVelocityOut.Value = currentVelocity;
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.ActivateTrigger();
 			this.ActivateCustomTriggers();

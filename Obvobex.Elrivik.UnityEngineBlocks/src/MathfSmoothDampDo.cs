@@ -56,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Outputs the updated velocity, not the input velocity. The graph must wire
 			// currentVelocityOut back into currentVelocityIn between frames, or the damping
 			// restarts from the old speed each call.
-			this.currentVelocityOut.Value = ((float)currentVelocity);
+			this.currentVelocityOut.Value = currentVelocity;
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.maxSpeedOut.Value = this.maxSpeedIn.Value;
 			this.ActivateTrigger();

@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			this.targetOut.Value = this.targetIn.Value;
 			// Feed this back into currentVelocityIn on the next call; reusing the original input
 			// velocity makes the motion stall or jitter.
-			this.currentVelocityOut.Value = ((float)currentVelocity);
+			this.currentVelocityOut.Value = currentVelocity;
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.ActivateTrigger();
 			this.ActivateCustomTriggers();

@@ -59,7 +59,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			this.targetOut.Value = this.targetIn.Value;
 			// Writes the updated velocity; it must be looped back into currentVelocityIn for the
 			// next step.
-			this.currentVelocityOut.Value = ((float)currentVelocity);
+			this.currentVelocityOut.Value = currentVelocity;
 			this.smoothTimeOut.Value = this.smoothTimeIn.Value;
 			this.maxSpeedOut.Value = this.maxSpeedIn.Value;
 			this.deltaTimeOut.Value = this.deltaTimeIn.Value;

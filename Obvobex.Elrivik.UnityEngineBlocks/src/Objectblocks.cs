@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			var instance = ObjectIn.Value as UnityEngine.Object;
 			// UnityEngine.Object overrides !=, so an object that has been destroyed also compares
 			// equal to null and goes to Error.
-			if ((Boolean)(instance != null))
+			if (instance != null)
 			{
 				nameOut.Value = instance.name;
 				ActivateTrigger();
@@ -63,7 +63,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var instance = ObjectIn.Value as UnityEngine.Object;
-			if ((Boolean)(instance != null))
+			if (instance != null)
 			{
 				// A null name input reaches the setter unchanged; only a null object is caught.
 				instance.name = (String)nameIn.Value;
@@ -99,7 +99,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var instance = ObjectIn.Value as UnityEngine.Object;
-			if ((Boolean)(instance != null))
+			if (instance != null)
 			{
 				// Read only after the null check, so an Error leaves the previous output value in
 				// place.

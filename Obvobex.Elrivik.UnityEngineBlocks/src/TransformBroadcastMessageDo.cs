@@ -67,7 +67,7 @@ Output parameters:
 
             // The argument is passed as a plain object, so any value, null included, is handed to
             // the receivers; options must hold a SendMessageOptions value for the cast.
-            transform.BroadcastMessage((string) methodNameIn.Value, (object) parameterIn.Value,
+            transform.BroadcastMessage((string) methodNameIn.Value, parameterIn.Value,
                 (UnityEngine.SendMessageOptions) optionsIn.Value);
 
             // Outputs are copied only after the broadcast returns, so none of them change on the

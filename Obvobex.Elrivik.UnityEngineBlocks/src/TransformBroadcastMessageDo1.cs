@@ -61,7 +61,7 @@ Output parameters:
 
             // The argument is passed as a plain object, so any value, null included, reaches the
             // receivers unchanged.
-            transform.BroadcastMessage((string) methodNameIn.Value, (object) parameterIn.Value);
+            transform.BroadcastMessage((string) methodNameIn.Value, parameterIn.Value);
 
             // Outputs are copied only after the broadcast returns, so none of them change on the
             // error path.

@@ -53,7 +53,7 @@ Output parameters:
 
                 // The type input is cast directly, so a null or non-Type value throws instead of
                 // firing Error.
-                result.Value = transform.GetComponents((Type)(object)typeIn.Value);
+                result.Value = transform.GetComponents((Type)typeIn.Value);
                 // The type is passed through only on success, after the result array has been set.
                 typeOut.Value = typeIn.Value;
                 ActivateTrigger();

@@ -57,7 +57,7 @@ Output parameters:
 
                 // The list in the results input is filled in place, so the same list object is
                 // what reaches the output.
-                transform.GetComponents((Type)(object)typeIn.Value, (List<Component>)(object)resultsIn.Value);
+                transform.GetComponents((Type)typeIn.Value, (List<Component>)resultsIn.Value);
                 typeOut.Value = typeIn.Value;
                 // Passes on the same list reference, so later blocks see the filled contents.
                 resultsOut.Value = resultsIn.Value;

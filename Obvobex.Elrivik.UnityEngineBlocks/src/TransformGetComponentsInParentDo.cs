@@ -53,7 +53,7 @@ Output parameters:
 
                 // The type input is cast without a check, so a null or non-Type value fails inside
                 // the call rather than reaching the Error trigger.
-                result.Value = transform.GetComponentsInParent((Type)(object)tIn.Value);
+                result.Value = transform.GetComponentsInParent((Type)tIn.Value);
                 // Inputs are echoed only after the call succeeds, so an exception leaves the
                 // previous outputs in place.
                 tOut.Value = tIn.Value;

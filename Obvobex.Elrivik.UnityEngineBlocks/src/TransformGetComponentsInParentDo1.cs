@@ -59,7 +59,7 @@ Output parameters:
 
                 // Unboxing includeInactive to bool throws if the input holds null or another type;
                 // that exception is not caught here.
-                result.Value = transform.GetComponentsInParent((Type)(object)tIn.Value, (bool)(object)includeInactiveIn.Value);
+                result.Value = transform.GetComponentsInParent((Type)tIn.Value, (bool)includeInactiveIn.Value);
                 tOut.Value = tIn.Value;
                 // Both inputs are copied to their outputs so later blocks can chain on the same
                 // values.

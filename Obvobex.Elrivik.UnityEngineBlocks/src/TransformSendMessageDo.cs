@@ -64,7 +64,7 @@ Output parameters:
 
                 // Options are unboxed directly, so an unset options input throws and skips both
                 // triggers.
-                transform.SendMessage((string)(object)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)(object)optionsIn.Value);
+                transform.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 // Passes all three inputs through so later blocks can repeat or chain the call.

@@ -56,7 +56,7 @@ Output parameters:
 
                 // Receivers run synchronously during this call, before the pass-through outputs
                 // are set.
-                transform.SendMessage((string)(object)methodNameIn.Value, (object)valueIn.Value);
+                transform.SendMessage((string)methodNameIn.Value, valueIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 // Exposes the target Transform for chaining.

@@ -49,7 +49,7 @@ Output parameters:
             {
 
                 // Default options apply, since no options input exists for this block.
-                transform.SendMessage((string)(object)methodNameIn.Value);
+                transform.SendMessage((string)methodNameIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 // The result output carries the Transform the message was sent to.
                 result.Value = transform;

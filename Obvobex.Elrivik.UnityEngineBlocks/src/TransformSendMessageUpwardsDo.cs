@@ -63,7 +63,7 @@ Output parameters:
 
                 // Options are unboxed without a check, so an unset options input throws here and
                 // no outputs are written.
-                transform.SendMessageUpwards((string)(object)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)(object)optionsIn.Value);
+                transform.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
                 // Inputs are passed through after dispatch, so receivers have already run when
                 // outputs update.
                 methodNameOut.Value = methodNameIn.Value;

@@ -58,7 +58,7 @@ Output parameters:
 
                 // Receivers on this object and its parents run synchronously inside this call,
                 // before the outputs below are set.
-                transform.SendMessageUpwards((string)(object)methodNameIn.Value, (object)valueIn.Value);
+                transform.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 // Exposes the starting Transform so later blocks can keep using it.

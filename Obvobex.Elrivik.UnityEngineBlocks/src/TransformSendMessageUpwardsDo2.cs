@@ -49,7 +49,7 @@ Output parameters:
             {
 
                 // Only the method name is passed, so receivers get no argument value.
-                transform.SendMessageUpwards((string)(object)methodNameIn.Value);
+                transform.SendMessageUpwards((string)methodNameIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 // The result output holds the Transform used, not any return value from receivers.
                 result.Value = transform;

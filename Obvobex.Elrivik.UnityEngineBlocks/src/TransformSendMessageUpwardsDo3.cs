@@ -56,7 +56,7 @@ Output parameters:
 
                 // Unboxing options to SendMessageOptions throws if the input is null or holds
                 // another type.
-                transform.SendMessageUpwards((string)(object)methodNameIn.Value, (SendMessageOptions)(object)optionsIn.Value);
+                transform.SendMessageUpwards((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
                 methodNameOut.Value = methodNameIn.Value;
                 // Options are echoed only on success, alongside the method name.
                 optionsOut.Value = optionsIn.Value;

@@ -496,7 +496,7 @@ Output parameters:
 			// the direct cast throws here instead, and the block registers no "Error" trigger to
 			// route it to.
 			var genericStack = (UnityEngineInternal.GenericStack)GenericStackIn.Value;
-			result.Value = genericStack.Contains((object)objIn.Value);
+			result.Value = genericStack.Contains(objIn.Value);
 			objOut.Value = objIn.Value;
 			// result was just assigned a bool, so this unboxing cast cannot fail; a true result
 			// leaves through the default trigger, false through "FALSE".
@@ -706,7 +706,7 @@ Output parameters:
 
 			// The same object that is pushed is echoed to objOut, so later nodes can keep using it
 			// without reading the input again.
-			genericStack.Push((object)objIn.Value);
+			genericStack.Push(objIn.Value);
 			objOut.Value = objIn.Value;
 			// result holds the same stack instance, not a copy, so later blocks wired to it see
 			// the pushed element.
