@@ -19,9 +19,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         #region Events Handlers
         public void kEpsilonOut_onGetValue(VariableEventArgs args)
         {
-            // This is a fixed literal that is not read from Quaternion, so it must be kept in sync
-            // by hand.
-            args.variableValue = 1e-06f;
+            args.variableValue = Quaternion.kEpsilon;
         }
         #endregion
     }

@@ -18,7 +18,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			/// </summary>
 			public void NeverSleepOut_onGetValue(VariableEventArgs args)
 			{
-				args.variableValue = -1;
+				args.variableValue = SleepTimeout.NeverSleep;
 			}
 
         }

@@ -18,7 +18,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			/// </summary>
 			public void SystemSettingOut_onGetValue(VariableEventArgs args)
 			{
-				args.variableValue = -2;
+				args.variableValue = SleepTimeout.SystemSetting;
 			}
 
         }
