@@ -37,21 +37,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			// The `as` cast yields null for any value that is not a Component, so a wrong type on
 			// the input takes the same Error path as an empty input.
 			Component target = this.ComponentIn.Value as Component;
 			// This comparison uses UnityEngine.Object's overloaded inequality, so a component
 			// whose object has been destroyed also counts as null here.
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				// The message is written before the trigger fires, so nodes wired to Error can
 				// read it.
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// This branch runs whenever the target is non-null, because action1 is always
 				// true. The output may still be null when the game object has no such component.
@@ -91,15 +90,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// The target's hingeJoint may be null when none is attached. It is still copied
 				// and Exit still fires.
@@ -137,15 +135,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// A missing emitter gives a null output, not an Error.
 				this.particleemitterOut.Value = target.particleEmitter;
@@ -181,15 +178,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// A missing particle system gives a null output, not an Error.
 				this.particlesystemOut.Value = target.particleSystem;
@@ -226,15 +222,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// A component always belongs to a game object, so this output is non-null whenever
 				// the guard passes.
@@ -272,15 +267,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// The tag is read from the owning game object, so every component on that object
 				// reports the same value.
@@ -324,15 +318,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// The cast accepts a null input value. UnityEngine decides what happens with a
 				// null or an undefined tag.
@@ -373,15 +366,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// The name is shared with the owning game object.
 				this.nameOut.Value = target.name;
@@ -420,15 +412,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// Renaming through a component renames its game object, and with it every sibling
 				// component.
@@ -467,15 +458,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				this.hideflagsOut.Value = target.hideFlags;
 				ActivateTrigger();
@@ -513,15 +503,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool action1 = true;
 			Component target = this.ComponentIn.Value as Component;
-			bool action2 = (target != null);
-			if (!action2)
+			bool isNotNull = (target != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (action2 == action1)
+			else if (isNotNull)
 			{
 				// Unboxing a null input throws NullReferenceException, and a value of another
 				// boxed type throws InvalidCastException. Either way the input must hold a

@@ -29,27 +29,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean OKx = true;
 
 			var component = MonoBehaviourIn.Value as MonoBehaviour;
-			Boolean flag = component != null;
+			Boolean isNotNull = component != null;
 
-			if (!flag) {
+			if (!isNotNull) {
 				errorMessage.Value = "MonoBehaviour is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (flag == OKx) {
+			if (isNotNull) {
 
-		// Read all variables
-		var localMonoBehaviourOut = component;
 		
 		// Calculation
 		component.hideFlags = (HideFlags)hideFlagsIn.Value;
 		
 		// Write all variables
-		MonoBehaviourOut.Value = localMonoBehaviourOut;
+		MonoBehaviourOut.Value = component;
 		
 		// Activate the Output Trigger
 		ActivateTrigger();

@@ -39,25 +39,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool test2 = true;
 
 			// copy the data from the input
-	        TextAsset copy = TextAssetIn.Value as TextAsset;
+	        TextAsset textAsset = TextAssetIn.Value as TextAsset;
 
 			// UnityEngine.Object overloads !=, so an asset that has been destroyed also counts as
 			// null here.
-			bool nullCheck = copy!=null;
-			if (nullCheck!=test2)
+			bool nullCheck = textAsset!=null;
+			if (!nullCheck)
 			{
 				// The message is set before the trigger so the Error path can read it.
 				errorMessage.Value = "TextAsset is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (nullCheck==test2)
+			else if (nullCheck)
 			{
 			// set the output
-				textOut.Value = copy.text;
+				textOut.Value = textAsset.text;
 				// Runs only once text has been assigned, so Exit always sees a filled output.
 				ActivateTrigger();
 			}

@@ -28,15 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			// The as-cast yields null when the input holds anything other than a Transform, so a
 			// wrongly typed input ends on the Error path, just like an empty one.
 			Transform transform = TransformIn.Value as Transform;
 			// Casting both sides to Transform makes this use UnityEngine.Object's overloaded
 			// inequality, so a destroyed Transform also counts as null and is routed to the Error
 			// trigger, not only a missing reference.
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				// The message is written before the Error trigger fires so that blocks wired to
 				// Error can read it as soon as they run.
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// The component lookup goes through the owning GameObject, and the output can be
 				// null when no such component is attached. That still leaves by the normal
@@ -76,16 +75,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				networkviewOut.Value = transform.networkView;
 				ActivateTrigger();
@@ -114,16 +112,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				guitextureOut.Value = transform.guiTexture;
 				ActivateTrigger();
@@ -152,16 +149,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// As with the other component getters, a missing Collider gives a null output on
 				// the success path.
@@ -191,16 +187,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// A missing Collider2D yields null here, and execution still continues through the
 				// normal trigger.
@@ -231,16 +226,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				hingejointOut.Value = transform.hingeJoint;
 				ActivateTrigger();
@@ -269,16 +263,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				particleemitterOut.Value = transform.particleEmitter;
 				ActivateTrigger();
@@ -306,16 +299,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				particlesystemOut.Value = transform.particleSystem;
 				ActivateTrigger();
@@ -344,16 +336,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// A live Transform always has a GameObject, so on this path the output is never
 				// null.
@@ -384,16 +375,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// tag is read from the owning GameObject, so every component on the same object
 				// reports the same value.
@@ -427,16 +417,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// Unity rejects a tag that is not defined in the project's tag list by throwing,
 				// so only registered tag names can pass here. The change applies to the owning
@@ -471,16 +460,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				nameOut.Value = transform.name;
 				ActivateTrigger();
@@ -512,16 +500,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// The name belongs to the GameObject, so renaming through the Transform renames
 				// the object for every component on it.
@@ -553,16 +540,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// HideFlags is a flags enum, so the output can hold several bits at once, not just
 				// a single named value.
@@ -596,16 +582,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() 
 		{
-			bool check = true;
 			Transform transform = TransformIn.Value as Transform;
-			bool test = ((Transform) transform != (Transform)null);
-			if(!test)
+			bool isNotNull = ((Transform) transform != (Transform)null);
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Transform is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(test == check)
+			else if(isNotNull)
 			{
 				// The enum is unboxed directly, so the input must hold a HideFlags value, or a
 				// value boxed as that enum type. The flags are combinable bits, and the whole set

@@ -38,17 +38,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			if (flagCheck == flag)
+			if (isNotNull)
 			{
 				// The input is cast to Vector3 and throws if it holds anything else; the Error
 				// exit covers only a missing Transform.

@@ -37,19 +37,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// A missing object or a value of any other type both end on the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			// Always true after the null check, since flag is fixed at true.
-			if (flagCheck == flag)
+			if (isNotNull)
 			{
 				localpositionOut.Value = transformObject.localPosition;
 				this.ActivateTrigger();			 

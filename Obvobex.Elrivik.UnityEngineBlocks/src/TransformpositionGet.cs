@@ -36,20 +36,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// The "as" cast yields null both for a missing object and for a value that is not a
 			// Transform, so both take the Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			// flag is always true, so this branch always runs once the null check has passed.
-			if (flagCheck == flag)
+			if (isNotNull)
 			{
 				positionOut.Value = transformObject.position;
 				this.ActivateTrigger();			 

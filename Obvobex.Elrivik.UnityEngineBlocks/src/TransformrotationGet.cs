@@ -37,20 +37,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{              
-			bool flag = true;
 			// A missing object and a value of another type are treated the same way, through the
 			// Error exit.
 			Transform transformObject = TransformIn.Value as Transform;
-			bool flagCheck = (transformObject != null);
-			if (flagCheck == false)
+			bool isNotNull = (transformObject != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Transform is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			
-			// flag is always true, so this branch always runs after the null check.
-			if (flagCheck == flag)
+			if (isNotNull)
 			{
 				rotationOut.Value = transformObject.rotation;
 				this.ActivateTrigger();			 
