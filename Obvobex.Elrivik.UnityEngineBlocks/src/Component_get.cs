@@ -52,8 +52,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isNotNull)
 			{
-				// This branch runs whenever the target is non-null, because action1 is always
-				// true. The output may still be null when the game object has no such component.
+				// This branch runs whenever the target is non-null. The output may still be null
+				// when the game object has no such component.
 				this.collider2dOut.Value = target.collider2D;
 				// Calling with no argument fires the default exit. The output value is assigned
 				// before this call so downstream nodes see it.
