@@ -30,8 +30,6 @@ public class TerrainDatawavingGrassTintGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool condition = true;
-
 		// The "as" cast gives null for a value of another type as well as for a missing one, so a
 		// wrong-type input also takes the Error path instead of throwing.
 		var terrainData = TerrainDataIn.Value as TerrainData;
@@ -41,7 +39,7 @@ public class TerrainDatawavingGrassTintGet : LogicBlock
 			errorMessage.Value = "TerrainData is NULL";
 			ActivateTrigger("Error");
 		}
-		else if (check == condition)
+		else if (check)
 		{
 			wavinggrasstintOut.Value = terrainData.wavingGrassTint;
 			ActivateTrigger();
@@ -76,8 +74,6 @@ public class TerrainDatawavingGrassTintSet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool condition = true;
-		
 		var terrainData = TerrainDataIn.Value as TerrainData;
 		bool check = terrainData != null;
 		if (!check)
@@ -85,7 +81,7 @@ public class TerrainDatawavingGrassTintSet : LogicBlock
 			errorMessage.Value = "TerrainData is NULL";
 			ActivateTrigger("Error");
 		}
-		else if (check == condition)
+		else if (check)
 		{
 			// The unboxing cast throws if the incoming value is null or not a boxed Color; only
 			// the terrain input is checked first.

@@ -30,13 +30,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             // "as" yields null both when nothing is connected and when the input holds something
             // other than a NavMeshAgent, so a wrongly typed value also takes the Error path rather
             // than throwing.
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            // Once "result" is false the block returns, so the branch below that compares it with
-            // "invert" (always true) runs every time an agent is present.
             var result = p1 != null;
             if (!result)
             {
@@ -46,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The value is read at the moment In runs. Later changes to the agent do not
                 // update pathstatusOut until the block runs again.
@@ -77,7 +74,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -86,7 +82,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The Vector3 struct is boxed on assignment, so the output is a snapshot of the
                 // end position at the moment In runs.
@@ -113,7 +109,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -122,7 +117,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // pathOut holds whatever object the agent's path getter returns. Reading from it
                 // is read-only unless it is passed to the path setter block.
@@ -154,7 +149,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -163,7 +157,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // A reference cast of a null pathIn succeeds and passes null on to the agent. A
                 // value of any other type throws InvalidCastException here after the agent check
@@ -195,7 +189,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -204,7 +197,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // walkableMask is a bit mask held in an Int32, with one bit per area, so a
                 // designer should treat it as flags and not as a count.
@@ -236,7 +229,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -245,7 +237,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // This is an unboxing cast: the input must hold a boxed Int32 exactly. A null or a
                 // boxed long, float or other type throws InvalidCastException instead of taking
@@ -274,7 +266,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -283,7 +274,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // speedOut receives a boxed Single, so a setter that takes it unboxes it without a
                 // type mismatch.
@@ -311,7 +302,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -320,7 +310,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The input must hold a boxed Single. A boxed double such as 3.5 rather than 3.5f,
                 // or a null, throws on unboxing. The agent check does not cover this value.
@@ -348,7 +338,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -357,7 +346,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // angularspeedOut receives a boxed Single, which fits the cast in
                 // NavMeshAgentangularSpeedSet as it is.
@@ -385,7 +374,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -394,7 +382,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // Same unboxing rule as speed: only a boxed Single is accepted here. Anything else
                 // throws after the agent check has passed.
@@ -422,7 +410,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -431,7 +418,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // accelerationOut receives a boxed Single, which fits the cast in
                 // NavMeshAgentaccelerationSet as it is.
@@ -459,7 +446,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -468,7 +454,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The input must be a boxed Single. An int such as 8 throws, and it has to arrive
                 // as 8f.
@@ -496,7 +482,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -505,7 +490,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // updatepositionOut receives a boxed Boolean, so it can feed
                 // NavMeshAgentupdatePositionSet directly.
@@ -533,7 +518,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -542,7 +526,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The input must hold a boxed Boolean. A null or any other type throws
                 // InvalidCastException rather than firing Error.
@@ -570,7 +554,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -579,7 +562,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // updaterotationOut receives a boxed Boolean, so it can feed
                 // NavMeshAgentupdateRotationSet directly.
@@ -607,7 +590,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -616,7 +598,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The same Boolean unboxing rule as for updatePosition applies, and a null or a
                 // non-Boolean value throws here.
@@ -645,7 +627,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -654,7 +635,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The Single is boxed into radiusOut, so a reader must unbox it as Single and not
                 // as double.
@@ -686,7 +667,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -695,7 +675,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // radiusIn must hold a boxed Single. The value is written straight to the agent
                 // with no range check in this block.
@@ -727,7 +707,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             var p1 = NavMeshAgentIn.Value as NavMeshAgent;
             var result = p1 != null;
             if (!result)
@@ -736,7 +715,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The Single is boxed into heightOut, so a later cast must unbox it as Single.
                 this.heightOut.Value = p1.height;

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				// The "as" cast yields null both when nothing is wired in and when the input holds
 				// some other type, so either case takes the Error path with the same message. The
 				// "!=" below uses Unity's overloaded Object equality, so a destroyed agent also
@@ -54,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -90,7 +89,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -99,7 +97,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -130,7 +128,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -139,7 +136,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -171,7 +168,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -180,7 +176,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -207,7 +203,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -216,7 +211,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -249,7 +244,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -258,7 +252,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -291,7 +285,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -300,7 +293,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -329,7 +322,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -338,7 +330,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -366,7 +358,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -375,7 +366,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -402,7 +393,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -411,7 +401,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -438,7 +428,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -447,7 +436,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -475,7 +464,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -484,7 +472,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -512,7 +500,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -521,7 +508,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -549,7 +536,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -558,7 +544,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -586,7 +572,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -595,7 +580,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -623,7 +608,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -632,7 +616,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}
@@ -660,7 +644,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
 				var NavmeshAgentCheck = NavMeshAgent != null;
 				if(NavmeshAgentCheck == false){
@@ -669,7 +652,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!NavmeshAgentCheck)
 				{
 					return;
 				}

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// An empty input or a wrong-typed value becomes null through the "as" cast and fires
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The output may be null when the GameObject has no 2D collider, and that is still a
 			// success.
-			if (_nm_ValidCheck == __validCheckFlag__) {collider2dOut.Value = (nmInstance as Component).collider2D;
+			if (_nm_ValidCheck) {collider2dOut.Value = (nmInstance as Component).collider2D;
 			this.ActivateTrigger ();
 			}
 		}

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// Null covers both an unset input and a value that is not a NavMeshAgent, since "as"
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// A null collider is a valid result here and is passed on as is.
-			if (_nm_ValidCheck == __validCheckFlag__) {colliderOut.Value = (nmInstance as Component).collider;
+			if (_nm_ValidCheck) {colliderOut.Value = (nmInstance as Component).collider;
 			this.ActivateTrigger ();
 			}
 		}

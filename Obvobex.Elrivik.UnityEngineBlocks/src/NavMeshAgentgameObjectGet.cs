@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// The "as" cast maps both a missing input and a non-agent input to null, and this
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// Always a non-null agent here, because the invalid case returned earlier.
-			if (_nm_ValidCheck == __validCheckFlag__) {gameobjectOut.Value = (nmInstance as Component).gameObject;
+			if (_nm_ValidCheck) {gameobjectOut.Value = (nmInstance as Component).gameObject;
 			this.ActivateTrigger ();
 			}
 		}

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// Missing input and non-agent values both end here, because the "as" cast turns either
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Runs only after the null check has passed, so the property read never sees a null
 			// agent.
-			if (_nm_ValidCheck == __validCheckFlag__) {guitextureOut.Value = (nmInstance as Component).guiTexture;
+			if (_nm_ValidCheck) {guitextureOut.Value = (nmInstance as Component).guiTexture;
 			this.ActivateTrigger ();
 			}
 		}

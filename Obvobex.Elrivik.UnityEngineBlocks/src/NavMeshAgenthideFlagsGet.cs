@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// Null covers both an unset input and a value of another type. The flags output stays
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// Reached only when the agent exists.
-			if (_nm_ValidCheck == __validCheckFlag__) {hideflagsOut.Value = (nmInstance as UnityEngine.Object).hideFlags;
+			if (_nm_ValidCheck) {hideflagsOut.Value = (nmInstance as UnityEngine.Object).hideFlags;
 			this.ActivateTrigger ();
 			}
 		}

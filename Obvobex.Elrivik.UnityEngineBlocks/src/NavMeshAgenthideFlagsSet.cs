@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// A missing or wrong-typed agent skips the write entirely and fires Error.
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The direct cast needs a boxed HideFlags value. Any other boxed type throws
 			// InvalidCastException here.
-			if (_nm_ValidCheck == __validCheckFlag__) {(nmInstance as UnityEngine.Object).hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+			if (_nm_ValidCheck) {(nmInstance as UnityEngine.Object).hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 			NavMeshAgentOut.Value = (nmInstance as UnityEngine.Object);
 			this.ActivateTrigger ();
 			}

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// Input checking is limited to the "as" cast. A null or non-agent value sets the error
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// Reached only with a valid agent, so the output slot is written just on success.
-			if (_nm_ValidCheck == __validCheckFlag__) {hingejointOut.Value = (nmInstance as Component).hingeJoint;
+			if (_nm_ValidCheck) {hingejointOut.Value = (nmInstance as Component).hingeJoint;
 			this.ActivateTrigger ();
 			}
 		}

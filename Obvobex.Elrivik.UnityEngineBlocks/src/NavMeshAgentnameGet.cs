@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// Both an empty input and a non-agent input become null through the "as" cast and go
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// Only a valid agent reaches this read.
-			if (_nm_ValidCheck == __validCheckFlag__) {nameOut.Value = (nmInstance as Component).name;
+			if (_nm_ValidCheck) {nameOut.Value = (nmInstance as Component).name;
 			this.ActivateTrigger ();
 			}
 		}

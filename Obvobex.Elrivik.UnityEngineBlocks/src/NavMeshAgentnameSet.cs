@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// With no valid agent nothing is renamed, and only the message and Error are produced.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// The rename happens before the output is filled, so later blocks see the new name.
-			if (_nm_ValidCheck == __validCheckFlag__) {(nmInstance as UnityEngine.Object).name = (string)nameIn.Value;
+			if (_nm_ValidCheck) {(nmInstance as UnityEngine.Object).name = (string)nameIn.Value;
 			NavMeshAgentOut.Value = (nmInstance as UnityEngine.Object);
 			this.ActivateTrigger ();
 			}

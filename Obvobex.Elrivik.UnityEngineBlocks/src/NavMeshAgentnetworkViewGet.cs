@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// The "as" cast gives null both for an empty input and for a value of another type, so
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// Reached only with a non-null agent, because the failed check has already returned.
-			if (_nm_ValidCheck == __validCheckFlag__) {networkviewOut.Value = (nmInstance as Component).networkView;
+			if (_nm_ValidCheck) {networkviewOut.Value = (nmInstance as Component).networkView;
 			this.ActivateTrigger ();
 			}
 		}

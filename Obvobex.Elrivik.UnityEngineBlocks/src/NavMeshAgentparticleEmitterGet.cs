@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// Both an unset input and a value of another type arrive here as null, because "as"
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The early return above guarantees a non-null agent at this point. A missing emitter
 			// simply yields null.
-			if (_nm_ValidCheck == __validCheckFlag__) {particleemitterOut.Value = (nmInstance as Component).particleEmitter;
+			if (_nm_ValidCheck) {particleemitterOut.Value = (nmInstance as Component).particleEmitter;
 			this.ActivateTrigger ();
 			}
 		}

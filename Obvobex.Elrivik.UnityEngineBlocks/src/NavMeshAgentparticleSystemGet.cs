@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// A null agent, whether unset or of the wrong type, fills the message and fires Error.
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The property read happens only for a valid agent, since the null case returned
 			// above.
-			if (_nm_ValidCheck == __validCheckFlag__) {particlesystemOut.Value = (nmInstance as Component).particleSystem;
+			if (_nm_ValidCheck) {particlesystemOut.Value = (nmInstance as Component).particleSystem;
 			this.ActivateTrigger ();
 			}
 		}

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// Null from the "as" cast, whether unset or wrong-typed, sends only the error path.
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return ;
 			}
 			// Reached only when the agent exists.
-			if (_nm_ValidCheck == __validCheckFlag__) {tagOut.Value = (nmInstance as Component).tag;
+			if (_nm_ValidCheck) {tagOut.Value = (nmInstance as Component).tag;
 			this.ActivateTrigger ();
 			}
 		}

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool __validCheckFlag__ = true;
 			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
 			bool _nm_ValidCheck = nmInstance != null;
 			// A missing or wrong-typed agent leaves the tag untouched and fires Error.
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The tag is written before the agent is echoed to the output, so a downstream block
 			// sees the new tag.
-			if (_nm_ValidCheck == __validCheckFlag__) {(nmInstance as Component).tag = (string)tagIn.Value;
+			if (_nm_ValidCheck) {(nmInstance as Component).tag = (string)tagIn.Value;
 			NavMeshAgentOut.Value = (nmInstance as Component);
 			this.ActivateTrigger ();
 			}

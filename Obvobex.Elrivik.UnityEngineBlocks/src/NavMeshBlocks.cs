@@ -28,9 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			// isGameObject is always true, so the else-if below holds whenever the NavMesh is
-			// non-null and the success branch always runs.
-			bool isGameObject = true;
 			// A null or non-NavMesh input both fall to the Error branch.
 			var navmesh = NavMeshIn.Value as NavMesh;
 			bool isNavMesh = navmesh != null;
@@ -39,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "NavMesh is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (isNavMesh == isGameObject) {
+			} else if (isNavMesh) {
 				nameOut.Value = navmesh.name;
 				ActivateTrigger ();
 			}
@@ -72,7 +69,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isGameObject = true;
 			var navmesh = NavMeshIn.Value as NavMesh;
 			bool isNavMesh = navmesh != null;
 			
@@ -80,7 +76,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "NavMesh is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (isNavMesh == isGameObject) {
+			} else if (isNavMesh) {
 				// A null name input casts to a null string without throwing; what the engine does
 				// with it is left to the setter.
 				navmesh.name = (String)nameIn.Value;
@@ -115,7 +111,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isGameObject = true;
 			var navmesh = NavMeshIn.Value as NavMesh;
 			bool isNavMesh = navmesh != null;
 			
@@ -123,7 +118,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "NavMesh is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (isNavMesh == isGameObject) {
+			} else if (isNavMesh) {
 				hideflagsOut.Value = navmesh.hideFlags;
 				ActivateTrigger ();
 			}
@@ -156,7 +151,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isGameObject = true;
 			var navmesh = NavMeshIn.Value as NavMesh;
 			bool isNavMesh = navmesh != null;
 			
@@ -164,7 +158,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "NavMesh is NULL";
 				ActivateTrigger ("Error");
 				return;
-			} else if (isNavMesh == isGameObject) {
+			} else if (isNavMesh) {
 				// Unboxing throws when the input is null or not a HideFlags value; only the
 				// NavMesh is checked.
 				navmesh.hideFlags = (HideFlags)hideFlagsIn.Value;

@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In(){
-			bool desicionValue = true;
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
 			var desicion = objIn != null;
 			if(!(desicion))
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if((desicion == desicionValue))
+			if(desicion)
 			{
 				// HideFlags is an enum, so it is boxed when stored in the variable.
 				hideflagsOut.Value = objIn.hideFlags;

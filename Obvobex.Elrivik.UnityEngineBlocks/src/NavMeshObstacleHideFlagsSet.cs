@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In(){
-			bool desicionValue = true;
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
 			var desicion = objIn != null;
 			if(!(desicion))
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if((desicion == desicionValue))
+			if(desicion)
 			{
 				// Unboxing needs a HideFlags value. An unset input (null) or a boxed int throws
 				// here, and then no exit fires.

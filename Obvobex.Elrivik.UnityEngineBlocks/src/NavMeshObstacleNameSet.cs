@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In(){
-			bool desicionValue = true;
 			// An unset input or one of the wrong type becomes null here and takes the Error path.
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
 			var desicion = objIn != null;
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if((desicion == desicionValue))
+			if(desicion)
 			{
 				// A null name input casts to a null string without throwing, and the obstacle then
 				// receives that null.

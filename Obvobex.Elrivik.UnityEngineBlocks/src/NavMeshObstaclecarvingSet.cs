@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool expectedTestResult = true;
 			// A missing or wrongly typed obstacle ends on Error before carvingIn is read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
 			bool testResult = _NavMeshObstacle != null;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult == expectedTestResult)
+			if (testResult)
 			{
 				// Unboxing requires a boxed Boolean. A null input throws here rather than being
 				// treated as false.

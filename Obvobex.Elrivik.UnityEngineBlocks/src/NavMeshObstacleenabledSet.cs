@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool expectedTestResult = true;
 			// A missing or wrongly typed obstacle ends on Error before enabledIn is read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
 			bool testResult = _NavMeshObstacle != null;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult == expectedTestResult)
+			if (testResult)
 			{
 				// Unboxing requires a boxed Boolean. A null input throws here rather than reaching
 				// Error.

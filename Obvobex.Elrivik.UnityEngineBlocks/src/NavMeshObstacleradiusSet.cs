@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool expectedTestResult = true;
 			// A null or wrongly typed input ends on Error before the radius input is read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
 			bool testResult = _NavMeshObstacle != null;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult == expectedTestResult)
+			if (testResult)
 			{
 				// Unboxing needs a boxed Single exactly: a null input or a boxed double such as
 				// 1.0 throws InvalidCastException instead of taking the Error path.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool expectedTestResult = true;
 			// The "as" cast gives null for a missing input and also for an object of another type,
 			// so both go to the Error trigger.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult == expectedTestResult)
+			if (testResult)
 			{
 				// Transform is a reference type, so the output refers to the live Transform, not a
 				// snapshot of it.

@@ -27,16 +27,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            // b31 is true only when the input cast to OffMeshLink succeeded. The comparisons with
-            // b1 reduce to that single null test.
-            var b1 = true;
             // A null input and an input of any other type both give null here, so both go to Error
             // with the same message.
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 // On error the Out variable is not touched, so it keeps its previous value.
                 errorMessage.Value = "OffMeshLink is NULL";
@@ -45,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // The value is read at the moment the node fires. Later changes to the link
                     // are not reflected until the node runs again.
@@ -80,12 +76,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 // On error the link is not modified and OffMeshLinkOut is not written.
                 errorMessage.Value = "OffMeshLink is NULL";
@@ -94,7 +88,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // The value is unboxed to Boolean, so a null or non-Boolean input throws here.
                     // Because that happens before OffMeshLinkOut is set, neither trigger fires.
@@ -127,12 +121,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -140,7 +132,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // The value is read-only on the link, so this file has no matching setter.
                     occupiedOut.Value = obj11.occupied;
@@ -173,12 +165,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -186,7 +176,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     costoverrideOut.Value = obj11.costOverride;
                     ActivateTrigger();
@@ -215,12 +205,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -228,7 +216,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // Unboxing requires a boxed Single exactly. A boxed Int32 or Double input
                     // throws here even though its number would convert.
@@ -263,12 +251,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -276,7 +262,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     bidirectionalOut.Value = obj11.biDirectional;
                     ActivateTrigger();
@@ -305,12 +291,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -318,7 +302,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // The value is unboxed to Boolean, so a null input throws here and the link
                     // keeps its old value.
@@ -353,12 +337,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -366,7 +348,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     navmeshlayerOut.Value = obj11.navMeshLayer;
                     ActivateTrigger();
@@ -395,12 +377,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -408,7 +388,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // Unboxing requires a boxed Int32 exactly. Other numeric types throw here,
                     // before the link is changed.
@@ -443,12 +423,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -456,7 +434,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     autoupdatepositionsOut.Value = obj11.autoUpdatePositions;
                     ActivateTrigger();
@@ -485,12 +463,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -498,7 +474,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // The value is unboxed to Boolean, so a null input throws here instead of
                     // going to the Error output.
@@ -533,12 +509,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -546,7 +520,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // The output is a reference to the Transform itself, not a copy of its
                     // position, so it follows later moves of that object.
@@ -577,12 +551,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -590,7 +562,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // This is a reference cast, so a null input is assigned as null without error.
                     // An object of another type throws InvalidCastException.
@@ -625,12 +597,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
             var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
             bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
 
-            if (!b31)
+            if (!b21)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -638,7 +608,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (b21)
                 {
                     // As with the start transform, this passes a reference to the Transform, so it
                     // may be null if the link has no end set.

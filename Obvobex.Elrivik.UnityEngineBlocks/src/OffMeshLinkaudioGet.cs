@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool @true = true;
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Comparing as UnityEngine.Object catches destroyed links, not only null references.
 			// Wrongly typed inputs reach this check already turned into null.
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag == @true)
+			else if (flag)
 			{
 				audioOut.Value = offMeshLink.audio;
 				ActivateTrigger();

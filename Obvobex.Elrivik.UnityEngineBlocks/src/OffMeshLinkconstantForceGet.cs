@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool @true = true;
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Casting to UnityEngine.Object makes a destroyed link fail this check. Values that
 			// are not links become null through 'as', so they fail it too.
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag == @true)
+			else if (flag)
 			{
 				constantforceOut.Value = offMeshLink.constantForce;
 				ActivateTrigger();

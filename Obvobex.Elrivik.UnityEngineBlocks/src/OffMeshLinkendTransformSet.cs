@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool @true = true;
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Comparing as UnityEngine.Object uses Unity's equality, so a destroyed link counts as
 			// null. A value that is not an OffMeshLink also becomes null through 'as'.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag == @true)
+			else if (flag)
 			{
 				offMeshLink.endTransform = (Transform)endTransformIn.Value;
 				OffMeshLinkOut.Value = offMeshLink;

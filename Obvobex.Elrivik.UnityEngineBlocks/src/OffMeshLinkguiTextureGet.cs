@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool @true = true;
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// A destroyed link counts as null under Unity's equality, which this cast selects. A
 			// value of any other type is null after the 'as' cast.
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag == @true)
+			else if (flag)
 			{
 				guitextureOut.Value = offMeshLink.guiTexture;
 				ActivateTrigger();

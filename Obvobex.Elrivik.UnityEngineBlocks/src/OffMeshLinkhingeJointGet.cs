@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool @true = true;
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Casting to UnityEngine.Object uses Unity's overloaded equality, so destroyed links
 			// fail this check. Wrongly typed inputs also fail it, because 'as' yields null for
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag == @true)
+			else if (flag)
 			{
 				hingejointOut.Value = offMeshLink.hingeJoint;
 				ActivateTrigger();

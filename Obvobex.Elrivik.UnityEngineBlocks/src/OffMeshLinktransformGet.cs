@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool @true = true;
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Unity's equality treats a destroyed link as null. A non-link input also becomes null
 			// through 'as', so both cases go to Error and never reach the property read.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag == @true)
+			else if (flag)
 			{
 				transformOut.Value = offMeshLink.transform;
 				ActivateTrigger();

@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// The as-cast sends both null and foreign-typed inputs to the Error trigger.
 			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			bool valid = Ref_ParticleAnimator != null;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// A null result means no Animation component; it is passed on through Exit, not
 				// reported as an error.

@@ -29,8 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// The as-cast turns a missing or foreign-typed input into null, which leads to the
 			// Error trigger.
 			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// The output holds whatever array the property returns.
 				coloranimationOut.Value = Ref_ParticleAnimator.colorAnimation;

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			// Wrong-type input and empty input both come out as null here, and both are reported
 			// as the same NULL error.
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// This branch is always taken, because the guard above returns whenever testcast is
 			// false.
-			if (testcast == truecast) {
+			if (testcast) {
 						// The value is copied as read. A missing GUIText yields null on Exit, not
 						// an error.
 						guitextOut.Value = ParticleAnimatorObject.guiText;
@@ -78,7 +77,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -86,7 +84,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						networkviewOut.Value = ParticleAnimatorObject.networkView;
 						ActivateTrigger();
 						return;
@@ -117,7 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -125,7 +122,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						guitextureOut.Value = ParticleAnimatorObject.guiTexture;
 						ActivateTrigger();
 						return;
@@ -156,7 +153,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -164,7 +160,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// A missing Collider gives a null output on the success path, not an
 						// error.
 						colliderOut.Value = ParticleAnimatorObject.collider;
@@ -196,7 +192,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -204,7 +199,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						collider2dOut.Value = ParticleAnimatorObject.collider2D;
 						ActivateTrigger();
 						return;
@@ -235,7 +230,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -243,7 +237,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						hingejointOut.Value = ParticleAnimatorObject.hingeJoint;
 						ActivateTrigger();
 						return;
@@ -274,7 +268,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -282,7 +275,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// Null is a normal result here when no emitter is attached.
 						particleemitterOut.Value = ParticleAnimatorObject.particleEmitter;
 						ActivateTrigger();
@@ -313,7 +306,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -321,7 +313,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						particlesystemOut.Value = ParticleAnimatorObject.particleSystem;
 						ActivateTrigger();
 						return;
@@ -352,7 +344,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -360,7 +351,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// Every component belongs to a GameObject, so after the guard this always
 						// gives a value.
 						gameobjectOut.Value = ParticleAnimatorObject.gameObject;
@@ -393,7 +384,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -401,7 +391,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// Reading the tag needs no input beyond the component itself.
 						tagOut.Value = ParticleAnimatorObject.tag;
 						ActivateTrigger();
@@ -434,7 +424,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -442,7 +431,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// A null tag input casts to null and is handed to Unity unchanged. Input
 						// that is not a string throws InvalidCastException before anything is
 						// changed.
@@ -479,7 +468,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -487,7 +475,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						nameOut.Value = ParticleAnimatorObject.name;
 						ActivateTrigger();
 						return;
@@ -519,7 +507,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -527,7 +514,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// A null name input is passed to Unity as null. Input of another type
 						// throws at the cast, and the name stays as it was.
 						ParticleAnimatorObject.name = (System.String) nameIn.Value;
@@ -563,7 +550,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -571,7 +557,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// The enum value is boxed into the output variable.
 						hideflagsOut.Value = ParticleAnimatorObject.hideFlags;
 						ActivateTrigger();
@@ -604,7 +590,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			var testcast = ParticleAnimatorObject != null;
 			if (!testcast) {
@@ -612,7 +597,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (testcast) {
 						// Unboxing must match HideFlags or its underlying integer type. A null
 						// input throws NullReferenceException here, before anything is assigned.
 						ParticleAnimatorObject.hideFlags = (UnityEngine.HideFlags) hideFlagsIn.Value;

@@ -29,8 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// The as-cast yields null for a missing input and for any object that is not a
 			// ParticleAnimator, so both take the Error path.
 			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// The unboxing cast throws if the input does not hold a Vector3, and no Error
 				// trigger fires then.

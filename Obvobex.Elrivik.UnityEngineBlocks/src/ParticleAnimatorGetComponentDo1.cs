@@ -53,11 +53,10 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.String ___typeIn = (System.String)typeIn.Value;
 // The lookup is by a type name string, not a Type, so a name that matches no component yields a
 // null result, not an error.
-Component ___result = outObject.GetComponent(___typeIn);
+Component ___result = inObject.GetComponent(___typeIn);
 result.Value = ___result;
 // The output is read again from the input variable rather than from the local copy; both hold the
 // same value here.

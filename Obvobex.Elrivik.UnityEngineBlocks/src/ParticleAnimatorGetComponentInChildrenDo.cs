@@ -50,10 +50,9 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___tIn = (System.Type)tIn.Value;
 // A null result means nothing matched; it still leaves through Exit, not Error.
-Component ___result = outObject.GetComponentInChildren(___tIn);
+Component ___result = inObject.GetComponentInChildren(___tIn);
 result.Value = ___result;
 // The Type input is passed through unchanged so it can be chained to later blocks.
 Type ___tOut = (Type)tIn.Value;

@@ -50,10 +50,9 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___tIn = (System.Type)tIn.Value;
 // A null result means no match up the hierarchy; the flow still leaves through Exit.
-Component ___result = outObject.GetComponentInParent(___tIn);
+Component ___result = inObject.GetComponentInParent(___tIn);
 result.Value = ___result;
 // The Type input is echoed to its output so the same value can be chained.
 Type ___tOut = (Type)tIn.Value;

@@ -50,10 +50,9 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___typeIn = (System.Type)typeIn.Value;
 // Only the animator's own GameObject is searched, not its children or parents.
-Component[] ___result = outObject.GetComponents(___typeIn);
+Component[] ___result = inObject.GetComponents(___typeIn);
 result.Value = ___result;
 // The Type input is echoed to its output so it can be chained.
 Type ___typeOut = (Type)typeIn.Value;

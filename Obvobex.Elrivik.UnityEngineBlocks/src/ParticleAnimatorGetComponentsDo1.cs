@@ -55,21 +55,18 @@ public Variable result = new Variable(typeof(ParticleAnimator));
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___typeIn = (System.Type)typeIn.Value;
 System.Collections.Generic.List<UnityEngine.Component> ___resultsIn = (System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value;
 // Input and output share one list object; the engine call fills the caller's list instead of a
 // copy.
-System.Collections.Generic.List<UnityEngine.Component> ___resultsOut = ___resultsIn;
 // The list has to be supplied; the call writes into it and returns nothing.
-outObject.GetComponents(___typeIn, ___resultsOut);
+inObject.GetComponents(___typeIn, ___resultsIn);
 Type ___typeOut = (Type)typeIn.Value;
 typeOut.Value = ___typeOut;
-resultsOut.Value = ___resultsOut;
+resultsOut.Value = ___resultsIn;
 // The result is the animator instance, not a component array, so the flow can continue on the same
 // object.
-ParticleAnimator ___result = outObject;
-result.Value = ___result;
+result.Value = inObject;
 
             ActivateTrigger();
         }

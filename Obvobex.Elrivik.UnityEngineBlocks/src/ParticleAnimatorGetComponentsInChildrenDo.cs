@@ -51,11 +51,10 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___tIn = (System.Type)tIn.Value;
 // When nothing matches, the result is whatever the engine returns; the flow still leaves through
 // Exit.
-Component[] ___result = outObject.GetComponentsInChildren(___tIn);
+Component[] ___result = inObject.GetComponentsInChildren(___tIn);
 result.Value = ___result;
 // The Type input is echoed to its output so the same value can feed later blocks.
 Type ___tOut = (Type)tIn.Value;

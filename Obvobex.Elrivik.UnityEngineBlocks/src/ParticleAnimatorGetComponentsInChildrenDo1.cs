@@ -57,13 +57,12 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___tIn = (System.Type)tIn.Value;
 // Unboxing to bool throws if the input holds no value, so includeInactive has to be connected or
 // given a default.
 bool ___includeInactiveIn = (bool)includeInactiveIn.Value;
 // With includeInactive true, children on inactive GameObjects are searched as well.
-Component[] ___result = outObject.GetComponentsInChildren(___tIn, ___includeInactiveIn);
+Component[] ___result = inObject.GetComponentsInChildren(___tIn, ___includeInactiveIn);
 result.Value = ___result;
 Type ___tOut = (Type)tIn.Value;
 tOut.Value = ___tOut;

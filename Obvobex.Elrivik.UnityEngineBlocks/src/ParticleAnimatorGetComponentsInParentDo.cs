@@ -50,10 +50,9 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___tIn = (System.Type)tIn.Value;
 // Without an includeInactive input, this calls the engine's default overload of the parent search.
-Component[] ___result = outObject.GetComponentsInParent(___tIn);
+Component[] ___result = inObject.GetComponentsInParent(___tIn);
 result.Value = ___result;
 // The Type input is echoed to its output so it can feed later blocks.
 Type ___tOut = (Type)tIn.Value;

@@ -57,13 +57,12 @@ Output parameters:
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.Type ___tIn = (System.Type)tIn.Value;
 // Unboxing to bool throws if the input holds no value, so includeInactive has to be connected or
 // given a default.
 bool ___includeInactiveIn = (bool)includeInactiveIn.Value;
 // With includeInactive true, components on inactive parent GameObjects are returned too.
-Component[] ___result = outObject.GetComponentsInParent(___tIn, ___includeInactiveIn);
+Component[] ___result = inObject.GetComponentsInParent(___tIn, ___includeInactiveIn);
 result.Value = ___result;
 Type ___tOut = (Type)tIn.Value;
 tOut.Value = ___tOut;

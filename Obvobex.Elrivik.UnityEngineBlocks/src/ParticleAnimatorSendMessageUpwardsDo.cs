@@ -61,7 +61,6 @@ public Variable result = new Variable(typeof(Component));
 				ActivateTrigger("Error");
 				return;
 			}
-ParticleAnimator outObject = inObject;
 System.String ___methodNameIn = (System.String)methodNameIn.Value;
 // The value may be any object, including null, and is handed through to the receiving method as
 // is.
@@ -70,7 +69,7 @@ System.Object ___valueIn = (System.Object)valueIn.Value;
 // given a default.
 UnityEngine.SendMessageOptions ___optionsIn = (UnityEngine.SendMessageOptions)optionsIn.Value;
 // Whether a missing receiver method raises an error depends on the options passed in.
-outObject.SendMessageUpwards(___methodNameIn, ___valueIn, ___optionsIn);
+inObject.SendMessageUpwards(___methodNameIn, ___valueIn, ___optionsIn);
 String ___methodNameOut = (String)methodNameIn.Value;
 methodNameOut.Value = ___methodNameOut;
 // All three inputs are echoed to outputs after the send, unchanged by it.
@@ -80,7 +79,7 @@ SendMessageOptions ___optionsOut = (SendMessageOptions)optionsIn.Value;
 optionsOut.Value = ___optionsOut;
 // The result is the animator itself, upcast to Component, so later blocks can keep working on the
 // same object.
-Component ___result = outObject;
+Component ___result = inObject;
 result.Value = ___result;
 
             ActivateTrigger();

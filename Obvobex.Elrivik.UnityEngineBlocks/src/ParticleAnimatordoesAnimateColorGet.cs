@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// A wrong-typed input also becomes null, so it takes the same Error path as a
 				// missing input.
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// This test is always true at this point, because the first branch has already
 					// returned on null.
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						this.doesanimatecolorOut.Value = tempObj.doesAnimateColor;
 						ActivateTrigger();

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// A wrong-typed input becomes null here and is reported as a missing animator.
 				tempObj = ParticleAnimatorIn.Value as ParticleAnimator;
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				else
 				{
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						// The unboxing cast throws if the input is unset or is not a Boolean, and
 						// the animator is then left unchanged.

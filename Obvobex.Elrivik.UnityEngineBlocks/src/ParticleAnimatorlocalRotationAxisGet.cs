@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// A wrong-typed input is turned into null, so it is treated the same as a missing
 				// one.
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				else
 				{
 					// Always true at this point, since the null case has already returned.
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						this.localrotationaxisOut.Value = tempObj.localRotationAxis;
 						ActivateTrigger();

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// A non-animator value becomes null here and takes the Error trigger.
 				tempObj = ParticleAnimatorIn.Value as ParticleAnimator;
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				else
 				{
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						// The unboxing cast throws unless the input holds a Vector3, and the
 						// animator is then left unchanged.

@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// Wrong-typed inputs become null here, so they take the same Error path as a
 				// missing input.
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				else
 				{
 					// Always true at this point, since a null animator has already returned.
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						this.rndforceOut.Value = tempObj.rndForce;
 						ActivateTrigger();

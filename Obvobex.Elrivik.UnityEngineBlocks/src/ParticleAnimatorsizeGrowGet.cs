@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// Wrong-typed inputs become null and follow the missing-input path.
 				tempObj = ParticleAnimatorIn.Value as ParticleAnimator;
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				else
 				{
 					// Always true here, because the null case has already returned.
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						this.sizegrowOut.Value = tempObj.sizeGrow;
 						ActivateTrigger();

@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// A non-animator value becomes null and is reported as missing.
 				tempObj = ParticleAnimatorIn.Value as ParticleAnimator;
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				else
 				{
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						// Unboxing requires a boxed Single exactly; a boxed double or int throws
 						// here, for example 2.0 boxed as a double.

@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				Boolean tempBool;
-				tempBool = true;
 				ParticleAnimator tempObj;
 				// The "as" cast turns a non-animator input into null, so it follows the
 				// missing-input path.
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// Always true here, because a null animator has already returned through the
 					// Error branch.
-					if (tempObjNullCheck == tempBool)
+					if (tempObjNullCheck)
 					{
 						this.worldrotationaxisOut.Value = tempObj.worldRotationAxis;
 						ActivateTrigger();

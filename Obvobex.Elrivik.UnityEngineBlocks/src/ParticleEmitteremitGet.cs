@@ -23,19 +23,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			// The "as" cast turns a value of the wrong type into null, so it is reported the same
 			// way as a missing emitter.
 			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
 			// The comparison uses Unity's null check, which also treats a destroyed emitter as
 			// null.
 			bool flag2 = particleEmitter != null;
-			if (flag2 != flag)
+			if (!flag2)
 			{
 				errorMessage.Value = "ParticleEmitter is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// On the Error path this output is not written and keeps its earlier value.
 				emitOut.Value = particleEmitter.emit;

@@ -25,16 +25,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			// A wrong type or a destroyed emitter becomes null here and goes to the Error trigger.
 			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
 			bool flag2 = particleEmitter != null;
-			if (flag2 != flag)
+			if (!flag2)
 			{
 				errorMessage.Value = "ParticleEmitter is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// maxSizeIn must hold a boxed float, because unboxing a double or an int throws
 				// and is not caught here.

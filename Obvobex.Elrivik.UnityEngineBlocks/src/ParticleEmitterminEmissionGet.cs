@@ -23,16 +23,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			// A wrong type or a destroyed emitter becomes null here and is reported as NULL.
 			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
 			bool flag2 = particleEmitter != null;
-			if (flag2 != flag)
+			if (!flag2)
 			{
 				errorMessage.Value = "ParticleEmitter is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// On the Error path this output is not written and keeps its earlier value from a
 				// previous run.

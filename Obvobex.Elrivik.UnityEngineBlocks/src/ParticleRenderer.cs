@@ -37,8 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			// The `as` cast gives null both for an empty input and for an object that is not a
 			// ParticleRenderer. Both cases therefore end in the Error branch rather than throwing.
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -58,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
             // The guard above has already returned on failure, so this condition always holds when
             // it is reached.
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				lengthscaleOut.Value = newParticleRenderer.lengthScale;
 				ActivateTrigger();
@@ -92,8 +90,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -105,7 +101,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// Unboxing to Single fails for a boxed Double or Int32 even when the number would
 				// fit. For example, a boxed 2.0 double throws InvalidCastException. A null input
@@ -138,8 +134,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -149,7 +143,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The value is boxed as a Single, so readers must unbox it as float.
 				velocityscaleOut.Value = newParticleRenderer.velocityScale;
@@ -176,8 +170,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -187,7 +179,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// Same unboxing rule as the other Single setters. The input must hold a boxed
 				// float, or the block throws before writing anything.
@@ -216,8 +208,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -227,7 +217,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The value is boxed as a Single, so readers must unbox it as float.
 				cameravelocityscaleOut.Value = newParticleRenderer.cameraVelocityScale;
@@ -254,8 +244,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -265,7 +253,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The input must hold a boxed Single. Any other numeric type throws here, and then
 				// ParticleRendererOut is not updated.
@@ -294,8 +282,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -305,7 +291,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The value is boxed as a Single, so readers must unbox it as float.
 				maxparticlesizeOut.Value = newParticleRenderer.maxParticleSize;
@@ -332,8 +318,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -343,7 +327,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The input must hold a boxed Single. A mismatch throws before the renderer is
 				// changed, so a failed set leaves the old value in place.
@@ -376,8 +360,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -387,7 +369,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				uvanimationxtileOut.Value = newParticleRenderer.uvAnimationXTile;
 				ActivateTrigger();
@@ -417,8 +399,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -428,7 +408,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// Unboxing needs the boxed type to be exactly Int32. A boxed Single, Double or
 				// Int64 from an upstream block throws InvalidCastException, and a null input
@@ -459,8 +439,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -470,7 +448,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				uvanimationytileOut.Value = newParticleRenderer.uvAnimationYTile;
 				ActivateTrigger();
@@ -496,8 +474,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -507,7 +483,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// Like the X tile setter, this unbox only succeeds for a boxed Int32. A float tile
 				// count throws here rather than being rounded.
@@ -539,8 +515,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -550,7 +524,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				uvanimationcyclesOut.Value = newParticleRenderer.uvAnimationCycles;
 				ActivateTrigger();
@@ -576,8 +550,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -587,7 +559,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The input must hold a boxed Single. An integer cycle count such as 3 throws
 				// unless it arrives already boxed as 3f.
@@ -620,8 +592,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -631,7 +601,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The value is boxed as a Single when it is stored in the output variable.
 				maxpartilesizeOut.Value = newParticleRenderer.maxPartileSize;
@@ -662,8 +632,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -673,7 +641,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// Unboxing follows the same exact-type rule as the other Single setters.
 				newParticleRenderer.maxPartileSize = (System.Single)maxPartileSizeIn.Value;
@@ -705,8 +673,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -716,7 +682,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The value can be null when the renderer has no tiles set, so consumers of
 				// uvtilesOut should handle a null array.
@@ -747,8 +713,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
-
 			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			var bSucceeded = newParticleRenderer != null;
 			if (!bSucceeded)
@@ -758,7 +722,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded == success)
+            if (bSucceeded)
             {
 				// The cast accepts only a Rect array or null. A null input is stored as a null
 				// uvTiles value without reaching the Error trigger. Any other boxed type throws

@@ -25,20 +25,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool valueToMatch = true;
-
             // A wrong-typed or empty input becomes null and takes the error path.
             ParticleRenderer Instance = ParticleRendererIn.Value as ParticleRenderer;
             bool isInstanceNotNull = Instance != null;
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 errorMessage.Value = "ParticleRenderer is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 return;
             }

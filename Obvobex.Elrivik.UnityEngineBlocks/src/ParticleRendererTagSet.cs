@@ -25,21 +25,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool valueToMatch = true;
-            
             // A value of the wrong type becomes null here and is reported as "ParticleRenderer is
             // NULL".
             ParticleRenderer Instance = ParticleRendererIn.Value as ParticleRenderer;
             bool isInstanceNotNull = Instance != null;
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 errorMessage.Value = "ParticleRenderer is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 return;
             }

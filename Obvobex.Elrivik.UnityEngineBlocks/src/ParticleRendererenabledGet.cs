@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // Any input value that is not a ParticleRenderer, including null, becomes null here
             // and leads to the error path.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				enabledOut.Value = ParticleRendererVariable.enabled;
                 ActivateTrigger ( );

@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // A wrong-typed input is turned into null by "as", so it is reported as NULL and never
             // written to.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				// Unboxing with (System.Boolean) throws if enabledIn holds null or a value that is
 				// not a bool; the renderer stays unchanged in that case.

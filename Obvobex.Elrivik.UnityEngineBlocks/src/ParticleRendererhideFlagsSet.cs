@@ -25,21 +25,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool valueToMatch = true;
-
             // The "as" cast turns any non-ParticleRenderer value into null, which routes to
             // "Error".
             ParticleRenderer Instance = ParticleRendererIn.Value as ParticleRenderer;
             bool isInstanceNotNull = Instance != null;
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 errorMessage.Value = "ParticleRenderer is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 return;
             }

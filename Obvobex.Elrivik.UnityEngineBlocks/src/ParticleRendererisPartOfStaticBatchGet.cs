@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // The "as" cast gives null for a missing input and also for a value of any other type,
             // so both cases take the error path below.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				ispartofstaticbatchOut.Value = ParticleRendererVariable.isPartOfStaticBatch;
                 ActivateTrigger ( );

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // An input that is not a ParticleRenderer fails this "as" cast without throwing and is
             // treated the same as a missing one.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				localtoworldmatrixOut.Value = ParticleRendererVariable.localToWorldMatrix;
                 ActivateTrigger ( );

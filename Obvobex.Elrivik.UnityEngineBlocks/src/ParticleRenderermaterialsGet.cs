@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // A null input or one of the wrong type becomes null here and is reported with the
             // same message.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				materialsOut.Value = ParticleRendererVariable.materials;
                 ActivateTrigger ( );

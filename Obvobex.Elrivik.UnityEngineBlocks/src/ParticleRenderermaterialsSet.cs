@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // An input of the wrong type fails the "as" cast without throwing and goes to the
             // error path.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				// A null array passes this cast, but any value that is not a Material[] throws
 				// before anything is assigned.

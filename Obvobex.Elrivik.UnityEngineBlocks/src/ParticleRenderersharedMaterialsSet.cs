@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // Because of the "as" cast, an input of the wrong type is handled exactly like a
             // missing renderer.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				// The array cast lets null through but throws for a value that is not a
 				// Material[], and nothing is assigned then.

@@ -24,21 +24,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool valueToMatch = true;
-
             // The "as" cast yields null both when nothing is wired and when the value is some
             // other type, so either case takes the error path.
             ParticleRenderer Instance = ParticleRendererIn.Value as ParticleRenderer;
             bool isInstanceNotNull = Instance != null;
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 errorMessage.Value = "ParticleRenderer is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (isInstanceNotNull != valueToMatch)
+            if (!isInstanceNotNull)
             {
                 return;
             }

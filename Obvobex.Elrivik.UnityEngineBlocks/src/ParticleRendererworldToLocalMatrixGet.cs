@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
         public void In ( )
         {
-            var OnConditionBoolean = true;
             // A null input and an input of the wrong type both end up as null here and are
             // reported with the same message.
             var ParticleRendererVariable = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ( "Error" );
                 return;
             }
-            if ( ( ValidCondition ) == OnConditionBoolean )
+            if ( ValidCondition )
             {	
 				worldtolocalmatrixOut.Value = ParticleRendererVariable.worldToLocalMatrix;
                 ActivateTrigger ( );

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			// The as cast sends both an unconnected input and an object of another type down the
 			// Error path, so the block never throws on a wrong input type here.
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// whatever it held from an earlier run.
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// Unboxing needs the input to hold a boxed bool; a null or any other boxed type
 				// throws InvalidCastException instead of reaching the Error output.
@@ -99,7 +98,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -108,7 +106,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The output is written before the trigger so the next block reads the current
 				// value, not the one from a previous run.
@@ -150,7 +148,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -159,7 +156,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The input must hold a boxed bool; any other content makes the unboxing throw.
 				_ParticleSystemIn.playOnAwake = (bool)playOnAwakeIn.Value;
@@ -201,7 +198,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -210,7 +206,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The value is read at the moment this block runs, so it changes from one
 				// activation to the next while the effect plays.
@@ -252,7 +248,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -261,7 +256,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The input must hold a boxed float; a boxed double or int throws on this unboxing
 				// even though the number would fit.
@@ -303,7 +298,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -312,7 +306,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				durationOut.Value = _ParticleSystemIn.duration;
 				
@@ -350,7 +344,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -359,7 +352,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				playbackspeedOut.Value = _ParticleSystemIn.playbackSpeed;
 				
@@ -399,7 +392,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -408,7 +400,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// Unboxing requires exactly a boxed float in the input; other numeric boxes throw.
 				_ParticleSystemIn.playbackSpeed = (float)playbackSpeedIn.Value;
@@ -449,7 +441,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -458,7 +449,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The int is boxed into the output, so readers must unbox it as int, not as float.
 				particlecountOut.Value = _ParticleSystemIn.particleCount;
@@ -497,7 +488,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -506,7 +496,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				safecollisioneventsizeOut.Value = _ParticleSystemIn.safeCollisionEventSize;
 				
@@ -544,7 +534,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -553,7 +542,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				enableemissionOut.Value = _ParticleSystemIn.enableEmission;
 				
@@ -593,7 +582,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -602,7 +590,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The input must hold a boxed bool; anything else throws.
 				_ParticleSystemIn.enableEmission = (bool)enableEmissionIn.Value;
@@ -643,7 +631,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -652,7 +639,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				emissionrateOut.Value = _ParticleSystemIn.emissionRate;
 				
@@ -692,7 +679,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -701,7 +687,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The input must hold a boxed float; a boxed int such as 10 throws here rather
 				// than being converted.
@@ -743,7 +729,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -752,7 +737,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				startspeedOut.Value = _ParticleSystemIn.startSpeed;
 				
@@ -791,7 +776,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -800,7 +784,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The input must hold a boxed float for this unboxing to succeed.
 				_ParticleSystemIn.startSpeed = (float)startSpeedIn.Value;
@@ -841,7 +825,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -850,7 +833,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				startsizeOut.Value = _ParticleSystemIn.startSize;
 				
@@ -889,7 +872,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -898,7 +880,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// The input must hold a boxed float; other boxed types throw.
 				_ParticleSystemIn.startSize = (float)startSizeIn.Value;
@@ -940,7 +922,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool t = true;
 			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			bool cond = _ParticleSystemIn != null;
 			if (!cond)
@@ -949,7 +930,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond == t)
+			else if (cond)
 			{
 				// Color is a value type, so the output receives a copy of the colour taken at this
 				// moment.

@@ -45,7 +45,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			// A renderer wired in as any other type becomes null here through "as", so a
 			// wrong-typed input takes the same error path as an unconnected one.
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
@@ -66,7 +65,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// This is an unboxing cast. The input must hold a boxed float. A boxed double or
 				// int throws InvalidCastException here, and a null input throws as well. In those
@@ -119,7 +118,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -133,7 +131,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// The float is boxed when it is stored in the Variable, so changing the output
 				// later does not touch the renderer.
@@ -186,7 +184,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -200,7 +197,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// The input must be a boxed float, for example 0.5f. A boxed double such as 0.5
 				// throws at this cast.
@@ -249,7 +246,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -263,7 +259,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				meshOut.Value = self.mesh;
 				ActivateTrigger();
@@ -314,7 +310,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -328,7 +323,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// A reference-type cast: a null input is accepted and clears the renderer's mesh.
 				// A non-Mesh object throws InvalidCastException.
@@ -378,7 +373,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -392,7 +386,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// The bool is boxed into the output. The output is a snapshot and does not track
 				// later batching changes.
@@ -441,7 +435,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -455,7 +448,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// Matrix4x4 is a struct, so the boxed output is a copy. If the transform moves
 				// afterwards, this output does not update.
@@ -504,7 +497,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -518,7 +510,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				localtoworldmatrixOut.Value = self.localToWorldMatrix;
 				ActivateTrigger();
@@ -565,7 +557,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -579,7 +570,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				enabledOut.Value = self.enabled;
 				ActivateTrigger();
@@ -627,7 +618,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -641,7 +631,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// The input must be a boxed bool. A null or a non-bool value throws here before
 				// the renderer is passed on.
@@ -691,7 +681,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -705,7 +694,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				castshadowsOut.Value = self.castShadows;
 				ActivateTrigger();
@@ -753,7 +742,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -767,7 +755,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// The input must be a boxed bool, for the same reason as the other unboxing casts:
 				// any other type throws.
@@ -817,7 +805,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -831,7 +818,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				receiveshadowsOut.Value = self.receiveShadows;
 				ActivateTrigger();
@@ -879,7 +866,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -893,7 +879,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// Changes the renderer in place. Every graph path holding this renderer sees the
 				// new value.
@@ -943,7 +929,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -957,7 +942,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// The returned instance belongs to this renderer. Editing it affects only this
 				// renderer, not others that use the same shared material.
@@ -1007,7 +992,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -1021,7 +1005,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// Assigning through material sets this renderer's material only. A null input is
 				// accepted by the cast, and a non-Material object throws InvalidCastException.
@@ -1071,7 +1055,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
@@ -1085,7 +1068,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (condition)
 			{
 				// The output is a reference to the shared asset, not a copy.
 				sharedmaterialOut.Value = self.sharedMaterial;

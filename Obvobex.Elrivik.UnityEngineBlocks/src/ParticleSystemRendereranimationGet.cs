@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ifEquals = true;
-
 			// A non-renderer input casts to null and takes the Error exit like an empty one.
 			ParticleSystemRenderer ParticleSystemRendererInValue = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 			bool ParticleSystemRendererIsNotNull = ( ParticleSystemRendererInValue != null );
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if ( ParticleSystemRendererIsNotNull == ifEquals )
+			if ( ParticleSystemRendererIsNotNull )
 			{
                 		// Written before the exit fires so downstream blocks see this run's value.
                 		animationOut.Value = ParticleSystemRendererInValue.animation;

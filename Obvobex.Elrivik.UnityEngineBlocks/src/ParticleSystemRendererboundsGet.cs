@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A value that is not this renderer type becomes null here and is reported as an error.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( unityObjectGameObjectsEqual )
       {
         // Bounds is a struct, so the output receives a boxed copy taken at this moment.
         boundsOut.Value = unityObjectParticleSystemRendererIn.bounds;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A value of the wrong type becomes null and takes the missing-renderer error path.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( unityObjectGameObjectsEqual )
       {
         // A null anchor is passed through as null. It is not reported as an error.
         lightprobeanchorOut.Value = unityObjectParticleSystemRendererIn.lightProbeAnchor;

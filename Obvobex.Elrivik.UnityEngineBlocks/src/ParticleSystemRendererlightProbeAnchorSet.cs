@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A wrong-typed input becomes null and goes to the error branch.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( unityObjectGameObjectsEqual )
       {
         // A null value passes the reference cast. A non-Transform value throws
         // InvalidCastException.

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // Input of any other type yields null and follows the error path.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( unityObjectGameObjectsEqual )
       {
         // A null array passes the cast. A value of another type throws InvalidCastException.
         unityObjectParticleSystemRendererIn.materials = (UnityEngine.Material[]) materialsIn.Value;

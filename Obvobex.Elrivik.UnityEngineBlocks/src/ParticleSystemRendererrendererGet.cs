@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ifEquals = true;
-
 			// Any value that is not a ParticleSystemRenderer casts to null and takes the Error
 			// exit.
 			ParticleSystemRenderer ParticleSystemRendererInValue = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
@@ -42,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if ( ParticleSystemRendererIsNotNull == ifEquals )
+			if ( ParticleSystemRendererIsNotNull )
 			{
                 		// Assigned before the exit fires so downstream blocks read this run's
                 		// value.

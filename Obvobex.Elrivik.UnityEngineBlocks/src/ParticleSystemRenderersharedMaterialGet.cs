@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A value that is not a ParticleSystemRenderer becomes null here, so it reports the same
       // error as a missing one.
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( unityObjectGameObjectsEqual )
       {
         // The output is left untouched whenever the error branch returns early.
         sharedmaterialOut.Value = unityObjectParticleSystemRendererIn.sharedMaterial;

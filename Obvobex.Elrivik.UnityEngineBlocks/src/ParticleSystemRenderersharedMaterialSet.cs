@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A value of any other type becomes null here, so it takes the same error path as a missing
       // renderer.
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( unityObjectGameObjectsEqual )
       {
         // A null material passes through this reference cast unchanged. A value of another type
         // throws InvalidCastException.

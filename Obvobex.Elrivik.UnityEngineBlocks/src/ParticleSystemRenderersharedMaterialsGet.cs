@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A value of the wrong type yields null here, so it reports the same error as a missing
       // renderer.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( unityObjectGameObjectsEqual )
       {
         // Hands on the array the renderer property returns. This block makes no copy of its own.
         sharedmaterialsOut.Value = unityObjectParticleSystemRendererIn.sharedMaterials;

@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ifEquals = true;
-
 			// A value of any other type casts to null, so it is reported as NULL too.
 			ParticleSystemRenderer ParticleSystemRendererInValue = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 			bool ParticleSystemRendererIsNotNull = ( ParticleSystemRendererInValue != null );
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if ( ParticleSystemRendererIsNotNull == ifEquals )
+			if ( ParticleSystemRendererIsNotNull )
 			{
                 		// Set only once the renderer is known to be non-null.
                 		sortinglayeridOut.Value = ParticleSystemRendererInValue.sortingLayerID;

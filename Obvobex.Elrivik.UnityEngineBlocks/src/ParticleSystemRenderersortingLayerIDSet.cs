@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ifEquals = true;
-
 			// A wrong input type casts to null and takes the Error exit.
 			ParticleSystemRenderer ParticleSystemRendererInValue = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 			bool ParticleSystemRendererIsNotNull = ( ParticleSystemRendererInValue != null );
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if ( ParticleSystemRendererIsNotNull == ifEquals )
+			if ( ParticleSystemRendererIsNotNull )
 			{
                 		// Unboxing throws if the input is empty or holds a boxed type other than
                 		// int, such as a long or a float.

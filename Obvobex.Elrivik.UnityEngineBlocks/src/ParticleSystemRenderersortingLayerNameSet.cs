@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ifEquals = true;
-
 			// The "as" cast yields null for a missing value and for a value of another type, so
 			// both end on the Error exit.
 			ParticleSystemRenderer ParticleSystemRendererInValue = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
@@ -42,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if ( ParticleSystemRendererIsNotNull == ifEquals )
+			if ( ParticleSystemRendererIsNotNull )
 			{
                 		// A null input passes through the string cast unchanged.
                 		ParticleSystemRendererInValue.sortingLayerName = (string) sortingLayerNameIn.Value;

@@ -17,7 +17,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all send the flow to the Error
 		    // exit.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
@@ -28,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        // The value is stored as returned. No check is made on it here.
 		        cameraOut.Value = ((ParticleSystem) ParticleSystemIn.Value).camera;
 		        ActivateTrigger();

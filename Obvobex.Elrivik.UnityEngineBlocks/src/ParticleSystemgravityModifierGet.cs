@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all fail this test and go to
 		    // Error.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        // The float is boxed into the output. It is left untouched when the input is
 		        // missing.
 		        gravitymodifierOut.Value = ((ParticleSystem) ParticleSystemIn.Value).gravityModifier;

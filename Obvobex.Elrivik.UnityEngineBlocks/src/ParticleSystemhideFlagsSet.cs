@@ -48,9 +48,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute] 
         public void In ()
         {
-            // Constant used only for the comparison below; the null test above decides which
-            // branch runs.
-            System.Boolean bTrue = true;
             // An 'as' cast turns a missing value or a value of another type into null, so both
             // cases take the error path.
             ParticleSystem psIn = ParticleSystemIn.Value as ParticleSystem;
@@ -65,7 +62,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // run.
                 return;
             }
-            if (isnotNull == bTrue)
+            if (isnotNull)
             {
                 // Unboxing needs the stored value to be a HideFlags (or its underlying int type);
                 // any other boxed type throws InvalidCastException here.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst = true;
             var particlesystem = ParticleSystemIn.Value as ParticleSystem;
             // Comparing as UnityEngine.Object treats a destroyed component as null.
             var test = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             // After the early return this test always holds, so the Exit path always runs.
-            if (test == trueConst)
+            if (test)
             {
                 // The value is read once here and does not follow later changes.
                 loopOut.Value = particlesystem.loop;

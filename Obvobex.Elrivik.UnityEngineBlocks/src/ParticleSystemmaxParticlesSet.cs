@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all send the flow to Error.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
 		    if ((!hasParticleSystem))
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        ((ParticleSystem) ParticleSystemIn.Value).maxParticles = (int) maxParticlesIn.Value;
 		        // The same instance is forwarded for further chained Set blocks.
 		        ParticleSystemOut.Value = (ParticleSystem) ParticleSystemIn.Value;

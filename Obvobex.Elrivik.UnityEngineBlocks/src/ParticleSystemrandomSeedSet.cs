@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all fail this test and lead to
 		    // Error.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
@@ -31,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        ((ParticleSystem) ParticleSystemIn.Value).randomSeed = (uint) randomSeedIn.Value;
 		        // The same instance is forwarded for chaining further Set blocks.
 		        ParticleSystemOut.Value = (ParticleSystem) ParticleSystemIn.Value;

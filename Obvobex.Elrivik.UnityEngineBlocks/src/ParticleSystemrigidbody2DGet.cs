@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all fail this test and take the
 		    // Error exit. Only the particle system itself is checked here.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        // The result is forwarded without a null check, so the output may be empty even
 		        // though the block leaves through the normal exit.
 		        rigidbody2dOut.Value = ((ParticleSystem) ParticleSystemIn.Value).rigidbody2D;

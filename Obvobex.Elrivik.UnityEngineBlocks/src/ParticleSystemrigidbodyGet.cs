@@ -18,7 +18,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all send the flow to the Error
 		    // exit.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
@@ -29,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        // The value is whatever the property returns. It is passed on as is, without any
 		        // null check of its own.
 		        rigidbodyOut.Value = ((ParticleSystem) ParticleSystemIn.Value).rigidbody;

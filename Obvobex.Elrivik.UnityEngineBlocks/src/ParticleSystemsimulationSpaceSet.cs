@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
 		    // A wrong type, an empty input or a destroyed object all fail this test and take the
 		    // Error exit.
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        ((ParticleSystem) ParticleSystemIn.Value).simulationSpace = (ParticleSystemSimulationSpace) simulationSpaceIn.Value;
 		        // The same instance is passed on so Set blocks can be chained.
 		        ParticleSystemOut.Value = (ParticleSystem) ParticleSystemIn.Value;

@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // The 'as' cast yields null for a wrong type as well as for an empty input. Unity's
 		    // null check also counts a destroyed object as missing, so all three cases take the
 		    // Error exit.
@@ -31,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        ((ParticleSystem) ParticleSystemIn.Value).startColor = (Color) startColorIn.Value;
 		        // The same instance is passed on so Set blocks can be chained.
 		        ParticleSystemOut.Value = (ParticleSystem) ParticleSystemIn.Value;

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst = true;
             var particlesystem = ParticleSystemIn.Value as ParticleSystem;
             // The cast makes this use UnityEngine.Object's equality, so a destroyed ParticleSystem
             // also counts as null.
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             // After the early return the test is always true here, so this branch always runs.
-            if (test == trueConst)
+            if (test)
             {
                 // startDelay is a float in seconds.
                 startdelayOut.Value = particlesystem.startDelay;

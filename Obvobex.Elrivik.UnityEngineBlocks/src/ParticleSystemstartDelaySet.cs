@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst = true;
             var particlesystem = ParticleSystemIn.Value as ParticleSystem;
             // Comparing as UnityEngine.Object treats a destroyed component as null.
             var test = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             // After the early return this test always holds.
-            if (test == trueConst)
+            if (test)
             {
                 // Unboxing needs a boxed float; an int or double input throws here.
                 particlesystem.startDelay = (float) startDelayIn.Value;

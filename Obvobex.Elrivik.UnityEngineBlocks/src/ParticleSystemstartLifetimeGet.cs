@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all send the flow to Error.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
 		    if ((!hasParticleSystem))
@@ -29,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        // Boxed as float. On the error path the output keeps its earlier value.
 		        startlifetimeOut.Value = ((ParticleSystem) ParticleSystemIn.Value).startLifetime;
 		        ActivateTrigger();

@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		[EntryTrigger]
 		public void In() {
-			bool ret = true;
 		    // A wrong type, an empty input or a destroyed object all fail this test and go to the
 		    // Error exit.
 		    bool hasParticleSystem = (ParticleSystemIn.Value as ParticleSystem) != null;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		        this.ActivateTrigger("Error");
 		        return;
 		    }
-		    if((hasParticleSystem== ret)) {
+		    if(hasParticleSystem) {
 		        // The float is boxed into the output. The value is only written when a particle
 		        // system is present.
 		        startrotationOut.Value = ((ParticleSystem) ParticleSystemIn.Value).startRotation;

@@ -39,14 +39,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool Success = true;
-
             // The "as" cast yields null both for an empty input and for a value of another type,
             // so each of these cases takes the error path with the same message.
             TerrainData t1 = TerrainDataIn.Value as TerrainData;
             bool NotNull1 = t1 != null;
             // This is equivalent to !NotNull1; the error branch runs when the cast above failed.
-            if (NotNull1 != Success)
+            if (!NotNull1)
             {
                 // The message is written before the Error trigger fires, so blocks wired to Error
                 // can read it at once.
@@ -54,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1 == Success)
+            else if (NotNull1)
             {
                 // The cast unboxes, so the input must hold a boxed Int32; a boxed long, short or
                 // float throws InvalidCastException here, before the property is touched and
@@ -97,17 +95,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool Success = true;
-
             TerrainData t1 = TerrainDataIn.Value as TerrainData;
             bool NotNull1 = t1 != null;
-            if (NotNull1 != Success)
+            if (!NotNull1)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1 == Success)
+            else if (NotNull1)
             {
                 // The array is handed out as returned by the property, and the block does no
                 // copying of its own.
@@ -142,17 +138,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool Success = true;
-
             TerrainData t1 = TerrainDataIn.Value as TerrainData;
             bool NotNull1 = t1 != null;
-            if (NotNull1 != Success)
+            if (!NotNull1)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1 == Success)
+            else if (NotNull1)
             {
                 // A null input passes this reference cast and is assigned as is. Any other type,
                 // such as a List of prototypes, throws InvalidCastException.
@@ -194,17 +188,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool Success = true;
-
             TerrainData t1 = TerrainDataIn.Value as TerrainData;
             bool NotNull1 = t1 != null;
-            if (NotNull1 != Success)
+            if (!NotNull1)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1 == Success)
+            else if (NotNull1)
             {
                 nameOut.Value = t1.name;
                 ActivateTrigger();
@@ -239,17 +231,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool Success = true;
-
             TerrainData t1 = TerrainDataIn.Value as TerrainData;
             bool NotNull1 = t1 != null;
-            if (NotNull1 != Success)
+            if (!NotNull1)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1 == Success)
+            else if (NotNull1)
             {
                 // A null name passes the string cast. A non-string value throws before the name
                 // changes.
@@ -287,17 +277,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool Success = true;
-
             TerrainData t1 = TerrainDataIn.Value as TerrainData;
             bool NotNull1 = t1 != null;
-            if (NotNull1 != Success)
+            if (!NotNull1)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1 == Success)
+            else if (NotNull1)
             {
                 hideflagsOut.Value = t1.hideFlags;
                 ActivateTrigger();
@@ -332,17 +320,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool Success = true;
-
             TerrainData t1 = TerrainDataIn.Value as TerrainData;
             bool NotNull1 = t1 != null;
-            if (NotNull1 != Success)
+            if (!NotNull1)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1 == Success)
+            else if (NotNull1)
             {
                 // The cast unboxes to HideFlags; a boxed enum of that type or of its underlying
                 // int type is accepted, while other types throw.

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			// The "as" cast gives null both when nothing is connected and when the input holds
 			// some other type, so either case takes the Error path below.
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				// This is a direct cast, not "as". A null input passes through and clears the
 				// material. A value of any other type throws InvalidCastException here, after the
 				// null check, so no Error trigger fires for it.
@@ -81,7 +80,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -89,7 +87,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				// This is the asset reference itself, not a per-collider copy, so changes made to
 				// it later affect every collider that shares it.
 				sharedmaterialOut.Value = thisTerrainColliderIn.sharedMaterial;			
@@ -122,7 +120,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -130,7 +127,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				// A direct cast, as in the material setter. A null input clears the shared
 				// material, and a wrong type throws instead of taking the Error path.
 				thisTerrainColliderIn.sharedMaterial = (PhysicMaterial)sharedMaterialIn.Value;
@@ -161,7 +158,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -169,7 +165,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				// Bounds is an axis-aligned box in world space, so it changes whenever the
 				// terrain's transform moves or scales.
 				boundsOut.Value = thisTerrainColliderIn.bounds;			
@@ -201,7 +197,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -209,7 +204,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				transformOut.Value = thisTerrainColliderIn.transform;			
 				ActivateTrigger();
 				return;
@@ -239,7 +234,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -247,7 +241,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				rigidbodyOut.Value = thisTerrainColliderIn.rigidbody;			
 				ActivateTrigger();
 				return;
@@ -276,7 +270,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -284,7 +277,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				rigidbody2dOut.Value = thisTerrainColliderIn.rigidbody2D;			
 				ActivateTrigger();
 				return;
@@ -313,7 +306,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -321,7 +313,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				cameraOut.Value = thisTerrainColliderIn.camera;			
 				ActivateTrigger();
 				return;
@@ -351,7 +343,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -359,7 +350,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				lightOut.Value = thisTerrainColliderIn.light;			
 				ActivateTrigger();
 				return;
@@ -389,7 +380,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -397,7 +387,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				animationOut.Value = thisTerrainColliderIn.animation;			
 				ActivateTrigger();
 				return;
@@ -427,7 +417,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -435,7 +424,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				constantforceOut.Value = thisTerrainColliderIn.constantForce;			
 				ActivateTrigger();
 				return;
@@ -465,7 +454,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -473,7 +461,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				rendererOut.Value = thisTerrainColliderIn.renderer;				
 				ActivateTrigger();
 				return;
@@ -503,7 +491,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -511,7 +498,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				audioOut.Value = thisTerrainColliderIn.audio;			
 				ActivateTrigger();
 				return;
@@ -541,7 +528,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -549,7 +535,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				guitextOut.Value = thisTerrainColliderIn.guiText;			
 				ActivateTrigger();
 				return;
@@ -579,7 +565,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -587,7 +572,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				networkviewOut.Value = thisTerrainColliderIn.networkView;			
 				ActivateTrigger();
 				return;
@@ -617,7 +602,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -625,7 +609,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				guitextureOut.Value = thisTerrainColliderIn.guiTexture;			
 				ActivateTrigger();
 				return;
@@ -655,7 +639,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean valid = true;
 			TerrainCollider thisTerrainColliderIn = TerrainColliderIn.Value as TerrainCollider;
 			Boolean isObject = thisTerrainColliderIn != null;
 			if( isObject == false ){
@@ -663,7 +646,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger( "Error" );
 				return;
 			}
-			if( isObject == valid ){	
+			if( isObject ){	
 				colliderOut.Value = thisTerrainColliderIn.collider;			
 				ActivateTrigger();
 				return;

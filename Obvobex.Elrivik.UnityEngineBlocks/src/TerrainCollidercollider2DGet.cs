@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // The "as" cast turns a value of any other type into null, so a wrong input type is
             // reported the same way as a missing one.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 collider2dOut.Value = terraincollider.collider2D;
                 // The unnamed trigger is taken here as the first registered output, Exit.

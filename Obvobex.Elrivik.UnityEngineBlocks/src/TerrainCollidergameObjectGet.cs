@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // Input of any other type becomes null here and goes down the Error path.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
             bool tempvar = terraincollider != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 gameobjectOut.Value = terraincollider.gameObject;
                 // The unnamed trigger is Exit, the first one registered in

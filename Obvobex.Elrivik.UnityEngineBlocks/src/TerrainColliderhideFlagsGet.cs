@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // Input of any other type becomes null through "as" and is reported through Error.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
             bool tempvar = terraincollider != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 hideflagsOut.Value = terraincollider.hideFlags;
                 // Exit fires once the flags have been copied to the output.

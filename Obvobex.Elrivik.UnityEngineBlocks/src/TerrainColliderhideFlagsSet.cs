@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // A wrong input type casts to null and is reported as NULL rather than throwing.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
             bool tempvar = terraincollider != null;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 // The unboxing cast throws if hideFlagsIn is null or holds a boxed value that is
                 // not HideFlags.

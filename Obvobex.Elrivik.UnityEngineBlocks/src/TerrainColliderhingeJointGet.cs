@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // Input of the wrong type becomes null through "as" and is reported as NULL rather
             // than throwing.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 hingejointOut.Value = terraincollider.hingeJoint;
                 // Fires Exit even when the read property itself is null.

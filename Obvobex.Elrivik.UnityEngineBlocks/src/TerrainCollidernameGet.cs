@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // The "as" cast treats any non-TerrainCollider input as null, routing it to Error.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
             bool tempvar = terraincollider != null;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 nameOut.Value = terraincollider.name;
                 // Exit fires after the name has been stored in nameOut.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // A value of the wrong type turns into null here and is handled as a missing collider.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
             bool tempvar = terraincollider != null;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 // The hard cast throws for a non-string input; a null string is handed to the name
                 // setter unchanged.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // A wrong input type casts to null and follows the same Error path as a missing
             // collider.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 particleemitterOut.Value = terraincollider.particleEmitter;
                 // Exit fires whether or not a component was found; a null result is passed

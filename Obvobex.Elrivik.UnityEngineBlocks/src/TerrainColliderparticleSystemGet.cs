@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // The "as" cast maps any non-TerrainCollider input to null, which is then reported as
             // an error.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 particlesystemOut.Value = terraincollider.particleSystem;
                 // Exit fires even if the collider has no particle system and the output is null.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // A wrong input type yields null through "as" and is reported as NULL, not as a type
             // mismatch.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 tagOut.Value = terraincollider.tag;
                 // Exit is taken after the tag has been copied to the output.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // Wrong input types become null here and are reported through Error instead of
             // throwing.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (tempvar)
             {
                 // The hard cast throws if tagIn holds a non-string value; a null input passes to
                 // Unity's tag setter unchanged.

@@ -39,8 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			// This comparison goes through UnityEngine.Object equality, so a destroyed TerrainData
 			// also counts as null and takes the Error path.
@@ -50,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				detailwidthOut.Value = terrainData.detailWidth;
 				ActivateTrigger();
@@ -80,8 +78,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -89,7 +85,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				detailheightOut.Value = terrainData.detailHeight;
 				ActivateTrigger();
@@ -119,8 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -128,7 +122,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				detailresolutionOut.Value = terrainData.detailResolution;
 				ActivateTrigger();
@@ -158,8 +152,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -167,7 +159,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				detailprototypesOut.Value = terrainData.detailPrototypes;
 				ActivateTrigger();
@@ -198,8 +190,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -207,7 +197,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				treeinstancesOut.Value = terrainData.treeInstances;
 				ActivateTrigger();
@@ -238,8 +228,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -247,7 +235,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				treeprototypesOut.Value = terrainData.treePrototypes;
 				ActivateTrigger();
@@ -278,8 +266,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -287,7 +273,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				alphamaplayersOut.Value = terrainData.alphamapLayers;
 				ActivateTrigger();
@@ -317,8 +303,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -326,7 +310,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				alphamapresolutionOut.Value = terrainData.alphamapResolution;
 				ActivateTrigger();
@@ -356,8 +340,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -365,7 +347,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				alphamapwidthOut.Value = terrainData.alphamapWidth;
 				ActivateTrigger();
@@ -395,8 +377,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -404,7 +384,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				alphamapheightOut.Value = terrainData.alphamapHeight;
 				ActivateTrigger();
@@ -434,8 +414,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -443,7 +421,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				basemapresolutionOut.Value = terrainData.baseMapResolution;
 				ActivateTrigger();
@@ -481,8 +459,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -490,7 +466,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				// Casting null to an array type gives null without throwing, so a missing input is
 				// passed to the setter as null. A value of any other type throws
@@ -528,8 +504,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -537,7 +511,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				// Null passes this cast unchanged; a non-TreeInstance[] value throws before the
 				// terrain is touched.
@@ -572,8 +546,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -581,7 +553,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				// Null passes this cast unchanged; a value of another type throws
 				// InvalidCastException.
@@ -616,8 +588,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			bool check = terrainData != null;
 			if (!check)
@@ -625,7 +595,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (check)
 			{
 				// Unboxing needs a boxed int exactly. A boxed long or float, or null, throws here
 				// even when the number would fit in an int.

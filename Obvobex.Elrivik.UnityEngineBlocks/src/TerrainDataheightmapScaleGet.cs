@@ -34,18 +34,17 @@ public class TerrainDataheightmapScaleGet : LogicBlock
 public void In()
 {
 #region RequiredVariables
-			bool _constant_0 = true; 
 			// The "as" cast makes any value that is not a TerrainData null, so it takes the Error
 			// path instead of throwing.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
 			bool boolCheckObjectisNull = variableTerrainData != null;
 
-if(boolCheckObjectisNull != _constant_0)
+if(!boolCheckObjectisNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull == _constant_0)
+else if(boolCheckObjectisNull)
 	{
 		// Vector3 is a struct, so the output holds a boxed copy, and later edits to it do not
 		// reach the terrain.

@@ -34,20 +34,19 @@ public class TerrainDataphysicMaterialGet : LogicBlock
 public void In()
 {
 #region RequiredVariables
-			bool _constant_0 = true; 
 			// The "as" cast turns a value of any other type into null, so a wrong type also goes
 			// down the Error path and never throws.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
 			// Unity's overloaded != also treats a destroyed TerrainData as null.
 			bool boolCheckObjectisNull = variableTerrainData != null;
 
-if(boolCheckObjectisNull != _constant_0)
+if(!boolCheckObjectisNull)
 	{ 
 		// On error the physicMaterial output is not written, so it keeps whatever it held before.
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull == _constant_0)
+else if(boolCheckObjectisNull)
 	{
 		physicmaterialOut.Value = variableTerrainData.physicMaterial; 
  						 

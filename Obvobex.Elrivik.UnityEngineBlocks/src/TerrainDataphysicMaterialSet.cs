@@ -36,18 +36,17 @@ public class TerrainDataphysicMaterialSet : LogicBlock
 public void In()
 {
 #region RequiredVariables
-			bool _constant_0 = true; 
 			// Any non-TerrainData input becomes null here and is reported as NULL, not as a type
 			// mismatch.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
 			bool boolCheckObjectisNull = variableTerrainData != null;
 
-if(boolCheckObjectisNull != _constant_0)
+if(!boolCheckObjectisNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull == _constant_0)
+else if(boolCheckObjectisNull)
 	{
 		// This reference cast lets a null input through and clears the material. A value of
 		// another type throws InvalidCastException here.

@@ -35,18 +35,17 @@ public class TerrainDatasizeSet : LogicBlock
 public void In()
 {
 #region RequiredVariables
-			bool _constant_0 = true; 
 			// A missing input, or one of the wrong type, becomes null and fires Error without
 			// touching the terrain.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
 			bool boolCheckObjectisNull = variableTerrainData != null;
 
-if(boolCheckObjectisNull != _constant_0)
+if(!boolCheckObjectisNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull == _constant_0)
+else if(boolCheckObjectisNull)
 	{
 		// Unboxing needs a boxed Vector3. A null value or any other type throws here.
 		variableTerrainData.size =(Vector3) sizeIn.Value; 

@@ -34,18 +34,17 @@ public class TerrainDatawavingGrassSpeedGet : LogicBlock
 public void In()
 {
 #region RequiredVariables
-			bool _constant_0 = true; 
 			// The "as" cast makes any value that is not a TerrainData null, so it takes the Error
 			// path instead of throwing.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
 			bool boolCheckObjectisNull = variableTerrainData != null;
 
-if(boolCheckObjectisNull != _constant_0)
+if(!boolCheckObjectisNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull == _constant_0)
+else if(boolCheckObjectisNull)
 	{
 		// Runs only after the null check, so the property read cannot hit a null reference.
 		wavinggrassspeedOut.Value = variableTerrainData.wavingGrassSpeed; 

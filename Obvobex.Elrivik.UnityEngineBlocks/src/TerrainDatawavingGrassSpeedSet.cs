@@ -36,18 +36,17 @@ public class TerrainDatawavingGrassSpeedSet : LogicBlock
 public void In()
 {
 #region RequiredVariables
-			bool _constant_0 = true; 
 			// A missing input, or one of the wrong type, becomes null and fires Error without
 			// touching the terrain.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
 			bool boolCheckObjectisNull = variableTerrainData != null;
 
-if(boolCheckObjectisNull != _constant_0)
+if(!boolCheckObjectisNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull == _constant_0)
+else if(boolCheckObjectisNull)
 	{
 		// Unboxing needs an exact boxed float. A null, double or int value throws here.
 		variableTerrainData.wavingGrassSpeed = (float) wavingGrassSpeedIn.Value; 

@@ -26,7 +26,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // This check also catches destroyed Terrains through Unity's overloaded null comparison.
       bool conditionResult = terrain != null;
@@ -35,7 +34,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // Set only on success, so after an Error this output may still hold a value from an earlier
       // run.
       basemapdistanceOut.Value = terrain.basemapDistance;

@@ -27,7 +27,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // A missing or wrongly typed input yields null and leads to the Error trigger.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -36,7 +35,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The unboxing cast needs a boxed float. Any other boxed numeric type throws instead of
       // converting.
       terrain.basemapDistance = (System.Single) basemapDistanceIn.Value;

@@ -28,7 +28,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Both missing and destroyed Terrains count as null under Unity's comparison.
       bool conditionResult = terrain != null;
@@ -37,7 +36,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The bool is boxed into the output. After an Error this output is left unchanged.
       castshadowsOut.Value = terrain.castShadows;
       ActivateTrigger();

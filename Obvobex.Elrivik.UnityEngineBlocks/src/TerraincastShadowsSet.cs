@@ -28,7 +28,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // Wrongly typed input becomes null and is reported through the Error trigger.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -37,7 +36,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The unboxing cast requires a boxed bool. A null input throws NullReferenceException,
       // because no default of false is applied.
       terrain.castShadows = (System.Boolean) castShadowsIn.Value;

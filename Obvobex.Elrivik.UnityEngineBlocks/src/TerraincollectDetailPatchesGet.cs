@@ -26,7 +26,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // A destroyed Terrain also fails this check through Unity's overloaded null comparison.
       bool conditionResult = terrain != null;
@@ -35,7 +34,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The output is written only on success, so a failed run leaves any earlier value in place.
       collectdetailpatchesOut.Value = terrain.collectDetailPatches;
       ActivateTrigger();

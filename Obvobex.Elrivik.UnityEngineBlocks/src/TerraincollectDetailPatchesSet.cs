@@ -27,7 +27,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // The as cast turns non-Terrain input into null, which leads to the Error trigger.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -36,7 +35,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The input must hold a boxed bool. Null or any other type throws at this cast.
       terrain.collectDetailPatches = (System.Boolean) collectDetailPatchesIn.Value;
       TerrainOut.Value = terrain;

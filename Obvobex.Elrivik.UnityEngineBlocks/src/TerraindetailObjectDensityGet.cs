@@ -26,7 +26,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // The as cast turns any non-Terrain input into null, and that case is handled below.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Unity's overloaded comparison also treats a destroyed Terrain as null, so destroyed
@@ -37,7 +36,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The float is boxed into the output.
       detailobjectdensityOut.Value = terrain.detailObjectDensity;
       ActivateTrigger();

@@ -28,7 +28,6 @@ public Variable errorMessage;
    public void In()
    {
       // The Error trigger fires only when the input is missing or not a Terrain.
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
       if (!conditionResult){
@@ -36,7 +35,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The input must hold a boxed float. A null input throws NullReferenceException and any
       // other boxed type throws InvalidCastException.
       terrain.detailObjectDensity = (System.Single) detailObjectDensityIn.Value;

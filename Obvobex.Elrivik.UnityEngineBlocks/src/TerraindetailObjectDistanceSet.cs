@@ -28,7 +28,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // A value that is not a Terrain also becomes null here, so a wrongly typed input takes the
       // Error path, not an exception.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
@@ -38,7 +37,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // This is an unboxing cast: the input must hold a boxed float exactly, so a boxed double or
       // int throws InvalidCastException.
       terrain.detailObjectDistance = (System.Single) detailObjectDistanceIn.Value;

@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			// The as cast yields null both for a missing value and for a value that is not a
 			// Terrain. Unity's != also treats a destroyed Terrain as null.
 			Terrain TerrainInValue = TerrainIn.Value as Terrain;
@@ -43,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
 			}
 
-			if (condition_isNotNull == condition)
+			if (condition_isNotNull)
 			{
 				editorrenderflagsOut.Value = TerrainInValue.editorRenderFlags ;
 				ActivateTrigger();

@@ -29,8 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			// The as cast yields null for a missing value, a value of another type, or a destroyed
 			// Terrain, and all of these go to the Error path.
 			Terrain TerrainInValue = TerrainIn.Value as Terrain;
@@ -44,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
 			}
 
-			if (condition_isNotNull == condition)
+			if (condition_isNotNull)
 			{
 				// The input must convert to TerrainRenderFlags.
 				TerrainInValue.editorRenderFlags	 = (UnityEngine.TerrainRenderFlags)editorRenderFlagsIn.Value;

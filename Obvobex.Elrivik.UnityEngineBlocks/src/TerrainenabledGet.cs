@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool __result = true;
-
             // The "as" cast yields null for a missing input or any non-Terrain value, so both go
             // to Error.
             Terrain terrain = TerrainIn.Value as Terrain;
@@ -46,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true at this point, because a null terrain has already returned.
-            if (terrainIsNotNull == __result)
+            if (terrainIsNotNull)
             {
                 // Exit fires only after the output is written, so downstream blocks read the fresh
                 // value.

@@ -34,8 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool __result = true;
-
             // A missing input or a value that is not a Terrain casts to null and goes to Error
             // without changing anything.
             Terrain terrain = TerrainIn.Value as Terrain;
@@ -49,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, because the null case has already returned.
-            if (terrainIsNotNull == __result)
+            if (terrainIsNotNull)
             {
                 // The cast throws if enabledIn does not hold a bool, and then no trigger fires.
                 terrain.enabled = (bool)enabledIn.Value;

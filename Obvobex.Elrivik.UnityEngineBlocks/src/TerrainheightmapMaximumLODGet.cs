@@ -26,7 +26,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Non-Terrain inputs and destroyed Terrains both give a false result here.
       bool conditionResult = terrain != null;
@@ -35,7 +34,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The int is boxed into the output. On the Error path this output is left untouched.
       heightmapmaximumlodOut.Value = terrain.heightmapMaximumLOD;
       ActivateTrigger();

@@ -27,7 +27,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // The as cast sends wrongly typed input down the Error path.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -36,7 +35,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The input must be a boxed int exactly. A boxed float or long throws InvalidCastException,
       // and null throws NullReferenceException.
       terrain.heightmapMaximumLOD = (System.Int32) heightmapMaximumLODIn.Value;

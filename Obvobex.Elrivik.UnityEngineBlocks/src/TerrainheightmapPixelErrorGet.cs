@@ -26,7 +26,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // A destroyed Terrain compares equal to null under Unity's operator, so it fails here too.
       bool conditionResult = terrain != null;
@@ -35,7 +34,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // This is written only on success, so after an Error the output keeps whatever value it held
       // before.
       heightmappixelerrorOut.Value = terrain.heightmapPixelError;

@@ -27,7 +27,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // Inputs of the wrong type become null here rather than throwing.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -36,7 +35,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The input must be a boxed float. An int or double fails the unboxing cast even though the
       // number could convert.
       terrain.heightmapPixelError = (System.Single) heightmapPixelErrorIn.Value;

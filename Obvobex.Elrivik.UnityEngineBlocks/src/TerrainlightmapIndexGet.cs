@@ -28,7 +28,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Inputs that are missing, of the wrong type, or destroyed all fail this check.
       bool conditionResult = terrain != null;
@@ -37,7 +36,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The int is boxed into the output, and only on the success path.
       lightmapindexOut.Value = terrain.lightmapIndex;
       ActivateTrigger();

@@ -29,7 +29,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // The as cast avoids an exception when the input is not a Terrain.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -38,7 +37,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The input must be a boxed int. A null or differently typed value throws here, after the
       // Terrain check has already passed.
       terrain.lightmapIndex = (System.Int32) lightmapIndexIn.Value;

@@ -25,7 +25,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Only the Terrain itself is checked. A null material is not treated as an error.
       bool conditionResult = terrain != null;
@@ -34,7 +33,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // This passes on a reference to the material itself, not a copy.
       materialtemplateOut.Value = terrain.materialTemplate;
       ActivateTrigger();

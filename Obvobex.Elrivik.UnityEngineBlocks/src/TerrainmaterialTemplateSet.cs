@@ -25,7 +25,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // Wrongly typed Terrain input becomes null here rather than throwing.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -34,7 +33,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // This is a reference cast: a null input passes through and is assigned as null, while a
       // non-Material object throws InvalidCastException.
       terrain.materialTemplate = (UnityEngine.Material) materialTemplateIn.Value;

@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool __result = true;
-
             // A missing input or a non-Terrain value casts to null, and both take the Error exit.
             Terrain terrain = TerrainIn.Value as Terrain;
             bool terrainIsNotNull = (terrain != null);
@@ -45,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, because the null case has already returned.
-            if (terrainIsNotNull == __result)
+            if (terrainIsNotNull)
             {
                 // Exit still fires even when the value read here is null.
                 rigidbodyOut.Value = terrain.rigidbody;

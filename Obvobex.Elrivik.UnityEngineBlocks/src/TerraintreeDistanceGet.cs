@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			// The as cast gives null for a missing, wrong-typed or destroyed terrain.
 			Terrain TerrainInValue = TerrainIn.Value as Terrain;
 			bool condition_isNotNull = (TerrainInValue != null);
@@ -42,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
 			}
 
-			if (condition_isNotNull == condition)
+			if (condition_isNotNull)
 			{
 				treedistanceOut.Value = TerrainInValue.treeDistance ;
 				ActivateTrigger();

@@ -29,8 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			// The as cast gives null for a missing, wrong-typed or destroyed terrain.
 			Terrain TerrainInValue = TerrainIn.Value as Terrain;
 			bool condition_isNotNull = (TerrainInValue != null);
@@ -43,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
 			}
 
-			if (condition_isNotNull == condition)
+			if (condition_isNotNull)
 			{
 				// The input must convert to Int32.
 				TerrainInValue.treeMaximumFullLODCount	 = (System.Int32)treeMaximumFullLODCountIn.Value;

@@ -27,7 +27,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Missing, wrongly typed and destroyed Terrains all give false here.
       bool conditionResult = terrain != null;
@@ -36,7 +35,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The bool is boxed into the output, and only on the success path.
       useguilayoutOut.Value = terrain.useGUILayout;
       ActivateTrigger();

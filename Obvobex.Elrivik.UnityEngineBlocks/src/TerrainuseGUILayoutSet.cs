@@ -27,7 +27,6 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // Wrongly typed input becomes null and is reported as an error instead of throwing.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       bool conditionResult = terrain != null;
@@ -36,7 +35,7 @@ public Variable errorMessage;
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (conditionResult){
       // The unboxing cast throws on a null or non-bool input, after the Terrain check has already
       // passed.
       terrain.useGUILayout = (System.Boolean) useGUILayoutIn.Value;

@@ -39,8 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			// The "as" cast leaves _tree null both when nothing is connected and when the input
 			// holds a value of another type, so both cases reach the "Tree is NULL" branch below.
@@ -61,7 +59,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Since the null case has already returned, this branch runs on every remaining call.
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				// Unity's component shortcuts return null when no such component is attached, so
 				// Exit can fire with a null output.
@@ -99,8 +97,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -113,7 +109,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				// Null when the tree's GameObject has no Light attached.
 				lightOut.Value = _tree.light;
@@ -149,8 +145,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -162,7 +156,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				// Null when no Animation component is attached.
 				animationOut.Value = _tree.animation;
@@ -198,8 +192,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -211,7 +203,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				constantforceOut.Value = _tree.constantForce;
 				ActivateTrigger();
@@ -246,8 +238,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -259,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				rendererOut.Value = _tree.renderer;
 				ActivateTrigger();
@@ -294,8 +284,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -307,7 +295,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				audioOut.Value = _tree.audio;
 				ActivateTrigger();
@@ -342,8 +330,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -355,7 +341,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				guitextOut.Value = _tree.guiText;
 				ActivateTrigger();
@@ -390,8 +376,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -403,7 +387,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				networkviewOut.Value = _tree.networkView;
 				ActivateTrigger();
@@ -438,8 +422,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -451,7 +433,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				guitextureOut.Value = _tree.guiTexture;
 				ActivateTrigger();
@@ -486,8 +468,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -499,7 +479,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				colliderOut.Value = _tree.collider;
 				ActivateTrigger();
@@ -533,8 +513,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -546,7 +524,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				// Null when the tree has no 2D collider.
 				collider2dOut.Value = _tree.collider2D;
@@ -582,8 +560,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -595,7 +571,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				hingejointOut.Value = _tree.hingeJoint;
 				ActivateTrigger();
@@ -630,8 +606,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -643,7 +617,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				particleemitterOut.Value = _tree.particleEmitter;
 				ActivateTrigger();
@@ -677,8 +651,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -690,7 +662,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				particlesystemOut.Value = _tree.particleSystem;
 				ActivateTrigger();
@@ -725,8 +697,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -738,7 +708,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				// Unlike the component shortcuts, a live component always has a GameObject, so
 				// this output is not null once the check above has passed.
@@ -775,8 +745,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -788,7 +756,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				tagOut.Value = _tree.tag;
 				ActivateTrigger();
@@ -827,8 +795,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
@@ -842,7 +808,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(_comparison == _true)
+			if(_comparison)
 			{
 				// The explicit cast throws InvalidCastException if the tag input holds a
 				// non-string; a null value passes through unchanged. Unity also throws when the

@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             // "as" returns null both when the input is empty and when it holds some other type.
             // Both cases take the Error exit with the same message.
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
@@ -47,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // A null tagIn passes through the string cast and is handed to the tag setter as
                 // null.
@@ -86,8 +84,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -96,7 +92,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // Only a missing renderer leads to Error. Whatever the property returns is copied
                 // to the output and Exit fires.
@@ -129,8 +125,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -139,7 +133,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // The name setter gets the input cast to string. A null input is passed on as
                 // null.
@@ -171,8 +165,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -181,7 +173,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 nameOut.Value = particlesystemrenderer.name;
                 ActivateTrigger();
@@ -212,8 +204,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -222,7 +212,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // The unboxing cast needs hideFlagsIn to hold a boxed HideFlags. An int or another
                 // enum type will not unbox to HideFlags.
@@ -254,8 +244,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -264,7 +252,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // The flags are copied as a value. Changing hideflagsOut later does not change the
                 // renderer.
@@ -295,8 +283,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -305,7 +291,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // Linked-component getters return whatever the renderer reports, including null
                 // when that component is absent. A null here still leaves through Exit, not Error.
@@ -336,8 +322,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -346,7 +330,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // The owning GameObject is forwarded as a reference, so later blocks act on the
                 // live object.
@@ -377,8 +361,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -387,7 +369,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // A null hingeJoint result is not treated as an error. Only a missing renderer
                 // goes to Error.
@@ -418,8 +400,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -428,7 +408,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // As with the other linked components, an empty result still fires Exit.
                 particleemitterOut.Value = particlesystemrenderer.particleEmitter;
@@ -462,8 +442,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -472,7 +450,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // The value returned for particleSystem is forwarded as is, and Exit fires even
                 // when it is null.
@@ -503,8 +481,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -513,7 +489,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // A renderer with no collider still takes the Exit path, with a null collider
                 // output.
@@ -544,8 +520,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             bool val = particlesystemrenderer != null;
             if (val == false)
@@ -554,7 +528,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (val)
             {
                 // A renderer with no 2D collider still takes the Exit path, with a null
                 // collider2dOut.

@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             // The as-cast gives null for an empty input and for any value that is not a Terrain.
             // Both cases take the Error path instead of throwing.
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 // The output is written before the exit trigger fires, so the next node sees this
                 // value.
@@ -70,7 +69,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
             var result = terrainin != null ;
 
@@ -79,7 +77,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 gameobjectOut.Value = terrainin.gameObject;
                 ActivateTrigger(); // Result == true
@@ -109,7 +107,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
             var result = terrainin != null ;
 
@@ -118,7 +115,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 tagOut.Value = terrainin.tag;
                 ActivateTrigger(); // Result == true
@@ -149,7 +146,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
             var result = terrainin != null ;
 
@@ -158,7 +154,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 // A null tag input casts to null without throwing, and Unity receives it as is.
                 terrainin.tag = (string)tagIn.Value;
@@ -192,7 +188,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
             var result = terrainin != null ;
 
@@ -201,7 +196,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 nameOut.Value = terrainin.name;
                 ActivateTrigger(); // Result == true
@@ -232,7 +227,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
             var result = terrainin != null ;
 
@@ -241,7 +235,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 // A null name input casts to null without throwing. A value that is not a string
                 // throws InvalidCastException before the name changes.
@@ -274,7 +268,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
             var result = terrainin != null ;
 
@@ -283,7 +276,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 hideflagsOut.Value = terrainin.hideFlags;
                 ActivateTrigger(); // Result == true
@@ -314,7 +307,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool kTrue = true;
             var terrainin = TerrainIn.Value as UnityEngine.Terrain;
             var result = terrainin != null ;
 
@@ -323,7 +315,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Terrain is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == kTrue)
+            else if (result)
             {
                 // HideFlags is an enum, so the value must be boxed as HideFlags. A boxed int
                 // throws InvalidCastException here, and an empty input throws

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In(){
-			bool desicionValue = true;
 			// The "as" cast turns an unset input or a value of another type into null, so both
 			// reach the Error exit rather than throwing.
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Always true once the null branch has returned, so the name read below runs on every
 			// non-null input.
-			if((desicion == desicionValue))
+			if(desicion)
 			{
 				nameOut.Value = objIn.name;
 				// With no argument the default exit fires, which callers wire as "Exit".
