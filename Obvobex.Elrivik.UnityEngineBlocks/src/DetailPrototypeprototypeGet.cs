@@ -41,11 +41,11 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-var obj1 = DetailPrototypeIn.Value as UnityEngine.DetailPrototype;
-if(obj1 != null)
+var detailPrototype = DetailPrototypeIn.Value as UnityEngine.DetailPrototype;
+if(detailPrototype != null)
 {
 	  // The GameObject is passed by reference as returned by the property.
-	  prototypeOut.Value = obj1.prototype;
+	  prototypeOut.Value = detailPrototype.prototype;
 	  ActivateTrigger();
 }
 else

@@ -39,15 +39,15 @@ public override void OnInitializeDefaultData()
 [EntryTrigger]
 public void In()
 {
-var obj1 = DetailPrototypeIn.Value as UnityEngine.DetailPrototype;
-if(obj1 != null)
+var detailPrototype = DetailPrototypeIn.Value as UnityEngine.DetailPrototype;
+if(detailPrototype != null)
 {
 	  // The direct cast throws InvalidCastException for a non-GameObject value; a null value is
 	  // assigned as null.
-	  obj1.prototype = (UnityEngine.GameObject)prototypeIn.Value;
+	  detailPrototype.prototype = (UnityEngine.GameObject)prototypeIn.Value;
 	  // The same DetailPrototype instance is passed on, so downstream blocks see the modified
 	  // object.
-	  DetailPrototypeOut.Value = obj1;
+	  DetailPrototypeOut.Value = detailPrototype;
 	  ActivateTrigger();
 }
 else

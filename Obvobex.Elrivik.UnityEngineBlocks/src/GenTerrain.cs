@@ -33,13 +33,13 @@ public class TerrainDatawavingGrassTintGet : LogicBlock
 		// The "as" cast gives null for a value of another type as well as for a missing one, so a
 		// wrong-type input also takes the Error path instead of throwing.
 		var terrainData = TerrainDataIn.Value as TerrainData;
-		bool check = terrainData != null;
-		if (!check)
+		bool isNotNull = terrainData != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "TerrainData is NULL";
 			ActivateTrigger("Error");
 		}
-		else if (check)
+		else if (isNotNull)
 		{
 			wavinggrasstintOut.Value = terrainData.wavingGrassTint;
 			ActivateTrigger();
@@ -75,13 +75,13 @@ public class TerrainDatawavingGrassTintSet : LogicBlock
 	public void In()
 	{
 		var terrainData = TerrainDataIn.Value as TerrainData;
-		bool check = terrainData != null;
-		if (!check)
+		bool isNotNull = terrainData != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "TerrainData is NULL";
 			ActivateTrigger("Error");
 		}
-		else if (check)
+		else if (isNotNull)
 		{
 			// The unboxing cast throws if the incoming value is null or not a boxed Color; only
 			// the terrain input is checked first.

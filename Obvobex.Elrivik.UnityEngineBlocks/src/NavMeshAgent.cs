@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // "as" yields null both when nothing is connected and when the input holds something
             // other than a NavMeshAgent, so a wrongly typed value also takes the Error path rather
             // than throwing.
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 // The message is written before the Error trigger fires, so blocks wired to Error
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The value is read at the moment In runs. Later changes to the agent do not
                 // update pathstatusOut until the block runs again.
-                this.pathstatusOut.Value = p1.pathStatus;
+                this.pathstatusOut.Value = navMeshAgent.pathStatus;
                 ActivateTrigger();
                 return;
             }
@@ -74,8 +74,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -86,7 +86,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The Vector3 struct is boxed on assignment, so the output is a snapshot of the
                 // end position at the moment In runs.
-                this.pathendpositionOut.Value = p1.pathEndPosition;
+                this.pathendpositionOut.Value = navMeshAgent.pathEndPosition;
                 ActivateTrigger();
                 return;
             }
@@ -109,8 +109,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -121,7 +121,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // pathOut holds whatever object the agent's path getter returns. Reading from it
                 // is read-only unless it is passed to the path setter block.
-                this.pathOut.Value = p1.path;
+                this.pathOut.Value = navMeshAgent.path;
                 ActivateTrigger();
                 return;
             }
@@ -149,8 +149,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -162,11 +162,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // A reference cast of a null pathIn succeeds and passes null on to the agent. A
                 // value of any other type throws InvalidCastException here after the agent check
                 // has already passed, so neither trigger fires.
-                p1.path = (NavMeshPath)pathIn.Value;
+                navMeshAgent.path = (NavMeshPath)pathIn.Value;
                 // NavMeshAgent is a reference type, so the output is the same agent object that
                 // came in, now changed, and not a copy. Blocks downstream and upstream see the
                 // same state.
-                this.NavMeshAgentOut.Value = p1;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -189,8 +189,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -201,7 +201,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // walkableMask is a bit mask held in an Int32, with one bit per area, so a
                 // designer should treat it as flags and not as a count.
-                this.walkablemaskOut.Value = p1.walkableMask;
+                this.walkablemaskOut.Value = navMeshAgent.walkableMask;
                 ActivateTrigger();
                 return;
             }
@@ -229,8 +229,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -242,8 +242,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // This is an unboxing cast: the input must hold a boxed Int32 exactly. A null or a
                 // boxed long, float or other type throws InvalidCastException instead of taking
                 // the Error path.
-                p1.walkableMask = (Int32)walkableMaskIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.walkableMask = (Int32)walkableMaskIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -266,8 +266,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -278,7 +278,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // speedOut receives a boxed Single, so a setter that takes it unboxes it without a
                 // type mismatch.
-                this.speedOut.Value = p1.speed;
+                this.speedOut.Value = navMeshAgent.speed;
                 ActivateTrigger();
                 return;
             }
@@ -302,8 +302,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -314,8 +314,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The input must hold a boxed Single. A boxed double such as 3.5 rather than 3.5f,
                 // or a null, throws on unboxing. The agent check does not cover this value.
-                p1.speed = (Single)speedIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.speed = (Single)speedIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -338,8 +338,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -350,7 +350,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // angularspeedOut receives a boxed Single, which fits the cast in
                 // NavMeshAgentangularSpeedSet as it is.
-                this.angularspeedOut.Value = p1.angularSpeed;
+                this.angularspeedOut.Value = navMeshAgent.angularSpeed;
                 ActivateTrigger();
                 return;
             }
@@ -374,8 +374,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -386,8 +386,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // Same unboxing rule as speed: only a boxed Single is accepted here. Anything else
                 // throws after the agent check has passed.
-                p1.angularSpeed = (Single)angularSpeedIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.angularSpeed = (Single)angularSpeedIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -410,8 +410,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -422,7 +422,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // accelerationOut receives a boxed Single, which fits the cast in
                 // NavMeshAgentaccelerationSet as it is.
-                this.accelerationOut.Value = p1.acceleration;
+                this.accelerationOut.Value = navMeshAgent.acceleration;
                 ActivateTrigger();
                 return;
             }
@@ -446,8 +446,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -458,8 +458,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The input must be a boxed Single. An int such as 8 throws, and it has to arrive
                 // as 8f.
-                p1.acceleration = (Single)accelerationIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.acceleration = (Single)accelerationIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -482,8 +482,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -494,7 +494,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // updatepositionOut receives a boxed Boolean, so it can feed
                 // NavMeshAgentupdatePositionSet directly.
-                this.updatepositionOut.Value = p1.updatePosition;
+                this.updatepositionOut.Value = navMeshAgent.updatePosition;
                 ActivateTrigger();
                 return;
             }
@@ -518,8 +518,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -530,8 +530,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The input must hold a boxed Boolean. A null or any other type throws
                 // InvalidCastException rather than firing Error.
-                p1.updatePosition = (Boolean)updatePositionIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.updatePosition = (Boolean)updatePositionIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -554,8 +554,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -566,7 +566,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // updaterotationOut receives a boxed Boolean, so it can feed
                 // NavMeshAgentupdateRotationSet directly.
-                this.updaterotationOut.Value = p1.updateRotation;
+                this.updaterotationOut.Value = navMeshAgent.updateRotation;
                 ActivateTrigger();
                 return;
             }
@@ -590,8 +590,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -602,8 +602,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The same Boolean unboxing rule as for updatePosition applies, and a null or a
                 // non-Boolean value throws here.
-                p1.updateRotation = (Boolean)updateRotationIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.updateRotation = (Boolean)updateRotationIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -627,8 +627,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -639,7 +639,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The Single is boxed into radiusOut, so a reader must unbox it as Single and not
                 // as double.
-                this.radiusOut.Value = p1.radius;
+                this.radiusOut.Value = navMeshAgent.radius;
                 ActivateTrigger();
                 return;
             }
@@ -667,8 +667,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -679,8 +679,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // radiusIn must hold a boxed Single. The value is written straight to the agent
                 // with no range check in this block.
-                p1.radius = (Single)radiusIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.radius = (Single)radiusIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -707,8 +707,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
@@ -718,7 +718,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if (result)
             {
                 // The Single is boxed into heightOut, so a later cast must unbox it as Single.
-                this.heightOut.Value = p1.height;
+                this.heightOut.Value = navMeshAgent.height;
                 ActivateTrigger();
                 return;
             }

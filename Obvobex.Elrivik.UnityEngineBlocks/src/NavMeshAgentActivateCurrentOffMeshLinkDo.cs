@@ -32,18 +32,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nm= NavMeshAgentIn.Value as UnityEngine.NavMeshAgent;
+			var navMeshAgent= NavMeshAgentIn.Value as UnityEngine.NavMeshAgent;
 			// A missing or non-agent input stops here, before the link call, and only sets the
 			// message.
-			if (nm==null) {
+			if (navMeshAgent==null) {
 				errorMessage.Value = "NavMeshAgent Instance is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
 			// The input must hold a boxed bool, or the unboxing cast throws.
-			nm.ActivateCurrentOffMeshLink ((bool)activatedIn.Value);
+			navMeshAgent.ActivateCurrentOffMeshLink ((bool)activatedIn.Value);
 			activatedOut.Value = activatedIn.Value;
-			result.Value = nm;
+			result.Value = navMeshAgent;
 			this.ActivateTrigger ();
 		}
 	}

@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nm= NavMeshAgentIn.Value as UnityEngine.NavMeshAgent;
+			var navMeshAgent= NavMeshAgentIn.Value as UnityEngine.NavMeshAgent;
 			// A null or non-agent input fires Error and skips the call, so no link is completed.
-			if (nm==null) {
+			if (navMeshAgent==null) {
 				errorMessage.Value = "NavMeshAgent Instance is NULL";
 				this.ActivateTrigger ("Error");
 				return;
 			}
-			nm.CompleteOffMeshLink ();
-			result.Value = nm;
+			navMeshAgent.CompleteOffMeshLink ();
+			result.Value = navMeshAgent;
 			this.ActivateTrigger ();
 		}
 	}

@@ -46,12 +46,12 @@ Output parameters:
       // Unchecked cast, so no Error branch exists for a missing instance in this block.
       NavMeshAgent NavMeshAgentInValue = (NavMeshAgent)NavMeshAgentIn.Value;
       // An out variable is needed because Variable fields cannot be passed by reference.
-      NavMeshHit hitLogical;
+      NavMeshHit hit;
       // The returned bool drives the branch below, so result must keep that type.
-      result.Value = NavMeshAgentInValue.FindClosestEdge(out hitLogical);
+      result.Value = NavMeshAgentInValue.FindClosestEdge(out hit);
       // hitOut is filled on both outcomes, so a FALSE branch still receives whatever hit the call
       // produced.
-      hitOut.Value = hitLogical;
+      hitOut.Value = hit;
 
       if ((bool)result.Value)
         ActivateTrigger();

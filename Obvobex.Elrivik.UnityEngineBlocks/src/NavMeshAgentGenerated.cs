@@ -41,11 +41,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// "!=" below uses Unity's overloaded Object equality, so a destroyed agent also
 				// counts as null here.
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
+				var isNotNull = NavMeshAgent != null;
 				// On failure only errorMessage is written and only the Error exit fires.
 				// NavMeshAgentOut keeps whatever it held before, so downstream blocks must not
 				// read it after Error.
-				if(NavmeshAgentCheck == false){
+				if(isNotNull == false){
 					// errorMessage is never cleared on the success path, so after one failure it
 					// keeps this text through later successful runs.
 					this.errorMessage.Value = "NavMeshAgent is NULL";
@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -90,14 +90,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -129,14 +129,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -169,14 +169,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -204,14 +204,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -245,14 +245,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -286,14 +286,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -323,14 +323,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -359,14 +359,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -394,14 +394,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -429,14 +429,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -465,14 +465,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -501,14 +501,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -537,14 +537,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -573,14 +573,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -609,14 +609,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -645,14 +645,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In(){
 
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (!NavmeshAgentCheck)
+				if (!isNotNull)
 				{
 					return;
 				}

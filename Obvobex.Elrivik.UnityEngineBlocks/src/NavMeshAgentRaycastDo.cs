@@ -50,14 +50,14 @@ Output parameters:
       // Unchecked cast: a null or non-agent value is not routed to an Error trigger.
       NavMeshAgent NavMeshAgentInValue = (NavMeshAgent)NavMeshAgentIn.Value;
       // Local out target, since the Variable field cannot be an out argument.
-      NavMeshHit hitLogical;
+      NavMeshHit hit;
       // targetPositionIn must hold a Vector3 for the unboxing cast; the bool result steers the
       // branch.
-      result.Value = NavMeshAgentInValue.Raycast((Vector3)targetPositionIn.Value, out hitLogical);
+      result.Value = NavMeshAgentInValue.Raycast((Vector3)targetPositionIn.Value, out hit);
       // Echoed unchanged for chaining.
       targetPositionOut.Value = targetPositionIn.Value;
       // Copied on both outcomes, so both trigger paths get the hit data.
-      hitOut.Value = hitLogical;
+      hitOut.Value = hit;
 
       if ((bool)result.Value)
         ActivateTrigger();

@@ -54,15 +54,15 @@ Output parameters:
       // Unchecked cast, so no Error branch for a missing instance.
       NavMeshAgent NavMeshAgentInValue = (NavMeshAgent)NavMeshAgentIn.Value;
       // Local out target, because the Variable field cannot be passed as out.
-      NavMeshHit hitLogical;
+      NavMeshHit hit;
       // passableMaskIn must box an int and maxDistanceIn a float; a boxed double or long fails to
       // unbox.
-      result.Value = NavMeshAgentInValue.SamplePathPosition((int)passableMaskIn.Value, (float)maxDistanceIn.Value, out hitLogical);
+      result.Value = NavMeshAgentInValue.SamplePathPosition((int)passableMaskIn.Value, (float)maxDistanceIn.Value, out hit);
       // Both inputs are echoed unchanged so downstream blocks can reuse them.
       passableMaskOut.Value = passableMaskIn.Value;
       maxDistanceOut.Value = maxDistanceIn.Value;
       // Set on both outcomes, so the FALSE path also gets the hit.
-      hitOut.Value = hitLogical;
+      hitOut.Value = hit;
 
       if ((bool)result.Value)
         ActivateTrigger();

@@ -29,21 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast gives null for a missing input or one of another type, and either one
 	    	// goes to Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The unboxing cast throws if the input is null or not a bool, so no output is set
 	    	    // and Exit does not fire.
-	    	    point.autoBraking = (bool)autoBrakingIn.Value;
+	    	    navMeshAgent.autoBraking = (bool)autoBrakingIn.Value;
 	    	    // Passes the same agent on so Set blocks can be chained.
-	    	    NavMeshAgentOut.Value = point;
+	    	    NavMeshAgentOut.Value = navMeshAgent;
 	    	    ActivateTrigger();
 	    	}
 

@@ -25,18 +25,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 	    	// A missing or wrong-typed input becomes null and fires Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The bool is boxed, so the output holds a snapshot taken at this call.
-	    	    autorepathOut.Value = point.autoRepath;
+	    	    autorepathOut.Value = navMeshAgent.autoRepath;
 	    	    ActivateTrigger();
 	    	}
 

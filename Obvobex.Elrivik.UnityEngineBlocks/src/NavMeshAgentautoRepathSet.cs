@@ -29,21 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// When the input is missing or not a NavMeshAgent, the cast gives null and the block
 	    	// fires Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The unboxing cast throws if the input is null or not a bool, which stops the
 	    	    // block before Exit.
-	    	    point.autoRepath = (bool)autoRepathIn.Value;
+	    	    navMeshAgent.autoRepath = (bool)autoRepathIn.Value;
 	    	    // Passes the same agent on so Set blocks can be chained.
-	    	    NavMeshAgentOut.Value = point;
+	    	    NavMeshAgentOut.Value = navMeshAgent;
 	    	    ActivateTrigger();
 	    	}
 

@@ -26,18 +26,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// When the input is missing or not a NavMeshAgent, the cast gives null and the block
 	    	// takes Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The bool is boxed, so the output holds the value as it was at this call.
-	    	    autotraverseoffmeshlinkOut.Value = point.autoTraverseOffMeshLink;
+	    	    autotraverseoffmeshlinkOut.Value = navMeshAgent.autoTraverseOffMeshLink;
 	    	    ActivateTrigger();
 	    	}
 

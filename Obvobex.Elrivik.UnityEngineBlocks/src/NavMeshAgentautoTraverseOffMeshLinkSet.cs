@@ -29,21 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// A null input or a value of another type gives null here, so the setter is never
 	    	// reached without an agent.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The unboxing cast needs a boxed bool: a null or another type throws before the
 	    	    // output is set or Exit fires.
-	    	    point.autoTraverseOffMeshLink = (bool)autoTraverseOffMeshLinkIn.Value;
+	    	    navMeshAgent.autoTraverseOffMeshLink = (bool)autoTraverseOffMeshLinkIn.Value;
 	    	    // Passes the same agent on so Set blocks can be chained.
-	    	    NavMeshAgentOut.Value = point;
+	    	    NavMeshAgentOut.Value = navMeshAgent;
 	    	    ActivateTrigger();
 	    	}
 

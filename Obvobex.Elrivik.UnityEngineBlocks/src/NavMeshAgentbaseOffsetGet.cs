@@ -26,18 +26,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// A null or wrong-typed input gives null here and routes to Error, so Exit never fires
 	    	// without an agent.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The float is boxed, so readers have to unbox it as float.
-	    	    baseoffsetOut.Value = point.baseOffset;
+	    	    baseoffsetOut.Value = navMeshAgent.baseOffset;
 	    	    ActivateTrigger();
 	    	}
 

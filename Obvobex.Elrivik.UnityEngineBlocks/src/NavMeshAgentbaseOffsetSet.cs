@@ -29,21 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast yields null for a missing input or one of another type, and the block
 	    	// then takes Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The unboxing cast needs a boxed float exactly: a boxed double or int throws
 	    	    // InvalidCastException.
-	    	    point.baseOffset = (float)baseOffsetIn.Value;
+	    	    navMeshAgent.baseOffset = (float)baseOffsetIn.Value;
 	    	    // Passes the same agent on so Set blocks can be chained.
-	    	    NavMeshAgentOut.Value = point;
+	    	    NavMeshAgentOut.Value = navMeshAgent;
 	    	    ActivateTrigger();
 	    	}
 

@@ -28,11 +28,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// An empty input or a wrong-typed value becomes null through the "as" cast and fires
 			// Error instead of Exit.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The output may be null when the GameObject has no 2D collider, and that is still a
 			// success.
-			if (_nm_ValidCheck) {collider2dOut.Value = (nmInstance as Component).collider2D;
+			if (isNotNull) {collider2dOut.Value = (navMeshAgent as Component).collider2D;
 			this.ActivateTrigger ();
 			}
 		}

@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// Null covers both an unset input and a value that is not a NavMeshAgent, since "as"
 			// never throws. Only the message and Error are produced.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// A null collider is a valid result here and is passed on as is.
-			if (_nm_ValidCheck) {colliderOut.Value = (nmInstance as Component).collider;
+			if (isNotNull) {colliderOut.Value = (navMeshAgent as Component).collider;
 			this.ActivateTrigger ();
 			}
 		}

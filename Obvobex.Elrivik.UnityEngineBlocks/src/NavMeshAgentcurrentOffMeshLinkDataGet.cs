@@ -25,19 +25,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 	    	// A missing or wrong-typed input becomes null and fires Error instead of throwing.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // OffMeshLinkData is a struct, so the output holds a boxed copy that does not
 	    	    // track the agent.
-	    	    currentoffmeshlinkdataOut.Value = point.currentOffMeshLinkData;
+	    	    currentoffmeshlinkdataOut.Value = navMeshAgent.currentOffMeshLinkData;
 	    	    ActivateTrigger();
 	    	}
 

@@ -26,19 +26,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast turns a missing or wrong-typed input into null, which sends control to
 	    	// the Error trigger.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The value is copied at call time, so downstream blocks see the velocity as it
 	    	    // was when this block ran.
-	    	    desiredvelocityOut.Value = point.desiredVelocity;
+	    	    desiredvelocityOut.Value = navMeshAgent.desiredVelocity;
 	    	    ActivateTrigger();
 	    	}
 

@@ -29,18 +29,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// The "as" cast maps both a missing input and a non-agent input to null, and this
 			// branch handles both.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// Always a non-null agent here, because the invalid case returned earlier.
-			if (_nm_ValidCheck) {gameobjectOut.Value = (nmInstance as Component).gameObject;
+			if (isNotNull) {gameobjectOut.Value = (navMeshAgent as Component).gameObject;
 			this.ActivateTrigger ();
 			}
 		}

@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// Missing input and non-agent values both end here, because the "as" cast turns either
 			// into null. The Exit path is never taken in that case.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Runs only after the null check has passed, so the property read never sees a null
 			// agent.
-			if (_nm_ValidCheck) {guitextureOut.Value = (nmInstance as Component).guiTexture;
+			if (isNotNull) {guitextureOut.Value = (navMeshAgent as Component).guiTexture;
 			this.ActivateTrigger ();
 			}
 		}

@@ -25,18 +25,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 	    	// A null or wrong-typed input gives null here, and the block fires Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The bool is boxed, so the output holds the value at the moment of this call.
-	    	    haspathOut.Value = point.hasPath;
+	    	    haspathOut.Value = navMeshAgent.hasPath;
 	    	    ActivateTrigger();
 	    	}
 

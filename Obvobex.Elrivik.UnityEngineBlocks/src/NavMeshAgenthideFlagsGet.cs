@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// Null covers both an unset input and a value of another type. The flags output stays
 			// unchanged in that case.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// Reached only when the agent exists.
-			if (_nm_ValidCheck) {hideflagsOut.Value = (nmInstance as UnityEngine.Object).hideFlags;
+			if (isNotNull) {hideflagsOut.Value = (navMeshAgent as UnityEngine.Object).hideFlags;
 			this.ActivateTrigger ();
 			}
 		}

@@ -32,10 +32,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// A missing or wrong-typed agent skips the write entirely and fires Error.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
@@ -43,8 +43,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The direct cast needs a boxed HideFlags value. Any other boxed type throws
 			// InvalidCastException here.
-			if (_nm_ValidCheck) {(nmInstance as UnityEngine.Object).hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-			NavMeshAgentOut.Value = (nmInstance as UnityEngine.Object);
+			if (isNotNull) {(navMeshAgent as UnityEngine.Object).hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+			NavMeshAgentOut.Value = (navMeshAgent as UnityEngine.Object);
 			this.ActivateTrigger ();
 			}
 		}

@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// Input checking is limited to the "as" cast. A null or non-agent value sets the error
 			// text and stops before any output is written.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// Reached only with a valid agent, so the output slot is written just on success.
-			if (_nm_ValidCheck) {hingejointOut.Value = (nmInstance as Component).hingeJoint;
+			if (isNotNull) {hingejointOut.Value = (navMeshAgent as Component).hingeJoint;
 			this.ActivateTrigger ();
 			}
 		}

@@ -26,18 +26,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast gives null when the input is missing or is not an agent, and that case
 	    	// fires Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The bool is boxed, so the output holds a snapshot taken at this call.
-	    	    isonoffmeshlinkOut.Value = point.isOnOffMeshLink;
+	    	    isonoffmeshlinkOut.Value = navMeshAgent.isOnOffMeshLink;
 	    	    ActivateTrigger();
 	    	}
 

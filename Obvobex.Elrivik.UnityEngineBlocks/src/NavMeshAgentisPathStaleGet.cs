@@ -25,18 +25,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 	    	// A missing or wrong-typed input gives null here and sends control to Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The bool is boxed, so the output is a snapshot of the value at this call.
-	    	    ispathstaleOut.Value = point.isPathStale;
+	    	    ispathstaleOut.Value = navMeshAgent.isPathStale;
 	    	    ActivateTrigger();
 	    	}
 

@@ -29,18 +29,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// Both an empty input and a non-agent input become null through the "as" cast and go
 			// to Error.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// Only a valid agent reaches this read.
-			if (_nm_ValidCheck) {nameOut.Value = (nmInstance as Component).name;
+			if (isNotNull) {nameOut.Value = (navMeshAgent as Component).name;
 			this.ActivateTrigger ();
 			}
 		}

@@ -32,18 +32,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// With no valid agent nothing is renamed, and only the message and Error are produced.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// The rename happens before the output is filled, so later blocks see the new name.
-			if (_nm_ValidCheck) {(nmInstance as UnityEngine.Object).name = (string)nameIn.Value;
-			NavMeshAgentOut.Value = (nmInstance as UnityEngine.Object);
+			if (isNotNull) {(navMeshAgent as UnityEngine.Object).name = (string)nameIn.Value;
+			NavMeshAgentOut.Value = (navMeshAgent as UnityEngine.Object);
 			this.ActivateTrigger ();
 			}
 		}

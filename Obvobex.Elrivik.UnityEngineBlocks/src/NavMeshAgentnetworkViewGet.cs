@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// The "as" cast gives null both for an empty input and for a value of another type, so
 			// either case sets the message and fires Error.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// Reached only with a non-null agent, because the failed check has already returned.
-			if (_nm_ValidCheck) {networkviewOut.Value = (nmInstance as Component).networkView;
+			if (isNotNull) {networkviewOut.Value = (navMeshAgent as Component).networkView;
 			this.ActivateTrigger ();
 			}
 		}

@@ -26,19 +26,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast turns a missing input or one of another type into null, and the Error
 	    	// trigger handles it.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // OffMeshLinkData is a struct, so downstream blocks get a boxed copy taken at this
 	    	    // call.
-	    	    nextoffmeshlinkdataOut.Value = point.nextOffMeshLinkData;
+	    	    nextoffmeshlinkdataOut.Value = navMeshAgent.nextOffMeshLinkData;
 	    	    ActivateTrigger();
 	    	}
 

@@ -26,9 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast yields null for an empty input or for any value that is not a
 	    	// NavMeshAgent, so both cases take the Error trigger.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    // The message is written before Error fires so that blocks wired to Error can read
 	    	    // it.
@@ -36,11 +36,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // Reads the agent's simulated position, which can differ from the transform's
 	    	    // position.
-	    	    nextpositionOut.Value = point.nextPosition;
+	    	    nextpositionOut.Value = navMeshAgent.nextPosition;
 	    	    ActivateTrigger();
 	    	}
 

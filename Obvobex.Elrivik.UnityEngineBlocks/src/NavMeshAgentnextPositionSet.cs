@@ -29,21 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// A wrong-typed or empty input becomes null here and leads to the Error path instead
 	    	// of an exception.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The unboxing cast throws if the input does not hold a Vector3, and it throws
 	    	    // before the agent is passed on or Exit fires.
-	    	    point.nextPosition = (Vector3)nextPositionIn.Value;
+	    	    navMeshAgent.nextPosition = (Vector3)nextPositionIn.Value;
 	    	    // Passes the same agent on so further Set blocks can be chained.
-	    	    NavMeshAgentOut.Value = point;
+	    	    NavMeshAgentOut.Value = navMeshAgent;
 	    	    ActivateTrigger();
 	    	}
 

@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// Both an unset input and a value of another type arrive here as null, because "as"
 			// does not throw on a mismatch.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The early return above guarantees a non-null agent at this point. A missing emitter
 			// simply yields null.
-			if (_nm_ValidCheck) {particleemitterOut.Value = (nmInstance as Component).particleEmitter;
+			if (isNotNull) {particleemitterOut.Value = (navMeshAgent as Component).particleEmitter;
 			this.ActivateTrigger ();
 			}
 		}

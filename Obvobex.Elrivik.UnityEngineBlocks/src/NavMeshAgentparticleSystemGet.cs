@@ -28,11 +28,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// A null agent, whether unset or of the wrong type, fills the message and fires Error.
 			// The output keeps its earlier value.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The property read happens only for a valid agent, since the null case returned
 			// above.
-			if (_nm_ValidCheck) {particlesystemOut.Value = (nmInstance as Component).particleSystem;
+			if (isNotNull) {particlesystemOut.Value = (navMeshAgent as Component).particleSystem;
 			this.ActivateTrigger ();
 			}
 		}

@@ -26,19 +26,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast turns a missing input or one of another type into null, which routes
 	    	// to Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The bool is boxed, so the output does not change when path computation later
 	    	    // finishes.
-	    	    pathpendingOut.Value = point.pathPending;
+	    	    pathpendingOut.Value = navMeshAgent.pathPending;
 	    	    ActivateTrigger();
 	    	}
 

@@ -26,19 +26,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// If the input is missing or is not an agent, the result is null and the block reports
 	    	// Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The float is boxed, so downstream blocks must unbox it as float and not as
 	    	    // double.
-	    	    remainingdistanceOut.Value = point.remainingDistance;
+	    	    remainingdistanceOut.Value = navMeshAgent.remainingDistance;
 	    	    ActivateTrigger();
 	    	}
 

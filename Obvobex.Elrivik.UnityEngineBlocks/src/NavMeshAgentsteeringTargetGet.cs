@@ -26,19 +26,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 	    	// The "as" cast gives null for both a missing agent and a value of another type, and
 	    	// each one goes to Error.
-	    	var point = NavMeshAgentIn.Value as NavMeshAgent;
-	    	var condition1 = point != null;
-	    	if (condition1 != true) 
+	    	var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+	    	var isNotNull = navMeshAgent != null;
+	    	if (isNotNull != true) 
 	    	{
 	    	    errorMessage.Value = "NavMeshAgent is NULL";
 	    	    ActivateTrigger("Error");
 	    	    return;
 	    	}
-	    	if (condition1 == true) 
+	    	if (isNotNull == true) 
 	    	{
 	    	    // The Vector3 is boxed into the output variable, and later changes to the agent do
 	    	    // not update it.
-	    	    steeringtargetOut.Value = point.steeringTarget;
+	    	    steeringtargetOut.Value = navMeshAgent.steeringTarget;
 	    	    ActivateTrigger();
 	    	}
 

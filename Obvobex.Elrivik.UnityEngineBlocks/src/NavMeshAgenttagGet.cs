@@ -30,17 +30,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// Null from the "as" cast, whether unset or wrong-typed, sends only the error path.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
 				return ;
 			}
 			// Reached only when the agent exists.
-			if (_nm_ValidCheck) {tagOut.Value = (nmInstance as Component).tag;
+			if (isNotNull) {tagOut.Value = (navMeshAgent as Component).tag;
 			this.ActivateTrigger ();
 			}
 		}

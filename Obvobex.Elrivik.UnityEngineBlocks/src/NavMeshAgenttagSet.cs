@@ -32,10 +32,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var nmInstance = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
-			bool _nm_ValidCheck = nmInstance != null;
+			var navMeshAgent = NavMeshAgentIn.Value as UnityEngine.NavMeshAgent ;
+			bool isNotNull = navMeshAgent != null;
 			// A missing or wrong-typed agent leaves the tag untouched and fires Error.
-			if (_nm_ValidCheck == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshAgent is NULL";
 				this.ActivateTrigger ("Error");
@@ -43,8 +43,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The tag is written before the agent is echoed to the output, so a downstream block
 			// sees the new tag.
-			if (_nm_ValidCheck) {(nmInstance as Component).tag = (string)tagIn.Value;
-			NavMeshAgentOut.Value = (nmInstance as Component);
+			if (isNotNull) {(navMeshAgent as Component).tag = (string)tagIn.Value;
+			NavMeshAgentOut.Value = (navMeshAgent as Component);
 			this.ActivateTrigger ();
 			}
 		}

@@ -35,15 +35,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In() {
 			// A null input and a value of another type both become null through the "as" cast, so
 			// both go to the Error trigger.
-			var NavMeshIn = this.NavMeshIn.Value as NavMesh;
-			if (NavMeshIn == null) {
+			var navMesh = this.NavMeshIn.Value as NavMesh;
+			if (navMesh == null) {
 				// Only this path writes the error message; a success leaves the old text in place.
 				errorMessage.Value = "NavMesh Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Result is written before activation so blocks linked to Exit read the new value.
-			result.Value = NavMeshIn.GetInstanceID();
+			result.Value = navMesh.GetInstanceID();
 			
 			ActivateTrigger();
 		}

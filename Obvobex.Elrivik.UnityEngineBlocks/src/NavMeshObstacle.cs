@@ -38,23 +38,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// `as` yields null both when nothing is wired in and when the value is some other
 			// type, so both cases take the Error path with the same message.
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
 			// This comparison uses Unity's overloaded null check, so an obstacle whose object has
 			// been destroyed also counts as missing and never reaches the property read.
-			bool test = results != null;
-			if(!test)
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				// The message is written before the trigger fires so that blocks run from Error
 				// can already read it.
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// The output is filled before Exit fires so that downstream blocks read the new
 				// value. It may be null when the object has no such component, and Exit still
 				// fires.
-				animationOut.Value = results.animation;									
+				animationOut.Value = navMeshObstacle.animation;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -90,18 +90,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				// Same rule as in the other blocks: the message is written before Error fires.
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires; null when the object has no ConstantForce.
-				constantforceOut.Value = results.constantForce;									
+				constantforceOut.Value = navMeshObstacle.constantForce;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -137,17 +137,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires; null when the object has no Renderer.
-				rendererOut.Value = results.renderer;									
+				rendererOut.Value = navMeshObstacle.renderer;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -183,17 +183,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires; null when the object has no AudioSource.
-				audioOut.Value = results.audio;									
+				audioOut.Value = navMeshObstacle.audio;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -229,17 +229,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires, the same way as the other component reads.
-				guitextOut.Value = results.guiText;									
+				guitextOut.Value = navMeshObstacle.guiText;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -275,17 +275,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires, the same way as the other component reads.
-				networkviewOut.Value = results.networkView;									
+				networkviewOut.Value = navMeshObstacle.networkView;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -321,17 +321,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires, the same way as the other component reads.
-				guitextureOut.Value = results.guiTexture;									
+				guitextureOut.Value = navMeshObstacle.guiTexture;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -367,17 +367,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires; null when the object has no Collider.
-				colliderOut.Value = results.collider;									
+				colliderOut.Value = navMeshObstacle.collider;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -412,17 +412,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires; null when the object has no Collider2D.
-				collider2dOut.Value = results.collider2D;									
+				collider2dOut.Value = navMeshObstacle.collider2D;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -458,17 +458,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires; null when the object has no HingeJoint.
-				hingejointOut.Value = results.hingeJoint;									
+				hingejointOut.Value = navMeshObstacle.hingeJoint;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -504,17 +504,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires, the same way as the other component reads.
-				particleemitterOut.Value = results.particleEmitter;									
+				particleemitterOut.Value = navMeshObstacle.particleEmitter;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -549,17 +549,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Filled before Exit fires; null when the object has no ParticleSystem.
-				particlesystemOut.Value = results.particleSystem;									
+				particlesystemOut.Value = navMeshObstacle.particleSystem;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -595,18 +595,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// A live component always has an owning object, so this output is never null on
 				// the Exit path.
-				gameobjectOut.Value = results.gameObject;									
+				gameobjectOut.Value = navMeshObstacle.gameObject;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -642,18 +642,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				// Every component on one object reports the same tag, so this equals the tag of
 				// the owning object.
-				tagOut.Value = results.tag;									
+				tagOut.Value = navMeshObstacle.tag;									
 				ActivateTrigger(); 		// Exit
 			}
 		}
@@ -697,26 +697,26 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A wrong-typed input is also null after `as`, and a destroyed obstacle compares equal
 			// to null under Unity's overload, so neither is written to.
-			UnityEngine.NavMeshObstacle results = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool test = results != null;
-			if(!test)
+			UnityEngine.NavMeshObstacle navMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
+			bool isNotNull = navMeshObstacle != null;
+			if(!isNotNull)
 			{
 				// Set before Error fires so that handlers can read it; on this path the tag is
 				// left unchanged.
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 			} 
-			else if(test == true)
+			else if(isNotNull == true)
 			{
 				
 				// The explicit cast throws if the wired value is not a string; a null value passes
 				// the cast and reaches the tag setter as null. Unity throws from the tag setter
 				// when the name is not a tag defined in the project, so Exit then never fires.
-				results.tag = (string) tagIn.Value;
+				navMeshObstacle.tag = (string) tagIn.Value;
 				
 				// The same obstacle reference is passed on, not a copy, so later blocks see the
 				// new tag and can chain further changes.
-				NavMeshObstacleOut.Value = results;									
+				NavMeshObstacleOut.Value = navMeshObstacle;									
 				ActivateTrigger(); 		// Exit
 			}
 		}

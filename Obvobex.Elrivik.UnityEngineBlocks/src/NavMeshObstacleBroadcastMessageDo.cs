@@ -41,8 +41,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A null input and a value that is not a NavMeshObstacle both become null here and are
             // reported the same way.
-            NavMeshObstacle obj2 = this.NavMeshObstacleIn.Value as NavMeshObstacle;
-            if (obj2 == null)
+            NavMeshObstacle navMeshObstacle = this.NavMeshObstacleIn.Value as NavMeshObstacle;
+            if (navMeshObstacle == null)
             {
                 // On the error path the pass-through outputs and result are left untouched, so
                 // they may hold values from an earlier run.
@@ -53,13 +53,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The parameter is forwarded as a plain object without any type check, so its type
                 // must fit whatever the receiving method expects.
-                obj2.BroadcastMessage((string)this.methodNameIn.Value, this.parameterIn.Value, (SendMessageOptions)this.optionsIn.Value);
+                navMeshObstacle.BroadcastMessage((string)this.methodNameIn.Value, this.parameterIn.Value, (SendMessageOptions)this.optionsIn.Value);
                 this.methodNameOut.Value = this.methodNameIn.Value;
                 // The same object reference is echoed to the output, so downstream blocks see the
                 // very value that was broadcast.
                 this.parameterOut.Value = this.parameterIn.Value;
                 this.optionsOut.Value = this.optionsIn.Value;
-                this.result.Value = obj2;
+                this.result.Value = navMeshObstacle;
                 base.ActivateTrigger();
             }
         }

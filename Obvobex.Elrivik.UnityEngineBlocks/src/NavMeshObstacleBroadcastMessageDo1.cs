@@ -37,8 +37,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The input may be empty or of another type; either way the cast yields null and the
             // Error trigger fires.
-            NavMeshObstacle obj2 = this.NavMeshObstacleIn.Value as NavMeshObstacle;
-            if (obj2 == null)
+            NavMeshObstacle navMeshObstacle = this.NavMeshObstacleIn.Value as NavMeshObstacle;
+            if (navMeshObstacle == null)
             {
                 this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
                 base.ActivateTrigger("Error");
@@ -47,10 +47,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The argument object is passed through unchecked, and the outputs below are set
                 // only once the call has returned.
-                obj2.BroadcastMessage((string)this.methodNameIn.Value, this.parameterIn.Value);
+                navMeshObstacle.BroadcastMessage((string)this.methodNameIn.Value, this.parameterIn.Value);
                 this.methodNameOut.Value = this.methodNameIn.Value;
                 this.parameterOut.Value = this.parameterIn.Value;
-                this.result.Value = obj2;
+                this.result.Value = navMeshObstacle;
                 // This fires the default trigger, which is Exit, the first one registered.
                 base.ActivateTrigger();
             }

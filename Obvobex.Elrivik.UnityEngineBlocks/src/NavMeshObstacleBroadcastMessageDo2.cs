@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A null or mistyped input is routed to the Error trigger rather than raising an
             // exception.
-            NavMeshObstacle obj2 = this.NavMeshObstacleIn.Value as NavMeshObstacle;
-            if (obj2 == null)
+            NavMeshObstacle navMeshObstacle = this.NavMeshObstacleIn.Value as NavMeshObstacle;
+            if (navMeshObstacle == null)
             {
                 this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
                 base.ActivateTrigger("Error");
@@ -43,9 +43,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The string cast on the method name is unchecked here; a non-string value would
                 // throw an InvalidCastException.
-                obj2.BroadcastMessage((string)this.methodNameIn.Value);
+                navMeshObstacle.BroadcastMessage((string)this.methodNameIn.Value);
                 this.methodNameOut.Value = this.methodNameIn.Value;
-                this.result.Value = obj2;
+                this.result.Value = navMeshObstacle;
                 // Exit fires only after every output has been written.
                 base.ActivateTrigger();
             }

@@ -37,8 +37,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A null or wrong-typed instance is reported through the Error trigger with a fixed
             // message.
-            NavMeshObstacle obj2 = this.NavMeshObstacleIn.Value as NavMeshObstacle;
-            if (obj2 == null)
+            NavMeshObstacle navMeshObstacle = this.NavMeshObstacleIn.Value as NavMeshObstacle;
+            if (navMeshObstacle == null)
             {
                 this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
                 base.ActivateTrigger("Error");
@@ -47,10 +47,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // Casting an empty options value to the enum would throw, so the options input
                 // must hold a SendMessageOptions value.
-                obj2.BroadcastMessage((string)this.methodNameIn.Value, (SendMessageOptions)this.optionsIn.Value);
+                navMeshObstacle.BroadcastMessage((string)this.methodNameIn.Value, (SendMessageOptions)this.optionsIn.Value);
                 this.methodNameOut.Value = this.methodNameIn.Value;
                 this.optionsOut.Value = this.optionsIn.Value;
-                this.result.Value = obj2;
+                this.result.Value = navMeshObstacle;
                 // The result output returns the same obstacle, which lets later blocks be chained
                 // without rewiring the instance.
                 base.ActivateTrigger();

@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A missing or wrong-typed instance cannot provide an ID, so that case goes to Error
             // instead.
-            NavMeshObstacle obj2 = this.NavMeshObstacleIn.Value as NavMeshObstacle;
-            if (obj2 == null)
+            NavMeshObstacle navMeshObstacle = this.NavMeshObstacleIn.Value as NavMeshObstacle;
+            if (navMeshObstacle == null)
             {
                 this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
                 base.ActivateTrigger("Error");
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The value comes from the engine object itself, so the ID reflects that specific
                 // instance.
-                this.result.Value = obj2.GetInstanceID();
+                this.result.Value = navMeshObstacle.GetInstanceID();
                 base.ActivateTrigger();
             }
         }

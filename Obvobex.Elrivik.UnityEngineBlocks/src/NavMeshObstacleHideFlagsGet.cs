@@ -35,14 +35,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In(){
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
-			var desicion = objIn != null;
-			if(!(desicion))
+			var isNotNull = objIn != null;
+			if(!(isNotNull))
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(desicion)
+			if(isNotNull)
 			{
 				// HideFlags is an enum, so it is boxed when stored in the variable.
 				hideflagsOut.Value = objIn.hideFlags;

@@ -37,14 +37,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In(){
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
-			var desicion = objIn != null;
-			if(!(desicion))
+			var isNotNull = objIn != null;
+			if(!(isNotNull))
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(desicion)
+			if(isNotNull)
 			{
 				// Unboxing needs a HideFlags value. An unset input (null) or a boxed int throws
 				// here, and then no exit fires.

@@ -39,14 +39,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In(){
 			// An unset input or one of the wrong type becomes null here and takes the Error path.
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
-			var desicion = objIn != null;
-			if(!(desicion))
+			var isNotNull = objIn != null;
+			if(!(isNotNull))
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(desicion)
+			if(isNotNull)
 			{
 				// A null name input casts to a null string without throwing, and the obstacle then
 				// receives that null.

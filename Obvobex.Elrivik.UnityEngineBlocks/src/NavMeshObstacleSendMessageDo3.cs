@@ -39,8 +39,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast yields null for an empty input or a value of another type, so both
             // cases take the Error path.
-            NavMeshObstacle obj2 = this.NavMeshObstacleIn.Value as NavMeshObstacle;
-            if (obj2 == null)
+            NavMeshObstacle navMeshObstacle = this.NavMeshObstacleIn.Value as NavMeshObstacle;
+            if (navMeshObstacle == null)
             {
                 // Only the error message is written here; the other outputs keep whatever values
                 // they held before.
@@ -51,10 +51,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // Outputs are written only after the call returns, so if SendMessage throws, none
                 // of them are updated.
-                obj2.SendMessage((string)this.methodNameIn.Value, (SendMessageOptions)this.optionsIn.Value);
+                navMeshObstacle.SendMessage((string)this.methodNameIn.Value, (SendMessageOptions)this.optionsIn.Value);
                 this.methodNameOut.Value = this.methodNameIn.Value;
                 this.optionsOut.Value = this.optionsIn.Value;
-                this.result.Value = obj2;
+                this.result.Value = navMeshObstacle;
                 base.ActivateTrigger();
             }
         }

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast gives null for a missing input and also for an object of another type,
 			// so both go to the Error trigger.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				// On error cameraOut is not written and keeps its earlier value.
 				errorMessage.Value = "NavMeshObstacle is NULL";
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				// Whatever the property returns, including null, goes out on Exit. Only a missing
 				// obstacle leads to Error.

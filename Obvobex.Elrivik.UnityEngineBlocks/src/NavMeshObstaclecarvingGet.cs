@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast gives null for a missing input and also for an object of another type,
 			// so both go to the Error trigger.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				// On error carvingOut is not written, so downstream blocks may still see the value
 				// from an earlier run.
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				carvingOut.Value = _NavMeshObstacle.carving;
 				ActivateTrigger();

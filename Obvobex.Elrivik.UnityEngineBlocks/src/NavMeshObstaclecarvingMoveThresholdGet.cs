@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast gives null for a missing input and also for an object of another type,
 			// so both go to the Error trigger.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				// On error the threshold output is not written and keeps its earlier value.
 				errorMessage.Value = "NavMeshObstacle is NULL";
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				carvingmovethresholdOut.Value = _NavMeshObstacle.carvingMoveThreshold;
 				ActivateTrigger();

@@ -34,15 +34,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A missing or wrongly typed obstacle ends on Error before the threshold input is
 			// read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				// Only a boxed Single unboxes here. A boxed int such as 2 or a boxed double such
 				// as 0.5 throws InvalidCastException.

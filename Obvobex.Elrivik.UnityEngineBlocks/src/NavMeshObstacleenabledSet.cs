@@ -35,15 +35,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing or wrongly typed obstacle ends on Error before enabledIn is read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				// Unboxing requires a boxed Boolean. A null input throws here rather than reaching
 				// Error.

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast gives null for a missing input and also for an object of another type,
 			// so both go to the Error trigger.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				// Error leaves radiusOut untouched, so it keeps whatever value it held from an
 				// earlier run.
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				radiusOut.Value = _NavMeshObstacle.radius;
 				ActivateTrigger();

@@ -34,15 +34,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A null or wrongly typed input ends on Error before the radius input is read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				// Unboxing needs a boxed Single exactly: a null input or a boxed double such as
 				// 1.0 throws InvalidCastException instead of taking the Error path.

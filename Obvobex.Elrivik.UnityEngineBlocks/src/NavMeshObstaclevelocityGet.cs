@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast gives null for a missing input and also for an object of another type,
 			// so both go to the Error trigger.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				// On error velocityOut is not written and keeps its earlier value.
 				errorMessage.Value = "NavMeshObstacle is NULL";
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				velocityOut.Value = _NavMeshObstacle.velocity;
 				ActivateTrigger();

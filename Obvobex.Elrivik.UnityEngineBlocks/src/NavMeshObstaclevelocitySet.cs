@@ -32,15 +32,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
 			// A missing or wrongly typed obstacle ends on Error before velocityIn is read.
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (testResult)
+			if (isNotNull)
 			{
 				// The cast unboxes a Vector3. A null or differently typed value throws instead of
 				// reaching Error.

@@ -403,8 +403,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast turns both a null input and an object of another type into null, so
 			// either one takes the Error path rather than throwing.
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
@@ -412,7 +412,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// This check is always true once the early return above is passed, so every non-null
 			// Motion reaches Exit.
-			if(b == true)
+			if(isNotNull == true)
 			{
 				averagedurationOut.Value = Instance.averageDuration;
 				ActivateTrigger();
@@ -440,14 +440,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				averageangularspeedOut.Value = Instance.averageAngularSpeed;
 				ActivateTrigger();
@@ -478,14 +478,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				averagespeedOut.Value = Instance.averageSpeed;
 				ActivateTrigger();
@@ -513,14 +513,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				apparentspeedOut.Value = Instance.apparentSpeed;
 				ActivateTrigger();
@@ -548,14 +548,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				isloopingOut.Value = Instance.isLooping;
 				ActivateTrigger();
@@ -583,14 +583,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				isanimatormotionOut.Value = Instance.isAnimatorMotion;
 				ActivateTrigger();
@@ -618,14 +618,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				ishumanmotionOut.Value = Instance.isHumanMotion;
 				ActivateTrigger();
@@ -657,14 +657,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Because UnityEngine.Object overloads ==, a Motion that has been destroyed also
 			// counts as null here and fires Error instead of throwing.
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				nameOut.Value = Instance.name;
 				ActivateTrigger();
@@ -699,14 +699,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				// A null nameIn casts to a null string without throwing; any other non-string
 				// value throws InvalidCastException.
@@ -741,14 +741,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Instance = MotionIn.Value as UnityEngine.Motion;
-			bool b = Instance != null;
-			if (!b)
+			bool isNotNull = Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Motion is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(b == true)
+			if(isNotNull == true)
 			{
 				// The HideFlags enum value is stored boxed as HideFlags, not as its underlying
 				// integer, so readers must unbox it with that type.

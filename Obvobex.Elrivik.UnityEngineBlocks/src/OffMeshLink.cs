@@ -29,10 +29,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A null input and an input of any other type both give null here, so both go to Error
             // with the same message.
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 // On error the Out variable is not touched, so it keeps its previous value.
                 errorMessage.Value = "OffMeshLink is NULL";
@@ -41,11 +41,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // The value is read at the moment the node fires. Later changes to the link
                     // are not reflected until the node runs again.
-                    activatedOut.Value = obj11.activated;
+                    activatedOut.Value = offMeshLink.activated;
                     ActivateTrigger();
                     return;
                 }
@@ -76,10 +76,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 // On error the link is not modified and OffMeshLinkOut is not written.
                 errorMessage.Value = "OffMeshLink is NULL";
@@ -88,14 +88,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // The value is unboxed to Boolean, so a null or non-Boolean input throws here.
                     // Because that happens before OffMeshLinkOut is set, neither trigger fires.
-                    obj11.activated = (System.Boolean)activatedIn.Value;
+                    offMeshLink.activated = (System.Boolean)activatedIn.Value;
                     // This is the same object that came in, so downstream nodes see the modified
                     // link, not a copy.
-                    OffMeshLinkOut.Value = obj11;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -121,10 +121,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -132,10 +132,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // The value is read-only on the link, so this file has no matching setter.
-                    occupiedOut.Value = obj11.occupied;
+                    occupiedOut.Value = offMeshLink.occupied;
                     ActivateTrigger();
                     return;
                 }
@@ -165,10 +165,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -176,9 +176,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
-                    costoverrideOut.Value = obj11.costOverride;
+                    costoverrideOut.Value = offMeshLink.costOverride;
                     ActivateTrigger();
                     return;
                 }
@@ -205,10 +205,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -216,12 +216,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // Unboxing requires a boxed Single exactly. A boxed Int32 or Double input
                     // throws here even though its number would convert.
-                    obj11.costOverride = (System.Single)costOverrideIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.costOverride = (System.Single)costOverrideIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -251,10 +251,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -262,9 +262,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
-                    bidirectionalOut.Value = obj11.biDirectional;
+                    bidirectionalOut.Value = offMeshLink.biDirectional;
                     ActivateTrigger();
                     return;
                 }
@@ -291,10 +291,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -302,12 +302,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // The value is unboxed to Boolean, so a null input throws here and the link
                     // keeps its old value.
-                    obj11.biDirectional = (System.Boolean)biDirectionalIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.biDirectional = (System.Boolean)biDirectionalIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -337,10 +337,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -348,9 +348,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
-                    navmeshlayerOut.Value = obj11.navMeshLayer;
+                    navmeshlayerOut.Value = offMeshLink.navMeshLayer;
                     ActivateTrigger();
                     return;
                 }
@@ -377,10 +377,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -388,12 +388,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // Unboxing requires a boxed Int32 exactly. Other numeric types throw here,
                     // before the link is changed.
-                    obj11.navMeshLayer = (System.Int32)navMeshLayerIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.navMeshLayer = (System.Int32)navMeshLayerIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -423,10 +423,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -434,9 +434,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
-                    autoupdatepositionsOut.Value = obj11.autoUpdatePositions;
+                    autoupdatepositionsOut.Value = offMeshLink.autoUpdatePositions;
                     ActivateTrigger();
                     return;
                 }
@@ -463,10 +463,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -474,12 +474,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // The value is unboxed to Boolean, so a null input throws here instead of
                     // going to the Error output.
-                    obj11.autoUpdatePositions = (System.Boolean)autoUpdatePositionsIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.autoUpdatePositions = (System.Boolean)autoUpdatePositionsIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -509,10 +509,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -520,11 +520,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // The output is a reference to the Transform itself, not a copy of its
                     // position, so it follows later moves of that object.
-                    starttransformOut.Value = obj11.startTransform;
+                    starttransformOut.Value = offMeshLink.startTransform;
                     ActivateTrigger();
                     return;
                 }
@@ -551,10 +551,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -562,12 +562,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // This is a reference cast, so a null input is assigned as null without error.
                     // An object of another type throws InvalidCastException.
-                    obj11.startTransform = (UnityEngine.Transform)startTransformIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.startTransform = (UnityEngine.Transform)startTransformIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -597,10 +597,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b21)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -608,11 +608,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b21)
+                if (isNotNull)
                 {
                     // As with the start transform, this passes a reference to the Transform, so it
                     // may be null if the link has no end set.
-                    endtransformOut.Value = obj11.endTransform;
+                    endtransformOut.Value = offMeshLink.endTransform;
                     ActivateTrigger();
                     return;
                 }

@@ -32,13 +32,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Comparing as UnityEngine.Object catches destroyed links, not only null references.
 			// Wrongly typed inputs reach this check already turned into null.
-			bool flag = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
-			if (!flag)
+			bool isNotNull = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag)
+			else if (isNotNull)
 			{
 				audioOut.Value = offMeshLink.audio;
 				ActivateTrigger();

@@ -32,13 +32,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Casting to UnityEngine.Object makes a destroyed link fail this check. Values that
 			// are not links become null through 'as', so they fail it too.
-			bool flag = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
-			if (!flag)
+			bool isNotNull = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag)
+			else if (isNotNull)
 			{
 				constantforceOut.Value = offMeshLink.constantForce;
 				ActivateTrigger();

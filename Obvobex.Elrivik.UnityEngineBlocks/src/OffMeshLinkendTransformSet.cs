@@ -33,13 +33,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Comparing as UnityEngine.Object uses Unity's equality, so a destroyed link counts as
 			// null. A value that is not an OffMeshLink also becomes null through 'as'.
-			bool flag = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
-			if (!flag)
+			bool isNotNull = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag)
+			else if (isNotNull)
 			{
 				offMeshLink.endTransform = (Transform)endTransformIn.Value;
 				OffMeshLinkOut.Value = offMeshLink;

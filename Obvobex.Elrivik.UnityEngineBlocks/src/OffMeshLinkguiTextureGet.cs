@@ -32,13 +32,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// A destroyed link counts as null under Unity's equality, which this cast selects. A
 			// value of any other type is null after the 'as' cast.
-			bool flag = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
-			if (!flag)
+			bool isNotNull = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag)
+			else if (isNotNull)
 			{
 				guitextureOut.Value = offMeshLink.guiTexture;
 				ActivateTrigger();

@@ -33,13 +33,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Casting to UnityEngine.Object uses Unity's overloaded equality, so destroyed links
 			// fail this check. Wrongly typed inputs also fail it, because 'as' yields null for
 			// them.
-			bool flag = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
-			if (!flag)
+			bool isNotNull = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag)
+			else if (isNotNull)
 			{
 				hingejointOut.Value = offMeshLink.hingeJoint;
 				ActivateTrigger();

@@ -32,13 +32,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A missing, destroyed or wrongly typed input ends up here as null. Casting to
 			// UnityEngine.Object makes the check use Unity's equality, not plain reference
 			// equality.
-			bool flag = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
-			if (!flag)
+			bool isNotNull = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag)
+			else if (isNotNull)
 			{
 				rigidbodyOut.Value = offMeshLink.rigidbody;
 				ActivateTrigger();

@@ -31,13 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			OffMeshLink offMeshLink = OffMeshLinkIn.Value as OffMeshLink;
 			// Unity's equality treats a destroyed link as null. A non-link input also becomes null
 			// through 'as', so both cases go to Error and never reach the property read.
-			bool flag = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
-			if (!flag)
+			bool isNotNull = (UnityEngine.Object)offMeshLink != (UnityEngine.Object)null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OffMeshLink is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag)
+			else if (isNotNull)
 			{
 				transformOut.Value = offMeshLink.transform;
 				ActivateTrigger();

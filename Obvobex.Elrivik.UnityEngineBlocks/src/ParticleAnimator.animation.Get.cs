@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The as-cast sends both null and foreign-typed inputs to the Error trigger.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null result means no Animation component; it is passed on through Exit, not
 				// reported as an error.
-				animationOut.Value = Ref_ParticleAnimator.animation;
+				animationOut.Value = particleAnimator.animation;
 
 				ActivateTrigger();
 			}

@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The as-cast maps null and foreign-typed inputs alike to null, which fires Error.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (valid)
 			{
 				// No AudioSource yields a null output that still leaves through Exit.
-				audioOut.Value = Ref_ParticleAnimator.audio;
+				audioOut.Value = particleAnimator.audio;
 
 				ActivateTrigger();
 			}

@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Both a missing input and an object of another type end up null here and take the
 			// Error path.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (valid)
 			{
 				// The bool is boxed into the output as a snapshot of the current flag.
-				autodestructOut.Value = Ref_ParticleAnimator.autodestruct;
+				autodestructOut.Value = particleAnimator.autodestruct;
 
 				ActivateTrigger();
 			}

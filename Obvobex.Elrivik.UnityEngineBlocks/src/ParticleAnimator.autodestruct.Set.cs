@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A null or wrongly typed input becomes null, so the flag is left as it was and Error
 			// fires.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -44,9 +44,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The unboxing cast throws unless the input holds a bool; a null input throws too,
 				// outside the Error path.
-				Ref_ParticleAnimator.autodestruct = (System.Boolean) autodestructIn.Value;
+				particleAnimator.autodestruct = (System.Boolean) autodestructIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
 
 				ActivateTrigger();
 			}

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Null and non-animator inputs both fail the cast and take the Error path.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (valid)
 			{
 				// No attached camera gives a null output and still fires Exit.
-				cameraOut.Value = Ref_ParticleAnimator.camera;
+				cameraOut.Value = particleAnimator.camera;
 
 				ActivateTrigger();
 			}

@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The as-cast turns a missing or foreign-typed input into null, which leads to the
 			// Error trigger.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (valid)
 			{
 				// The output holds whatever array the property returns.
-				coloranimationOut.Value = Ref_ParticleAnimator.colorAnimation;
+				coloranimationOut.Value = particleAnimator.colorAnimation;
 
 				ActivateTrigger();
 			}

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or non-animator input fails here and fires Error, so nothing is assigned.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -42,9 +42,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A reference cast: a null input passes through as null, and an input that is not
 				// a Color array throws.
-				Ref_ParticleAnimator.colorAnimation = (UnityEngine.Color[]) colorAnimationIn.Value;
+				particleAnimator.colorAnimation = (UnityEngine.Color[]) colorAnimationIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
 
 				ActivateTrigger();
 			}

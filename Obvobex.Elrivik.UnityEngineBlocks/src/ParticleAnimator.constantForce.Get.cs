@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Null or wrongly typed input becomes null, so Error fires and the output keeps its
 			// earlier value.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A missing ConstantForce component yields null and still fires Exit; only a
 				// missing animator counts as an error.
-				constantforceOut.Value = Ref_ParticleAnimator.constantForce;
+				constantforceOut.Value = particleAnimator.constantForce;
 
 				ActivateTrigger();
 			}

@@ -35,16 +35,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			// Unity's overloaded != also treats a destroyed component as null, so such a component
 			// is sent to the Error path too.
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				// Set before the trigger so anything on the Error branch sees the text.
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			// This branch is always taken, because the guard above returns whenever testcast is
+			// This branch is always taken, because the guard above returns whenever isNotNull is
 			// false.
-			if (testcast) {
+			if (isNotNull) {
 						// The value is copied as read. A missing GUIText yields null on Exit, not
 						// an error.
 						guitextOut.Value = ParticleAnimatorObject.guiText;
@@ -78,13 +78,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						networkviewOut.Value = ParticleAnimatorObject.networkView;
 						ActivateTrigger();
 						return;
@@ -116,13 +116,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						guitextureOut.Value = ParticleAnimatorObject.guiTexture;
 						ActivateTrigger();
 						return;
@@ -154,13 +154,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// A missing Collider gives a null output on the success path, not an
 						// error.
 						colliderOut.Value = ParticleAnimatorObject.collider;
@@ -193,13 +193,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						collider2dOut.Value = ParticleAnimatorObject.collider2D;
 						ActivateTrigger();
 						return;
@@ -231,13 +231,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						hingejointOut.Value = ParticleAnimatorObject.hingeJoint;
 						ActivateTrigger();
 						return;
@@ -269,13 +269,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// Null is a normal result here when no emitter is attached.
 						particleemitterOut.Value = ParticleAnimatorObject.particleEmitter;
 						ActivateTrigger();
@@ -307,13 +307,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						particlesystemOut.Value = ParticleAnimatorObject.particleSystem;
 						ActivateTrigger();
 						return;
@@ -345,13 +345,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// Every component belongs to a GameObject, so after the guard this always
 						// gives a value.
 						gameobjectOut.Value = ParticleAnimatorObject.gameObject;
@@ -385,13 +385,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// Reading the tag needs no input beyond the component itself.
 						tagOut.Value = ParticleAnimatorObject.tag;
 						ActivateTrigger();
@@ -425,13 +425,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// A null tag input casts to null and is handed to Unity unchanged. Input
 						// that is not a string throws InvalidCastException before anything is
 						// changed.
@@ -469,13 +469,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						nameOut.Value = ParticleAnimatorObject.name;
 						ActivateTrigger();
 						return;
@@ -508,13 +508,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// A null name input is passed to Unity as null. Input of another type
 						// throws at the cast, and the name stays as it was.
 						ParticleAnimatorObject.name = (System.String) nameIn.Value;
@@ -551,13 +551,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// The enum value is boxed into the output variable.
 						hideflagsOut.Value = ParticleAnimatorObject.hideFlags;
 						ActivateTrigger();
@@ -591,13 +591,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In () {
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast) {
+			if (isNotNull) {
 						// Unboxing must match HideFlags or its underlying integer type. A null
 						// input throws NullReferenceException here, before anything is assigned.
 						ParticleAnimatorObject.hideFlags = (UnityEngine.HideFlags) hideFlagsIn.Value;

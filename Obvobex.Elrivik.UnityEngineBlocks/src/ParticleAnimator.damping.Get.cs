@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing input or one of another type makes this null, routing to the Error
 			// trigger.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The float is boxed into the output, so later changes to the animator do not
 				// alter it.
-				dampingOut.Value = Ref_ParticleAnimator.damping;
+				dampingOut.Value = particleAnimator.damping;
 
 				ActivateTrigger();
 			}

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Null or non-animator input fails this cast and triggers Error without touching any
 			// setting.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -45,9 +45,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// Unboxing needs a float exactly: a boxed int or double throws here instead of
 				// converting, and Error is not raised.
-				Ref_ParticleAnimator.damping = (System.Single) dampingIn.Value;
+				particleAnimator.damping = (System.Single) dampingIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
 
 				ActivateTrigger();
 			}

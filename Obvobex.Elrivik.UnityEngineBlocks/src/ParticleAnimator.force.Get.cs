@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or non-animator input both fail this cast and lead to the Error trigger.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				// On the Error path forceOut keeps whatever value it held before.
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (valid)
 			{
-				forceOut.Value = Ref_ParticleAnimator.force;
+				forceOut.Value = particleAnimator.force;
 
 				ActivateTrigger();
 			}

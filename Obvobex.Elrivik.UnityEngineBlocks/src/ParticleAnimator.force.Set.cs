@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Null and wrongly typed inputs both become null here and go to Error.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -42,9 +42,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The unboxing cast throws unless the input holds exactly a Vector3; that failure
 				// bypasses the Error trigger.
-				Ref_ParticleAnimator.force = (UnityEngine.Vector3) forceIn.Value;
+				particleAnimator.force = (UnityEngine.Vector3) forceIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
 
 				ActivateTrigger();
 			}

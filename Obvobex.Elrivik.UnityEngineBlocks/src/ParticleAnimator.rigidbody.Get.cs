@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The as-cast makes a missing or foreign input null, which routes to the Error
 			// trigger.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A GameObject without a rigidbody yields null here, and the node still fires Exit
 				// instead of Error.
-				rigidbodyOut.Value = Ref_ParticleAnimator.rigidbody;
+				rigidbodyOut.Value = particleAnimator.rigidbody;
 
 				ActivateTrigger();
 			}

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Missing or wrongly typed input becomes null and fires Error.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null result, meaning no Rigidbody2D, still goes out through Exit; only a
 				// missing animator raises Error.
-				rigidbody2dOut.Value = Ref_ParticleAnimator.rigidbody2D;
+				rigidbody2dOut.Value = particleAnimator.rigidbody2D;
 
 				ActivateTrigger();
 			}

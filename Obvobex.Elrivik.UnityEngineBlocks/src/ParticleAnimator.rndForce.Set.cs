@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The as-cast yields null for a missing input and for any object that is not a
 			// ParticleAnimator, so both take the Error path.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
@@ -43,9 +43,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The unboxing cast throws if the input does not hold a Vector3, and no Error
 				// trigger fires then.
-				Ref_ParticleAnimator.rndForce = (UnityEngine.Vector3) rndForceIn.Value;
+				particleAnimator.rndForce = (UnityEngine.Vector3) rndForceIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
 
 				ActivateTrigger();
 			}

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast turns a missing input, or an object of another type, into null, so
             // both end up on the Error path.
-            ParticleAnimator particleanimator0 = ParticleAnimatorIn.Value as ParticleAnimator;
-            if(particleanimator0 == null)
+            ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as ParticleAnimator;
+            if(particleAnimator == null)
             {
                 errorMessage.Value = ("ParticleAnimator Instance is NULL");
                 // On the Error path the result output keeps whatever value it held from an earlier
@@ -39,8 +39,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            int int1 = particleanimator0.GetInstanceID();
-            result.Value = int1;
+            int instanceID = particleAnimator.GetInstanceID();
+            result.Value = instanceID;
             // Firing with no name goes to the default trigger, which is taken here to be the
             // "Exit" trigger registered first.
             ActivateTrigger();

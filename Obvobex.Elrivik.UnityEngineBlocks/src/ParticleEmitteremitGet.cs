@@ -28,13 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
 			// The comparison uses Unity's null check, which also treats a destroyed emitter as
 			// null.
-			bool flag2 = particleEmitter != null;
-			if (!flag2)
+			bool isNotNull = particleEmitter != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleEmitter is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// On the Error path this output is not written and keeps its earlier value.
 				emitOut.Value = particleEmitter.emit;

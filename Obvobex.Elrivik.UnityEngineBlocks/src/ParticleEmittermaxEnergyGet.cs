@@ -25,13 +25,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A wrong type or a destroyed emitter becomes null here and is reported as NULL.
 			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
-			bool flag2 = particleEmitter != null;
-			if (!flag2)
+			bool isNotNull = particleEmitter != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleEmitter is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// On the Error path this output is not written and keeps its earlier value from a
 				// previous run.

@@ -27,13 +27,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A wrong type or a destroyed emitter becomes null here and goes to the Error trigger.
 			ParticleEmitter particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
-			bool flag2 = particleEmitter != null;
-			if (!flag2)
+			bool isNotNull = particleEmitter != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleEmitter is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// maxEnergyIn must hold a boxed float, because unboxing a double or an int throws
 				// and is not caught here.

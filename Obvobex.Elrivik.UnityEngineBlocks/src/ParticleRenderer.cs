@@ -39,11 +39,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The `as` cast gives null both for an empty input and for an object that is not a
 			// ParticleRenderer. Both cases therefore end in the Error branch rather than throwing.
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
 			// This comparison uses UnityEngine.Object's equality operator. A renderer whose native
 			// object has been destroyed also compares equal to null and is reported as an error.
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				// The error text is written before the trigger fires, so blocks wired to Error can
 				// read it as soon as they run.
@@ -56,9 +56,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
             // The guard above has already returned on failure, so this condition always holds when
             // it is reached.
-            if (bSucceeded)
+            if (isNotNull)
             {
-				lengthscaleOut.Value = newParticleRenderer.lengthScale;
+				lengthscaleOut.Value = particleRenderer.lengthScale;
 				ActivateTrigger();
             }
 
@@ -90,9 +90,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				// Nothing is written to ParticleRendererOut on this path. It keeps the reference
 				// from the previous successful run, if any.
@@ -101,16 +101,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// Unboxing to Single fails for a boxed Double or Int32 even when the number would
 				// fit. For example, a boxed 2.0 double throws InvalidCastException. A null input
 				// throws instead of reaching the Error branch.
-				newParticleRenderer.lengthScale = (System.Single)lengthScaleIn.Value;
+				particleRenderer.lengthScale = (System.Single)lengthScaleIn.Value;
                                 // The same renderer object is passed on, not a copy. Blocks
                                 // chained after this one see the new lengthScale on the very
                                 // instance they receive.
-                                ParticleRendererOut.Value = newParticleRenderer;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -134,19 +134,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The value is boxed as a Single, so readers must unbox it as float.
-				velocityscaleOut.Value = newParticleRenderer.velocityScale;
+				velocityscaleOut.Value = particleRenderer.velocityScale;
 				ActivateTrigger();
             }
 
@@ -170,21 +170,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// Same unboxing rule as the other Single setters. The input must hold a boxed
 				// float, or the block throws before writing anything.
-				newParticleRenderer.velocityScale = (System.Single)velocityScaleIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.velocityScale = (System.Single)velocityScaleIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -208,19 +208,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The value is boxed as a Single, so readers must unbox it as float.
-				cameravelocityscaleOut.Value = newParticleRenderer.cameraVelocityScale;
+				cameravelocityscaleOut.Value = particleRenderer.cameraVelocityScale;
 				ActivateTrigger();
             }
 
@@ -244,21 +244,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The input must hold a boxed Single. Any other numeric type throws here, and then
 				// ParticleRendererOut is not updated.
-				newParticleRenderer.cameraVelocityScale = (System.Single)cameraVelocityScaleIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.cameraVelocityScale = (System.Single)cameraVelocityScaleIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -282,19 +282,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The value is boxed as a Single, so readers must unbox it as float.
-				maxparticlesizeOut.Value = newParticleRenderer.maxParticleSize;
+				maxparticlesizeOut.Value = particleRenderer.maxParticleSize;
 				ActivateTrigger();
             }
 
@@ -318,21 +318,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The input must hold a boxed Single. A mismatch throws before the renderer is
 				// changed, so a failed set leaves the old value in place.
-				newParticleRenderer.maxParticleSize = (System.Single)maxParticleSizeIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.maxParticleSize = (System.Single)maxParticleSizeIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -360,18 +360,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
-				uvanimationxtileOut.Value = newParticleRenderer.uvAnimationXTile;
+				uvanimationxtileOut.Value = particleRenderer.uvAnimationXTile;
 				ActivateTrigger();
             }
 
@@ -399,23 +399,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// Unboxing needs the boxed type to be exactly Int32. A boxed Single, Double or
 				// Int64 from an upstream block throws InvalidCastException, and a null input
 				// throws NullReferenceException. Neither case reaches the Error trigger, so
 				// convert upstream.
-				newParticleRenderer.uvAnimationXTile = (System.Int32)uvAnimationXTileIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.uvAnimationXTile = (System.Int32)uvAnimationXTileIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -439,18 +439,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
-				uvanimationytileOut.Value = newParticleRenderer.uvAnimationYTile;
+				uvanimationytileOut.Value = particleRenderer.uvAnimationYTile;
 				ActivateTrigger();
             }
 
@@ -474,21 +474,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// Like the X tile setter, this unbox only succeeds for a boxed Int32. A float tile
 				// count throws here rather than being rounded.
-				newParticleRenderer.uvAnimationYTile = (System.Int32)uvAnimationYTileIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.uvAnimationYTile = (System.Int32)uvAnimationYTileIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -515,18 +515,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
-				uvanimationcyclesOut.Value = newParticleRenderer.uvAnimationCycles;
+				uvanimationcyclesOut.Value = particleRenderer.uvAnimationCycles;
 				ActivateTrigger();
             }
 
@@ -550,21 +550,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The input must hold a boxed Single. An integer cycle count such as 3 throws
 				// unless it arrives already boxed as 3f.
-				newParticleRenderer.uvAnimationCycles = (System.Single)uvAnimationCyclesIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.uvAnimationCycles = (System.Single)uvAnimationCyclesIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -592,19 +592,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The value is boxed as a Single when it is stored in the output variable.
-				maxpartilesizeOut.Value = newParticleRenderer.maxPartileSize;
+				maxpartilesizeOut.Value = particleRenderer.maxPartileSize;
 				ActivateTrigger();
             }
 
@@ -632,20 +632,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// Unboxing follows the same exact-type rule as the other Single setters.
-				newParticleRenderer.maxPartileSize = (System.Single)maxPartileSizeIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.maxPartileSize = (System.Single)maxPartileSizeIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 
@@ -673,20 +673,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The value can be null when the renderer has no tiles set, so consumers of
 				// uvtilesOut should handle a null array.
-				uvtilesOut.Value = newParticleRenderer.uvTiles;
+				uvtilesOut.Value = particleRenderer.uvTiles;
 				ActivateTrigger();
             }
 
@@ -713,22 +713,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var newParticleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
-			var bSucceeded = newParticleRenderer != null;
-			if (!bSucceeded)
+			var particleRenderer = ParticleRendererIn.Value as UnityEngine.ParticleRenderer;
+			var isNotNull = particleRenderer != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-            if (bSucceeded)
+            if (isNotNull)
             {
 				// The cast accepts only a Rect array or null. A null input is stored as a null
 				// uvTiles value without reaching the Error trigger. Any other boxed type throws
 				// InvalidCastException instead of taking the Error path.
-				newParticleRenderer.uvTiles = (UnityEngine.Rect[])uvTilesIn.Value;
-                                ParticleRendererOut.Value = newParticleRenderer;
+				particleRenderer.uvTiles = (UnityEngine.Rect[])uvTilesIn.Value;
+                                ParticleRendererOut.Value = particleRenderer;
 				ActivateTrigger();
             }
 

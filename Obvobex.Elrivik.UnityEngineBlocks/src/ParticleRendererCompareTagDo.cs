@@ -65,10 +65,10 @@ public class ParticleRendererCompareTagDo : LogicBlock
 	
 		// A hard cast: a value of the wrong type throws InvalidCastException instead of firing an
 		// error trigger.
-		ParticleRenderer t = (ParticleRenderer)ParticleRendererIn.Value;
+		ParticleRenderer particleRenderer = (ParticleRenderer)ParticleRendererIn.Value;
 		// The result is boxed into the output variable and unboxed again just below to choose the
 		// branch.
-		result.Value = t.CompareTag((System.String)tagIn.Value);
+		result.Value = particleRenderer.CompareTag((System.String)tagIn.Value);
 		// The tag is passed through before branching, so both TRUE and FALSE see it set.
 		tagOut.Value = tagIn.Value;
 

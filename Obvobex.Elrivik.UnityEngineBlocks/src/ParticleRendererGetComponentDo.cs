@@ -39,9 +39,9 @@ Output parameters:
         {
 			// A null or wrong-typed input takes the error path, so GetComponent is never called on
 			// null.
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -50,7 +50,7 @@ Output parameters:
 
             // A non-Type value in typeIn throws at the cast. A failed lookup still fires "Exit",
             // with null in result.
-            result.Value = selfInstanceClass.GetComponent((System.Type)typeIn.Value);
+            result.Value = particleRenderer.GetComponent((System.Type)typeIn.Value);
             
             // The type input is echoed so it can be chained to other blocks.
             typeOut.Value = typeIn.Value;

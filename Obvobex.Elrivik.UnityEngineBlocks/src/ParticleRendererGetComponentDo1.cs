@@ -39,9 +39,9 @@ Output parameters:
         {
 			// Any value that is not a ParticleRenderer becomes null here and is reported as an
 			// error.
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -50,7 +50,7 @@ Output parameters:
 
             // The cast throws on a non-string input. A lookup that finds nothing still fires
             // "Exit", with null in result.
-            result.Value = selfInstanceClass.GetComponent((string)typeIn.Value);
+            result.Value = particleRenderer.GetComponent((string)typeIn.Value);
             
             // The type name is echoed unchanged.
             typeOut.Value = typeIn.Value;

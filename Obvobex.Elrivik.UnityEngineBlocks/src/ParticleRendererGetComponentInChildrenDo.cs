@@ -38,9 +38,9 @@ Output parameters:
         public void In()
         {
 			// A null or wrong-typed input is reported before the lookup runs.
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -49,7 +49,7 @@ Output parameters:
 
             // The cast throws on a non-Type input. No match yields null in result and still fires
             // "Exit".
-            result.Value = selfInstanceClass.GetComponentInChildren((System.Type)tIn.Value);
+            result.Value = particleRenderer.GetComponentInChildren((System.Type)tIn.Value);
             
             // Echoes t for chaining to other blocks.
             tOut.Value = tIn.Value;

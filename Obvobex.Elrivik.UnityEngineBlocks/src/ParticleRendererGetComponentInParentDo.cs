@@ -62,10 +62,10 @@ public class ParticleRendererGetComponentInParentDo : LogicBlock {
 	public void In() {
 	// The "as" cast turns both a missing value and a value of another type into null, so either
 	// one sets the message and fires Error instead of Exit.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// A null Type input is cast and passed on unchanged; the null check covers only the
 		// instance, not t.
-		this.result.Value = ParticleRenderer1.GetComponentInParent(((System.Type)this.tIn.Value));
+		this.result.Value = particleRenderer.GetComponentInParent(((System.Type)this.tIn.Value));
 		// The type input is copied to the output only after the lookup returns, so a lookup that
 		// throws leaves tOut holding its previous value.
 		this.tOut.Value = this.tIn.Value;

@@ -59,10 +59,10 @@ public class ParticleRendererGetComponentsDo : LogicBlock {
 	[EntryTrigger]
 	public void In() {
 	// The "as" cast makes null and a value of the wrong type take the same error path.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The result array replaces the output wholesale on every call; nothing from an earlier
 		// call is merged in.
-		this.result.Value = ParticleRenderer1.GetComponents(((System.Type)this.typeIn.Value));
+		this.result.Value = particleRenderer.GetComponents(((System.Type)this.typeIn.Value));
 		// The pass-through comes after the call, so a throwing lookup leaves typeOut stale.
 		this.typeOut.Value = this.typeIn.Value;
 

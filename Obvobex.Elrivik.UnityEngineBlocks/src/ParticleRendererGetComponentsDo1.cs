@@ -77,15 +77,15 @@ public class ParticleRendererGetComponentsDo1 : LogicBlock {
 	public void In() {
 	// The instance is the only input checked for null; the list and the type go to the call
 	// unchecked.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The result is written into the caller's list, so resultsOut below is the very same list
 		// object, now filled.
-		ParticleRenderer1.GetComponents(((System.Type)this.typeIn.Value), ((List<UnityEngine.Component>)this.resultsIn.Value));
+		particleRenderer.GetComponents(((System.Type)this.typeIn.Value), ((List<UnityEngine.Component>)this.resultsIn.Value));
 		this.typeOut.Value = this.typeIn.Value;
 		// The same reference is passed on, not a copy, so later blocks see and can change the
 		// caller's list.
 		this.resultsOut.Value = this.resultsIn.Value;
-		this.result.Value = ParticleRenderer1;
+		this.result.Value = particleRenderer;
 
 		ActivateTrigger();
 	}

@@ -38,9 +38,9 @@ Output parameters:
         public void In()
         {
 			// A wrong-typed input becomes null and takes the error path.
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -48,7 +48,7 @@ Output parameters:
 			}
 
             // An empty array, not an error, is what comes back when nothing matches.
-            result.Value = selfInstanceClass.GetComponentsInChildren((System.Type)tIn.Value);
+            result.Value = particleRenderer.GetComponentsInChildren((System.Type)tIn.Value);
             
             // Echoes t unchanged.
             tOut.Value = tIn.Value;

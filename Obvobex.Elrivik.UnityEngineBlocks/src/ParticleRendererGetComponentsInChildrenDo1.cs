@@ -44,9 +44,9 @@ Output parameters:
         public void In()
         {
 			// A null or mistyped input fires "Error" before either cast below runs.
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -55,7 +55,7 @@ Output parameters:
 
             // Unboxing includeInactiveIn throws if it is unset or not a boolean, so that input
             // must be wired with a Boolean.
-            result.Value = selfInstanceClass.GetComponentsInChildren((System.Type)tIn.Value, (Boolean)includeInactiveIn.Value);
+            result.Value = particleRenderer.GetComponentsInChildren((System.Type)tIn.Value, (Boolean)includeInactiveIn.Value);
             
             tOut.Value = tIn.Value;
             // Both inputs are echoed back after the call so they can be passed further along.

@@ -61,10 +61,10 @@ public class ParticleRendererGetComponentsInParentDo : LogicBlock {
 	public void In() {
 	// A failed "as" cast and a null value look the same here, so both produce the same error
 	// message.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The returned array is stored as the output as it stands; an empty array and a null array
 		// are not told apart.
-		this.result.Value = ParticleRenderer1.GetComponentsInParent(((System.Type)this.tIn.Value));
+		this.result.Value = particleRenderer.GetComponentsInParent(((System.Type)this.tIn.Value));
 		// The type is passed through only after the lookup succeeds; if the lookup throws, tOut
 		// keeps its old value.
 		this.tOut.Value = this.tIn.Value;

@@ -75,10 +75,10 @@ public class ParticleRendererGetComponentsInParentDo1 : LogicBlock {
 	public void In() {
 	// Both a null instance and an instance of another type end here: the message is set and Error
 	// fires.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The (bool) unbox requires a boxed Boolean; a null or other boxed type throws before any
 		// output is written.
-		this.result.Value = ParticleRenderer1.GetComponentsInParent(((System.Type)this.tIn.Value), (bool)this.includeInactiveIn.Value);
+		this.result.Value = particleRenderer.GetComponentsInParent(((System.Type)this.tIn.Value), (bool)this.includeInactiveIn.Value);
 		// Both pass-through outputs are written only after the lookup, so a throw leaves every
 		// output unchanged.
 		this.tOut.Value = this.tIn.Value;

@@ -34,9 +34,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -45,13 +45,13 @@ Output parameters:
 			
             // The renderer fills the given block in place. A non-MaterialPropertyBlock value is
             // passed on as null.
-            selfInstanceClass.GetPropertyBlock(destIn.Value as MaterialPropertyBlock);
+            particleRenderer.GetPropertyBlock(destIn.Value as MaterialPropertyBlock);
 
             // destOut refers to the same block object that was just filled, so it carries the
             // fetched values.
             destOut.Value = destIn.Value;
 			// The result gets the renderer instance.
-			result.Value = selfInstanceClass;
+			result.Value = particleRenderer;
             ActivateTrigger();
         }
     }

@@ -34,9 +34,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -45,12 +45,12 @@ Output parameters:
 			
             // Unboxing throws if materialIn is null or is not a boxed Int32, and in that case
             // neither trigger fires.
-            selfInstanceClass.Render((Int32)materialIn.Value);
+            particleRenderer.Render((Int32)materialIn.Value);
 
             // The input value is echoed unchanged after the call.
             materialOut.Value = materialIn.Value;
 			// The result gets the renderer instance, not a value returned by Render.
-			result.Value = selfInstanceClass;
+			result.Value = particleRenderer;
             ActivateTrigger();
         }
     }

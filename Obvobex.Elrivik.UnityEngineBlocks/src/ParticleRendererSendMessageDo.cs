@@ -83,17 +83,17 @@ public class ParticleRendererSendMessageDo : LogicBlock {
 	[EntryTrigger]
 	public void In() {
 	// Only the instance is validated; methodName, value and options go to the call as they are.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// A null options value makes the unbox throw, so the message is never sent and none of the
 		// outputs change.
-		ParticleRenderer1.SendMessage(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
+		particleRenderer.SendMessage(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
 		// The pass-throughs run after the send, so receivers of the message still see the old
 		// output values.
 		this.methodNameOut.Value = this.methodNameIn.Value;
 		this.valueOut.Value = this.valueIn.Value;
 		this.optionsOut.Value = this.optionsIn.Value;
 		// Stores the same instance reference, not a copy.
-		this.result.Value = ParticleRenderer1;
+		this.result.Value = particleRenderer;
 
 		ActivateTrigger();
 	}

@@ -85,17 +85,17 @@ public class ParticleRendererSendMessageUpwardsDo : LogicBlock {
 	public void In() {
 	// Only the instance is checked; methodName, value and options reach the call without any
 	// check.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The options value must be a boxed SendMessageOptions; a null value makes the unbox throw
 		// before the message is sent.
-		ParticleRenderer1.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
+		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
 		// The pass-throughs run after the send, so receivers reached by the message still see the
 		// old output values.
 		this.methodNameOut.Value = this.methodNameIn.Value;
 		this.valueOut.Value = this.valueIn.Value;
 		this.optionsOut.Value = this.optionsIn.Value;
 		// The same instance is stored as a UnityEngine.Object, not a copy.
-		this.result.Value = ParticleRenderer1;
+		this.result.Value = particleRenderer;
 
 		ActivateTrigger();
 	}

@@ -70,15 +70,15 @@ public class ParticleRendererSendMessageUpwardsDo1 : LogicBlock {
 	[EntryTrigger]
 	public void In() {
 	// Null and a value of the wrong type are treated the same: the message is set and Error fires.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The value is passed as a plain object, so any type, including null, is forwarded
 		// unchanged.
-		ParticleRenderer1.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value));
+		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value));
 		// Outputs are written only after the send, so a send that throws leaves them unchanged.
 		this.methodNameOut.Value = this.methodNameIn.Value;
 		this.valueOut.Value = this.valueIn.Value;
 		// Stores the same instance reference, not a copy.
-		this.result.Value = ParticleRenderer1;
+		this.result.Value = particleRenderer;
 
 		ActivateTrigger();
 	}

@@ -61,13 +61,13 @@ public class ParticleRendererSendMessageUpwardsDo2 : LogicBlock {
 	[EntryTrigger]
 	public void In() {
 	// Only the instance is checked for null; a null methodName is still passed to the send.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The method name is passed as it stands, with no check for null or empty.
-		ParticleRenderer1.SendMessageUpwards(((System.String)this.methodNameIn.Value));
+		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value));
 		// The pass-through runs after the send, so an exception thrown during the send leaves
 		// methodNameOut unchanged.
 		this.methodNameOut.Value = this.methodNameIn.Value;
-		this.result.Value = ParticleRenderer1;
+		this.result.Value = particleRenderer;
 
 		ActivateTrigger();
 	}

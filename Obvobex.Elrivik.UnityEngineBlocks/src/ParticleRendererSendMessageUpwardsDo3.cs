@@ -72,15 +72,15 @@ public class ParticleRendererSendMessageUpwardsDo3 : LogicBlock {
 	[EntryTrigger]
 	public void In() {
 	// Null and a value of the wrong type share this error path, with the same message.
-	ParticleRenderer ParticleRenderer1 = ParticleRendererIn.Value as ParticleRenderer; if (ParticleRenderer1 == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
+	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The unbox needs a boxed SendMessageOptions; anything else, null included, throws before
 		// the message goes out.
-		ParticleRenderer1.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
+		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
 		// Both outputs are written only after the send returns normally.
 		this.methodNameOut.Value = this.methodNameIn.Value;
 		this.optionsOut.Value = this.optionsIn.Value;
 		// Stores the same instance reference, not a copy.
-		this.result.Value = ParticleRenderer1;
+		this.result.Value = particleRenderer;
 
 		ActivateTrigger();
 	}

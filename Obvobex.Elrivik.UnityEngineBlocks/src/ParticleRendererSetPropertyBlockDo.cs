@@ -35,9 +35,9 @@ Output parameters:
         public void In()
         {
 			// A null or wrong-typed input fails this cast the same way.
-			ParticleRenderer selfInstanceClass = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 
-            if (selfInstanceClass == null)
+            if (particleRenderer == null)
 			{
 				errorMessage.Value = "ParticleRenderer Instance is NULL";
 				ActivateTrigger("Error");
@@ -46,12 +46,12 @@ Output parameters:
 			
             // A value that is not a MaterialPropertyBlock is passed as null rather than rejected
             // here.
-            selfInstanceClass.SetPropertyBlock(propertiesIn.Value as MaterialPropertyBlock);
+            particleRenderer.SetPropertyBlock(propertiesIn.Value as MaterialPropertyBlock);
 
             // The raw input value is echoed, even when the cast above produced null.
             propertiesOut.Value = propertiesIn.Value;
 			// The result gets the renderer instance, not a value returned by the call.
-			result.Value = selfInstanceClass;
+			result.Value = particleRenderer;
             ActivateTrigger();
         }
     }

@@ -38,11 +38,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			// The as cast sends both an unconnected input and an object of another type down the
 			// Error path, so the block never throws on a wrong input type here.
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
 			// ParticleSystem is a UnityEngine.Object, so this comparison uses Unity's overloaded
 			// inequality; a destroyed effect compares equal to null and is treated as missing.
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				// The message is written before the Error trigger fires so that blocks wired to
 				// Error can already read it when they run.
@@ -52,15 +52,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// whatever it held from an earlier run.
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// Unboxing needs the input to hold a boxed bool; a null or any other boxed type
 				// throws InvalidCastException instead of reaching the Error output.
-				_ParticleSystemIn.loop = (bool)loopIn.Value;
+				particleSystem.loop = (bool)loopIn.Value;
 
 				// The effect is passed on only after the setting is applied, so downstream blocks
 				// see the new loop value.
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				// The parameterless call is the success path; the Error path never reaches it.
 				ActivateTrigger();
@@ -98,19 +98,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The output is written before the trigger so the next block reads the current
 				// value, not the one from a previous run.
-				playonawakeOut.Value = _ParticleSystemIn.playOnAwake;
+				playonawakeOut.Value = particleSystem.playOnAwake;
 				
 				ActivateTrigger();
 			}
@@ -148,20 +148,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The input must hold a boxed bool; any other content makes the unboxing throw.
-				_ParticleSystemIn.playOnAwake = (bool)playOnAwakeIn.Value;
+				particleSystem.playOnAwake = (bool)playOnAwakeIn.Value;
 
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				ActivateTrigger();
 			}
@@ -198,19 +198,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The value is read at the moment this block runs, so it changes from one
 				// activation to the next while the effect plays.
-				timeOut.Value = _ParticleSystemIn.time;
+				timeOut.Value = particleSystem.time;
 				
 				ActivateTrigger();
 			}
@@ -248,21 +248,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The input must hold a boxed float; a boxed double or int throws on this unboxing
 				// even though the number would fit.
-				_ParticleSystemIn.time = (float)timeIn.Value;
+				particleSystem.time = (float)timeIn.Value;
 
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				ActivateTrigger();
 			}
@@ -298,17 +298,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
-				durationOut.Value = _ParticleSystemIn.duration;
+				durationOut.Value = particleSystem.duration;
 				
 				ActivateTrigger();
 			}
@@ -344,17 +344,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
-				playbackspeedOut.Value = _ParticleSystemIn.playbackSpeed;
+				playbackspeedOut.Value = particleSystem.playbackSpeed;
 				
 				ActivateTrigger();
 			}
@@ -392,20 +392,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// Unboxing requires exactly a boxed float in the input; other numeric boxes throw.
-				_ParticleSystemIn.playbackSpeed = (float)playbackSpeedIn.Value;
+				particleSystem.playbackSpeed = (float)playbackSpeedIn.Value;
 
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				ActivateTrigger();
 			}
@@ -441,18 +441,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The int is boxed into the output, so readers must unbox it as int, not as float.
-				particlecountOut.Value = _ParticleSystemIn.particleCount;
+				particlecountOut.Value = particleSystem.particleCount;
 				
 				ActivateTrigger();
 			}
@@ -488,17 +488,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
-				safecollisioneventsizeOut.Value = _ParticleSystemIn.safeCollisionEventSize;
+				safecollisioneventsizeOut.Value = particleSystem.safeCollisionEventSize;
 				
 				ActivateTrigger();
 			}
@@ -534,17 +534,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
-				enableemissionOut.Value = _ParticleSystemIn.enableEmission;
+				enableemissionOut.Value = particleSystem.enableEmission;
 				
 				ActivateTrigger();
 			}
@@ -582,20 +582,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The input must hold a boxed bool; anything else throws.
-				_ParticleSystemIn.enableEmission = (bool)enableEmissionIn.Value;
+				particleSystem.enableEmission = (bool)enableEmissionIn.Value;
 
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				ActivateTrigger();
 			}
@@ -631,17 +631,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
-				emissionrateOut.Value = _ParticleSystemIn.emissionRate;
+				emissionrateOut.Value = particleSystem.emissionRate;
 				
 				ActivateTrigger();
 			}
@@ -679,21 +679,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The input must hold a boxed float; a boxed int such as 10 throws here rather
 				// than being converted.
-				_ParticleSystemIn.emissionRate = (float)emissionRateIn.Value;
+				particleSystem.emissionRate = (float)emissionRateIn.Value;
 
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				ActivateTrigger();
 			}
@@ -729,17 +729,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
-				startspeedOut.Value = _ParticleSystemIn.startSpeed;
+				startspeedOut.Value = particleSystem.startSpeed;
 				
 				ActivateTrigger();
 			}
@@ -776,20 +776,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The input must hold a boxed float for this unboxing to succeed.
-				_ParticleSystemIn.startSpeed = (float)startSpeedIn.Value;
+				particleSystem.startSpeed = (float)startSpeedIn.Value;
 
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				ActivateTrigger();
 			}
@@ -825,17 +825,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
-				startsizeOut.Value = _ParticleSystemIn.startSize;
+				startsizeOut.Value = particleSystem.startSize;
 				
 				ActivateTrigger();
 			}
@@ -872,20 +872,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// The input must hold a boxed float; other boxed types throw.
-				_ParticleSystemIn.startSize = (float)startSizeIn.Value;
+				particleSystem.startSize = (float)startSizeIn.Value;
 
-				ParticleSystemOut.Value = _ParticleSystemIn;
+				ParticleSystemOut.Value = particleSystem;
 				
 				ActivateTrigger();
 			}
@@ -922,19 +922,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			UnityEngine.ParticleSystem _ParticleSystemIn = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
-			bool cond = _ParticleSystemIn != null;
-			if (!cond)
+			UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+			bool isNotNull = particleSystem != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ParticleSystem is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (cond)
+			else if (isNotNull)
 			{
 				// Color is a value type, so the output receives a copy of the colour taken at this
 				// moment.
-				startcolorOut.Value = _ParticleSystemIn.startColor;
+				startcolorOut.Value = particleSystem.startColor;
 				
 				ActivateTrigger();
 			}

@@ -65,11 +65,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{			
 			// The "as" cast yields null for both an unset value and a value of another type, so
 			// both take the Error path.
-			ParticleSystem particlesystemT = ParticleSystemIn.Value as ParticleSystem;
+			ParticleSystem particleSystem = ParticleSystemIn.Value as ParticleSystem;
 			
 			// ParticleSystem is a UnityEngine.Object, so this comparison uses Unity's overloaded
 			// equality. A destroyed system therefore counts as null too.
-			if (particlesystemT == null)
+			if (particleSystem == null)
 			{
 				this.errorMessage.Value = "ParticleSystem Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -78,7 +78,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Both casts throw if the input holds a value of another type. Unboxing a null options
 			// value into the enum also throws.
-			particlesystemT.BroadcastMessage((string) this.methodNameIn.Value, this.parameterIn.Value, (SendMessageOptions) this.optionsIn.Value);
+			particleSystem.BroadcastMessage((string) this.methodNameIn.Value, this.parameterIn.Value, (SendMessageOptions) this.optionsIn.Value);
 			
 			// Outputs are copied only after the broadcast returns, so a throwing call leaves them
 			// unchanged.
@@ -88,7 +88,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			
 			
-			this.result.Value = particlesystemT;
+			this.result.Value = particleSystem;
 
 			this.ActivateTrigger();
 		}

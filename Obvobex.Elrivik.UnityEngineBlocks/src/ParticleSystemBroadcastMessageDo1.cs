@@ -56,11 +56,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{			
 			// The "as" cast yields null for both an unset value and a value of another type.
-			ParticleSystem particlesystemT = ParticleSystemIn.Value as ParticleSystem;
+			ParticleSystem particleSystem = ParticleSystemIn.Value as ParticleSystem;
 			
 			// This uses Unity's overloaded equality, so a destroyed system also takes the Error
 			// path.
-			if (particlesystemT == null)
+			if (particleSystem == null)
 			{
 				this.errorMessage.Value = "ParticleSystem Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -68,7 +68,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// The string cast throws if methodName holds a value that is not a string.
-			particlesystemT.BroadcastMessage((string) this.methodNameIn.Value, this.parameterIn.Value);
+			particleSystem.BroadcastMessage((string) this.methodNameIn.Value, this.parameterIn.Value);
 			
 			// Echoed only after the call succeeds.
 			this.methodNameOut.Value = this.methodNameIn.Value;
@@ -76,7 +76,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			
 			
-			this.result.Value = particlesystemT;
+			this.result.Value = particleSystem;
 
 			this.ActivateTrigger();
 		}

@@ -48,10 +48,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{			
 			// An unset value and a value of the wrong type both end up null here.
-			ParticleSystem particlesystemT = ParticleSystemIn.Value as ParticleSystem;
+			ParticleSystem particleSystem = ParticleSystemIn.Value as ParticleSystem;
 			
 			// Unity's overloaded equality also treats a destroyed system as null.
-			if (particlesystemT == null)
+			if (particleSystem == null)
 			{
 				this.errorMessage.Value = "ParticleSystem Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -59,14 +59,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// The cast throws if methodName holds a non-string value.
-			particlesystemT.BroadcastMessage((string) this.methodNameIn.Value);
+			particleSystem.BroadcastMessage((string) this.methodNameIn.Value);
 			
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			
 			
 			
 			
-			this.result.Value = particlesystemT;
+			this.result.Value = particleSystem;
 
 			this.ActivateTrigger();
 		}

@@ -55,10 +55,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{			
 			// An unset value and a value of the wrong type both end up null here.
-			ParticleSystem particlesystemT = ParticleSystemIn.Value as ParticleSystem;
+			ParticleSystem particleSystem = ParticleSystemIn.Value as ParticleSystem;
 			
 			// Unity's overloaded equality also treats a destroyed system as null.
-			if (particlesystemT == null)
+			if (particleSystem == null)
 			{
 				this.errorMessage.Value = "ParticleSystem Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -67,7 +67,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Unboxing throws if options is null or is not a SendMessageOptions. The string cast
 			// throws for a non-string methodName.
-			particlesystemT.BroadcastMessage((string) this.methodNameIn.Value, (SendMessageOptions) this.optionsIn.Value);
+			particleSystem.BroadcastMessage((string) this.methodNameIn.Value, (SendMessageOptions) this.optionsIn.Value);
 			
 			// Echoed only after the broadcast returns without throwing.
 			this.methodNameOut.Value = this.methodNameIn.Value;
@@ -76,7 +76,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			
 			
-			this.result.Value = particlesystemT;
+			this.result.Value = particleSystem;
 
 			this.ActivateTrigger();
 		}

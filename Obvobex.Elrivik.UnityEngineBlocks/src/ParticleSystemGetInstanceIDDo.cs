@@ -42,11 +42,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
 		public void In()
 		{			
-			ParticleSystem particlesystemT = ParticleSystemIn.Value as ParticleSystem;
+			ParticleSystem particleSystem = ParticleSystemIn.Value as ParticleSystem;
 			
 			// Unity's overloaded equality sends destroyed systems to Error as well, so no id is
 			// read from them.
-			if (particlesystemT == null)
+			if (particleSystem == null)
 			{
 				this.errorMessage.Value = "ParticleSystem Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -59,7 +59,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The result is written only on the success path. After an Error it keeps its previous
 			// value.
-			this.result.Value = particlesystemT.GetInstanceID();
+			this.result.Value = particleSystem.GetInstanceID();
 
 			this.ActivateTrigger();
 		}

@@ -56,8 +56,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The variable is typed as ParticleSystemRenderer, so this uses Unity's overloaded
 			// comparison: a renderer that was destroyed but is still referenced also counts as
 			// null and goes to Error.
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				// The message is written before the Error trigger fires, so anything wired to
 				// Error can already read it.
@@ -65,7 +65,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// This is an unboxing cast. The input must hold a boxed float. A boxed double or
 				// int throws InvalidCastException here, and a null input throws as well. In those
@@ -124,14 +124,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// The float is boxed when it is stored in the Variable, so changing the output
 				// later does not touch the renderer.
@@ -190,14 +190,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// The input must be a boxed float, for example 0.5f. A boxed double such as 0.5
 				// throws at this cast.
@@ -252,14 +252,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				meshOut.Value = self.mesh;
 				ActivateTrigger();
@@ -316,14 +316,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// A reference-type cast: a null input is accepted and clears the renderer's mesh.
 				// A non-Mesh object throws InvalidCastException.
@@ -379,14 +379,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// The bool is boxed into the output. The output is a snapshot and does not track
 				// later batching changes.
@@ -441,14 +441,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// Matrix4x4 is a struct, so the boxed output is a copy. If the transform moves
 				// afterwards, this output does not update.
@@ -503,14 +503,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				localtoworldmatrixOut.Value = self.localToWorldMatrix;
 				ActivateTrigger();
@@ -563,14 +563,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				enabledOut.Value = self.enabled;
 				ActivateTrigger();
@@ -624,14 +624,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// The input must be a boxed bool. A null or a non-bool value throws here before
 				// the renderer is passed on.
@@ -687,14 +687,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				castshadowsOut.Value = self.castShadows;
 				ActivateTrigger();
@@ -748,14 +748,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// The input must be a boxed bool, for the same reason as the other unboxing casts:
 				// any other type throws.
@@ -811,14 +811,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				receiveshadowsOut.Value = self.receiveShadows;
 				ActivateTrigger();
@@ -872,14 +872,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// Changes the renderer in place. Every graph path holding this renderer sees the
 				// new value.
@@ -935,14 +935,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// The returned instance belongs to this renderer. Editing it affects only this
 				// renderer, not others that use the same shared material.
@@ -998,14 +998,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// Assigning through material sets this renderer's material only. A null input is
 				// accepted by the cast, and a non-Material object throws InvalidCastException.
@@ -1061,14 +1061,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition)
+			if (isNotNull)
 			{
 				// The output is a reference to the shared asset, not a copy.
 				sharedmaterialOut.Value = self.sharedMaterial;

@@ -56,20 +56,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // The "as" cast turns a wrong type into null so it reaches the error branch.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // A null or mismatched options value makes the cast throw here, with no outputs set.
-            paraobj.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+            particleSystemRenderer.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
             // Outputs follow the broadcast, so a throwing receiver leaves them unchanged.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             ActivateTrigger();
         }
     }

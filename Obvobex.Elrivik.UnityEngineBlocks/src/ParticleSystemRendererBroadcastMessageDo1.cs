@@ -45,8 +45,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // A wrong type gives null instead of throwing and takes the error path.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 // Written before firing "Error" so the error path can read it.
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
@@ -54,11 +54,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // No options argument, so the engine's default options apply.
-            paraobj.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value);
+            particleSystemRenderer.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value);
             // Set after the call; an exception in any receiver skips this and the exit trigger.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             ActivateTrigger();
         }
     }

@@ -42,8 +42,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // A wrong type gives null rather than an exception and goes to the error branch.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 // Written before firing "Error" so the error path can read it.
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
@@ -51,11 +51,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // No options argument, so the engine's default options apply.
-            paraobj.SendMessage((String)methodNameIn.Value, valueIn.Value);
+            particleSystemRenderer.SendMessage((String)methodNameIn.Value, valueIn.Value);
             // Set after the call; a throwing receiver stops this and the exit trigger.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             ActivateTrigger();
         }
     }

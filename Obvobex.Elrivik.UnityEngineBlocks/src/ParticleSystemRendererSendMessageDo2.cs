@@ -37,18 +37,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Wrong types become null here and take the error branch.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Passes only the name, so the receiver gets no argument and default options apply.
-            paraobj.SendMessage((String)methodNameIn.Value);
+            particleSystemRenderer.SendMessage((String)methodNameIn.Value);
             // Copied after the call, so a receiver exception skips it.
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             ActivateTrigger();
         }
     }

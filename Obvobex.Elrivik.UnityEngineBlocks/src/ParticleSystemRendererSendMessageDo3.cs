@@ -44,8 +44,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // A wrong type becomes null via "as" and goes to the error path.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
                 ActivateTrigger("Error");
@@ -53,11 +53,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // The unboxing cast throws if options is unset or of another type, before any output
             // changes.
-            paraobj.SendMessage((String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+            particleSystemRenderer.SendMessage((String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
             // Outputs change only after the send returns normally.
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             // Fires "Exit"; the error branch has already returned before this point.
             ActivateTrigger();
         }

@@ -55,8 +55,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast yields null for a wrong type instead of throwing, so both cases take
             // the error path.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
                 ActivateTrigger("Error");
@@ -64,13 +64,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // A null name or an options value that is not a SendMessageOptions makes these casts
             // throw before any output is set.
-            paraobj.SendMessageUpwards((String)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            particleSystemRenderer.SendMessageUpwards((String)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             // Outputs are copied only after the send returns, so an exception inside a receiver
             // leaves them unchanged.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             ActivateTrigger();
         }
     }

@@ -42,8 +42,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A failed cast gives null rather than an exception, so wrong types reach the error
             // branch.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 // The message is written before the trigger fires so blocks on the error path can
                 // read it.
@@ -52,11 +52,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // No options are passed here, so the engine's default options apply.
-            paraobj.SendMessageUpwards((String)methodNameIn.Value, valueIn.Value);
+            particleSystemRenderer.SendMessageUpwards((String)methodNameIn.Value, valueIn.Value);
             // Outputs are set after the call; a throwing receiver skips them and the exit trigger.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             ActivateTrigger();
         }
     }

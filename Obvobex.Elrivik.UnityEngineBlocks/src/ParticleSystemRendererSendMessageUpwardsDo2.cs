@@ -36,18 +36,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Using "as" sends wrong types to the error branch instead of throwing.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Only the name is passed, so the receiver gets no argument and default options apply.
-            paraobj.SendMessageUpwards((String)methodNameIn.Value);
+            particleSystemRenderer.SendMessageUpwards((String)methodNameIn.Value);
             // Copied after the call; if a receiver throws, this and the exit trigger are skipped.
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             ActivateTrigger();
         }
     }

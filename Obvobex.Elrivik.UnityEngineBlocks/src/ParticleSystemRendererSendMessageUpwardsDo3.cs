@@ -45,8 +45,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // A wrong type becomes null here and follows the error path rather than throwing.
-            ParticleSystemRenderer paraobj = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            if (paraobj == null)
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            if (particleSystemRenderer == null)
             {
                 errorMessage.Value = "ParticleSystemRenderer Instance is NULL";
                 ActivateTrigger("Error");
@@ -54,11 +54,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // The unboxing cast throws if options is unset or holds another type, before any
             // output is written.
-            paraobj.SendMessageUpwards((String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+            particleSystemRenderer.SendMessageUpwards((String)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
             // Outputs only change after the send returns normally.
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = paraobj;
+            result.Value = particleSystemRenderer;
             // Fires the default "Exit" trigger; the error path returns before reaching it.
             ActivateTrigger();
         }

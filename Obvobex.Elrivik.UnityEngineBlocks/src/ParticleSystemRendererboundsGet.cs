@@ -31,16 +31,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A value that is not this renderer type becomes null here and is reported as an error.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's != operator rejects destroyed renderers as well as missing ones.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // Bounds is a struct, so the output receives a boxed copy taken at this moment.
         boundsOut.Value = unityObjectParticleSystemRendererIn.bounds;

@@ -32,16 +32,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A value of the wrong type becomes null and takes the missing-renderer error path.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's overloaded != also rejects destroyed renderers.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // A null anchor is passed through as null. It is not reported as an error.
         lightprobeanchorOut.Value = unityObjectParticleSystemRendererIn.lightProbeAnchor;

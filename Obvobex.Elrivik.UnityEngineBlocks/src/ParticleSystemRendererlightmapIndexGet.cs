@@ -32,16 +32,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A wrong-typed input becomes null and takes the same error path as a missing renderer.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Destroyed renderers also compare as null through Unity's overloaded operator.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // The int is boxed into the output. The output is not written on the error path.
         lightmapindexOut.Value = unityObjectParticleSystemRendererIn.lightmapIndex;

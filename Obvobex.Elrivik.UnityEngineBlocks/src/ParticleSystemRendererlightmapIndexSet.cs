@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Any input that is not a ParticleSystemRenderer becomes null and is reported as an error.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's operator also treats a destroyed renderer as null.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // Unboxing needs a boxed Int32. Null or any other numeric type throws here instead of
         // converting.

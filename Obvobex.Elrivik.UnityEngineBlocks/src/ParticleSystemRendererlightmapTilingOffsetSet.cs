@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A wrong-typed input becomes null and goes to the error branch.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // A destroyed renderer compares equal to null through Unity's operator and is rejected too.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // Unboxing needs an actual boxed Vector4. Null or any other struct, such as Vector3,
         // throws InvalidCastException.

@@ -32,16 +32,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A wrong-typed input becomes null and is reported as a missing renderer.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's overloaded != also counts a destroyed renderer as null.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // Nothing is written to the output when the renderer check fails.
         materialsOut.Value = unityObjectParticleSystemRendererIn.materials;

@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Input of any other type yields null and follows the error path.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // A destroyed renderer also compares equal to null through Unity's operator.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // A null array passes the cast. A value of another type throws InvalidCastException.
         unityObjectParticleSystemRendererIn.materials = (UnityEngine.Material[]) materialsIn.Value;

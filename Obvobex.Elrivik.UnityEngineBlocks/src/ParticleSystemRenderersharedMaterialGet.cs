@@ -34,16 +34,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's overloaded != treats destroyed renderers as null, so they also take the error
       // path.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // The output is left untouched whenever the error branch returns early.
         sharedmaterialOut.Value = unityObjectParticleSystemRendererIn.sharedMaterial;

@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // renderer.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's != operator also treats a destroyed renderer as null.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // Hands on the array the renderer property returns. This block makes no copy of its own.
         sharedmaterialsOut.Value = unityObjectParticleSystemRendererIn.sharedMaterials;

@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A value of any other type turns into null and goes down the error path.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Uses Unity's overloaded comparison, so a destroyed renderer is rejected as well.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // A null value passes through the reference cast. A non-array value throws
         // InvalidCastException.

@@ -32,16 +32,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A wrong-typed value becomes null and follows the error path.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Destroyed renderers also compare as null through Unity's overloaded operator.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual )
+      if ( isNotNull )
       {
         // The bool is boxed into the output. The output is left untouched on error.
         uselightprobesOut.Value = unityObjectParticleSystemRendererIn.useLightProbes;

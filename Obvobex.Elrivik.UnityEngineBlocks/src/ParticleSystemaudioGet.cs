@@ -38,9 +38,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {        
             // The type test and the null test are combined here: anything that is not a
             // ParticleSystem becomes null.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 // The message is written before the trigger fires, so blocks wired to the Error
@@ -49,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                audioOut.Value = x.audio;
+                audioOut.Value = particleSystem.audio;
                 ActivateTrigger();
             }
         }                           

@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {        
             // A missing input and a wrong-typed input are handled the same way: both become null
             // and report the same message.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 // The trigger name is a string and must match the registration above exactly.
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                collider2dOut.Value = x.collider2D;
+                collider2dOut.Value = particleSystem.collider2D;
                 ActivateTrigger();
             }
         }                           

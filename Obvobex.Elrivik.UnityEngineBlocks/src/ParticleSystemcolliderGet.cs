@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // "as" never throws. Wrong types become null and take the Error exit.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 // Must use the same name string that OnInitializeDefaultData registers.
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                colliderOut.Value = x.collider;
+                colliderOut.Value = particleSystem.collider;
                 ActivateTrigger();
             }
         }                           

@@ -40,18 +40,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {        
             // "as" gives null for a missing input and also for an input of any other type, so both
             // cases take the Error exit.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
             // UnityEngine.Object overloads ==, so a destroyed ParticleSystem also compares equal
             // to null and takes this branch.
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
             } 
             else
             {
-                constantforceOut.Value = x.constantForce;
+                constantforceOut.Value = particleSystem.constantForce;
                 ActivateTrigger();
             }
         }                           

@@ -36,18 +36,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // Using "as" means a wrong type produces null instead of an exception.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
             // Unity's == override also routes destroyed components here before any property is
             // read.
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
             } 
             else
             {
-                gameobjectOut.Value = x.gameObject;
+                gameobjectOut.Value = particleSystem.gameObject;
                 ActivateTrigger();
             }
         }                           

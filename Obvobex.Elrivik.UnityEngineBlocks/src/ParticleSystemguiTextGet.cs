@@ -37,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {        
             // A non-ParticleSystem input is not an exception here. It yields null and takes the
             // Error exit.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 // The name must match a registered output trigger exactly.
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                guitextOut.Value = x.guiText;
+                guitextOut.Value = particleSystem.guiText;
                 ActivateTrigger();
             }
         }                           

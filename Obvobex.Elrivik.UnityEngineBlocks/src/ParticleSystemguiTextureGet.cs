@@ -38,9 +38,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {        
             // A destroyed ParticleSystem passes the cast but then compares equal to null because
             // Unity overloads ==.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 // The message is assigned before the trigger, so listeners on Error can read it.
                 errorMessage.Value = "ParticleSystem is NULL";
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                guitextureOut.Value = x.guiTexture;
+                guitextureOut.Value = particleSystem.guiTexture;
                 ActivateTrigger();
             }
         }                           

@@ -37,18 +37,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // A wrong type becomes null here and is reported with the same NULL message.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
             // Unity's overloaded == also treats destroyed components as null, so no property is
             // read from them.
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
             } 
             else
             {
-                hideflagsOut.Value = x.hideFlags;
+                hideflagsOut.Value = particleSystem.hideFlags;
                 ActivateTrigger();
             }
         }                           

@@ -36,17 +36,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // The cast yields null rather than throwing when the input holds another type.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
             // Unity's == override also sends destroyed components down this path.
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
             } 
             else
             {
-                hingejointOut.Value = x.hingeJoint;
+                hingejointOut.Value = particleSystem.hingeJoint;
                 ActivateTrigger();
             }
         }                           

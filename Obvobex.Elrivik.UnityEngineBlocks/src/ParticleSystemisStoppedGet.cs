@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             var particlesystem = ParticleSystemIn.Value as ParticleSystem;
             // Comparing as UnityEngine.Object treats a destroyed component as null.
-            var test = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
+            var isNotNull = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
             
-            if (!test)
+            if (!isNotNull)
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             // After the early return this test always holds, so the Exit path always runs.
-            if (test)
+            if (isNotNull)
             {
                 // The value is read once here and does not follow later changes.
                 isstoppedOut.Value = particlesystem.isStopped;

@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // A missing input and a wrong-typed input both become null through this cast.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 // errorMessage is written before this trigger, so Error listeners read the new
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                nameOut.Value = x.name;
+                nameOut.Value = particleSystem.name;
                 ActivateTrigger();
             }
         }                           

@@ -38,9 +38,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {                                                  
             // The type check is folded into this cast: anything other than a ParticleSystem takes
             // the Error exit.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
@@ -49,10 +49,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The cast throws for a non-string value in nameIn. A null input value passes the
                 // cast unchanged.
-                x.name = (string)nameIn.Value;                                                                                      
+                particleSystem.name = (string)nameIn.Value;                                                                                      
                 // The output is set after the write, so downstream blocks receive the renamed
                 // component. If the write throws, the output is not updated.
-                ParticleSystemOut.Value = x;  		
+                ParticleSystemOut.Value = particleSystem;  		
                 ActivateTrigger();
             }
         }                              

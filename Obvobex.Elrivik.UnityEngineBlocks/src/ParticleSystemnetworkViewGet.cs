@@ -37,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {        
             // The same cast covers both an unset input and a mismatched type. Both fall into the
             // null branch below.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 // Every block in this family uses the same fixed text, so the message does not say
                 // which property was being read.
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                networkviewOut.Value = x.networkView;
+                networkviewOut.Value = particleSystem.networkView;
                 ActivateTrigger();
             }
         }                           

@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // Both an unset input and a wrong type reach the null branch through this cast.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 // errorMessage is set first so that the Error listeners see the current text.
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                particleemitterOut.Value = x.particleEmitter;
+                particleemitterOut.Value = particleSystem.particleEmitter;
                 ActivateTrigger();
             }
         }                           

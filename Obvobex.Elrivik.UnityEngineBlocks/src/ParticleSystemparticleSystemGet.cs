@@ -36,17 +36,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // A non-ParticleSystem input becomes null here and is reported as NULL.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
             // A destroyed component also compares equal to null through Unity's overloaded ==.
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
             } 
             else
             {
-                particlesystemOut.Value = x.particleSystem;
+                particlesystemOut.Value = particleSystem.particleSystem;
                 ActivateTrigger();
             }
         }                           

@@ -38,18 +38,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {        
             // A wrong-typed input becomes null here, just as a missing one does, so it is reported
             // as "ParticleSystem is NULL".
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
             // Unity's overloaded == also treats a destroyed component as null, so nothing is read
             // from it.
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
             } 
             else
             {
-                rendererOut.Value = x.renderer;
+                rendererOut.Value = particleSystem.renderer;
                 ActivateTrigger();
             }
         }                           

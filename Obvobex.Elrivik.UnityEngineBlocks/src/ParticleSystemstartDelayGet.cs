@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             var particlesystem = ParticleSystemIn.Value as ParticleSystem;
             // The cast makes this use UnityEngine.Object's equality, so a destroyed ParticleSystem
             // also counts as null.
-            var test = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
+            var isNotNull = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
             
-            if (!test)
+            if (!isNotNull)
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             // After the early return the test is always true here, so this branch always runs.
-            if (test)
+            if (isNotNull)
             {
                 // startDelay is a float in seconds.
                 startdelayOut.Value = particlesystem.startDelay;

@@ -33,9 +33,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             var particlesystem = ParticleSystemIn.Value as ParticleSystem;
             // Comparing as UnityEngine.Object treats a destroyed component as null.
-            var test = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
+            var isNotNull = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
             
-            if (!test)
+            if (!isNotNull)
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             // After the early return this test always holds.
-            if (test)
+            if (isNotNull)
             {
                 // Unboxing needs a boxed float; an int or double input throws here.
                 particlesystem.startDelay = (float) startDelayIn.Value;

@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {        
             // Missing and wrong-typed inputs both become null and report the same fixed message.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 // The trigger name must match the registered "Error" string exactly.
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             } 
             else
             {
-                tagOut.Value = x.tag;
+                tagOut.Value = particleSystem.tag;
                 ActivateTrigger();
             }
         }                           

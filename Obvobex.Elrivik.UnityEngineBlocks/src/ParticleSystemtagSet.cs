@@ -38,9 +38,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {                                                  
             // A non-ParticleSystem input is reported as NULL instead of throwing.
-            UnityEngine.ParticleSystem x = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
+            UnityEngine.ParticleSystem particleSystem = ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             
-            if ( x == null ) 
+            if ( particleSystem == null ) 
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 ActivateTrigger ("Error");
@@ -50,10 +50,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // The explicit string cast throws if tagIn holds a non-string value. Unity also
                 // rejects tags that are not defined in the project, so this line can throw even
                 // for a string.
-                x.tag = (string)tagIn.Value;                                                                                      
+                particleSystem.tag = (string)tagIn.Value;                                                                                      
                 // The output is assigned only after the tag has been set, so a throwing assignment
                 // leaves ParticleSystemOut unchanged.
-                ParticleSystemOut.Value = x;  		
+                ParticleSystemOut.Value = particleSystem;  		
                 ActivateTrigger();
             }
         }                              

@@ -20,10 +20,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In () {
 			// A value that is not a ParticleRenderer also becomes null here, so a wrong-type input
 			// takes the Error path instead of throwing.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Unity's overloaded != also treats a destroyed renderer as null, so it reports the
 			// same error.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				// On this path boundsOut is never written, so it keeps whatever it held before.
 				ActivateTrigger("Error");
@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Bounds is a struct, so the output holds a snapshot. Later changes to the renderer do
 			// not update it.
-			boundsOut.Value=(Bounds)(refInstance_.bounds);
+			boundsOut.Value=(Bounds)(particleRenderer.bounds);
 			ActivateTrigger();
 		}
 	}

@@ -19,9 +19,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Anything that is not a ParticleRenderer yields null here.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// A destroyed renderer also fails this test through Unity's overloaded comparison.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// isvisibleOut is not written on the error path.
@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The output is a boxed copy of the flag at the moment In runs. It does not track
 			// later changes.
-			isvisibleOut.Value=(bool)(refInstance_.isVisible);
+			isvisibleOut.Value=(bool)(particleRenderer.isVisible);
 			ActivateTrigger();
 		}
 	}

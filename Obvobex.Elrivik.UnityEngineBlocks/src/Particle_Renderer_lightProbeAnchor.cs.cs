@@ -19,9 +19,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input yields null and goes to the error branch.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// This check also rejects destroyed renderers through Unity's operator.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// lightprobeanchorOut is left as it was when this returns.
@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// A reference is passed, not a copy. A null anchor is a valid result here and still
 			// leaves through the normal exit.
-			lightprobeanchorOut.Value=(Transform)(refInstance_.lightProbeAnchor);
+			lightprobeanchorOut.Value=(Transform)(particleRenderer.lightProbeAnchor);
 			ActivateTrigger();
 		}
 	}

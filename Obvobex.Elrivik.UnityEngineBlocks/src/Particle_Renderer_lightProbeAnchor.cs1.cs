@@ -20,9 +20,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null and is reported instead of throwing.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Only the renderer is checked. The anchor input may be null.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Nothing is assigned on this path.
@@ -30,9 +30,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// A reference cast lets null through and assigns it. A non-Transform value throws
 			// InvalidCastException.
-			refInstance_.lightProbeAnchor=(Transform)(lightProbeAnchorIn.Value);
+			particleRenderer.lightProbeAnchor=(Transform)(lightProbeAnchorIn.Value);
 			// The renderer is passed on after the set, so later blocks see the new anchor.
-			ParticleRendererOut.Value=(ParticleRenderer)(refInstance_);
+			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
 			ActivateTrigger();
 		}
 	}

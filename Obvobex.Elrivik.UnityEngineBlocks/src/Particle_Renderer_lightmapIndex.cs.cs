@@ -19,10 +19,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// A missing input and an input of the wrong type both end up null here.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// A destroyed renderer compares equal to null through Unity's operator, so it is also
 			// reported.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Returning early leaves lightmapindexOut untouched, so it keeps its previous
@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The int is boxed into the output, so the output is a copy of the index at this
 			// moment.
-			lightmapindexOut.Value=(int)(refInstance_.lightmapIndex);
+			lightmapindexOut.Value=(int)(particleRenderer.lightmapIndex);
 			ActivateTrigger();
 		}
 	}

@@ -20,8 +20,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// A wrong-type input becomes null here and goes to Error instead of throwing.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
-			if(!(refInstance_ != null)) {
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Nothing is assigned to the renderer or ParticleRendererOut on this path.
@@ -29,10 +29,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Unboxing requires the input to hold a boxed int. A null, long or float input throws
 			// InvalidCastException.
-			refInstance_.lightmapIndex=(int)(lightmapIndexIn.Value);
+			particleRenderer.lightmapIndex=(int)(lightmapIndexIn.Value);
 			// The same renderer reference is passed on so that Set blocks can be chained. The
 			// output is written only after the assignment succeeds.
-			ParticleRendererOut.Value=(ParticleRenderer)(refInstance_);
+			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
 			ActivateTrigger();
 		}
 	}

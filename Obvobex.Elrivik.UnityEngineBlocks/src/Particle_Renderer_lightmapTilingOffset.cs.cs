@@ -19,9 +19,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input yields null and is handled by the check below.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Unity's null comparison also catches renderers that have been destroyed.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Early return leaves lightmaptilingoffsetOut unchanged.
@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Vector4 is a value type, so the output holds a copy and later edits to the renderer
 			// do not reach it.
-			lightmaptilingoffsetOut.Value=(Vector4)(refInstance_.lightmapTilingOffset);
+			lightmaptilingoffsetOut.Value=(Vector4)(particleRenderer.lightmapTilingOffset);
 			ActivateTrigger();
 		}
 	}

@@ -20,8 +20,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null and is routed to Error.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
-			if(!(refInstance_ != null)) {
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Neither the property nor ParticleRendererOut changes when the renderer is
@@ -30,9 +30,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Unboxing needs an actual Vector4. A null input or any other struct type throws
 			// InvalidCastException.
-			refInstance_.lightmapTilingOffset=(Vector4)(lightmapTilingOffsetIn.Value);
+			particleRenderer.lightmapTilingOffset=(Vector4)(lightmapTilingOffsetIn.Value);
 			// The output is assigned after the set, so downstream blocks see the updated renderer.
-			ParticleRendererOut.Value=(ParticleRenderer)(refInstance_);
+			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
 			ActivateTrigger();
 		}
 	}

@@ -19,16 +19,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input yields null here.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// A destroyed renderer also fails this test.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// sortinglayeridOut is not written on the error path.
 				return;
 			}
 			// The ID is copied into the output as a boxed int.
-			sortinglayeridOut.Value=(int)(refInstance_.sortingLayerID);
+			sortinglayeridOut.Value=(int)(particleRenderer.sortingLayerID);
 			ActivateTrigger();
 		}
 	}

@@ -20,9 +20,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null and is routed to Error.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Unity's null comparison also rejects destroyed renderers.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Nothing changes on the renderer or the output here.
@@ -30,9 +30,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Unboxing requires a boxed int. A null or other numeric type throws
 			// InvalidCastException.
-			refInstance_.sortingLayerID=(int)(sortingLayerIDIn.Value);
+			particleRenderer.sortingLayerID=(int)(sortingLayerIDIn.Value);
 			// The renderer is passed on after the set, so later blocks see the new ID.
-			ParticleRendererOut.Value=(ParticleRenderer)(refInstance_);
+			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
 			ActivateTrigger();
 		}
 	}

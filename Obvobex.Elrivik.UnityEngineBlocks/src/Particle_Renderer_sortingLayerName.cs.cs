@@ -19,16 +19,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input yields null here.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Unity's null comparison also catches renderers that have been destroyed.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// sortinglayernameOut keeps its old value on this path.
 				return;
 			}
 			// Strings are immutable, so passing the reference on is equivalent to passing a copy.
-			sortinglayernameOut.Value=(string)(refInstance_.sortingLayerName);
+			sortinglayernameOut.Value=(string)(particleRenderer.sortingLayerName);
 			ActivateTrigger();
 		}
 	}

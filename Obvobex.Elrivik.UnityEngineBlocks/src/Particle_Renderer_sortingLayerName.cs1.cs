@@ -20,9 +20,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null and is sent to Error.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Only the renderer is validated. The name input is not checked for null or empty.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// The renderer and ParticleRendererOut are untouched here.
@@ -30,9 +30,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// A null input casts to a null string and is assigned as is. A non-string value throws
 			// InvalidCastException.
-			refInstance_.sortingLayerName=(string)(sortingLayerNameIn.Value);
+			particleRenderer.sortingLayerName=(string)(sortingLayerNameIn.Value);
 			// The output is written only after the assignment, which allows chaining.
-			ParticleRendererOut.Value=(ParticleRenderer)(refInstance_);
+			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
 			ActivateTrigger();
 		}
 	}

@@ -19,16 +19,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input yields null here.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// A destroyed renderer also fails this check.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// sortingorderOut keeps its previous value when this returns.
 				return;
 			}
 			// The order value is copied into the output as a boxed int.
-			sortingorderOut.Value=(int)(refInstance_.sortingOrder);
+			sortingorderOut.Value=(int)(particleRenderer.sortingOrder);
 			ActivateTrigger();
 		}
 	}

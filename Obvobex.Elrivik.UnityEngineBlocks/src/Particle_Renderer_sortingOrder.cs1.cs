@@ -20,9 +20,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null and goes to Error.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Unity's comparison also treats a destroyed renderer as null.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Nothing is assigned on this path.
@@ -30,9 +30,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The input must hold a boxed int. For example, a boxed long 5 throws here instead of
 			// converting.
-			refInstance_.sortingOrder=(int)(sortingOrderIn.Value);
+			particleRenderer.sortingOrder=(int)(sortingOrderIn.Value);
 			// The output is written after the set so that Set blocks can be chained.
-			ParticleRendererOut.Value=(ParticleRenderer)(refInstance_);
+			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
 			ActivateTrigger();
 		}
 	}

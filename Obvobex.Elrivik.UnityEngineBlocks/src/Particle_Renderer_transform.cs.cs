@@ -20,9 +20,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null and is reported instead of throwing.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// A destroyed renderer also compares equal to null here.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// transformOut is left unchanged on this path.
@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The Transform reference itself is passed, so later moves of the object remain
 			// visible through this output.
-			transformOut.Value=(Transform)(refInstance_.transform);
+			transformOut.Value=(Transform)(particleRenderer.transform);
 			ActivateTrigger();
 		}
 	}

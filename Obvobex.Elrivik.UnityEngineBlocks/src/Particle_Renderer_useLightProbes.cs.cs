@@ -19,9 +19,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null and is reported as an error instead of throwing.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
 			// Unity's null comparison also rejects destroyed renderers.
-			if(!(refInstance_ != null)) {
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// uselightprobesOut keeps its previous value when this returns.
@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The flag is copied into the output, so later changes on the renderer are not
 			// reflected.
-			uselightprobesOut.Value=(bool)(refInstance_.useLightProbes);
+			uselightprobesOut.Value=(bool)(particleRenderer.useLightProbes);
 			ActivateTrigger();
 		}
 	}

@@ -20,8 +20,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[Obvobex.Elrivik.Runtime.EntryTrigger]
 		public void In () {
 			// Wrong-type input becomes null here and is routed to Error.
-			ParticleRenderer refInstance_ = ParticleRendererIn.Value as ParticleRenderer;
-			if(!(refInstance_ != null)) {
+			ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
+			if(!(particleRenderer != null)) {
 				errorMessage.Value="ParticleRenderer is NULL";
 				ActivateTrigger("Error");
 				// Nothing is written to the renderer or the output on this path.
@@ -29,9 +29,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Unboxing requires a boxed bool. A null or non-bool input throws
 			// InvalidCastException.
-			refInstance_.useLightProbes=(bool)(useLightProbesIn.Value);
+			particleRenderer.useLightProbes=(bool)(useLightProbesIn.Value);
 			// The renderer is passed on only after the set, which allows chaining.
-			ParticleRendererOut.Value=(ParticleRenderer)(refInstance_);
+			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
 			ActivateTrigger();
 		}
 	}

@@ -41,10 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast yields null both for an empty input and for a value of another type,
             // so each of these cases takes the error path with the same message.
-            TerrainData t1 = TerrainDataIn.Value as TerrainData;
-            bool NotNull1 = t1 != null;
-            // This is equivalent to !NotNull1; the error branch runs when the cast above failed.
-            if (!NotNull1)
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
+            bool isNotNull = terrainData != null;
+            // This is equivalent to !isNotNull; the error branch runs when the cast above failed.
+            if (!isNotNull)
             {
                 // The message is written before the Error trigger fires, so blocks wired to Error
                 // can read it at once.
@@ -52,16 +52,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1)
+            else if (isNotNull)
             {
                 // The cast unboxes, so the input must hold a boxed Int32; a boxed long, short or
                 // float throws InvalidCastException here, before the property is touched and
                 // before any trigger fires.
-                t1.baseMapResolution = (int)baseMapResolutionIn.Value;
+                terrainData.baseMapResolution = (int)baseMapResolutionIn.Value;
 
                 // The same object is passed on, so blocks downstream see the new resolution
                 // without reading it back.
-                TerrainDataOut.Value = t1;
+                TerrainDataOut.Value = terrainData;
                 ActivateTrigger();
 
                 return;
@@ -95,19 +95,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            TerrainData t1 = TerrainDataIn.Value as TerrainData;
-            bool NotNull1 = t1 != null;
-            if (!NotNull1)
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
+            bool isNotNull = terrainData != null;
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1)
+            else if (isNotNull)
             {
                 // The array is handed out as returned by the property, and the block does no
                 // copying of its own.
-                splatprototypesOut.Value = t1.splatPrototypes;
+                splatprototypesOut.Value = terrainData.splatPrototypes;
                 ActivateTrigger();
 
                 return;
@@ -138,21 +138,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            TerrainData t1 = TerrainDataIn.Value as TerrainData;
-            bool NotNull1 = t1 != null;
-            if (!NotNull1)
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
+            bool isNotNull = terrainData != null;
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1)
+            else if (isNotNull)
             {
                 // A null input passes this reference cast and is assigned as is. Any other type,
                 // such as a List of prototypes, throws InvalidCastException.
-                t1.splatPrototypes = (SplatPrototype[])splatPrototypesIn.Value;
+                terrainData.splatPrototypes = (SplatPrototype[])splatPrototypesIn.Value;
 
-                TerrainDataOut.Value = t1;
+                TerrainDataOut.Value = terrainData;
                 ActivateTrigger();
 
                 return;
@@ -188,17 +188,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            TerrainData t1 = TerrainDataIn.Value as TerrainData;
-            bool NotNull1 = t1 != null;
-            if (!NotNull1)
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
+            bool isNotNull = terrainData != null;
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1)
+            else if (isNotNull)
             {
-                nameOut.Value = t1.name;
+                nameOut.Value = terrainData.name;
                 ActivateTrigger();
 
                 return;
@@ -231,21 +231,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            TerrainData t1 = TerrainDataIn.Value as TerrainData;
-            bool NotNull1 = t1 != null;
-            if (!NotNull1)
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
+            bool isNotNull = terrainData != null;
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1)
+            else if (isNotNull)
             {
                 // A null name passes the string cast. A non-string value throws before the name
                 // changes.
-                t1.name = (string)nameIn.Value;
+                terrainData.name = (string)nameIn.Value;
 
-                TerrainDataOut.Value = t1;
+                TerrainDataOut.Value = terrainData;
                 ActivateTrigger();
 
                 return;
@@ -277,17 +277,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            TerrainData t1 = TerrainDataIn.Value as TerrainData;
-            bool NotNull1 = t1 != null;
-            if (!NotNull1)
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
+            bool isNotNull = terrainData != null;
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1)
+            else if (isNotNull)
             {
-                hideflagsOut.Value = t1.hideFlags;
+                hideflagsOut.Value = terrainData.hideFlags;
                 ActivateTrigger();
 
                 return;
@@ -320,21 +320,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            TerrainData t1 = TerrainDataIn.Value as TerrainData;
-            bool NotNull1 = t1 != null;
-            if (!NotNull1)
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
+            bool isNotNull = terrainData != null;
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "TerrainData is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (NotNull1)
+            else if (isNotNull)
             {
                 // The cast unboxes to HideFlags; a boxed enum of that type or of its underlying
                 // int type is accepted, while other types throw.
-                t1.hideFlags = (HideFlags)hideFlagsIn.Value;
+                terrainData.hideFlags = (HideFlags)hideFlagsIn.Value;
 
-                TerrainDataOut.Value = t1;
+                TerrainDataOut.Value = terrainData;
                 ActivateTrigger();
 
                 return;
@@ -388,11 +388,11 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            TerrainData thiz = TerrainDataIn.Value as TerrainData;
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
 
             // Only this null check guards the call; the range of the inputs is left to the
             // TerrainData method.
-            if (thiz == null)
+            if (terrainData == null)
             {
                 errorMessage.Value = "TerrainData Instance is NULL";
                 ActivateTrigger("Error");
@@ -401,7 +401,7 @@ Output parameters:
             // Both coordinates are unboxed as Int32, so inputs carrying floats throw here rather
             // than being rounded. Because the echo assignments follow the call, a throw leaves
             // xOut, yOut and result holding whatever they held from the previous run.
-            result.Value = thiz.GetHeight((int)xIn.Value, (int)yIn.Value);
+            result.Value = terrainData.GetHeight((int)xIn.Value, (int)yIn.Value);
             // The inputs are echoed unchanged so graph wiring can pass them through. They are
             // written after the call, so they reflect the query that produced result.
             xOut.Value = xIn.Value;
@@ -451,9 +451,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            TerrainData thiz = TerrainDataIn.Value as TerrainData;
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
 
-            if (thiz == null)
+            if (terrainData == null)
             {
                 errorMessage.Value = "TerrainData Instance is NULL";
                 ActivateTrigger("Error");
@@ -462,7 +462,7 @@ Output parameters:
             // Unboxing to float only succeeds when the boxed value is a Single. An integer such as
             // a boxed 3 throws InvalidCastException instead of widening to 3.0f, so callers must
             // supply real floats.
-            result.Value = thiz.GetInterpolatedHeight((float)xIn.Value, (float)yIn.Value);
+            result.Value = terrainData.GetInterpolatedHeight((float)xIn.Value, (float)yIn.Value);
             xOut.Value = xIn.Value;
             yOut.Value = yIn.Value;
 
@@ -521,9 +521,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            TerrainData thiz = TerrainDataIn.Value as TerrainData;
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
 
-            if (thiz == null)
+            if (terrainData == null)
             {
                 errorMessage.Value = "TerrainData Instance is NULL";
                 ActivateTrigger("Error");
@@ -532,7 +532,7 @@ Output parameters:
             // All four values are unboxed as Int32 in argument order xBase, yBase, width, height.
             // The returned Single[,] goes to result only if the call returns normally; the four
             // echo outputs are written afterwards, so they stay stale when it throws.
-            result.Value = thiz.GetHeights((int)xBaseIn.Value, (int)yBaseIn.Value, (int)widthIn.Value, (int)heightIn.Value);
+            result.Value = terrainData.GetHeights((int)xBaseIn.Value, (int)yBaseIn.Value, (int)widthIn.Value, (int)heightIn.Value);
             xBaseOut.Value = xBaseIn.Value;
             yBaseOut.Value = yBaseIn.Value;
             widthOut.Value = widthIn.Value;
@@ -584,9 +584,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            TerrainData thiz = TerrainDataIn.Value as TerrainData;
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
 
-            if (thiz == null)
+            if (terrainData == null)
             {
                 errorMessage.Value = "TerrainData Instance is NULL";
                 ActivateTrigger("Error");
@@ -596,7 +596,7 @@ Output parameters:
             // one-dimensional array fails the cast. The echo outputs and result are assigned only
             // after SetHeights returns, so on a throw downstream blocks see no updated
             // TerrainData.
-            thiz.SetHeights((int)xBaseIn.Value, (int)yBaseIn.Value, (Single[,])heightsIn.Value);
+            terrainData.SetHeights((int)xBaseIn.Value, (int)yBaseIn.Value, (Single[,])heightsIn.Value);
             xBaseOut.Value = xBaseIn.Value;
             yBaseOut.Value = yBaseIn.Value;
             // The same array reference is passed on, not a copy, so later edits to it through
@@ -604,7 +604,7 @@ Output parameters:
             heightsOut.Value = heightsIn.Value;
             // The instance that was modified goes out as result, so a chain of setter blocks can
             // keep working on one TerrainData.
-            result.Value = thiz;
+            result.Value = terrainData;
 
             ActivateTrigger();
         }
@@ -645,9 +645,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            TerrainData thiz = TerrainDataIn.Value as TerrainData;
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
 
-            if (thiz == null)
+            if (terrainData == null)
             {
                 errorMessage.Value = "TerrainData Instance is NULL";
                 ActivateTrigger("Error");
@@ -655,7 +655,7 @@ Output parameters:
             }
             // Coordinates are unboxed as Single; the same exact-type rule as for
             // GetInterpolatedHeight applies.
-            result.Value = thiz.GetSteepness((float)xIn.Value, (float)yIn.Value);
+            result.Value = terrainData.GetSteepness((float)xIn.Value, (float)yIn.Value);
             xOut.Value = xIn.Value;
             yOut.Value = yIn.Value;
 
@@ -699,9 +699,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            TerrainData thiz = TerrainDataIn.Value as TerrainData;
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
 
-            if (thiz == null)
+            if (terrainData == null)
             {
                 errorMessage.Value = "TerrainData Instance is NULL";
                 ActivateTrigger("Error");
@@ -709,7 +709,7 @@ Output parameters:
             }
             // The Vector3 struct is boxed into result.Value, so readers receive a copy, and
             // changing it does not affect the terrain.
-            result.Value = thiz.GetInterpolatedNormal((float)xIn.Value, (float)yIn.Value);
+            result.Value = terrainData.GetInterpolatedNormal((float)xIn.Value, (float)yIn.Value);
             xOut.Value = xIn.Value;
             yOut.Value = yIn.Value;
 
@@ -755,9 +755,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            TerrainData thiz = TerrainDataIn.Value as TerrainData;
+            TerrainData terrainData = TerrainDataIn.Value as TerrainData;
 
-            if (thiz == null)
+            if (terrainData == null)
             {
                 errorMessage.Value = "TerrainData Instance is NULL";
                 ActivateTrigger("Error");
@@ -766,12 +766,12 @@ Output parameters:
             // Both arguments are unboxed as Int32 in the order detailResolution,
             // resolutionPerPatch. Swapping the two inputs compiles and runs but passes the values
             // to the wrong parameters.
-            thiz.SetDetailResolution((int)detailResolutionIn.Value, (int)resolutionPerPatchIn.Value);
+            terrainData.SetDetailResolution((int)detailResolutionIn.Value, (int)resolutionPerPatchIn.Value);
             detailResolutionOut.Value = detailResolutionIn.Value;
             resolutionPerPatchOut.Value = resolutionPerPatchIn.Value;
             // result is set only after SetDetailResolution returns, so a throw leaves the previous
             // TerrainData in result.
-            result.Value = thiz;
+            result.Value = terrainData;
 
             ActivateTrigger();
         }

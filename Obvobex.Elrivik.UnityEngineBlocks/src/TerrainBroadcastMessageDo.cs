@@ -47,8 +47,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
 				// A missing or wrongly typed input takes the Error exit before any broadcast.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
@@ -56,12 +56,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				// The unboxing cast to SendMessageOptions throws unless the variable holds that
 				// enum type.
-				term.BroadcastMessage(((string)methodNameIn.Value), (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+				terrain.BroadcastMessage(((string)methodNameIn.Value), (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				// The parameter is echoed as the same object reference that was passed in.
 				parameterOut.Value = parameterIn.Value;
 				optionsOut.Value = optionsIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				// The default exit fires only after every output is written.
 				ActivateTrigger();
                 return;

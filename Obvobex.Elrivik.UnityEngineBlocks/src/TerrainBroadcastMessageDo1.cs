@@ -41,18 +41,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
 				// A null result covers both an unconnected input and an object that is not a
 				// Terrain.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 				// Every receiver in the hierarchy gets the same parameter object.
-				term.BroadcastMessage(((string)methodNameIn.Value), (object)parameterIn.Value);
+				terrain.BroadcastMessage(((string)methodNameIn.Value), (object)parameterIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				parameterOut.Value = parameterIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				// Fires the default exit once the outputs are set.
 				ActivateTrigger();
                 return;

@@ -34,17 +34,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
 				// Any non-Terrain input takes the same Error path as a missing one.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 				// The method name is passed to Unity unchecked, null included.
-				term.BroadcastMessage(((string)methodNameIn.Value));
+				terrain.BroadcastMessage(((string)methodNameIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				ActivateTrigger();
                 return;
             }

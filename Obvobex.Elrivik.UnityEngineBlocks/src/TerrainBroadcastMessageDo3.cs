@@ -40,19 +40,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
 				// A missing or non-Terrain input routes to Error before anything is broadcast.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 				// The options variable must hold a boxed SendMessageOptions or the cast throws.
-				term.BroadcastMessage(((string)methodNameIn.Value), (SendMessageOptions)optionsIn.Value);
+				terrain.BroadcastMessage(((string)methodNameIn.Value), (SendMessageOptions)optionsIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				// The options are echoed only after the broadcast returns.
 				optionsOut.Value = optionsIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				ActivateTrigger();
                 return;
             }

@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The "as" cast turns a value of any other type into null, so a wrong input type is
             // reported the same way as a missing one.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // Error fires without touching the output, so collider2dOut keeps whatever value
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 collider2dOut.Value = terraincollider.collider2D;
                 // The unnamed trigger is taken here as the first registered output, Exit.

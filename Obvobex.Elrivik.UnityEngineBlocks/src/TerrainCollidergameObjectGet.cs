@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Input of any other type becomes null here and goes down the Error path.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // The output is not cleared on Error, so a previous gameObject value can remain.
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 gameobjectOut.Value = terraincollider.gameObject;
                 // The unnamed trigger is Exit, the first one registered in

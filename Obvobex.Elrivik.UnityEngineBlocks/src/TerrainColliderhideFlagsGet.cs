@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Input of any other type becomes null through "as" and is reported through Error.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // hideflagsOut keeps its earlier value when this Error path is taken.
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 hideflagsOut.Value = terraincollider.hideFlags;
                 // Exit fires once the flags have been copied to the output.

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A wrong input type casts to null and is reported as NULL rather than throwing.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // On Error the flags stay unchanged and TerrainColliderOut is not written.
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 // The unboxing cast throws if hideFlagsIn is null or holds a boxed value that is
                 // not HideFlags.

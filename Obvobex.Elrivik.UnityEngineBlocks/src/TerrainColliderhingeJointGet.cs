@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Input of the wrong type becomes null through "as" and is reported as NULL rather
             // than throwing.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // On Error the hingejointOut value is left unchanged from any earlier run.
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 hingejointOut.Value = terraincollider.hingeJoint;
                 // Fires Exit even when the read property itself is null.

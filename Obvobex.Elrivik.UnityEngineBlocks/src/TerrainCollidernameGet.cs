@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast treats any non-TerrainCollider input as null, routing it to Error.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // nameOut is not reset on Error, so a stale name can remain visible downstream.
@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 nameOut.Value = terraincollider.name;
                 // Exit fires after the name has been stored in nameOut.

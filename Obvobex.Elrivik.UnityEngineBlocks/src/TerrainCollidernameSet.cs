@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A value of the wrong type turns into null here and is handled as a missing collider.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // On Error nothing is renamed and TerrainColliderOut is not written.
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 // The hard cast throws for a non-string input; a null string is handed to the name
                 // setter unchanged.

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A wrong input type casts to null and follows the same Error path as a missing
             // collider.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // Error leaves particleemitterOut untouched, so downstream nodes may see a stale
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 particleemitterOut.Value = terraincollider.particleEmitter;
                 // Exit fires whether or not a component was found; a null result is passed

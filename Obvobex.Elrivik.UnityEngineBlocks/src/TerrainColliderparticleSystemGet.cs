@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The "as" cast maps any non-TerrainCollider input to null, which is then reported as
             // an error.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // Only the error message is written on this path; particlesystemOut keeps its
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 particlesystemOut.Value = terraincollider.particleSystem;
                 // Exit fires even if the collider has no particle system and the output is null.

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A wrong input type yields null through "as" and is reported as NULL, not as a type
             // mismatch.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // Error leaves tagOut holding whatever it held before this run.
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 tagOut.Value = terraincollider.tag;
                 // Exit is taken after the tag has been copied to the output.

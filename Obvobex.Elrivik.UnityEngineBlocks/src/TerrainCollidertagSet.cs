@@ -31,15 +31,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Wrong input types become null here and are reported through Error instead of
             // throwing.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (tempvar)
+            if (isNotNull)
             {
                 // The hard cast throws if tagIn holds a non-string value; a null input passes to
                 // Unity's tag setter unchanged.

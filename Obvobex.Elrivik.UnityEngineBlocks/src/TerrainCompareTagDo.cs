@@ -64,11 +64,11 @@ Output parameters:
 			{
 				// A direct cast is used here, so a non-Terrain value throws InvalidCastException
 				// instead of reaching an error trigger.
-				var _this = (UnityEngine.Terrain)TerrainIn.Value;
+				var terrain = (UnityEngine.Terrain)TerrainIn.Value;
 
 				// The result is stored before branching so the bool output is readable from either
 				// path.
-				result.Value = _this.CompareTag(((string)tagIn.Value));
+				result.Value = terrain.CompareTag(((string)tagIn.Value));
 				tagOut.Value = tagIn.Value;
 
 				// The branch reads back the value just written to result, so both stay consistent.

@@ -42,13 +42,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			// This comparison goes through UnityEngine.Object equality, so a destroyed TerrainData
 			// also counts as null and takes the Error path.
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				detailwidthOut.Value = terrainData.detailWidth;
 				ActivateTrigger();
@@ -79,13 +79,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				detailheightOut.Value = terrainData.detailHeight;
 				ActivateTrigger();
@@ -116,13 +116,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				detailresolutionOut.Value = terrainData.detailResolution;
 				ActivateTrigger();
@@ -153,13 +153,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				detailprototypesOut.Value = terrainData.detailPrototypes;
 				ActivateTrigger();
@@ -191,13 +191,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				treeinstancesOut.Value = terrainData.treeInstances;
 				ActivateTrigger();
@@ -229,13 +229,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				treeprototypesOut.Value = terrainData.treePrototypes;
 				ActivateTrigger();
@@ -267,13 +267,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				alphamaplayersOut.Value = terrainData.alphamapLayers;
 				ActivateTrigger();
@@ -304,13 +304,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				alphamapresolutionOut.Value = terrainData.alphamapResolution;
 				ActivateTrigger();
@@ -341,13 +341,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				alphamapwidthOut.Value = terrainData.alphamapWidth;
 				ActivateTrigger();
@@ -378,13 +378,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				alphamapheightOut.Value = terrainData.alphamapHeight;
 				ActivateTrigger();
@@ -415,13 +415,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				basemapresolutionOut.Value = terrainData.baseMapResolution;
 				ActivateTrigger();
@@ -460,13 +460,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				// Casting null to an array type gives null without throwing, so a missing input is
 				// passed to the setter as null. A value of any other type throws
@@ -505,13 +505,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				// Null passes this cast unchanged; a non-TreeInstance[] value throws before the
 				// terrain is touched.
@@ -547,13 +547,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				// Null passes this cast unchanged; a value of another type throws
 				// InvalidCastException.
@@ -589,13 +589,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 				// Unboxing needs a boxed int exactly. A boxed long or float, or null, throws here
 				// even when the number would fit in an int.

@@ -38,15 +38,15 @@ public void In()
 			// down the Error path and never throws.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
 			// Unity's overloaded != also treats a destroyed TerrainData as null.
-			bool boolCheckObjectisNull = variableTerrainData != null;
+			bool isNotNull = variableTerrainData != null;
 
-if(!boolCheckObjectisNull)
+if(!isNotNull)
 	{ 
 		// On error the physicMaterial output is not written, so it keeps whatever it held before.
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull)
+else if(isNotNull)
 	{
 		physicmaterialOut.Value = variableTerrainData.physicMaterial; 
  						 

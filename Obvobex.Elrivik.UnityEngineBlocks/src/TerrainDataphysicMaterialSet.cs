@@ -39,14 +39,14 @@ public void In()
 			// Any non-TerrainData input becomes null here and is reported as NULL, not as a type
 			// mismatch.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
-			bool boolCheckObjectisNull = variableTerrainData != null;
+			bool isNotNull = variableTerrainData != null;
 
-if(!boolCheckObjectisNull)
+if(!isNotNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull)
+else if(isNotNull)
 	{
 		// This reference cast lets a null input through and clears the material. A value of
 		// another type throws InvalidCastException here.

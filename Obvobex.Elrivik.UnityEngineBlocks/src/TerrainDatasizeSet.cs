@@ -38,14 +38,14 @@ public void In()
 			// A missing input, or one of the wrong type, becomes null and fires Error without
 			// touching the terrain.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
-			bool boolCheckObjectisNull = variableTerrainData != null;
+			bool isNotNull = variableTerrainData != null;
 
-if(!boolCheckObjectisNull)
+if(!isNotNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull)
+else if(isNotNull)
 	{
 		// Unboxing needs a boxed Vector3. A null value or any other type throws here.
 		variableTerrainData.size =(Vector3) sizeIn.Value; 

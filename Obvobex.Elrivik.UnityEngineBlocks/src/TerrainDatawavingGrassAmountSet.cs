@@ -39,14 +39,14 @@ public void In()
 			// A missing input, or one of the wrong type, becomes null and fires Error without
 			// touching the terrain.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
-			bool boolCheckObjectisNull = variableTerrainData != null;
+			bool isNotNull = variableTerrainData != null;
 
-if(!boolCheckObjectisNull)
+if(!isNotNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull)
+else if(isNotNull)
 	{
 		// Unboxing needs an exact boxed float. A null, double or int value throws here.
 		variableTerrainData.wavingGrassAmount =(float) wavingGrassAmountIn.Value; 

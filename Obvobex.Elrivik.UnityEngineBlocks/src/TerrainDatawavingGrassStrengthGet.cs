@@ -37,14 +37,14 @@ public void In()
 			// The "as" cast makes any value that is not a TerrainData null, so it takes the Error
 			// path instead of throwing.
 			TerrainData variableTerrainData =  TerrainDataIn.Value as TerrainData; 
-			bool boolCheckObjectisNull = variableTerrainData != null;
+			bool isNotNull = variableTerrainData != null;
 
-if(!boolCheckObjectisNull)
+if(!isNotNull)
 	{ 
 		errorMessage.Value = "TerrainData is NULL";
 		ActivateTrigger("Error");
 	}
-else if(boolCheckObjectisNull)
+else if(isNotNull)
 	{
 		// Runs only after the null check, so the property read cannot hit a null reference.
 		wavinggrassstrengthOut.Value = variableTerrainData.wavingGrassStrength; 

@@ -64,9 +64,9 @@ Output parameters:
 			{
 				// The "as" cast turns a missing or non-Terrain input into null, which the next
 				// check routes to Error.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// The early return leaves result and t untouched, holding whatever an earlier
@@ -77,7 +77,7 @@ Output parameters:
 
 				// The result is null when no component of type t is found on this object or its
 				// parents; that still exits normally.
-				result.Value = _this.GetComponentInParent(((System.Type)tIn.Value));
+				result.Value = terrain.GetComponentInParent(((System.Type)tIn.Value));
 				tOut.Value = tIn.Value;
 
 			}

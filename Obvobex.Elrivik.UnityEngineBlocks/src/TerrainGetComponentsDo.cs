@@ -65,9 +65,9 @@ Output parameters:
 			{
 				// The "as" cast gives null for an unset or non-Terrain input, which the next check
 				// sends to Error.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// Returning here leaves result and type holding their previous values.
@@ -77,7 +77,7 @@ Output parameters:
 
 				// This returns a new array searching this object only, not its children or
 				// parents; it is empty when nothing matches.
-				result.Value = _this.GetComponents(((System.Type)typeIn.Value));
+				result.Value = terrain.GetComponents(((System.Type)typeIn.Value));
 				typeOut.Value = typeIn.Value;
 
 			}

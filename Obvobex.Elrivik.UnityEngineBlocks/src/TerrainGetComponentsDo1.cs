@@ -75,9 +75,9 @@ Output parameters:
 			{
 				// The "as" cast turns a missing or non-Terrain input into null, routed to Error
 				// below.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// On error the list is neither filled nor echoed.
@@ -87,12 +87,12 @@ Output parameters:
 
 				// The cast throws if results is unset or not a List<Component>. Its contents are
 				// replaced with the matches.
-				_this.GetComponents(((System.Type)typeIn.Value), ((List<UnityEngine.Component>)resultsIn.Value));
+				terrain.GetComponents(((System.Type)typeIn.Value), ((List<UnityEngine.Component>)resultsIn.Value));
 				typeOut.Value = typeIn.Value;
 				// The output is the same list reference as the input, so later edits show through
 				// both pins.
 				resultsOut.Value = resultsIn.Value;
-				result.Value = _this;
+				result.Value = terrain;
 
 			}
 			// Exit fires after the list has been filled and echoed.

@@ -73,9 +73,9 @@ Output parameters:
 			{
 				// The "as" cast yields null for an unassigned input or a non-Terrain value, so
 				// both take the error path below.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// The error path returns before any output is written, so t, includeInactive
@@ -86,7 +86,7 @@ Output parameters:
 
 				// The casts throw if t is unset or includeInactive does not hold a bool; an empty
 				// array, not null, comes back when nothing matches.
-				result.Value = _this.GetComponentsInChildren(((System.Type)tIn.Value), ((bool)includeInactiveIn.Value));
+				result.Value = terrain.GetComponentsInChildren(((System.Type)tIn.Value), ((bool)includeInactiveIn.Value));
 				tOut.Value = tIn.Value;
 				includeInactiveOut.Value = includeInactiveIn.Value;
 

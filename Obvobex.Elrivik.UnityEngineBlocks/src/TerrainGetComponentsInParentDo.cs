@@ -65,9 +65,9 @@ Output parameters:
 			{
 				// The "as" cast makes a missing or wrongly typed input null, and the next check
 				// routes that to Error.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// Returning here skips every output write, so earlier values remain on the
@@ -78,7 +78,7 @@ Output parameters:
 
 				// This overload takes no includeInactive argument, so the engine's default for
 				// that flag applies.
-				result.Value = _this.GetComponentsInParent(((System.Type)tIn.Value));
+				result.Value = terrain.GetComponentsInParent(((System.Type)tIn.Value));
 				tOut.Value = tIn.Value;
 
 			}

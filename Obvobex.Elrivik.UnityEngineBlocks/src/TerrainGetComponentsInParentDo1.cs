@@ -72,9 +72,9 @@ Output parameters:
 			{
 				// The "as" cast turns an unset or non-Terrain input into null, and the check below
 				// routes that to Error.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// The early return means result, t and includeInactive are not refreshed on
@@ -85,7 +85,7 @@ Output parameters:
 
 				// The bool cast throws if includeInactive is unset; passing true also collects
 				// components on inactive parents.
-				result.Value = _this.GetComponentsInParent(((System.Type)tIn.Value), ((bool)includeInactiveIn.Value));
+				result.Value = terrain.GetComponentsInParent(((System.Type)tIn.Value), ((bool)includeInactiveIn.Value));
 				tOut.Value = tIn.Value;
 				// Inputs are echoed only after the call succeeds, so the echoed values always
 				// match the ones used.

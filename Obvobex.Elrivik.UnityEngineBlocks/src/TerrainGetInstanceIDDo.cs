@@ -29,15 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
 				// A missing or non-Terrain input leaves result unset and takes the Error exit.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 				// The id is read directly from the validated Terrain instance.
-				result.Value = term.GetInstanceID();
+				result.Value = terrain.GetInstanceID();
 				ActivateTrigger();
                 return;
             }

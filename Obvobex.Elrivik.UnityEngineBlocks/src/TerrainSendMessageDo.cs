@@ -50,8 +50,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
 				// The "as" cast yields null for a missing input or a non-Terrain object, so both
 				// take the Error path.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
@@ -59,12 +59,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				// Unity's SendMessage runs synchronously, so any receiver side effects have
 				// happened before the outputs below are written.
-				term.SendMessage(((string)methodNameIn.Value), (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+				terrain.SendMessage(((string)methodNameIn.Value), (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
 				// Inputs are echoed after the call so downstream nodes see exactly what was sent.
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				optionsOut.Value = optionsIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				// With no name this fires the default exit, the first one registered.
 				ActivateTrigger();
                 return;

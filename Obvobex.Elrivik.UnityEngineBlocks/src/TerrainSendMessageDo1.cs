@@ -40,8 +40,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
 				// Null here also covers a connected object that is not a Terrain.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
@@ -49,10 +49,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				// The value is passed through as an object; the receiving method must accept its
 				// runtime type.
-				term.SendMessage(((string)methodNameIn.Value), (object)valueIn.Value);
+				terrain.SendMessage(((string)methodNameIn.Value), (object)valueIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				// Fires the default exit only after the outputs are set.
 				ActivateTrigger();
                 return;

@@ -34,17 +34,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
 				// Any non-Terrain input is treated the same as a missing one.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 				// A null name cast from the variable passes straight to Unity unchecked.
-				term.SendMessage(((string)methodNameIn.Value));
+				terrain.SendMessage(((string)methodNameIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				ActivateTrigger();
                 return;
             }

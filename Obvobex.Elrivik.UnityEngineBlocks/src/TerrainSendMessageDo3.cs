@@ -40,8 +40,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
 				// A missing or non-Terrain input routes to Error before anything is sent.
-				Terrain term = TerrainIn.Value as Terrain;
-				if (term == null)
+				Terrain terrain = TerrainIn.Value as Terrain;
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					ActivateTrigger("Error");
@@ -49,11 +49,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				// The unboxing cast needs a boxed SendMessageOptions; any other type throws before
 				// the message goes out.
-				term.SendMessage(((string)methodNameIn.Value), (SendMessageOptions)optionsIn.Value);
+				terrain.SendMessage(((string)methodNameIn.Value), (SendMessageOptions)optionsIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				// The options are echoed only after the send succeeds.
 				optionsOut.Value = optionsIn.Value;
-				result.Value = term;
+				result.Value = terrain;
 				ActivateTrigger();
                 return;
             }

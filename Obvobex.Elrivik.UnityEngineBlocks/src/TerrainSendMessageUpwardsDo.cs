@@ -83,9 +83,9 @@ Output parameters:
 		{
 			{
 				// The "as" cast sends an unset or non-Terrain input to the Error path below.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// Returning here skips the send and every output write.
@@ -95,12 +95,12 @@ Output parameters:
 
 				// The message goes to this object and then to each ancestor. The options decide
 				// whether a missing receiver is reported.
-				_this.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value), ((SendMessageOptions)optionsIn.Value));
+				terrain.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value), ((SendMessageOptions)optionsIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				optionsOut.Value = optionsIn.Value;
 				// The result output holds the terrain itself, since the send returns nothing.
-				result.Value = _this;
+				result.Value = terrain;
 
 			}
 			// Exit fires only after the send has completed synchronously and the inputs are

@@ -72,9 +72,9 @@ Output parameters:
 		{
 			{
 				// The "as" cast makes an unset or non-Terrain input null, routed to Error below.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// On error nothing is sent and the outputs keep their earlier values.
@@ -84,11 +84,11 @@ Output parameters:
 
 				// This overload takes no options argument, so the engine default for a missing
 				// receiver applies.
-				_this.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value));
+				terrain.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				// The result output holds the terrain, since the send itself returns nothing.
-				result.Value = _this;
+				result.Value = terrain;
 
 			}
 			// Exit fires after the send completes and the inputs are echoed.

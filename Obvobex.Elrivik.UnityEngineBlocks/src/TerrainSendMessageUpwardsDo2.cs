@@ -63,9 +63,9 @@ Output parameters:
 			{
 				// The "as" cast turns an unset or non-Terrain input into null, which goes to Error
 				// below.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// Returning early means no message is sent and methodName is not echoed.
@@ -75,10 +75,10 @@ Output parameters:
 
 				// No argument or options are passed, so the receiver is called without a value and
 				// with the engine defaults.
-				_this.SendMessageUpwards(((string)methodNameIn.Value));
+				terrain.SendMessageUpwards(((string)methodNameIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				// The terrain itself becomes the result, since the send returns nothing.
-				result.Value = _this;
+				result.Value = terrain;
 
 			}
 			// Exit fires after the synchronous send returns.

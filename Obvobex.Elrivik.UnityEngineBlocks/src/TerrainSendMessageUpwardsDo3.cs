@@ -72,9 +72,9 @@ Output parameters:
 		{
 			{
 				// The "as" cast sends an unset or non-Terrain input to the Error path below.
-				var _this = TerrainIn.Value as UnityEngine.Terrain;
+				var terrain = TerrainIn.Value as UnityEngine.Terrain;
 
-				if (_this == null)
+				if (terrain == null)
 				{
 					errorMessage.Value = "Terrain Instance is NULL";
 					// On error the send is skipped and no output is updated.
@@ -84,11 +84,11 @@ Output parameters:
 
 				// No value is passed; the options alone decide whether a missing receiver is
 				// reported.
-				_this.SendMessageUpwards(((string)methodNameIn.Value), ((SendMessageOptions)optionsIn.Value));
+				terrain.SendMessageUpwards(((string)methodNameIn.Value), ((SendMessageOptions)optionsIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				optionsOut.Value = optionsIn.Value;
 				// The result holds the terrain, since the send returns nothing.
-				result.Value = _this;
+				result.Value = terrain;
 
 			}
 			// Exit fires after the send and both echoes are done.

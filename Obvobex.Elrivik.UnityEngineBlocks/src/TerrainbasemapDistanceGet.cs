@@ -28,13 +28,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // This check also catches destroyed Terrains through Unity's overloaded null comparison.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // Set only on success, so after an Error this output may still hold a value from an earlier
       // run.
       basemapdistanceOut.Value = terrain.basemapDistance;

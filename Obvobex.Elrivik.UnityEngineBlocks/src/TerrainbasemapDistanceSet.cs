@@ -29,13 +29,13 @@ public Variable errorMessage;
    {
       // A missing or wrongly typed input yields null and leads to the Error trigger.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The unboxing cast needs a boxed float. Any other boxed numeric type throws instead of
       // converting.
       terrain.basemapDistance = (System.Single) basemapDistanceIn.Value;

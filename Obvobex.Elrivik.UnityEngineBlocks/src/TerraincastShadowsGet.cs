@@ -30,13 +30,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Both missing and destroyed Terrains count as null under Unity's comparison.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The bool is boxed into the output. After an Error this output is left unchanged.
       castshadowsOut.Value = terrain.castShadows;
       ActivateTrigger();

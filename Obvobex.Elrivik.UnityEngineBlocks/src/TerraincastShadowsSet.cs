@@ -30,13 +30,13 @@ public Variable errorMessage;
    {
       // Wrongly typed input becomes null and is reported through the Error trigger.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The unboxing cast requires a boxed bool. A null input throws NullReferenceException,
       // because no default of false is applied.
       terrain.castShadows = (System.Boolean) castShadowsIn.Value;

@@ -28,13 +28,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // A destroyed Terrain also fails this check through Unity's overloaded null comparison.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The output is written only on success, so a failed run leaves any earlier value in place.
       collectdetailpatchesOut.Value = terrain.collectDetailPatches;
       ActivateTrigger();

@@ -29,13 +29,13 @@ public Variable errorMessage;
    {
       // The as cast turns non-Terrain input into null, which leads to the Error trigger.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The input must hold a boxed bool. Null or any other type throws at this cast.
       terrain.collectDetailPatches = (System.Boolean) collectDetailPatchesIn.Value;
       TerrainOut.Value = terrain;

@@ -30,13 +30,13 @@ public Variable errorMessage;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Unity's overloaded comparison also treats a destroyed Terrain as null, so destroyed
       // objects reach the Error trigger.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The float is boxed into the output.
       detailobjectdensityOut.Value = terrain.detailObjectDensity;
       ActivateTrigger();

@@ -29,13 +29,13 @@ public Variable errorMessage;
    {
       // The Error trigger fires only when the input is missing or not a Terrain.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The input must hold a boxed float. A null input throws NullReferenceException and any
       // other boxed type throws InvalidCastException.
       terrain.detailObjectDensity = (System.Single) detailObjectDensityIn.Value;

@@ -31,13 +31,13 @@ public Variable errorMessage;
       // A value that is not a Terrain also becomes null here, so a wrongly typed input takes the
       // Error path, not an exception.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // This is an unboxing cast: the input must hold a boxed float exactly, so a boxed double or
       // int throws InvalidCastException.
       terrain.detailObjectDistance = (System.Single) detailObjectDistanceIn.Value;

@@ -28,13 +28,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Non-Terrain inputs and destroyed Terrains both give a false result here.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The int is boxed into the output. On the Error path this output is left untouched.
       heightmapmaximumlodOut.Value = terrain.heightmapMaximumLOD;
       ActivateTrigger();

@@ -29,13 +29,13 @@ public Variable errorMessage;
    {
       // The as cast sends wrongly typed input down the Error path.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The input must be a boxed int exactly. A boxed float or long throws InvalidCastException,
       // and null throws NullReferenceException.
       terrain.heightmapMaximumLOD = (System.Int32) heightmapMaximumLODIn.Value;

@@ -28,13 +28,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // A destroyed Terrain compares equal to null under Unity's operator, so it fails here too.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // This is written only on success, so after an Error the output keeps whatever value it held
       // before.
       heightmappixelerrorOut.Value = terrain.heightmapPixelError;

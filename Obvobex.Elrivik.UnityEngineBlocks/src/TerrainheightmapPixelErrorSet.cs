@@ -29,13 +29,13 @@ public Variable errorMessage;
    {
       // Inputs of the wrong type become null here rather than throwing.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The input must be a boxed float. An int or double fails the unboxing cast even though the
       // number could convert.
       terrain.heightmapPixelError = (System.Single) heightmapPixelErrorIn.Value;

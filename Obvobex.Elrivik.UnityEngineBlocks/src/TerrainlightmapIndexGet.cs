@@ -30,13 +30,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Inputs that are missing, of the wrong type, or destroyed all fail this check.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The int is boxed into the output, and only on the success path.
       lightmapindexOut.Value = terrain.lightmapIndex;
       ActivateTrigger();

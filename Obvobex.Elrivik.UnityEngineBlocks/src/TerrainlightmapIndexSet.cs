@@ -31,13 +31,13 @@ public Variable errorMessage;
    {
       // The as cast avoids an exception when the input is not a Terrain.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The input must be a boxed int. A null or differently typed value throws here, after the
       // Terrain check has already passed.
       terrain.lightmapIndex = (System.Int32) lightmapIndexIn.Value;

@@ -27,13 +27,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Only the Terrain itself is checked. A null material is not treated as an error.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // This passes on a reference to the material itself, not a copy.
       materialtemplateOut.Value = terrain.materialTemplate;
       ActivateTrigger();

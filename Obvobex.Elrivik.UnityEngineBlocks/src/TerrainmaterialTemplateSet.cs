@@ -27,13 +27,13 @@ public Variable errorMessage;
    {
       // Wrongly typed Terrain input becomes null here rather than throwing.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // This is a reference cast: a null input passes through and is assigned as null, while a
       // non-Material object throws InvalidCastException.
       terrain.materialTemplate = (UnityEngine.Material) materialTemplateIn.Value;

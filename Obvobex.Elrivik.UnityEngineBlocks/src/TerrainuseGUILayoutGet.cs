@@ -29,13 +29,13 @@ public Variable errorMessage;
    {
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Missing, wrongly typed and destroyed Terrains all give false here.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The bool is boxed into the output, and only on the success path.
       useguilayoutOut.Value = terrain.useGUILayout;
       ActivateTrigger();

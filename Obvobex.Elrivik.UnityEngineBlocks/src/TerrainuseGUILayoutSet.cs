@@ -29,13 +29,13 @@ public Variable errorMessage;
    {
       // Wrongly typed input becomes null and is reported as an error instead of throwing.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult){
+      else if (isNotNull){
       // The unboxing cast throws on a null or non-bool input, after the Terrain check has already
       // passed.
       terrain.useGUILayout = (System.Boolean) useGUILayoutIn.Value;

@@ -44,12 +44,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
             // The "as" cast gives null when the input holds some other type, not only when it is
             // empty. Because the variable is typed as a Unity object, Unity's overloaded == also
             // treats a destroyed Tree as null.
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 // Set the message before firing "Error" so blocks wired to that output can read
                 // it. It is never cleared on success, so a later good run leaves the old text in
@@ -61,7 +61,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Fill the output before triggering, because downstream blocks read it as soon as the
             // trigger fires.
-            nameOut.Value = _obj_Tree_0.name;
+            nameOut.Value = tree.name;
 
             ActivateTrigger();
             return;
@@ -112,9 +112,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree is NULL";
                 ActivateTrigger("Error");
@@ -123,8 +123,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The Tree is changed only after the null check has passed, so the error path never
             // alters it.
-            _obj_Tree_0.name = (string)nameIn.Value;
-            TreeOut.Value = _obj_Tree_0;
+            tree.name = (string)nameIn.Value;
+            TreeOut.Value = tree;
 
             ActivateTrigger();
             return;
@@ -166,16 +166,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            hideflagsOut.Value = _obj_Tree_0.hideFlags;
+            hideflagsOut.Value = tree.hideFlags;
 
             ActivateTrigger();
             return;
@@ -223,9 +223,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree is NULL";
                 ActivateTrigger("Error");
@@ -234,8 +234,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Flags combine bitwise, so the whole value replaces the old one rather than adding to
             // it.
-            _obj_Tree_0.hideFlags = (HideFlags)hideFlagsIn.Value;
-            TreeOut.Value = _obj_Tree_0;
+            tree.hideFlags = (HideFlags)hideFlagsIn.Value;
+            TreeOut.Value = tree;
 
             ActivateTrigger();
             return;
@@ -287,9 +287,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
@@ -298,7 +298,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Call this first and echo the input afterwards, so an exception from the lookup
             // leaves both outputs untouched.
-            result.Value = _obj_Tree_0.GetComponent((Type)typeIn.Value);
+            result.Value = tree.GetComponent((Type)typeIn.Value);
             // Echo the input unchanged so later blocks can reuse it without wiring back to the
             // source.
             typeOut.Value = typeIn.Value;
@@ -348,9 +348,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
@@ -358,7 +358,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // A null or wrong string does not fire "Error". It only yields a null component.
-            result.Value = _obj_Tree_0.GetComponent((string)typeIn.Value);
+            result.Value = tree.GetComponent((string)typeIn.Value);
             typeOut.Value = typeIn.Value;
 
             ActivateTrigger();
@@ -406,9 +406,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
@@ -417,7 +417,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // This overload skips inactive children. Use the includeInactive variants when those
             // are needed.
-            result.Value = _obj_Tree_0.GetComponentInChildren((Type)tIn.Value);
+            result.Value = tree.GetComponentInChildren((Type)tIn.Value);
             tOut.Value = tIn.Value;
 
             ActivateTrigger();
@@ -465,16 +465,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            result.Value = _obj_Tree_0.GetComponentsInChildren((Type)tIn.Value);
+            result.Value = tree.GetComponentsInChildren((Type)tIn.Value);
             tOut.Value = tIn.Value;
 
             ActivateTrigger();
@@ -531,16 +531,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            result.Value = _obj_Tree_0.GetComponentsInChildren((Type)tIn.Value, (Boolean)includeInactiveIn.Value);
+            result.Value = tree.GetComponentsInChildren((Type)tIn.Value, (Boolean)includeInactiveIn.Value);
             tOut.Value = tIn.Value;
             // Echo this the same way as t, so both inputs can be read downstream.
             includeInactiveOut.Value = includeInactiveIn.Value;
@@ -590,16 +590,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            result.Value = _obj_Tree_0.GetComponentInParent((Type)tIn.Value);
+            result.Value = tree.GetComponentInParent((Type)tIn.Value);
             tOut.Value = tIn.Value;
 
             ActivateTrigger();
@@ -647,16 +647,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            result.Value = _obj_Tree_0.GetComponentsInParent((Type)tIn.Value);
+            result.Value = tree.GetComponentsInParent((Type)tIn.Value);
             tOut.Value = tIn.Value;
 
             ActivateTrigger();
@@ -710,9 +710,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
@@ -721,7 +721,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Both casts run before the call, so a bad "t" or "includeInactive" throws and neither
             // output is set.
-            result.Value = _obj_Tree_0.GetComponentsInParent((Type)tIn.Value, (Boolean)includeInactiveIn.Value);
+            result.Value = tree.GetComponentsInParent((Type)tIn.Value, (Boolean)includeInactiveIn.Value);
             tOut.Value = tIn.Value;
             includeInactiveOut.Value = includeInactiveIn.Value;
 
@@ -770,9 +770,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // > Input trigger: "In"
 
-            Tree _obj_Tree_0 = TreeIn.Value as UnityEngine.Tree;
+            Tree tree = TreeIn.Value as UnityEngine.Tree;
 
-            if(_obj_Tree_0 == null)
+            if(tree == null)
             {
                 errorMessage.Value = "Tree Instance is NULL";
                 ActivateTrigger("Error");
@@ -781,7 +781,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The result array is a fresh array from Unity, so downstream edits to it do not
             // change the attached components.
-            result.Value = _obj_Tree_0.GetComponents((Type)typeIn.Value);
+            result.Value = tree.GetComponents((Type)typeIn.Value);
             typeOut.Value = typeIn.Value;
 
             ActivateTrigger();

@@ -46,10 +46,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Comparing against UnityEngine.Object uses Unity's overloaded equality, so a Tree
 			// that has been destroyed also counts as null here, not just a missing reference.
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
 			// Returning early keeps the Error and Exit triggers exclusive: each call fires exactly
 			// one of them.
-			if(!_comparison)
+			if(!isNotNull)
 			{
 				// The message is written before the Error trigger fires so blocks wired to Error
 				// can read it.
@@ -59,7 +59,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Since the null case has already returned, this branch runs on every remaining call.
-			if(_comparison)
+			if(isNotNull)
 			{
 				// Unity's component shortcuts return null when no such component is attached, so
 				// Exit can fire with a null output.
@@ -101,15 +101,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
 			// The Unity null test also treats destroyed Trees as missing.
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				// Null when the tree's GameObject has no Light attached.
 				lightOut.Value = _tree.light;
@@ -148,15 +148,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				// Null when no Animation component is attached.
 				animationOut.Value = _tree.animation;
@@ -195,15 +195,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				constantforceOut.Value = _tree.constantForce;
 				ActivateTrigger();
@@ -241,15 +241,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				rendererOut.Value = _tree.renderer;
 				ActivateTrigger();
@@ -287,15 +287,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				audioOut.Value = _tree.audio;
 				ActivateTrigger();
@@ -333,15 +333,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				guitextOut.Value = _tree.guiText;
 				ActivateTrigger();
@@ -379,15 +379,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				networkviewOut.Value = _tree.networkView;
 				ActivateTrigger();
@@ -425,15 +425,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				guitextureOut.Value = _tree.guiTexture;
 				ActivateTrigger();
@@ -471,15 +471,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				colliderOut.Value = _tree.collider;
 				ActivateTrigger();
@@ -516,15 +516,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				// Null when the tree has no 2D collider.
 				collider2dOut.Value = _tree.collider2D;
@@ -563,15 +563,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				hingejointOut.Value = _tree.hingeJoint;
 				ActivateTrigger();
@@ -609,15 +609,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				particleemitterOut.Value = _tree.particleEmitter;
 				ActivateTrigger();
@@ -654,15 +654,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				particlesystemOut.Value = _tree.particleSystem;
 				ActivateTrigger();
@@ -700,15 +700,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				// Unlike the component shortcuts, a live component always has a GameObject, so
 				// this output is not null once the check above has passed.
@@ -748,15 +748,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				tagOut.Value = _tree.tag;
 				ActivateTrigger();
@@ -800,15 +800,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The tag is written only after this check, so a missing or destroyed Tree never
 			// reaches the setter.
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison)
+			if(isNotNull)
 			{
 				// The explicit cast throws InvalidCastException if the tag input holds a
 				// non-string; a null value passes through unchanged. Unity also throws when the

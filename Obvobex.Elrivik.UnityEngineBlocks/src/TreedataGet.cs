@@ -27,9 +27,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Boolean hasError = false;
-			Tree tmpInstIn = TreeIn.Value as Tree;
+			Tree tree = TreeIn.Value as Tree;
 			// The Unity null comparison also treats destroyed objects as null.
-			if (!(tmpInstIn != null))
+			if (!(tree != null))
 			{
 				errorMessage.Value = "Tree is NULL";
 				hasError = true;
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!hasError)
 			{
 				// The data output may be null when no data is assigned; that still exits normally.
-				dataOut.Value = (UnityEngine.ScriptableObject)tmpInstIn.data;
+				dataOut.Value = (UnityEngine.ScriptableObject)tree.data;
 				this.ActivateTrigger();
 			}
 		}

@@ -30,9 +30,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Boolean hasError = false;
-			Tree tmpInstIn = TreeIn.Value as Tree;
+			Tree tree = TreeIn.Value as Tree;
 			// A missing Tree is caught here, but a null data input is still assigned.
-			if (!(tmpInstIn != null))
+			if (!(tree != null))
 			{
 				errorMessage.Value = "Tree is NULL";
 				hasError = true;
@@ -43,8 +43,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A value that is not a ScriptableObject throws an invalid cast here, without
 				// taking the Error trigger.
-				tmpInstIn.data = (UnityEngine.ScriptableObject)dataIn.Value;
-				TreeOut.Value = tmpInstIn;
+				tree.data = (UnityEngine.ScriptableObject)dataIn.Value;
+				TreeOut.Value = tree;
 				this.ActivateTrigger();
 			}
 		}

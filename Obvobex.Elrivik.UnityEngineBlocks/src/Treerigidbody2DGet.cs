@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Boolean hasError = false;
-			Tree tmpInstIn = TreeIn.Value as Tree;
-			if (!(tmpInstIn != null))
+			Tree tree = TreeIn.Value as Tree;
+			if (!(tree != null))
 			{
 				errorMessage.Value = "Tree is NULL";
 				hasError = true;
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!hasError)
 			{
 				// The result is null when the Tree has no Rigidbody2D attached.
-				rigidbody2dOut.Value = (UnityEngine.Rigidbody2D)tmpInstIn.rigidbody2D;
+				rigidbody2dOut.Value = (UnityEngine.Rigidbody2D)tree.rigidbody2D;
 				this.ActivateTrigger();
 			}
 		}

@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Boolean hasError = false;
-			Tree tmpInstIn = TreeIn.Value as Tree;
-			if (!(tmpInstIn != null))
+			Tree tree = TreeIn.Value as Tree;
+			if (!(tree != null))
 			{
 				errorMessage.Value = "Tree is NULL";
 				hasError = true;
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!hasError)
 			{
 				// The result is null when the Tree has no Rigidbody attached.
-				rigidbodyOut.Value = (UnityEngine.Rigidbody)tmpInstIn.rigidbody;
+				rigidbodyOut.Value = (UnityEngine.Rigidbody)tree.rigidbody;
 				this.ActivateTrigger();
 			}
 		}

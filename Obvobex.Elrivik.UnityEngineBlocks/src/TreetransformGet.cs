@@ -28,9 +28,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Boolean hasError = false;
-			Tree tmpInstIn = TreeIn.Value as Tree;
+			Tree tree = TreeIn.Value as Tree;
 			// Destroyed objects also compare equal to null here and take the Error path.
-			if (!(tmpInstIn != null))
+			if (!(tree != null))
 			{
 				errorMessage.Value = "Tree is NULL";
 				hasError = true;
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			if (!hasError)
 			{
-				transformOut.Value = (UnityEngine.Transform)tmpInstIn.transform;
+				transformOut.Value = (UnityEngine.Transform)tree.transform;
 				this.ActivateTrigger();
 			}
 		}

@@ -34,10 +34,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // "as" returns null both when the input is empty and when it holds some other type.
             // Both cases take the Error exit with the same message.
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            // val is true only for a usable renderer. Because val is a bool, the else-if below is
+            // isNotNull is true only for a usable renderer. Because isNotNull is a bool, the else-if below is
             // reached exactly when this is true.
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 // On Error nothing is written to the renderer or to ParticleSystemRendererOut.
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // A null tagIn passes through the string cast and is handed to the tag setter as
                 // null.
@@ -85,14 +85,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // Only a missing renderer leads to Error. Whatever the property returns is copied
                 // to the output and Exit fires.
@@ -126,14 +126,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // The name setter gets the input cast to string. A null input is passed on as
                 // null.
@@ -166,14 +166,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 nameOut.Value = particlesystemrenderer.name;
                 ActivateTrigger();
@@ -205,14 +205,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // The unboxing cast needs hideFlagsIn to hold a boxed HideFlags. An int or another
                 // enum type will not unbox to HideFlags.
@@ -245,14 +245,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // The flags are copied as a value. Changing hideflagsOut later does not change the
                 // renderer.
@@ -284,14 +284,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // Linked-component getters return whatever the renderer reports, including null
                 // when that component is absent. A null here still leaves through Exit, not Error.
@@ -323,14 +323,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // The owning GameObject is forwarded as a reference, so later blocks act on the
                 // live object.
@@ -362,14 +362,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // A null hingeJoint result is not treated as an error. Only a missing renderer
                 // goes to Error.
@@ -401,14 +401,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // As with the other linked components, an empty result still fires Exit.
                 particleemitterOut.Value = particlesystemrenderer.particleEmitter;
@@ -443,14 +443,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // The value returned for particleSystem is forwarded as is, and Exit fires even
                 // when it is null.
@@ -482,14 +482,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // A renderer with no collider still takes the Exit path, with a null collider
                 // output.
@@ -521,14 +521,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val)
+            else if (isNotNull)
             {
                 // A renderer with no 2D collider still takes the Exit path, with a null
                 // collider2dOut.

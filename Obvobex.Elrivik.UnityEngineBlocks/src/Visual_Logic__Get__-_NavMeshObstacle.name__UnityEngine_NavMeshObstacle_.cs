@@ -39,10 +39,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast turns an unset input or a value of another type into null, so both
 			// reach the Error exit rather than throwing.
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
-			var desicion = objIn != null;
+			var isNotNull = objIn != null;
 			// A null check on a UnityEngine.Object also treats a destroyed obstacle as null, so it
 			// takes this path too.
-			if(!(desicion))
+			if(!(isNotNull))
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
@@ -50,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Always true once the null branch has returned, so the name read below runs on every
 			// non-null input.
-			if(desicion)
+			if(isNotNull)
 			{
 				nameOut.Value = objIn.name;
 				// With no argument the default exit fires, which callers wire as "Exit".
