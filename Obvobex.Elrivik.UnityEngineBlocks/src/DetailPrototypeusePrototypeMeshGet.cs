@@ -40,12 +40,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			case 0:
 				// Set before firing Error so the message is already readable when nodes linked to
 				// that trigger run.
-				this.errorMessage.Value = (object) "DetailPrototype is NULL";
+				this.errorMessage.Value = "DetailPrototype is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:
 				// The bool is boxed into the output variable before the default trigger fires.
-				this.useprototypemeshOut.Value = (object) (DetailPrototypeIn.Value as DetailPrototype).usePrototypeMesh;
+				this.useprototypemeshOut.Value = (DetailPrototypeIn.Value as DetailPrototype).usePrototypeMesh;
 				this.ActivateTrigger();
 				break;
 			}

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			switch (DetailPrototypeIn.Value as DetailPrototype != null ? 1 : 0)
 			{
 			case 0:
-				this.errorMessage.Value = (object) "DetailPrototype is NULL";
+				this.errorMessage.Value = "DetailPrototype is NULL";
 				this.ActivateTrigger("Error");
 				break;
 			case 1:

@@ -631,7 +631,7 @@ Output parameters:
             {
                 // options is unboxed to SendMessageOptions, so it must hold a boxed value of that
                 // enum type. value is passed on as an object without any conversion.
-                component.SendMessageUpwards((String)this.methodNameIn.Value, (System.Object)this.valueIn.Value, (SendMessageOptions)this.optionsIn.Value);
+                component.SendMessageUpwards((String)this.methodNameIn.Value, this.valueIn.Value, (SendMessageOptions)this.optionsIn.Value);
                 this.methodNameOut.Value = this.methodNameIn.Value;
                 this.valueOut.Value = this.valueIn.Value;
                 this.optionsOut.Value = this.optionsIn.Value;
@@ -697,7 +697,7 @@ Output parameters:
             {
                 // The method name and value are forwarded unchanged and then echoed to the outputs
                 // before the trigger fires.
-                component.SendMessageUpwards((String)this.methodNameIn.Value, (System.Object)this.valueIn.Value);
+                component.SendMessageUpwards((String)this.methodNameIn.Value, this.valueIn.Value);
                 this.methodNameOut.Value = this.methodNameIn.Value;
                 this.valueOut.Value = this.valueIn.Value;
                 result.Value = component;

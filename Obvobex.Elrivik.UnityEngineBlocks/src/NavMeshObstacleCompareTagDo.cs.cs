@@ -35,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // The result is stored before branching so both TRUE and FALSE paths can read it.
-      this.result.Value = (object) ((Component) (NavMeshObstacle) this.NavMeshObstacleIn.Value).CompareTag((string) this.tagIn.Value);
+      this.result.Value = ((Component) (NavMeshObstacle) this.NavMeshObstacleIn.Value).CompareTag((string) this.tagIn.Value);
       this.tagOut.Value = this.tagIn.Value;
       // The parameterless ActivateTrigger is used for the true case, which relies on it firing the
       // first registered trigger, TRUE.

@@ -40,13 +40,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // null reference or a value of another type.
       if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
       {
-        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // A null or non-Component type is passed to GetComponents unchecked.
-        this.result.Value = (object) ((Component) navMeshObstacleIn).GetComponents((Type) this.typeIn.Value);
+        this.result.Value = ((Component) navMeshObstacleIn).GetComponents((Type) this.typeIn.Value);
         // The type is copied to the output only after the call succeeds.
         this.typeOut.Value = this.typeIn.Value;
         this.ActivateTrigger();

@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Error.
       if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
       {
-        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -55,7 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         this.typeOut.Value = this.typeIn.Value;
         this.resultsOut.Value = this.resultsIn.Value;
         // The instance is passed on so later blocks can chain on it without another lookup.
-        this.result.Value = (object) navMeshObstacleIn;
+        this.result.Value = navMeshObstacleIn;
         this.ActivateTrigger();
       }
     }

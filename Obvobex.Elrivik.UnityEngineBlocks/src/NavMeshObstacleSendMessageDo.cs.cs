@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Destroyed or missing instances go to Error and nothing is sent.
       if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
       {
-        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -59,7 +59,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         this.valueOut.Value = this.valueIn.Value;
         this.optionsOut.Value = this.optionsIn.Value;
         // The instance is passed on so later blocks can chain on it.
-        this.result.Value = (object) navMeshObstacleIn;
+        this.result.Value = navMeshObstacleIn;
         this.ActivateTrigger();
       }
     }

@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Destroyed or missing instances go to Error and nothing is sent.
       if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
       {
-        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // The inputs are echoed only after a successful send.
         this.methodNameOut.Value = this.methodNameIn.Value;
         this.valueOut.Value = this.valueIn.Value;
-        this.result.Value = (object) navMeshObstacleIn;
+        this.result.Value = navMeshObstacleIn;
         this.ActivateTrigger();
       }
     }

@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Destroyed or missing instances go to Error and nothing is sent up the hierarchy.
       if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
       {
-        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // success.
         this.methodNameOut.Value = this.methodNameIn.Value;
         this.valueOut.Value = this.valueIn.Value;
-        this.result.Value = (object) navMeshObstacleIn;
+        this.result.Value = navMeshObstacleIn;
         this.ActivateTrigger();
       }
     }

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A missing or destroyed component goes to Error and no message is sent.
       if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
       {
-        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         ((Component) navMeshObstacleIn).SendMessageUpwards((string) this.methodNameIn.Value);
         this.methodNameOut.Value = this.methodNameIn.Value;
         // The instance is passed on so later blocks can chain on it.
-        this.result.Value = (object) navMeshObstacleIn;
+        this.result.Value = navMeshObstacleIn;
         this.ActivateTrigger();
       }
     }

@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // options input does not throw on that path.
       if ((UnityEngine.Object) navMeshObstacleIn == (UnityEngine.Object) null)
       {
-        this.errorMessage.Value = (object) "NavMeshObstacle Instance is NULL";
+        this.errorMessage.Value = "NavMeshObstacle Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         this.methodNameOut.Value = this.methodNameIn.Value;
         // Options are echoed after the send so downstream blocks reuse the same setting.
         this.optionsOut.Value = this.optionsIn.Value;
-        this.result.Value = (object) navMeshObstacleIn;
+        this.result.Value = navMeshObstacleIn;
         this.ActivateTrigger();
       }
     }

@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	            OffMeshLinkData targetObj = (OffMeshLinkData)OffMeshLinkDataIn.Value;
 			    
                     
-                 	activatedOut.Value = (System.Boolean)targetObj.activated; 
+                 	activatedOut.Value = targetObj.activated; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

@@ -27,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	            OffMeshLinkData targetObj = (OffMeshLinkData)OffMeshLinkDataIn.Value;
 			    
                     
-                 	endposOut.Value = (UnityEngine.Vector3)targetObj.endPos; 
+                 	endposOut.Value = targetObj.endPos; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

@@ -27,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	            OffMeshLinkData targetObj = (OffMeshLinkData)OffMeshLinkDataIn.Value;
 			    
                     
-                 	offmeshlinkOut.Value = (UnityEngine.OffMeshLink)targetObj.offMeshLink; 
+                 	offmeshlinkOut.Value = targetObj.offMeshLink; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

@@ -27,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	            OffMeshLinkData targetObj = (OffMeshLinkData)OffMeshLinkDataIn.Value;
 			    
                     
-                 	startposOut.Value = (UnityEngine.Vector3)targetObj.startPos; 
+                 	startposOut.Value = targetObj.startPos; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

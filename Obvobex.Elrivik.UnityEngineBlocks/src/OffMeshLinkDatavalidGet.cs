@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	            OffMeshLinkData targetObj = (OffMeshLinkData)OffMeshLinkDataIn.Value;
 			    
                     
-                 	validOut.Value = (System.Boolean)targetObj.valid; 
+                 	validOut.Value = targetObj.valid; 
 		                    
                     ActivateTrigger();
 		    ActivateCustomTriggers();

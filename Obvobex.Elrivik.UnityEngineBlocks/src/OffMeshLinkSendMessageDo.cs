@@ -84,7 +84,7 @@ Output parameters:
 			}
 			// Unlike SendMessageUpwards, only this GameObject's components are called, not its
 			// parents.
-			instance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			instance.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			// The echoed outputs are written only after the send returns.
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
@@ -143,7 +143,7 @@ Output parameters:
 				return;
 			}
 			// With no options argument, Unity's default SendMessageOptions apply.
-			instance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+			instance.SendMessage((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = instance;

@@ -84,7 +84,7 @@ Output parameters:
 			}
 			// Unity calls the named method on this GameObject and on every parent. With
 			// SendMessageOptions.RequireReceiver, Unity logs an error if nothing handles it.
-			instance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			instance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			// The echoed inputs are set only after the send returns. A throwing receiver leaves
 			// them unset.
 			methodNameOut.Value = methodNameIn.Value;
@@ -145,7 +145,7 @@ Output parameters:
 			}
 			// This overload takes no options argument, so Unity applies its default
 			// SendMessageOptions.
-			instance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+			instance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = instance;

@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// outside the Error path.
 				particleAnimator.autodestruct = (System.Boolean) autodestructIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
+				ParticleAnimatorOut.Value = particleAnimator;
 
 				ActivateTrigger();
 			}

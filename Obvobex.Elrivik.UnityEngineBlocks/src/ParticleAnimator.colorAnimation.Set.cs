@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// a Color array throws.
 				particleAnimator.colorAnimation = (UnityEngine.Color[]) colorAnimationIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
+				ParticleAnimatorOut.Value = particleAnimator;
 
 				ActivateTrigger();
 			}

@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// converting, and Error is not raised.
 				particleAnimator.damping = (System.Single) dampingIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
+				ParticleAnimatorOut.Value = particleAnimator;
 
 				ActivateTrigger();
 			}

@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// bypasses the Error trigger.
 				particleAnimator.force = (UnityEngine.Vector3) forceIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
+				ParticleAnimatorOut.Value = particleAnimator;
 
 				ActivateTrigger();
 			}

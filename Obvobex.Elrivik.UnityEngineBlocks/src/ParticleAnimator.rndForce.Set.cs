@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// trigger fires then.
 				particleAnimator.rndForce = (UnityEngine.Vector3) rndForceIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) particleAnimator;
+				ParticleAnimatorOut.Value = particleAnimator;
 
 				ActivateTrigger();
 			}

@@ -64,7 +64,7 @@ public Variable result = new Variable(typeof(Component));
 System.String ___methodNameIn = (System.String)methodNameIn.Value;
 // The value may be any object, including null, and is handed through to the receiving method as
 // is.
-System.Object ___valueIn = (System.Object)valueIn.Value;
+System.Object ___valueIn = valueIn.Value;
 // Unboxing to the enum throws if the options input holds no value, so it has to be connected or
 // given a default.
 UnityEngine.SendMessageOptions ___optionsIn = (UnityEngine.SendMessageOptions)optionsIn.Value;
@@ -73,7 +73,7 @@ inObject.SendMessageUpwards(___methodNameIn, ___valueIn, ___optionsIn);
 String ___methodNameOut = (String)methodNameIn.Value;
 methodNameOut.Value = ___methodNameOut;
 // All three inputs are echoed to outputs after the send, unchanged by it.
-System.Object ___valueOut = (System.Object)valueIn.Value;
+System.Object ___valueOut = valueIn.Value;
 valueOut.Value = ___valueOut;
 SendMessageOptions ___optionsOut = (SendMessageOptions)optionsIn.Value;
 optionsOut.Value = ___optionsOut;

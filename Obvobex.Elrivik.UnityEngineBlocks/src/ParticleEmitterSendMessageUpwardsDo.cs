@@ -64,7 +64,7 @@ Output parameters:
 	
 			// Unboxing optionsIn throws if it is unset, and the message is sent before any
 			// pass-through outputs are written.
-			ParticleEmitterInValue.SendMessageUpwards((String) methodNameIn.Value, (object) valueIn.Value, (SendMessageOptions) optionsIn.Value);
+			ParticleEmitterInValue.SendMessageUpwards((String) methodNameIn.Value, valueIn.Value, (SendMessageOptions) optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			// Inputs are echoed so later blocks can resend the same message.

@@ -57,7 +57,7 @@ Output parameters:
 			}
 	
 			// The value input is forwarded as is and may be null.
-			ParticleEmitterInValue.SendMessageUpwards((String) methodNameIn.Value, (object) valueIn.Value);
+			ParticleEmitterInValue.SendMessageUpwards((String) methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			// result holds the sending emitter, since the call returns nothing.

@@ -86,7 +86,7 @@ public class ParticleRendererSendMessageDo : LogicBlock {
 	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// A null options value makes the unbox throw, so the message is never sent and none of the
 		// outputs change.
-		particleRenderer.SendMessage(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
+		particleRenderer.SendMessage(((System.String)this.methodNameIn.Value), (this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
 		// The pass-throughs run after the send, so receivers of the message still see the old
 		// output values.
 		this.methodNameOut.Value = this.methodNameIn.Value;

@@ -88,7 +88,7 @@ public class ParticleRendererSendMessageUpwardsDo : LogicBlock {
 	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The options value must be a boxed SendMessageOptions; a null value makes the unbox throw
 		// before the message is sent.
-		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
+		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value), (this.valueIn.Value), ((UnityEngine.SendMessageOptions)this.optionsIn.Value));
 		// The pass-throughs run after the send, so receivers reached by the message still see the
 		// old output values.
 		this.methodNameOut.Value = this.methodNameIn.Value;

@@ -73,7 +73,7 @@ public class ParticleRendererSendMessageUpwardsDo1 : LogicBlock {
 	ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer; if (particleRenderer == null) {	errorMessage.Value = "ParticleRenderer Instance is NULL";	ActivateTrigger("Error"); return;	}
 		// The value is passed as a plain object, so any type, including null, is forwarded
 		// unchanged.
-		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value), ((System.Object)this.valueIn.Value));
+		particleRenderer.SendMessageUpwards(((System.String)this.methodNameIn.Value), (this.valueIn.Value));
 		// Outputs are written only after the send, so a send that throws leaves them unchanged.
 		this.methodNameOut.Value = this.methodNameIn.Value;
 		this.valueOut.Value = this.valueIn.Value;

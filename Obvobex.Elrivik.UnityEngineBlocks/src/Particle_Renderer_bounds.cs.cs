@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Bounds is a struct, so the output holds a snapshot. Later changes to the renderer do
 			// not update it.
-			boundsOut.Value=(Bounds)(particleRenderer.bounds);
+			boundsOut.Value=particleRenderer.bounds;
 			ActivateTrigger();
 		}
 	}

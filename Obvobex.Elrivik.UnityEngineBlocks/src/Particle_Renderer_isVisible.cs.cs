@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The output is a boxed copy of the flag at the moment In runs. It does not track
 			// later changes.
-			isvisibleOut.Value=(bool)(particleRenderer.isVisible);
+			isvisibleOut.Value=particleRenderer.isVisible;
 			ActivateTrigger();
 		}
 	}

@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// A reference is passed, not a copy. A null anchor is a valid result here and still
 			// leaves through the normal exit.
-			lightprobeanchorOut.Value=(Transform)(particleRenderer.lightProbeAnchor);
+			lightprobeanchorOut.Value=particleRenderer.lightProbeAnchor;
 			ActivateTrigger();
 		}
 	}

@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// InvalidCastException.
 			particleRenderer.lightProbeAnchor=(Transform)(lightProbeAnchorIn.Value);
 			// The renderer is passed on after the set, so later blocks see the new anchor.
-			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
+			ParticleRendererOut.Value=particleRenderer;
 			ActivateTrigger();
 		}
 	}

@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The int is boxed into the output, so the output is a copy of the index at this
 			// moment.
-			lightmapindexOut.Value=(int)(particleRenderer.lightmapIndex);
+			lightmapindexOut.Value=particleRenderer.lightmapIndex;
 			ActivateTrigger();
 		}
 	}

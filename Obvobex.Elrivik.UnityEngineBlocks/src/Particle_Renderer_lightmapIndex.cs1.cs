@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			particleRenderer.lightmapIndex=(int)(lightmapIndexIn.Value);
 			// The same renderer reference is passed on so that Set blocks can be chained. The
 			// output is written only after the assignment succeeds.
-			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
+			ParticleRendererOut.Value=particleRenderer;
 			ActivateTrigger();
 		}
 	}

@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// Vector4 is a value type, so the output holds a copy and later edits to the renderer
 			// do not reach it.
-			lightmaptilingoffsetOut.Value=(Vector4)(particleRenderer.lightmapTilingOffset);
+			lightmaptilingoffsetOut.Value=particleRenderer.lightmapTilingOffset;
 			ActivateTrigger();
 		}
 	}

@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// InvalidCastException.
 			particleRenderer.lightmapTilingOffset=(Vector4)(lightmapTilingOffsetIn.Value);
 			// The output is assigned after the set, so downstream blocks see the updated renderer.
-			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
+			ParticleRendererOut.Value=particleRenderer;
 			ActivateTrigger();
 		}
 	}

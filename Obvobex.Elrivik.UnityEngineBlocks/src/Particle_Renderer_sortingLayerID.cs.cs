@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 			// The ID is copied into the output as a boxed int.
-			sortinglayeridOut.Value=(int)(particleRenderer.sortingLayerID);
+			sortinglayeridOut.Value=particleRenderer.sortingLayerID;
 			ActivateTrigger();
 		}
 	}

@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// InvalidCastException.
 			particleRenderer.sortingLayerID=(int)(sortingLayerIDIn.Value);
 			// The renderer is passed on after the set, so later blocks see the new ID.
-			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
+			ParticleRendererOut.Value=particleRenderer;
 			ActivateTrigger();
 		}
 	}

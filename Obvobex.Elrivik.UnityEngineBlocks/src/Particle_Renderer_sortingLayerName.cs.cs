@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 			// Strings are immutable, so passing the reference on is equivalent to passing a copy.
-			sortinglayernameOut.Value=(string)(particleRenderer.sortingLayerName);
+			sortinglayernameOut.Value=particleRenderer.sortingLayerName;
 			ActivateTrigger();
 		}
 	}

@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// InvalidCastException.
 			particleRenderer.sortingLayerName=(string)(sortingLayerNameIn.Value);
 			// The output is written only after the assignment, which allows chaining.
-			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
+			ParticleRendererOut.Value=particleRenderer;
 			ActivateTrigger();
 		}
 	}

@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 			// The order value is copied into the output as a boxed int.
-			sortingorderOut.Value=(int)(particleRenderer.sortingOrder);
+			sortingorderOut.Value=particleRenderer.sortingOrder;
 			ActivateTrigger();
 		}
 	}

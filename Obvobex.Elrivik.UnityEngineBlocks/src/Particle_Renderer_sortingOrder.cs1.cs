@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// converting.
 			particleRenderer.sortingOrder=(int)(sortingOrderIn.Value);
 			// The output is written after the set so that Set blocks can be chained.
-			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
+			ParticleRendererOut.Value=particleRenderer;
 			ActivateTrigger();
 		}
 	}

@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The Transform reference itself is passed, so later moves of the object remain
 			// visible through this output.
-			transformOut.Value=(Transform)(particleRenderer.transform);
+			transformOut.Value=particleRenderer.transform;
 			ActivateTrigger();
 		}
 	}

@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			}
 			// The flag is copied into the output, so later changes on the renderer are not
 			// reflected.
-			uselightprobesOut.Value=(bool)(particleRenderer.useLightProbes);
+			uselightprobesOut.Value=particleRenderer.useLightProbes;
 			ActivateTrigger();
 		}
 	}

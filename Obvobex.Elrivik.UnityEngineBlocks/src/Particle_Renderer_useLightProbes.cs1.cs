@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// InvalidCastException.
 			particleRenderer.useLightProbes=(bool)(useLightProbesIn.Value);
 			// The renderer is passed on only after the set, which allows chaining.
-			ParticleRendererOut.Value=(ParticleRenderer)(particleRenderer);
+			ParticleRendererOut.Value=particleRenderer;
 			ActivateTrigger();
 		}
 	}

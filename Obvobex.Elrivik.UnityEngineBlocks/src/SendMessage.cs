@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Receivers run synchronously inside this call, before the outputs are written and
 			// before Exit fires.
-			component.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			component.SendMessage((string)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -103,7 +103,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			// "value" is passed as the argument to each receiving method, and it may be null.
-			component.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+			component.SendMessage((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 

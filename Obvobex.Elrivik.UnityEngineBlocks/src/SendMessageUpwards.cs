@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// The options cast unboxes the stored enum, so it throws if optionsIn is empty or
 			// holds another type.
-			component.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			component.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -103,7 +103,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			// The value is passed as it is; a receiver needs a matching parameter to use it.
-			component.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+			component.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 

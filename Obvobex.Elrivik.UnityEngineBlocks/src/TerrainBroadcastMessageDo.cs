@@ -56,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				// The unboxing cast to SendMessageOptions throws unless the variable holds that
 				// enum type.
-				terrain.BroadcastMessage(((string)methodNameIn.Value), (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+				terrain.BroadcastMessage(((string)methodNameIn.Value), parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				// The parameter is echoed as the same object reference that was passed in.
 				parameterOut.Value = parameterIn.Value;

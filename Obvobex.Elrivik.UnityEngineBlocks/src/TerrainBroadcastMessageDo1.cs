@@ -49,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 				// Every receiver in the hierarchy gets the same parameter object.
-				terrain.BroadcastMessage(((string)methodNameIn.Value), (object)parameterIn.Value);
+				terrain.BroadcastMessage(((string)methodNameIn.Value), parameterIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				parameterOut.Value = parameterIn.Value;
 				result.Value = terrain;

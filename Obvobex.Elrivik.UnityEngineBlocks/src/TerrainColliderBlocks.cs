@@ -578,7 +578,7 @@ Output parameters:
 		    // optionsIn must hold a boxed SendMessageOptions, or the unbox throws. With
 		    // RequireReceiver, Unity logs an error when no receiver on this object or its
 		    // ancestors handles methodName.
-		    terrainColliderInValue.SendMessageUpwards((string) methodNameIn.Value,(object) valueIn.Value,(SendMessageOptions) optionsIn.Value);
+		    terrainColliderInValue.SendMessageUpwards((string) methodNameIn.Value,valueIn.Value,(SendMessageOptions) optionsIn.Value);
    			methodNameOut.Value= methodNameIn.Value;
    			valueOut.Value= valueIn.Value;
    			optionsOut.Value= optionsIn.Value;
@@ -634,7 +634,7 @@ Output parameters:
             }
             
 		    // This overload uses Unity's default RequireReceiver option.
-		    terrainColliderInValue.SendMessageUpwards((string) methodNameIn.Value,(object) valueIn.Value);
+		    terrainColliderInValue.SendMessageUpwards((string) methodNameIn.Value,valueIn.Value);
    			methodNameOut.Value= methodNameIn.Value;
    			valueOut.Value= valueIn.Value;
    			result.Value = terrainColliderInValue;

@@ -59,7 +59,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				// Unity's SendMessage runs synchronously, so any receiver side effects have
 				// happened before the outputs below are written.
-				terrain.SendMessage(((string)methodNameIn.Value), (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+				terrain.SendMessage(((string)methodNameIn.Value), valueIn.Value, (SendMessageOptions)optionsIn.Value);
 				// Inputs are echoed after the call so downstream nodes see exactly what was sent.
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;

@@ -49,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 				// The value is passed through as an object; the receiving method must accept its
 				// runtime type.
-				terrain.SendMessage(((string)methodNameIn.Value), (object)valueIn.Value);
+				terrain.SendMessage(((string)methodNameIn.Value), valueIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				result.Value = terrain;

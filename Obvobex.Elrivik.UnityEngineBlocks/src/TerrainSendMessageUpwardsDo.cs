@@ -95,7 +95,7 @@ Output parameters:
 
 				// The message goes to this object and then to each ancestor. The options decide
 				// whether a missing receiver is reported.
-				terrain.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value), ((SendMessageOptions)optionsIn.Value));
+				terrain.SendMessageUpwards(((string)methodNameIn.Value), (valueIn.Value), ((SendMessageOptions)optionsIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				optionsOut.Value = optionsIn.Value;

@@ -84,7 +84,7 @@ Output parameters:
 
 				// This overload takes no options argument, so the engine default for a missing
 				// receiver applies.
-				terrain.SendMessageUpwards(((string)methodNameIn.Value), ((object)valueIn.Value));
+				terrain.SendMessageUpwards(((string)methodNameIn.Value), (valueIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				// The result output holds the terrain, since the send itself returns nothing.

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!hasError)
 			{
 				// The data output may be null when no data is assigned; that still exits normally.
-				dataOut.Value = (UnityEngine.ScriptableObject)tree.data;
+				dataOut.Value = tree.data;
 				this.ActivateTrigger();
 			}
 		}

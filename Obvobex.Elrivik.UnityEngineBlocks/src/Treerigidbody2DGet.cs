@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!hasError)
 			{
 				// The result is null when the Tree has no Rigidbody2D attached.
-				rigidbody2dOut.Value = (UnityEngine.Rigidbody2D)tree.rigidbody2D;
+				rigidbody2dOut.Value = tree.rigidbody2D;
 				this.ActivateTrigger();
 			}
 		}

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!hasError)
 			{
 				// The result is null when the Tree has no Rigidbody attached.
-				rigidbodyOut.Value = (UnityEngine.Rigidbody)tree.rigidbody;
+				rigidbodyOut.Value = tree.rigidbody;
 				this.ActivateTrigger();
 			}
 		}

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			if (!hasError)
 			{
-				transformOut.Value = (UnityEngine.Transform)tree.transform;
+				transformOut.Value = tree.transform;
 				this.ActivateTrigger();
 			}
 		}

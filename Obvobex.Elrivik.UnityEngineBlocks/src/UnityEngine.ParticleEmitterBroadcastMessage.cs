@@ -63,7 +63,7 @@ Output parameters:
     
             // The name and options casts throw on mismatched types. The parameter is forwarded
             // without conversion.
-            ParticleEmitterInObj.BroadcastMessage((System.String)methodNameIn.Value, (object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            ParticleEmitterInObj.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // parameterOut holds the same reference that was broadcast.
             parameterOut.Value = parameterIn.Value;

@@ -56,7 +56,7 @@ Output parameters:
     
             // The name cast throws on a value that is not a string. The parameter, even null, is
             // forwarded as is.
-            ParticleEmitterInObj.BroadcastMessage((System.String)methodNameIn.Value, (object)parameterIn.Value);
+            ParticleEmitterInObj.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             result.Value = ParticleEmitterInObj;

@@ -64,7 +64,7 @@ Output parameters:
     
             // The casts on the name and options throw on mismatched input types. The value needs
             // no conversion because (object) accepts anything.
-            ParticleEmitterInObj.SendMessage((System.String)methodNameIn.Value, (object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            ParticleEmitterInObj.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // valueOut holds the same reference that was sent, not a copy made by this block.
             valueOut.Value = valueIn.Value;

@@ -56,7 +56,7 @@ Output parameters:
     
             // The name cast throws if methodNameIn holds something other than a string. The value
             // is forwarded without checks.
-            ParticleEmitterInObj.SendMessage((System.String)methodNameIn.Value, (object)valueIn.Value);
+            ParticleEmitterInObj.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             result.Value = ParticleEmitterInObj;
