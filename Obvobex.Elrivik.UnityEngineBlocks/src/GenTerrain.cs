@@ -30,18 +30,16 @@ public class TerrainDatawavingGrassTintGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool condition = true;
-
 		// The "as" cast gives null for a value of another type as well as for a missing one, so a
 		// wrong-type input also takes the Error path instead of throwing.
 		var terrainData = TerrainDataIn.Value as TerrainData;
-		bool check = terrainData != null;
-		if (!check)
+		bool isNotNull = terrainData != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "TerrainData is NULL";
 			ActivateTrigger("Error");
 		}
-		else if (check == condition)
+		else if (isNotNull)
 		{
 			wavinggrasstintOut.Value = terrainData.wavingGrassTint;
 			ActivateTrigger();
@@ -76,16 +74,14 @@ public class TerrainDatawavingGrassTintSet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool condition = true;
-		
 		var terrainData = TerrainDataIn.Value as TerrainData;
-		bool check = terrainData != null;
-		if (!check)
+		bool isNotNull = terrainData != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "TerrainData is NULL";
 			ActivateTrigger("Error");
 		}
-		else if (check == condition)
+		else if (isNotNull)
 		{
 			// The unboxing cast throws if the incoming value is null or not a boxed Color; only
 			// the terrain input is checked first.

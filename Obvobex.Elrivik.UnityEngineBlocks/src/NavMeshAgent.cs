@@ -30,14 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
             // "as" yields null both when nothing is connected and when the input holds something
             // other than a NavMeshAgent, so a wrongly typed value also takes the Error path rather
             // than throwing.
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            // Once "result" is false the block returns, so the branch below that compares it with
-            // "invert" (always true) runs every time an agent is present.
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 // The message is written before the Error trigger fires, so blocks wired to Error
@@ -46,11 +43,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The value is read at the moment In runs. Later changes to the agent do not
                 // update pathstatusOut until the block runs again.
-                this.pathstatusOut.Value = p1.pathStatus;
+                this.pathstatusOut.Value = navMeshAgent.pathStatus;
                 ActivateTrigger();
                 return;
             }
@@ -77,20 +74,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The Vector3 struct is boxed on assignment, so the output is a snapshot of the
                 // end position at the moment In runs.
-                this.pathendpositionOut.Value = p1.pathEndPosition;
+                this.pathendpositionOut.Value = navMeshAgent.pathEndPosition;
                 ActivateTrigger();
                 return;
             }
@@ -113,20 +109,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // pathOut holds whatever object the agent's path getter returns. Reading from it
                 // is read-only unless it is passed to the path setter block.
-                this.pathOut.Value = p1.path;
+                this.pathOut.Value = navMeshAgent.path;
                 ActivateTrigger();
                 return;
             }
@@ -154,25 +149,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // A reference cast of a null pathIn succeeds and passes null on to the agent. A
                 // value of any other type throws InvalidCastException here after the agent check
                 // has already passed, so neither trigger fires.
-                p1.path = (NavMeshPath)pathIn.Value;
+                navMeshAgent.path = (NavMeshPath)pathIn.Value;
                 // NavMeshAgent is a reference type, so the output is the same agent object that
                 // came in, now changed, and not a copy. Blocks downstream and upstream see the
                 // same state.
-                this.NavMeshAgentOut.Value = p1;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -195,20 +189,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // walkableMask is a bit mask held in an Int32, with one bit per area, so a
                 // designer should treat it as flags and not as a count.
-                this.walkablemaskOut.Value = p1.walkableMask;
+                this.walkablemaskOut.Value = navMeshAgent.walkableMask;
                 ActivateTrigger();
                 return;
             }
@@ -236,22 +229,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // This is an unboxing cast: the input must hold a boxed Int32 exactly. A null or a
                 // boxed long, float or other type throws InvalidCastException instead of taking
                 // the Error path.
-                p1.walkableMask = (Int32)walkableMaskIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.walkableMask = (Int32)walkableMaskIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -274,20 +266,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // speedOut receives a boxed Single, so a setter that takes it unboxes it without a
                 // type mismatch.
-                this.speedOut.Value = p1.speed;
+                this.speedOut.Value = navMeshAgent.speed;
                 ActivateTrigger();
                 return;
             }
@@ -311,21 +302,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The input must hold a boxed Single. A boxed double such as 3.5 rather than 3.5f,
                 // or a null, throws on unboxing. The agent check does not cover this value.
-                p1.speed = (Single)speedIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.speed = (Single)speedIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -348,20 +338,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // angularspeedOut receives a boxed Single, which fits the cast in
                 // NavMeshAgentangularSpeedSet as it is.
-                this.angularspeedOut.Value = p1.angularSpeed;
+                this.angularspeedOut.Value = navMeshAgent.angularSpeed;
                 ActivateTrigger();
                 return;
             }
@@ -385,21 +374,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // Same unboxing rule as speed: only a boxed Single is accepted here. Anything else
                 // throws after the agent check has passed.
-                p1.angularSpeed = (Single)angularSpeedIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.angularSpeed = (Single)angularSpeedIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -422,20 +410,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // accelerationOut receives a boxed Single, which fits the cast in
                 // NavMeshAgentaccelerationSet as it is.
-                this.accelerationOut.Value = p1.acceleration;
+                this.accelerationOut.Value = navMeshAgent.acceleration;
                 ActivateTrigger();
                 return;
             }
@@ -459,21 +446,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The input must be a boxed Single. An int such as 8 throws, and it has to arrive
                 // as 8f.
-                p1.acceleration = (Single)accelerationIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.acceleration = (Single)accelerationIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -496,20 +482,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // updatepositionOut receives a boxed Boolean, so it can feed
                 // NavMeshAgentupdatePositionSet directly.
-                this.updatepositionOut.Value = p1.updatePosition;
+                this.updatepositionOut.Value = navMeshAgent.updatePosition;
                 ActivateTrigger();
                 return;
             }
@@ -533,21 +518,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The input must hold a boxed Boolean. A null or any other type throws
                 // InvalidCastException rather than firing Error.
-                p1.updatePosition = (Boolean)updatePositionIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.updatePosition = (Boolean)updatePositionIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -570,20 +554,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // updaterotationOut receives a boxed Boolean, so it can feed
                 // NavMeshAgentupdateRotationSet directly.
-                this.updaterotationOut.Value = p1.updateRotation;
+                this.updaterotationOut.Value = navMeshAgent.updateRotation;
                 ActivateTrigger();
                 return;
             }
@@ -607,21 +590,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The same Boolean unboxing rule as for updatePosition applies, and a null or a
                 // non-Boolean value throws here.
-                p1.updateRotation = (Boolean)updateRotationIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.updateRotation = (Boolean)updateRotationIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -645,20 +627,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The Single is boxed into radiusOut, so a reader must unbox it as Single and not
                 // as double.
-                this.radiusOut.Value = p1.radius;
+                this.radiusOut.Value = navMeshAgent.radius;
                 ActivateTrigger();
                 return;
             }
@@ -686,21 +667,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // radiusIn must hold a boxed Single. The value is written straight to the agent
                 // with no range check in this block.
-                p1.radius = (Single)radiusIn.Value;
-                this.NavMeshAgentOut.Value = p1;
+                navMeshAgent.radius = (Single)radiusIn.Value;
+                this.NavMeshAgentOut.Value = navMeshAgent;
                 ActivateTrigger();
                 return;
             }
@@ -727,19 +707,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTriggerAttribute]
     	public void In()
     	{
-            const bool invert = true;
-            var p1 = NavMeshAgentIn.Value as NavMeshAgent;
-            var result = p1 != null;
+            var navMeshAgent = NavMeshAgentIn.Value as NavMeshAgent;
+            var result = navMeshAgent != null;
             if (!result)
             {
                 errorMessage.Value = "NavMeshAgent is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (result == invert)
+            if (result)
             {
                 // The Single is boxed into heightOut, so a later cast must unbox it as Single.
-                this.heightOut.Value = p1.height;
+                this.heightOut.Value = navMeshAgent.height;
                 ActivateTrigger();
                 return;
             }

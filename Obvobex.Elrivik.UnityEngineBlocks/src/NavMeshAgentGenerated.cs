@@ -36,17 +36,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				// The "as" cast yields null both when nothing is wired in and when the input holds
 				// some other type, so either case takes the Error path with the same message. The
 				// "!=" below uses Unity's overloaded Object equality, so a destroyed agent also
 				// counts as null here.
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
+				var isNotNull = NavMeshAgent != null;
 				// On failure only errorMessage is written and only the Error exit fires.
 				// NavMeshAgentOut keeps whatever it held before, so downstream blocks must not
 				// read it after Error.
-				if(NavmeshAgentCheck == false){
+				if(isNotNull == false){
 					// errorMessage is never cleared on the success path, so after one failure it
 					// keeps this text through later successful runs.
 					this.errorMessage.Value = "NavMeshAgent is NULL";
@@ -54,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -90,16 +89,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -130,16 +128,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -171,16 +168,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -207,16 +203,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -249,16 +244,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -291,16 +285,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -329,16 +322,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -366,16 +358,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -402,16 +393,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -438,16 +428,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -475,16 +464,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -512,16 +500,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -549,16 +536,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -586,16 +572,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -623,16 +608,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -660,16 +644,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In(){
 
-				var TRUE = true;
 				var NavMeshAgent = this.NavMeshAgentIn.Value as NavMeshAgent;
-				var NavmeshAgentCheck = NavMeshAgent != null;
-				if(NavmeshAgentCheck == false){
+				var isNotNull = NavMeshAgent != null;
+				if(isNotNull == false){
 					this.errorMessage.Value = "NavMeshAgent is NULL";
 					this.ActivateTrigger("Error");
 					return;
 				}
 					
-				if (NavmeshAgentCheck != TRUE)
+				if (!isNotNull)
 				{
 					return;
 				}

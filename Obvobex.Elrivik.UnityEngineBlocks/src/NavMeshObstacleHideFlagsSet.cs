@@ -36,16 +36,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In(){
-			bool desicionValue = true;
 			NavMeshObstacle objIn = NavMeshObstacleIn.Value as NavMeshObstacle;
-			var desicion = objIn != null;
-			if(!(desicion))
+			var isNotNull = objIn != null;
+			if(!(isNotNull))
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if((desicion == desicionValue))
+			if(isNotNull)
 			{
 				// Unboxing needs a HideFlags value. An unset input (null) or a boxed int throws
 				// here, and then no exit fires.

@@ -31,19 +31,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool expectedTestResult = true;
 			// A missing or wrongly typed obstacle ends on Error before the threshold input is
 			// read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (testResult == expectedTestResult)
+			if (isNotNull)
 			{
 				// Only a boxed Single unboxes here. A boxed int such as 2 or a boxed double such
 				// as 0.5 throws InvalidCastException.

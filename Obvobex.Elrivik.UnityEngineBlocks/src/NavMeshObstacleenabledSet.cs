@@ -33,18 +33,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool expectedTestResult = true;
 			// A missing or wrongly typed obstacle ends on Error before enabledIn is read.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "NavMeshObstacle is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (testResult == expectedTestResult)
+			if (isNotNull)
 			{
 				// Unboxing requires a boxed Boolean. A null input throws here rather than reaching
 				// Error.

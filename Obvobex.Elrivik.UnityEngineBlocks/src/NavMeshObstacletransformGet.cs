@@ -31,12 +31,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool expectedTestResult = true;
 			// The "as" cast gives null for a missing input and also for an object of another type,
 			// so both go to the Error trigger.
 			UnityEngine.NavMeshObstacle _NavMeshObstacle = NavMeshObstacleIn.Value as UnityEngine.NavMeshObstacle;
-			bool testResult = _NavMeshObstacle != null;
-			if (testResult == false)
+			bool isNotNull = _NavMeshObstacle != null;
+			if (isNotNull == false)
 			{
 				// On error transformOut is not written and keeps its earlier value.
 				errorMessage.Value = "NavMeshObstacle is NULL";
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (testResult == expectedTestResult)
+			if (isNotNull)
 			{
 				// Transform is a reference type, so the output refers to the live Transform, not a
 				// snapshot of it.

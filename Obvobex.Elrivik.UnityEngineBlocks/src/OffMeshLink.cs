@@ -27,16 +27,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            // b31 is true only when the input cast to OffMeshLink succeeded. The comparisons with
-            // b1 reduce to that single null test.
-            var b1 = true;
             // A null input and an input of any other type both give null here, so both go to Error
             // with the same message.
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 // On error the Out variable is not touched, so it keeps its previous value.
                 errorMessage.Value = "OffMeshLink is NULL";
@@ -45,11 +41,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // The value is read at the moment the node fires. Later changes to the link
                     // are not reflected until the node runs again.
-                    activatedOut.Value = obj11.activated;
+                    activatedOut.Value = offMeshLink.activated;
                     ActivateTrigger();
                     return;
                 }
@@ -80,12 +76,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 // On error the link is not modified and OffMeshLinkOut is not written.
                 errorMessage.Value = "OffMeshLink is NULL";
@@ -94,14 +88,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // The value is unboxed to Boolean, so a null or non-Boolean input throws here.
                     // Because that happens before OffMeshLinkOut is set, neither trigger fires.
-                    obj11.activated = (System.Boolean)activatedIn.Value;
+                    offMeshLink.activated = (System.Boolean)activatedIn.Value;
                     // This is the same object that came in, so downstream nodes see the modified
                     // link, not a copy.
-                    OffMeshLinkOut.Value = obj11;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -127,12 +121,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -140,10 +132,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // The value is read-only on the link, so this file has no matching setter.
-                    occupiedOut.Value = obj11.occupied;
+                    occupiedOut.Value = offMeshLink.occupied;
                     ActivateTrigger();
                     return;
                 }
@@ -173,12 +165,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -186,9 +176,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
-                    costoverrideOut.Value = obj11.costOverride;
+                    costoverrideOut.Value = offMeshLink.costOverride;
                     ActivateTrigger();
                     return;
                 }
@@ -215,12 +205,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -228,12 +216,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // Unboxing requires a boxed Single exactly. A boxed Int32 or Double input
                     // throws here even though its number would convert.
-                    obj11.costOverride = (System.Single)costOverrideIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.costOverride = (System.Single)costOverrideIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -263,12 +251,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -276,9 +262,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
-                    bidirectionalOut.Value = obj11.biDirectional;
+                    bidirectionalOut.Value = offMeshLink.biDirectional;
                     ActivateTrigger();
                     return;
                 }
@@ -305,12 +291,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -318,12 +302,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // The value is unboxed to Boolean, so a null input throws here and the link
                     // keeps its old value.
-                    obj11.biDirectional = (System.Boolean)biDirectionalIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.biDirectional = (System.Boolean)biDirectionalIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -353,12 +337,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -366,9 +348,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
-                    navmeshlayerOut.Value = obj11.navMeshLayer;
+                    navmeshlayerOut.Value = offMeshLink.navMeshLayer;
                     ActivateTrigger();
                     return;
                 }
@@ -395,12 +377,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -408,12 +388,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // Unboxing requires a boxed Int32 exactly. Other numeric types throw here,
                     // before the link is changed.
-                    obj11.navMeshLayer = (System.Int32)navMeshLayerIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.navMeshLayer = (System.Int32)navMeshLayerIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -443,12 +423,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -456,9 +434,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
-                    autoupdatepositionsOut.Value = obj11.autoUpdatePositions;
+                    autoupdatepositionsOut.Value = offMeshLink.autoUpdatePositions;
                     ActivateTrigger();
                     return;
                 }
@@ -485,12 +463,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -498,12 +474,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // The value is unboxed to Boolean, so a null input throws here instead of
                     // going to the Error output.
-                    obj11.autoUpdatePositions = (System.Boolean)autoUpdatePositionsIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.autoUpdatePositions = (System.Boolean)autoUpdatePositionsIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -533,12 +509,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -546,11 +520,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // The output is a reference to the Transform itself, not a copy of its
                     // position, so it follows later moves of that object.
-                    starttransformOut.Value = obj11.startTransform;
+                    starttransformOut.Value = offMeshLink.startTransform;
                     ActivateTrigger();
                     return;
                 }
@@ -577,12 +551,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -590,12 +562,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // This is a reference cast, so a null input is assigned as null without error.
                     // An object of another type throws InvalidCastException.
-                    obj11.startTransform = (UnityEngine.Transform)startTransformIn.Value;
-                    OffMeshLinkOut.Value = obj11;
+                    offMeshLink.startTransform = (UnityEngine.Transform)startTransformIn.Value;
+                    OffMeshLinkOut.Value = offMeshLink;
                     ActivateTrigger();
                     return;
                 }
@@ -625,12 +597,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var b1 = true;
-            var obj11 = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
-            bool b21 = obj11 != null;
-            bool b31 = b21 == b1;
+            var offMeshLink = OffMeshLinkIn.Value as UnityEngine.OffMeshLink;
+            bool isNotNull = offMeshLink != null;
 
-            if (!b31)
+            if (!isNotNull)
             {
                 errorMessage.Value = "OffMeshLink is NULL";
                 ActivateTrigger("Error");
@@ -638,11 +608,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (b31 == b1)
+                if (isNotNull)
                 {
                     // As with the start transform, this passes a reference to the Transform, so it
                     // may be null if the link has no end set.
-                    endtransformOut.Value = obj11.endTransform;
+                    endtransformOut.Value = offMeshLink.endTransform;
                     ActivateTrigger();
                     return;
                 }

@@ -30,22 +30,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// The as-cast sends both null and foreign-typed inputs to the Error trigger.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// A null result means no Animation component; it is passed on through Exit, not
 				// reported as an error.
-				animationOut.Value = Ref_ParticleAnimator.animation;
+				animationOut.Value = particleAnimator.animation;
 
 				ActivateTrigger();
 			}

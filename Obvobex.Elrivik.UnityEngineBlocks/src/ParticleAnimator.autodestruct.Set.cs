@@ -30,25 +30,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// A null or wrongly typed input becomes null, so the flag is left as it was and Error
 			// fires.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// The unboxing cast throws unless the input holds a bool; a null input throws too,
 				// outside the Error path.
-				Ref_ParticleAnimator.autodestruct = (System.Boolean) autodestructIn.Value;
+				particleAnimator.autodestruct = (System.Boolean) autodestructIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+				ParticleAnimatorOut.Value = particleAnimator;
 
 				ActivateTrigger();
 			}

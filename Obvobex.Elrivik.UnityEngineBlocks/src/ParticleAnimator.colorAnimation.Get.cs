@@ -29,22 +29,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// The as-cast turns a missing or foreign-typed input into null, which leads to the
 			// Error trigger.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// The output holds whatever array the property returns.
-				coloranimationOut.Value = Ref_ParticleAnimator.colorAnimation;
+				coloranimationOut.Value = particleAnimator.colorAnimation;
 
 				ActivateTrigger();
 			}

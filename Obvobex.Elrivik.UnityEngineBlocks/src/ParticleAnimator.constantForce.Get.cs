@@ -30,23 +30,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// Null or wrongly typed input becomes null, so Error fires and the output keeps its
 			// earlier value.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// A missing ConstantForce component yields null and still fires Exit; only a
 				// missing animator counts as an error.
-				constantforceOut.Value = Ref_ParticleAnimator.constantForce;
+				constantforceOut.Value = particleAnimator.constantForce;
 
 				ActivateTrigger();
 			}

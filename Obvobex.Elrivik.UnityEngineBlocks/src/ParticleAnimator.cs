@@ -30,22 +30,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			// Wrong-type input and empty input both come out as null here, and both are reported
 			// as the same NULL error.
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			// Unity's overloaded != also treats a destroyed component as null, so such a component
 			// is sent to the Error path too.
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				// Set before the trigger so anything on the Error branch sees the text.
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			// This branch is always taken, because the guard above returns whenever testcast is
+			// This branch is always taken, because the guard above returns whenever isNotNull is
 			// false.
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// The value is copied as read. A missing GUIText yields null on Exit, not
 						// an error.
 						guitextOut.Value = ParticleAnimatorObject.guiText;
@@ -78,15 +77,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						networkviewOut.Value = ParticleAnimatorObject.networkView;
 						ActivateTrigger();
 						return;
@@ -117,15 +115,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						guitextureOut.Value = ParticleAnimatorObject.guiTexture;
 						ActivateTrigger();
 						return;
@@ -156,15 +153,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// A missing Collider gives a null output on the success path, not an
 						// error.
 						colliderOut.Value = ParticleAnimatorObject.collider;
@@ -196,15 +192,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						collider2dOut.Value = ParticleAnimatorObject.collider2D;
 						ActivateTrigger();
 						return;
@@ -235,15 +230,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						hingejointOut.Value = ParticleAnimatorObject.hingeJoint;
 						ActivateTrigger();
 						return;
@@ -274,15 +268,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// Null is a normal result here when no emitter is attached.
 						particleemitterOut.Value = ParticleAnimatorObject.particleEmitter;
 						ActivateTrigger();
@@ -313,15 +306,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						particlesystemOut.Value = ParticleAnimatorObject.particleSystem;
 						ActivateTrigger();
 						return;
@@ -352,15 +344,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// Every component belongs to a GameObject, so after the guard this always
 						// gives a value.
 						gameobjectOut.Value = ParticleAnimatorObject.gameObject;
@@ -393,15 +384,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// Reading the tag needs no input beyond the component itself.
 						tagOut.Value = ParticleAnimatorObject.tag;
 						ActivateTrigger();
@@ -434,15 +424,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// A null tag input casts to null and is handed to Unity unchanged. Input
 						// that is not a string throws InvalidCastException before anything is
 						// changed.
@@ -479,15 +468,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						nameOut.Value = ParticleAnimatorObject.name;
 						ActivateTrigger();
 						return;
@@ -519,15 +507,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// A null name input is passed to Unity as null. Input of another type
 						// throws at the cast, and the name stays as it was.
 						ParticleAnimatorObject.name = (System.String) nameIn.Value;
@@ -563,15 +550,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// The enum value is boxed into the output variable.
 						hideflagsOut.Value = ParticleAnimatorObject.hideFlags;
 						ActivateTrigger();
@@ -604,15 +590,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In () {
-			var truecast = true;
 			var ParticleAnimatorObject = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			var testcast = ParticleAnimatorObject != null;
-			if (!testcast) {
+			var isNotNull = ParticleAnimatorObject != null;
+			if (!isNotNull) {
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (testcast == truecast) {
+			if (isNotNull) {
 						// Unboxing must match HideFlags or its underlying integer type. A null
 						// input throws NullReferenceException here, before anything is assigned.
 						ParticleAnimatorObject.hideFlags = (UnityEngine.HideFlags) hideFlagsIn.Value;

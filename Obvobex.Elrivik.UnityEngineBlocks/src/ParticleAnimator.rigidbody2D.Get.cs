@@ -29,22 +29,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// Missing or wrongly typed input becomes null and fires Error.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// A null result, meaning no Rigidbody2D, still goes out through Exit; only a
 				// missing animator raises Error.
-				rigidbody2dOut.Value = Ref_ParticleAnimator.rigidbody2D;
+				rigidbody2dOut.Value = particleAnimator.rigidbody2D;
 
 				ActivateTrigger();
 			}

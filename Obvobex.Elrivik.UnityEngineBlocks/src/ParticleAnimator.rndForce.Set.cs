@@ -29,25 +29,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool kValid = true;
-
 			// The as-cast yields null for a missing input and for any object that is not a
 			// ParticleAnimator, so both take the Error path.
-			UnityEngine.ParticleAnimator Ref_ParticleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
-			bool valid = Ref_ParticleAnimator != null;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			bool valid = particleAnimator != null;
 			if (!valid)
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == kValid)
+			else if (valid)
 			{
 				// The unboxing cast throws if the input does not hold a Vector3, and no Error
 				// trigger fires then.
-				Ref_ParticleAnimator.rndForce = (UnityEngine.Vector3) rndForceIn.Value;
+				particleAnimator.rndForce = (UnityEngine.Vector3) rndForceIn.Value;
 				
-				ParticleAnimatorOut.Value = (UnityEngine.ParticleAnimator) Ref_ParticleAnimator;
+				ParticleAnimatorOut.Value = particleAnimator;
 
 				ActivateTrigger();
 			}

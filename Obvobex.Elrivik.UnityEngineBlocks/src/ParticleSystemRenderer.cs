@@ -45,7 +45,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			// A renderer wired in as any other type becomes null here through "as", so a
 			// wrong-typed input takes the same error path as an unconnected one.
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
@@ -57,8 +56,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The variable is typed as ParticleSystemRenderer, so this uses Unity's overloaded
 			// comparison: a renderer that was destroyed but is still referenced also counts as
 			// null and goes to Error.
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				// The message is written before the Error trigger fires, so anything wired to
 				// Error can already read it.
@@ -66,7 +65,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// This is an unboxing cast. The input must hold a boxed float. A boxed double or
 				// int throws InvalidCastException here, and a null input throws as well. In those
@@ -119,21 +118,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// The float is boxed when it is stored in the Variable, so changing the output
 				// later does not touch the renderer.
@@ -186,21 +184,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// The input must be a boxed float, for example 0.5f. A boxed double such as 0.5
 				// throws at this cast.
@@ -249,21 +246,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				meshOut.Value = self.mesh;
 				ActivateTrigger();
@@ -314,21 +310,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// A reference-type cast: a null input is accepted and clears the renderer's mesh.
 				// A non-Mesh object throws InvalidCastException.
@@ -378,21 +373,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// The bool is boxed into the output. The output is a snapshot and does not track
 				// later batching changes.
@@ -441,21 +435,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// Matrix4x4 is a struct, so the boxed output is a copy. If the transform moves
 				// afterwards, this output does not update.
@@ -504,21 +497,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				localtoworldmatrixOut.Value = self.localToWorldMatrix;
 				ActivateTrigger();
@@ -565,21 +557,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				enabledOut.Value = self.enabled;
 				ActivateTrigger();
@@ -627,21 +618,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// The input must be a boxed bool. A null or a non-bool value throws here before
 				// the renderer is passed on.
@@ -691,21 +681,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				castshadowsOut.Value = self.castShadows;
 				ActivateTrigger();
@@ -753,21 +742,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// The input must be a boxed bool, for the same reason as the other unboxing casts:
 				// any other type throws.
@@ -817,21 +805,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				receiveshadowsOut.Value = self.receiveShadows;
 				ActivateTrigger();
@@ -879,21 +866,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// Changes the renderer in place. Every graph path holding this renderer sees the
 				// new value.
@@ -943,21 +929,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// The returned instance belongs to this renderer. Editing it affects only this
 				// renderer, not others that use the same shared material.
@@ -1007,21 +992,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// Assigning through material sets this renderer's material only. A null input is
 				// accepted by the cast, and a non-Material object throws InvalidCastException.
@@ -1071,21 +1055,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			#region Constants
 
-			bool TRUE = true;
 			var self = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
 
 			#endregion
 
 			#region Logic and Activation
 
-			bool condition = (self != null);
-			if (condition == false)
+			bool isNotNull = (self != null);
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "ParticleSystemRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (condition == TRUE)
+			if (isNotNull)
 			{
 				// The output is a reference to the shared asset, not a copy.
 				sharedmaterialOut.Value = self.sharedMaterial;

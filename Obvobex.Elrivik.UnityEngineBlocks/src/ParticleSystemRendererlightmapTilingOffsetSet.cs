@@ -29,21 +29,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A wrong-typed input becomes null and goes to the error branch.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // A destroyed renderer compares equal to null through Unity's operator and is rejected too.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( isNotNull )
       {
         // Unboxing needs an actual boxed Vector4. Null or any other struct, such as Vector3,
         // throws InvalidCastException.

@@ -28,23 +28,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A value that is not a ParticleSystemRenderer becomes null here, so it reports the same
       // error as a missing one.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's overloaded != treats destroyed renderers as null, so they also take the error
       // path.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( isNotNull )
       {
         // The output is left untouched whenever the error branch returns early.
         sharedmaterialOut.Value = unityObjectParticleSystemRendererIn.sharedMaterial;

@@ -28,22 +28,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [ EntryTrigger ]
     public void In ()
     {
-      const bool eq = true;
       object objParticleSystemRendererIn = ParticleSystemRendererIn.Value;
       // A value of the wrong type yields null here, so it reports the same error as a missing
       // renderer.
       var unityObjectParticleSystemRendererIn = objParticleSystemRendererIn as UnityEngine.ParticleSystemRenderer;
       // Unity's != operator also treats a destroyed renderer as null.
-      bool unityObjectGameObjectsEqual = unityObjectParticleSystemRendererIn != null;
+      bool isNotNull = unityObjectParticleSystemRendererIn != null;
       
-      if ( unityObjectGameObjectsEqual != true )
+      if ( isNotNull != true )
       {
         errorMessage.Value = "ParticleSystemRenderer is NULL";
         ActivateTrigger ( "Error" );
         return;
       }
 
-      if ( unityObjectGameObjectsEqual == eq )
+      if ( isNotNull )
       {
         // Hands on the array the renderer property returns. This block makes no copy of its own.
         sharedmaterialsOut.Value = unityObjectParticleSystemRendererIn.sharedMaterials;

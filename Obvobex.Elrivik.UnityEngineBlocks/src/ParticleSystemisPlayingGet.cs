@@ -30,12 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst = true;
             var particlesystem = ParticleSystemIn.Value as ParticleSystem;
             // Comparing as UnityEngine.Object treats a destroyed component as null.
-            var test = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
+            var isNotNull = (UnityEngine.Object) particlesystem != (UnityEngine.Object) null;
             
-            if (!test)
+            if (!isNotNull)
             {
                 errorMessage.Value = "ParticleSystem is NULL";
                 
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             // After the early return this test always holds, so the Exit path always runs.
-            if (test == trueConst)
+            if (isNotNull)
             {
                 // The value is read once here and does not follow later changes.
                 isplayingOut.Value = particlesystem.isPlaying;

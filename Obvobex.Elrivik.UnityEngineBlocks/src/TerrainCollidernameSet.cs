@@ -28,11 +28,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // A value of the wrong type turns into null here and is handled as a missing collider.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // On Error nothing is renamed and TerrainColliderOut is not written.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (isNotNull)
             {
                 // The hard cast throws for a non-string input; a null string is handed to the name
                 // setter unchanged.

@@ -27,12 +27,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool TRUE = true;
             // A wrong input type yields null through "as" and is reported as NULL, not as a type
             // mismatch.
             TerrainCollider terraincollider = TerrainColliderIn.Value as TerrainCollider;
-            bool tempvar = terraincollider != null;
-            if (!tempvar)
+            bool isNotNull = terraincollider != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "TerrainCollider is NULL";
                 // Error leaves tagOut holding whatever it held before this run.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (tempvar == TRUE)
+            if (isNotNull)
             {
                 tagOut.Value = terraincollider.tag;
                 // Exit is taken after the tag has been copied to the output.

@@ -39,18 +39,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
 			// This comparison goes through UnityEngine.Object equality, so a destroyed TerrainData
 			// also counts as null and takes the Error path.
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				detailwidthOut.Value = terrainData.detailWidth;
 				ActivateTrigger();
@@ -80,16 +78,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				detailheightOut.Value = terrainData.detailHeight;
 				ActivateTrigger();
@@ -119,16 +115,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				detailresolutionOut.Value = terrainData.detailResolution;
 				ActivateTrigger();
@@ -158,16 +152,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				detailprototypesOut.Value = terrainData.detailPrototypes;
 				ActivateTrigger();
@@ -198,16 +190,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				treeinstancesOut.Value = terrainData.treeInstances;
 				ActivateTrigger();
@@ -238,16 +228,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				treeprototypesOut.Value = terrainData.treePrototypes;
 				ActivateTrigger();
@@ -278,16 +266,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				alphamaplayersOut.Value = terrainData.alphamapLayers;
 				ActivateTrigger();
@@ -317,16 +303,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				alphamapresolutionOut.Value = terrainData.alphamapResolution;
 				ActivateTrigger();
@@ -356,16 +340,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				alphamapwidthOut.Value = terrainData.alphamapWidth;
 				ActivateTrigger();
@@ -395,16 +377,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				alphamapheightOut.Value = terrainData.alphamapHeight;
 				ActivateTrigger();
@@ -434,16 +414,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				basemapresolutionOut.Value = terrainData.baseMapResolution;
 				ActivateTrigger();
@@ -481,16 +459,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				// Casting null to an array type gives null without throwing, so a missing input is
 				// passed to the setter as null. A value of any other type throws
@@ -528,16 +504,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				// Null passes this cast unchanged; a non-TreeInstance[] value throws before the
 				// terrain is touched.
@@ -572,16 +546,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				// Null passes this cast unchanged; a value of another type throws
 				// InvalidCastException.
@@ -616,16 +588,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool condition = true;
-
 			var terrainData = TerrainDataIn.Value as TerrainData;
-			bool check = terrainData != null;
-			if (!check)
+			bool isNotNull = terrainData != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "TerrainData is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (check == condition)
+			else if (isNotNull)
 			{
 				// Unboxing needs a boxed int exactly. A boxed long or float, or null, throws here
 				// even when the number would fit in an int.

@@ -27,16 +27,15 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // A missing or wrongly typed input yields null and leads to the Error trigger.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (isNotNull){
       // The unboxing cast needs a boxed float. Any other boxed numeric type throws instead of
       // converting.
       terrain.basemapDistance = (System.Single) basemapDistanceIn.Value;

@@ -26,18 +26,17 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       // The as cast turns any non-Terrain input into null, and that case is handled below.
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Unity's overloaded comparison also treats a destroyed Terrain as null, so destroyed
       // objects reach the Error trigger.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (isNotNull){
       // The float is boxed into the output.
       detailobjectdensityOut.Value = terrain.detailObjectDensity;
       ActivateTrigger();

@@ -28,16 +28,15 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Inputs that are missing, of the wrong type, or destroyed all fail this check.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (isNotNull){
       // The int is boxed into the output, and only on the success path.
       lightmapindexOut.Value = terrain.lightmapIndex;
       ActivateTrigger();

@@ -27,16 +27,15 @@ public Variable errorMessage;
    [EntryTrigger]
    public void In()
    {
-      bool conditionValue = true;
       UnityEngine.Terrain terrain = TerrainIn.Value as UnityEngine.Terrain;
       // Missing, wrongly typed and destroyed Terrains all give false here.
-      bool conditionResult = terrain != null;
-      if (!conditionResult){
+      bool isNotNull = terrain != null;
+      if (!isNotNull){
       errorMessage.Value = "Terrain is NULL";
       ActivateTrigger("Error");
       return;
       }
-      else if (conditionResult == conditionValue){
+      else if (isNotNull){
       // The bool is boxed into the output, and only on the success path.
       useguilayoutOut.Value = terrain.useGUILayout;
       ActivateTrigger();

@@ -39,8 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			// The "as" cast leaves _tree null both when nothing is connected and when the input
 			// holds a value of another type, so both cases reach the "Tree is NULL" branch below.
@@ -48,10 +46,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Comparing against UnityEngine.Object uses Unity's overloaded equality, so a Tree
 			// that has been destroyed also counts as null here, not just a missing reference.
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
 			// Returning early keeps the Error and Exit triggers exclusive: each call fires exactly
 			// one of them.
-			if(!_comparison)
+			if(!isNotNull)
 			{
 				// The message is written before the Error trigger fires so blocks wired to Error
 				// can read it.
@@ -61,7 +59,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Since the null case has already returned, this branch runs on every remaining call.
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				// Unity's component shortcuts return null when no such component is attached, so
 				// Exit can fire with a null output.
@@ -99,21 +97,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
 			// The Unity null test also treats destroyed Trees as missing.
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				// Null when the tree's GameObject has no Light attached.
 				lightOut.Value = _tree.light;
@@ -149,20 +145,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				// Null when no Animation component is attached.
 				animationOut.Value = _tree.animation;
@@ -198,20 +192,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				constantforceOut.Value = _tree.constantForce;
 				ActivateTrigger();
@@ -246,20 +238,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				rendererOut.Value = _tree.renderer;
 				ActivateTrigger();
@@ -294,20 +284,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				audioOut.Value = _tree.audio;
 				ActivateTrigger();
@@ -342,20 +330,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				guitextOut.Value = _tree.guiText;
 				ActivateTrigger();
@@ -390,20 +376,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				networkviewOut.Value = _tree.networkView;
 				ActivateTrigger();
@@ -438,20 +422,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				guitextureOut.Value = _tree.guiTexture;
 				ActivateTrigger();
@@ -486,20 +468,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				colliderOut.Value = _tree.collider;
 				ActivateTrigger();
@@ -533,20 +513,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				// Null when the tree has no 2D collider.
 				collider2dOut.Value = _tree.collider2D;
@@ -582,20 +560,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				hingejointOut.Value = _tree.hingeJoint;
 				ActivateTrigger();
@@ -630,20 +606,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				particleemitterOut.Value = _tree.particleEmitter;
 				ActivateTrigger();
@@ -677,20 +651,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				particlesystemOut.Value = _tree.particleSystem;
 				ActivateTrigger();
@@ -725,20 +697,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				// Unlike the component shortcuts, a live component always has a GameObject, so
 				// this output is not null once the check above has passed.
@@ -775,20 +745,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				tagOut.Value = _tree.tag;
 				ActivateTrigger();
@@ -827,22 +795,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var _true = true;
-
 			Tree _tree;
 			UnityEngine.Tree tree = (_tree = TreeIn.Value as UnityEngine.Tree)!=null? _tree : null;
 
 			// The tag is written only after this check, so a missing or destroyed Tree never
 			// reaches the setter.
-			var _comparison = (_tree)!=(UnityEngine.Object)null;
-			if(!_comparison)
+			var isNotNull = (_tree)!=(UnityEngine.Object)null;
+			if(!isNotNull)
 			{
 				errorMessage.Value="Tree is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(_comparison == _true)
+			if(isNotNull)
 			{
 				// The explicit cast throws InvalidCastException if the tag input holds a
 				// non-string; a null value passes through unchanged. Unity also throws when the

@@ -31,15 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             // "as" returns null both when the input is empty and when it holds some other type.
             // Both cases take the Error exit with the same message.
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            // val is true only for a usable renderer. Because val is a bool, the else-if below is
+            // isNotNull is true only for a usable renderer. Because isNotNull is a bool, the else-if below is
             // reached exactly when this is true.
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 // On Error nothing is written to the renderer or to ParticleSystemRendererOut.
@@ -47,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // A null tagIn passes through the string cast and is handed to the tag setter as
                 // null.
@@ -86,17 +84,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // Only a missing renderer leads to Error. Whatever the property returns is copied
                 // to the output and Exit fires.
@@ -129,17 +125,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // The name setter gets the input cast to string. A null input is passed on as
                 // null.
@@ -171,17 +165,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 nameOut.Value = particlesystemrenderer.name;
                 ActivateTrigger();
@@ -212,17 +204,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // The unboxing cast needs hideFlagsIn to hold a boxed HideFlags. An int or another
                 // enum type will not unbox to HideFlags.
@@ -254,17 +244,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // The flags are copied as a value. Changing hideflagsOut later does not change the
                 // renderer.
@@ -295,17 +283,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // Linked-component getters return whatever the renderer reports, including null
                 // when that component is absent. A null here still leaves through Exit, not Error.
@@ -336,17 +322,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // The owning GameObject is forwarded as a reference, so later blocks act on the
                 // live object.
@@ -377,17 +361,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // A null hingeJoint result is not treated as an error. Only a missing renderer
                 // goes to Error.
@@ -418,17 +400,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // As with the other linked components, an empty result still fires Exit.
                 particleemitterOut.Value = particlesystemrenderer.particleEmitter;
@@ -462,17 +442,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // The value returned for particleSystem is forwarded as is, and Exit fires even
                 // when it is null.
@@ -503,17 +481,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // A renderer with no collider still takes the Exit path, with a null collider
                 // output.
@@ -544,17 +520,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
-
             ParticleSystemRenderer particlesystemrenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool val = particlesystemrenderer != null;
-            if (val == false)
+            bool isNotNull = particlesystemrenderer != null;
+            if (isNotNull == false)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
                 ActivateTrigger("Error");
             }
 
-            else if (val == expected)
+            else if (isNotNull)
             {
                 // A renderer with no 2D collider still takes the Exit path, with a null
                 // collider2dOut.
