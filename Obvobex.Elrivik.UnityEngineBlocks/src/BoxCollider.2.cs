@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			// A destroyed collider also counts as null through Unity's equality and fires Error.
 			BoxCollider inValue = BoxColliderIn.Value as BoxCollider;
 			Boolean hasInstance = inValue!=null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				// Vector3 is a struct, so extentsOut receives a copy; changing it later does not
 				// touch the collider.
@@ -71,7 +70,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			BoxCollider inValue = BoxColliderIn.Value as BoxCollider;
 			Boolean hasInstance = inValue!=null;
 			if(hasInstance == false)
@@ -81,7 +79,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				// extentsIn must hold a boxed Vector3; any other type throws InvalidCastException,
 				// which is not caught, and no trigger fires.

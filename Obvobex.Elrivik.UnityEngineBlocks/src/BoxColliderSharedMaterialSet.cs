@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
 	    public void In()
         {
-            var condition = true;
             var BoxColliderInValue = BoxColliderIn.Value as UnityEngine.BoxCollider;
 
             // Unity overloads == for its objects, so a destroyed collider also counts as null
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // UnityEngine.Object converts implicitly to bool, which is true while the object
             // exists. This line compares that result with true.
-            if(BoxColliderInValue == condition)
+            if(BoxColliderInValue)
             {
              	// The explicit cast throws InvalidCastException if the input holds a non-null
              	// value of another type. A null input passes through as null.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	    [EntryTrigger]
 	    public void In()
         {
-            var condition = true;
             // The 'as' cast turns any value that is not a BoxCollider into null, so a wrongly
             // typed input follows the error path.
             var BoxColliderInValue = BoxColliderIn.Value as UnityEngine.BoxCollider;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // UnityEngine.Object converts implicitly to bool, which is true while the object
             // exists. This line compares that result with true.
-            if(BoxColliderInValue == condition)
+            if(BoxColliderInValue)
             {
         		transformOut.Value = BoxColliderInValue.transform;  
 	            ActivateTrigger();

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 		public void In ()
 		{
-			bool condition = true;
 			  // The "as" cast gives null for an empty input and for any value that is not a
 			  // CharacterJoint, so both cases take the Error path below.
 			  UnityEngine.CharacterJoint @instance = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// After the early return above this comparison is always true, so the body runs for
 			// every non-null joint.
-			if (condition__instance_notEquals_null == condition) {
+			if (condition__instance_notEquals_null) {
 				// The unchecked cast passes a null input through as a null name; a non-string
 				// value throws InvalidCastException instead of reaching the Error trigger.
 				@instance.name = ((System.String)nameIn.Value);
@@ -72,7 +71,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 		public void In ()
 		{
-			bool condition = true;
 			  UnityEngine.CharacterJoint @instance = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			bool condition__instance_notEquals_null = @instance != null;
 			if (!condition__instance_notEquals_null) {
@@ -80,7 +78,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-			if (condition__instance_notEquals_null == condition) {
+			if (condition__instance_notEquals_null) {
 				// HideFlags is an enum, so the output holds a boxed copy; later changes to the
 				// joint's flags do not update this value.
 				this.hideflagsOut.Value = @instance.hideFlags;
@@ -107,7 +105,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 		public void In ()
 		{
-			bool condition = true;
 			  UnityEngine.CharacterJoint @instance = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			bool condition__instance_notEquals_null = @instance != null;
 			if (!condition__instance_notEquals_null) {
@@ -115,7 +112,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-			if (condition__instance_notEquals_null == condition) {
+			if (condition__instance_notEquals_null) {
 				// Unboxing to HideFlags throws if the input is empty or holds another type, and
 				// that failure bypasses the Error trigger because only the null-joint case is
 				// handled.

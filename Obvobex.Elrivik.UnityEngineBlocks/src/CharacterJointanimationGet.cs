@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast turns an input of the wrong type into null, which is then handled like a
             // missing joint.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -42,7 +41,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The result can be null without an Animation component, and the block still fires
                 // its normal exit.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // A non-CharacterJoint input becomes null through the as-cast and is reported like a
             // missing joint.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -41,7 +40,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // This is null if no AudioSource is attached, which still leads to the success
                 // trigger.

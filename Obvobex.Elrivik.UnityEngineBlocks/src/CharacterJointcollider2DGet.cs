@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast yields null for inputs of other types, and those are reported like a
             // missing joint.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -41,7 +40,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The output may be null when there is no Collider2D; that is not treated as an
                 // error.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast makes wrong-typed inputs null, which routes them to Error rather than
             // throwing.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -43,7 +42,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // This is null when no Collider exists, and the normal trigger still fires.
                 colliderOut.Value = CharacterJoint.collider;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // If the input is not a CharacterJoint, the as-cast yields null and the block reports
             // it as missing.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -43,7 +42,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // This is null when there is no ConstantForce on the object, and that is not
                 // treated as an error.

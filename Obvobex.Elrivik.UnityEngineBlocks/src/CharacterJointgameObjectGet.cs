@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast turns an input of the wrong type into null, which is treated as missing.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 // The comparison goes through UnityEngine.Object, so the engine's null test catches destroyed
@@ -41,7 +40,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // A live component always belongs to a GameObject, so this output is set whenever
                 // the check passes.

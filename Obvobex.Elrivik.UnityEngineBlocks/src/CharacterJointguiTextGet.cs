@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast yields null for inputs of any other type, and those take the Error path.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 // The engine's null test via UnityEngine.Object also treats destroyed joints as invalid.
@@ -40,7 +39,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The output is null when there is no GUIText, and the block still exits normally.
                 guitextOut.Value = CharacterJoint.guiText;

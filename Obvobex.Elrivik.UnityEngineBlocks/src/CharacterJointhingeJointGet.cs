@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // An input that is not a CharacterJoint becomes null through the as-cast and goes down
             // the Error path.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -42,7 +41,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // This is null if no HingeJoint is attached, and the block still fires its normal
                 // exit.

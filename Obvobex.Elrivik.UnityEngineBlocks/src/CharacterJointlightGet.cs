@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast gives null when the input holds anything other than a CharacterJoint, so
             // wrong types take the Error path too.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -43,7 +42,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // This may be null when no such component is attached; that still counts as
                 // success.

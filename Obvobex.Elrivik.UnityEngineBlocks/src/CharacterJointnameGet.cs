@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast gives null for wrong-typed inputs, so they take the Error path.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 // The check uses UnityEngine.Object equality, so a destroyed joint is also treated as missing.
@@ -40,7 +39,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The component's name matches its GameObject's name, so renaming either one
                 // changes this output.

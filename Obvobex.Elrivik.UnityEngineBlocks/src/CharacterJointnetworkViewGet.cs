@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast converts a wrong-typed input to null instead of throwing, so it gets the
             // same handling as a missing joint.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -43,7 +42,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The result can be null if there is no NetworkView, and the block still fires
                 // success.

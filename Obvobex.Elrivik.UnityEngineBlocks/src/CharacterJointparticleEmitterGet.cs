@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast returns null rather than throwing for inputs of the wrong type, and
             // those are then reported as missing.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -43,7 +42,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The result is null when no ParticleEmitter is present, and the block still
                 // completes normally.

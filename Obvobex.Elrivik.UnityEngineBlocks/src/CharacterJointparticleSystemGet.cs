@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast yields null for non-CharacterJoint inputs, which are then handled like a
             // missing joint.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -42,7 +41,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // This may be null without a ParticleSystem, and the success trigger still fires.
                 particlesystemOut.Value = CharacterJoint.particleSystem;

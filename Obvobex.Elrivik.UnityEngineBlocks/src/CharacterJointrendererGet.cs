@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // The as-cast makes a wrong-typed input null rather than throwing, so it falls into
             // the Error branch.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
@@ -42,7 +41,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The output may be null when there is no Renderer, yet the normal exit still
                 // fires.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // A wrong-typed input becomes null via the as-cast and takes the Error path.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 // The engine equality through UnityEngine.Object also treats a destroyed joint as missing.
@@ -40,7 +39,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // The tag is read from the owning GameObject, so it is shared with every component
                 // on that object.

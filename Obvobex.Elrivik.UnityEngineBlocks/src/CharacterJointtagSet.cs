@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool	goal = true;
             // A wrong-typed input becomes null through the as-cast and is reported as missing.
             var CharacterJoint = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 // The engine equality through UnityEngine.Object also catches destroyed joints before the write.
@@ -41,7 +40,7 @@ bool	valid = ( CharacterJoint as UnityEngine.Object ) != null;
                 errorMessage.Value = "CharacterJoint is NULL";
                 ActivateTrigger( "Error" );
             }
-            else if ( valid == goal )
+            else if ( valid )
             {
                 // This changes the tag of the whole GameObject. The engine rejects tags that are
                 // not defined in the project.

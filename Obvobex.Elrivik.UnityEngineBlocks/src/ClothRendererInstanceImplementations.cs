@@ -39,7 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool check = true;
 			// The as-cast yields null both when nothing is supplied and when the input holds some
 			// other type, so either case takes the Error path below.
 			var obj = ClothRendererIn.Value as ClothRenderer;
@@ -59,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             
             // This is reached only when obj is non-null, so the branch always runs once the early
             // return above is passed.
-            if(isValid == check)
+            if(isValid)
 			{
                 //set property value
 				obj.hideFlags = (HideFlags)hideFlagsIn.Value;

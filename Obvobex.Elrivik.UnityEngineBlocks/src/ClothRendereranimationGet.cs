@@ -23,14 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// A value of another type becomes null rather than throwing.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// A null result, meaning no Animation is attached, still goes out through Exit.
 				// Only a missing renderer counts as an error.
 				animationOut.Value = ClothRenderer.animation;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// The `as` cast turns a wrong-typed input into null, so it is reported as a missing
 			// renderer.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// Bounds is a struct, so the output holds a boxed copy. Changing that copy does
 				// not change the renderer.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The `as` cast gives null both for a missing input and for an input of another type,
 			// so both cases take the Error path.
-			var t = true;
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
 			var match = (value != null);
 			if(!match)
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// The output is written before the trigger fires, so linked blocks read the
 				// current flag.

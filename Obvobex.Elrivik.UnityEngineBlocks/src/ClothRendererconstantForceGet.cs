@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			// The 'as' cast gives null both when the input is empty and when it holds another
 			// type, so either case takes the error path.
 			UnityEngine.ClothRenderer clothRenderer = this.ClothRendererIn.Value as UnityEngine.ClothRenderer;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger("Error");
 			}
-			else if(isNotNull == expected)
+			else if(isNotNull)
 			{
 				// The property can itself be null; that value is passed on and the exit path still
 				// fires.

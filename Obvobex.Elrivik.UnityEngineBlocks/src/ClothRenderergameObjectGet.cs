@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			// The 'as' cast gives null for an empty input and for a value of another type, so both
 			// take the error path.
 			UnityEngine.ClothRenderer clothRenderer = this.ClothRendererIn.Value as UnityEngine.ClothRenderer;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger("Error");
 			}
-			else if(isNotNull == expected)
+			else if(isNotNull)
 			{
 				// The owning GameObject is written out before the exit trigger fires, so
 				// downstream blocks see it.

@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// The as cast gives null for a missing value and also for a value of another type, so
 			// both end up on the Error path.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// Only reached with a live renderer, so reading the property cannot fail on null
 				// here.
 				isvisibleOut.Value = ClothRenderer.isVisible;

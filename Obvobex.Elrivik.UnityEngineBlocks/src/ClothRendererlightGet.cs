@@ -23,14 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// A mistyped input casts to null and is reported as NULL.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// The result can be null if no Light is attached. That is not treated as an error.
 				lightOut.Value = ClothRenderer.light;
 				ActivateTrigger ();

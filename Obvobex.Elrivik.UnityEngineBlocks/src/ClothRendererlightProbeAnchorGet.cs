@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// A value of another type casts to null and goes to Error, the same as a missing
 			// value.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// The reference is passed on as is, so changes made to it later show through here
 				// too.
 				lightprobeanchorOut.Value = ClothRenderer.lightProbeAnchor;

@@ -23,13 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// A reference cast: an empty input sets the anchor to null without throwing. A
 				// value of another type throws.
 				ClothRenderer.lightProbeAnchor = (UnityEngine.Transform)lightProbeAnchorIn.Value;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// Null from this cast covers both no input and an input of another type.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
 			var match = (value != null);
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// The int is boxed into the output before the trigger fires, so linked blocks read
 				// the current index.

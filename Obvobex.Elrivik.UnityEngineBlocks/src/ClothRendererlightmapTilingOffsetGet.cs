@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// The `as` cast makes a wrong-typed input indistinguishable from a missing one.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
 			var match = (value != null);
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// Vector4 is a struct, so the output holds a boxed copy. Editing that copy leaves
 				// the renderer unchanged; a Set block is needed to write it back.

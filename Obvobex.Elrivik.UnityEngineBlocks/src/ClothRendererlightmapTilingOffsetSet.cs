@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// A wrong-typed input becomes null and is reported as a missing renderer.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
 			var match = (value != null);
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// Unboxing needs an exact Vector4. A null input or any other type, including a
 				// Vector3, throws InvalidCastException.

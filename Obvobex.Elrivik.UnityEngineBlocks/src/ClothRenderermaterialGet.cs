@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// The `as` cast makes a wrong-typed input look the same as a missing one.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
 			var match = (value != null);
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// Must be set before the trigger, because linked blocks read the output as soon as
 				// it fires.

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			UnityEngine.ClothRenderer clothRenderer = this.ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			// The 'as' cast gives null for an empty input and for a value of another type, so both
 			// take the error path.
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// particlesystemOut is not written on this path and keeps its earlier value.
 				this.ActivateTrigger("Error");
 			}
-			else if(isNotNull == expected)
+			else if(isNotNull)
 			{
 				// A null ParticleSystem is passed on as is; only a missing ClothRenderer triggers
 				// the error path.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// Null from this cast means either no input or an input of another type; both take the
 			// Error path.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// Written before the trigger fires, so linked blocks see this value.
 				receiveshadowsOut.Value = value.receiveShadows;

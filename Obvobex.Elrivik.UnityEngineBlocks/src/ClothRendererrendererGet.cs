@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			// The 'as' cast gives null both for an empty input and for a value of another type, so
 			// either case takes the error path.
 			UnityEngine.ClothRenderer clothRenderer = this.ClothRendererIn.Value as UnityEngine.ClothRenderer;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger("Error");
 			}
-			else if(isNotNull == expected)
+			else if(isNotNull)
 			{
 				// A null property value is still written out before the exit trigger fires.
 				this.rendererOut.Value = (UnityEngine.Renderer)clothRenderer.renderer;

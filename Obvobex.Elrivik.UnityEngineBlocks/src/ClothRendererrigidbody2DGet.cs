@@ -22,14 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// The as cast gives null for a wrong type, so that takes the Error path too.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// A null result, meaning no Rigidbody2D is attached, still goes out through Exit.
 				// Only a missing renderer counts as an error.
 				rigidbody2dOut.Value = ClothRenderer.rigidbody2D;

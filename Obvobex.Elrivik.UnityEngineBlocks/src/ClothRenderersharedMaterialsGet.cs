@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// The `as` cast returns null for a missing input and for a wrong-typed input alike.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
 			var match = (value != null);
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(match)
 			{
 				// The array is a reference type, so linked blocks receive whatever array instance
 				// the property returns.

@@ -22,14 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// A non-ClothRenderer input casts to null and goes to Error rather than throwing.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// The int is boxed into the output variable.
 				sortinglayeridOut.Value = ClothRenderer.sortingLayerID;
 				ActivateTrigger ();

@@ -23,13 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// Unboxing needs exactly a boxed Int32. A boxed long or short, or an empty input,
 				// throws InvalidCastException.
 				ClothRenderer.sortingLayerID = (Int32)sortingLayerIDIn.Value;

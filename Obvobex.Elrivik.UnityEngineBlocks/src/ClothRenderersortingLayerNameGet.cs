@@ -22,14 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// The as cast gives null on a type mismatch, so a wrong input does not throw here.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// Only reached with a non-null renderer.
 				sortinglayernameOut.Value = ClothRenderer.sortingLayerName;
 				ActivateTrigger ();

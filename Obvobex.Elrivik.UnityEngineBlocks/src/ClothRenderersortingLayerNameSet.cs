@@ -23,13 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// A reference cast: it throws only when the input holds a non-string value.
 				ClothRenderer.sortingLayerName = (String)sortingLayerNameIn.Value;
 				// Assigned after the write so the next block sees the renamed layer.

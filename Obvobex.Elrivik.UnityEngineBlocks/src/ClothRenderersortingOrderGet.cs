@@ -22,14 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// A missing input and a wrong type both give null here.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// The int is boxed into the output variable.
 				sortingorderOut.Value = ClothRenderer.sortingOrder;
 				ActivateTrigger ();

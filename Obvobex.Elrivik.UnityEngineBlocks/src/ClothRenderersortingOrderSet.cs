@@ -23,13 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// The unboxing cast needs an Int32 exactly. Any other numeric type, or an empty
 				// input, throws.
 				ClothRenderer.sortingOrder = (Int32)sortingOrderIn.Value;

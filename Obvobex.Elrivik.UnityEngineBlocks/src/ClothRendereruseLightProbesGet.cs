@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			// The as cast turns any value that is not a ClothRenderer into null instead of
 			// throwing.
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				uselightprobesOut.Value = ClothRenderer.useLightProbes;
 				ActivateTrigger ();
 			}

@@ -23,13 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var condition = true;
 			var ClothRenderer = ClothRendererIn.Value as UnityEngine.ClothRenderer;
 			var isValid = ClothRenderer != null;
 			if(!isValid) {
 				errorMessage.Value = "ClothRenderer is NULL";
 				ActivateTrigger ("Error");
-			} else if(isValid == condition) {
+			} else if(isValid) {
 				// Unboxing to Boolean throws if the input is empty or holds another type. Only a
 				// boxed bool gets through.
 				ClothRenderer.useLightProbes = (Boolean)useLightProbesIn.Value;

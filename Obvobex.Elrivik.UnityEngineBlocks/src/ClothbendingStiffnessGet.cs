@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isEntered = true;
 			// Using "as" turns both a null input and a non-Cloth value into null, so either one
 			// takes the Error path.
 			var target = ClothIn.Value as Cloth;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (isValid == isEntered)
+			if (isValid)
             {
                 // Only the default exit fires on success; this block has no GetUseCustomTriggers
                 // override.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In()
         {
-            bool flag = true;
             Cloth Cloth = ClothIn.Value as Cloth;
             bool result = (Cloth != null);
             if (!result)
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 errorMessage.Value = "Cloth is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == flag) 
+            else if (result) 
 	        {
                 // Unboxing cast: the input must hold a boxed float exactly, so a boxed int or
                 // double throws instead of converting.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool flag = true;
             Cloth Cloth = ClothIn.Value as Cloth;
             bool result = (Cloth != null);
             if (!result)
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Cloth is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == flag) 
+            else if (result) 
 	        {
                 // Vector3 is a value type, so the value stored is a snapshot at the time In runs.
                 Vector3 randomAcceleration = Cloth.randomAcceleration;

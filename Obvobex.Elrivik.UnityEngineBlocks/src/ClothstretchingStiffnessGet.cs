@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool flag = true;
             // "as" yields null for a missing input or for any object that is not a Cloth, so both
             // cases take the Error path.
             Cloth Cloth = ClothIn.Value as Cloth;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Cloth is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == flag) 
+            else if (result) 
 	        {
                 float stretchingStiffness = Cloth.stretchingStiffness;
                 stretchingstiffnessOut.Value = stretchingStiffness;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool flag = true;
             Cloth Cloth = ClothIn.Value as Cloth;
             bool result = (Cloth != null);
             // A Cloth that is not a Cloth instance or is absent both count as missing here.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Cloth is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == flag) 
+            else if (result) 
 	        {
                 float thickness = Cloth.thickness;
                 thicknessOut.Value = thickness;

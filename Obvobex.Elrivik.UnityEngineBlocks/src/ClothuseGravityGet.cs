@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool flag = true;
             Cloth Cloth = ClothIn.Value as Cloth;
             bool result = (Cloth != null);
             // The message text is fixed, so it does not tell a null input apart from a non-Cloth
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Cloth is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == flag) 
+            else if (result) 
 	        {
                 bool useGravity = Cloth.useGravity;
                 usegravityOut.Value = useGravity;

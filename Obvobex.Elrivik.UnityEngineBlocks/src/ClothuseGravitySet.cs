@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool flag = true;
             Cloth Cloth = ClothIn.Value as Cloth;
             bool result = (Cloth != null);
             if (!result)
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "Cloth is NULL";
                 ActivateTrigger("Error");
             }
-            else if (result == flag) 
+            else if (result) 
 	        {
                 // Unboxing a null here throws NullReferenceException, so an unset input does not
                 // fall back to false.

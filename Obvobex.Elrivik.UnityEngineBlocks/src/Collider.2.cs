@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             // A missing collider and a value of another type both end here, because `as` returns
             // null for each. Unity's == also reports a destroyed collider as null.
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	        {
 	        // The property is read only when this test passes. It compares the non-null result
 	        // with expectedValue, which is always true.
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// collider2D is declared on Component, so the value is cast to Component rather
 	        	// than Collider to reach the inherited property.
@@ -79,7 +78,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -88,7 +86,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// hingeJoint is inherited from Component, so the cast targets Component.
 	        	hingejointOut.Value = ((Component)ColliderIn.Value).hingeJoint;
@@ -123,7 +121,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -132,7 +129,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// particleEmitter is inherited from Component, so the cast targets Component.
 	        	particleemitterOut.Value = ((Component)ColliderIn.Value).particleEmitter;
@@ -163,7 +160,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -172,7 +168,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// particleSystem is inherited from Component, so the cast targets Component.
 	        	particlesystemOut.Value = ((Component)ColliderIn.Value).particleSystem;
@@ -204,7 +200,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -213,7 +208,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// gameObject is inherited from Component. The output is the GameObject the
 	        	// collider is attached to.
@@ -246,7 +241,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -255,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// tag belongs to the GameObject the collider is on, so the value is shared by
 	        	// every component on it.
@@ -298,7 +292,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -307,7 +300,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	((Component)ColliderIn.Value).tag = (System.String)tagIn.Value;
 				// The same collider is passed through after the write, so chained blocks see the
@@ -341,7 +334,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -350,7 +342,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// name is declared on UnityEngine.Object, so the cast goes to Object rather than
 	        	// Component.
@@ -386,7 +378,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -395,7 +386,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	((UnityEngine.Object)ColliderIn.Value).name = (System.String)nameIn.Value;
 				// Passed through after the write, so downstream blocks receive the renamed
@@ -429,7 +420,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -438,7 +428,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// hideFlags is declared on UnityEngine.Object. The output holds the enum value,
 	        	// which may combine several flags.
@@ -474,7 +464,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -483,7 +472,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	((UnityEngine.Object)ColliderIn.Value).hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 				// The collider is forwarded only after the flags are assigned, so the next block

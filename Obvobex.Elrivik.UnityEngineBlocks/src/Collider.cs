@@ -24,7 +24,6 @@ public class CollidermaterialSet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		// A missing input and a value of another type both become null here and are reported with
 		// the same message.
 		var collider = ColliderIn.Value as UnityEngine.Collider;
@@ -36,7 +35,7 @@ public class CollidermaterialSet : LogicBlock {
 		ActivateTrigger("Error");
 		}
 		// Runs only when the error branch above did not, because expected is always true.
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// Unity's material setter gives this collider its own instance of the material, so later
 		// edits to the input asset do not reach it. Contrast with the sharedMaterial block. A
 		// value that is not a PhysicMaterial makes the cast throw.
@@ -75,7 +74,6 @@ public class CollidersharedMaterialGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		// Destroyed colliders compare equal to null through Unity's overloaded operator and take
 		// the error path.
@@ -84,7 +82,7 @@ public class CollidersharedMaterialGet : LogicBlock {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the shared asset without giving the collider its own instance, and it may be
 		// null when no material is assigned.
 		sharedmaterialOut.Value = collider.sharedMaterial;
@@ -126,7 +124,6 @@ public class CollidersharedMaterialSet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		// Comparing against a UnityEngine.Object-typed null uses Unity's overloaded equality, so a
 		// collider that has been destroyed but is still referenced also counts as missing here.
@@ -139,7 +136,7 @@ public class CollidersharedMaterialSet : LogicBlock {
 		}
 		// expected is always true, so this branch and the error branch above are mutually
 		// exclusive and exactly one output trigger fires per entry.
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// Assigning the shared asset means every collider using this PhysicMaterial sees later
 		// edits to it. A null input is passed through unchanged, and a value of another type makes
 		// the cast throw after the null check has already passed.
@@ -180,7 +177,6 @@ public class ColliderboundsGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		// Destroyed colliders also fail this test through Unity's overloaded equality.
 		var hasCollider = collider != (null as UnityEngine.Object);
@@ -188,7 +184,7 @@ public class ColliderboundsGet : LogicBlock {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// Bounds is a struct, so the output holds a snapshot in world space that does not follow
 		// later movement of the collider.
 		boundsOut.Value = collider.bounds;
@@ -228,7 +224,6 @@ public class CollidertransformGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		// As in the other blocks, a destroyed or wrongly typed input is treated as missing.
 		var hasCollider = collider != (null as UnityEngine.Object);
@@ -236,7 +231,7 @@ public class CollidertransformGet : LogicBlock {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This is the transform of the collider's own GameObject. The value is non-null whenever
 		// the collider exists.
 		transformOut.Value = collider.transform;
@@ -276,7 +271,6 @@ public class ColliderrigidbodyGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		// As in the other blocks, a destroyed or wrongly typed input is treated as missing.
 		var hasCollider = collider != (null as UnityEngine.Object);
@@ -284,7 +278,7 @@ public class ColliderrigidbodyGet : LogicBlock {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// The legacy shortcut property is used here. The output may be null when the GameObject
 		// has no such component.
 		rigidbodyOut.Value = collider.rigidbody;
@@ -320,7 +314,6 @@ public class Colliderrigidbody2DGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		// As in the other blocks, a destroyed or wrongly typed input is treated as missing.
 		var hasCollider = collider != (null as UnityEngine.Object);
@@ -328,7 +321,7 @@ public class Colliderrigidbody2DGet : LogicBlock {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// The output may be null when no Rigidbody2D is present on the GameObject.
 		rigidbody2dOut.Value = collider.rigidbody2D;
 		ActivateTrigger();
@@ -366,14 +359,13 @@ public class CollidercameraGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// The result is the legacy component shortcut for the GameObject and may be null.
 		cameraOut.Value = collider.camera;
 		ActivateTrigger();
@@ -412,14 +404,13 @@ public class ColliderlightGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no Light is attached.
 		lightOut.Value = collider.light;
 		ActivateTrigger();
@@ -458,14 +449,13 @@ public class CollideranimationGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no Animation is attached.
 		animationOut.Value = collider.animation;
 		ActivateTrigger();
@@ -504,14 +494,13 @@ public class ColliderconstantForceGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no ConstantForce is attached.
 		constantforceOut.Value = collider.constantForce;
 		ActivateTrigger();
@@ -550,14 +539,13 @@ public class ColliderrendererGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no Renderer is attached.
 		rendererOut.Value = collider.renderer;
 		ActivateTrigger();
@@ -596,14 +584,13 @@ public class CollideraudioGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no AudioSource is attached.
 		audioOut.Value = collider.audio;
 		ActivateTrigger();
@@ -642,14 +629,13 @@ public class ColliderguiTextGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no GUIText is attached.
 		guitextOut.Value = collider.guiText;
 		ActivateTrigger();
@@ -688,14 +674,13 @@ public class CollidernetworkViewGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no NetworkView is attached.
 		networkviewOut.Value = collider.networkView;
 		ActivateTrigger();
@@ -734,14 +719,13 @@ public class ColliderguiTextureGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// This reads the legacy shortcut, which may be null when no GUITexture is attached.
 		guitextureOut.Value = collider.guiTexture;
 		ActivateTrigger();
@@ -780,14 +764,13 @@ public class CollidercolliderGet : LogicBlock {
 
 	[EntryTriggerAttribute]
 	public void In() {
-		var expected = true;
 		var collider = ColliderIn.Value as UnityEngine.Collider;
 		var hasCollider = collider != (null as UnityEngine.Object);
 		if(!hasCollider) {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		if(hasCollider == expected) {
+		if(hasCollider) {
 		// The lookup is per GameObject, so it can return a different Collider on the same object
 		// than the one supplied.
 		colliderOut.Value = collider.collider;

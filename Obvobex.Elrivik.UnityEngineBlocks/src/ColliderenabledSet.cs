@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ne = true;
 			// 'as' maps a missing, destroyed or non-Collider value to the Error path.
 			var collider = ColliderIn.Value as Collider;
 			bool rn = collider != null;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(rn == ne) {
+			if(rn) {
 			// The input must hold a bool, or the unboxing cast throws.
 			collider.enabled = (bool)enabledIn.Value;
 			// Passes on the same object, so blocks further down see the change.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ne = true;
 			// 'as' maps a non-Collider value to null, so a wrong type also goes to Error.
 			var collider = ColliderIn.Value as Collider;
 			// Unity's equality also treats a destroyed collider as null.
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(rn == ne) {
+			if(rn) {
 			istriggerOut.Value = collider.isTrigger;
 			ActivateTrigger();} {
 			}

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ne = true;
 			// 'as' maps a missing, destroyed or non-Collider value to the Error path.
 			var collider = ColliderIn.Value as Collider;
 			bool rn = collider != null;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(rn == ne) {
+			if(rn) {
 			// Unity's material getter gives this collider its own material instance, separate from
 			// the shared one.
 			materialOut.Value = collider.material;

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             // The "as" cast gives null for a wrong type instead of throwing. That lets a type
             // mismatch and an empty input share the single Error branch below.
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
@@ -55,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // earlier run.
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // The output is assigned before the trigger fires, so blocks connected to Exit see
                 // the fresh value and not the previous one.
@@ -90,7 +89,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -99,7 +97,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // This reports whether the collider acts as a trigger volume, which raises trigger
                 // events instead of producing physical contacts.
@@ -143,7 +141,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -152,7 +149,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // This is an unboxing cast. If the input is null or holds a value that is not a
                 // bool, it throws InvalidCastException or NullReferenceException. That exception
@@ -190,7 +187,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -199,7 +195,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // In Unity, reading "material" gives the collider its own instantiated copy of the
                 // shared material the first time it is read. Just using this getter can therefore
@@ -236,7 +232,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -245,7 +240,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // This is a reference cast. A null input passes through and clears the material. A
                 // non-null value that is not a PhysicMaterial throws InvalidCastException before
@@ -281,7 +276,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -290,7 +284,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // "sharedMaterial" returns the asset itself without making a copy. Changes made to
                 // the returned object affect every collider that uses it.
@@ -326,7 +320,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -335,7 +328,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // Assigning a shared material changes only this collider's reference. Any other
                 // collider keeps the material it already had. The null and wrong-type rules are
@@ -376,7 +369,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -385,7 +377,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // In Unity, bounds is the world-space axis-aligned box around the collider. It has
                 // zero size while the collider is disabled or its GameObject is inactive. Because
@@ -422,7 +414,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -431,7 +422,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // Every Component shares its GameObject's Transform, so this is the transform of
                 // the object that holds the collider.
@@ -466,7 +457,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -475,7 +465,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // This comes from the Component accessor of the same name, which is why the class
                 // carries Obsolete. The type declared for the output here is Rigidbody.
@@ -509,7 +499,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -518,7 +507,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // Gives the Rigidbody2D on the same GameObject, or null if there is none. Exit
                 // fires either way.
@@ -556,7 +545,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -565,7 +553,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // Like the other shortcut accessors on Component, this can return null when the
                 // GameObject has no such component, and the block still fires Exit.
@@ -600,7 +588,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -609,7 +596,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // The output is set before the trigger fires, the same order as the other getters,
                 // so connected blocks read the current value.
@@ -642,7 +629,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -651,7 +637,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 animationOut.Value = component_.animation;
                 ActivateTrigger();
@@ -682,7 +668,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -691,7 +676,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 // Null is a valid result here when no ConstantForce is present on the GameObject,
                 // and it still goes through Exit.
@@ -724,7 +709,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -733,7 +717,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 rendererOut.Value = component_.renderer;
                 ActivateTrigger();
@@ -764,7 +748,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var trueConst_ = true;
             var component_ = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
             var validComponent_ = component_ != null;
             if (!validComponent_)
@@ -773,7 +756,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (validComponent_ == trueConst_)
+            if (validComponent_)
             {
                 audioOut.Value = component_.audio;
                 ActivateTrigger();

@@ -38,7 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			// The "as" cast yields null both when the input is empty and when it holds something
 			// other than a ConfigurableJoint, so a wrong-typed input takes the Error path instead
 			// of throwing. Unity's overloaded != also counts a destroyed joint as null here.
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// previous successful run.
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Vector3 is a struct, so this output holds a copy. Changing it later does not
 				// move the joint's anchor; use the matching Set block for that.
@@ -81,7 +80,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -89,7 +87,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Vector3 is a struct, so this output holds a copy. Editing it does not change the
 				// joint.
@@ -117,7 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -125,7 +122,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// This reports the flag only. It does not say whether connectedAnchor has already
 				// been recalculated.
@@ -153,7 +150,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -161,7 +157,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Single is read as is, including special values such as infinity, which the graph
 				// must be ready to handle.
@@ -189,7 +185,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -197,7 +192,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				breaktorqueOut.Value = _configurableJoint.breakTorque;
 				ActivateTrigger();
@@ -223,7 +218,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -231,7 +225,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				enablecollisionOut.Value = _configurableJoint.enableCollision;
 				ActivateTrigger();
@@ -261,7 +255,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -269,7 +262,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// A component's transform belongs to its GameObject, so this output refers to the
 				// shared Transform, not a copy.
@@ -298,7 +291,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -306,7 +298,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// This block forwards the property value unchanged. A joint without the component
 				// yields whatever the property returns, and Exit still fires.
@@ -336,7 +328,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -344,7 +335,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// This reads the component's rigidbody2D property as is. The output receives
 				// whatever that property returns, with no extra null check.
@@ -372,7 +363,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -380,7 +370,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// As with the other component properties, only the joint itself is null-checked
 				// here, not the returned value.
@@ -409,7 +399,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -417,7 +406,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				lightOut.Value = _configurableJoint.light;
 				ActivateTrigger();
@@ -444,7 +433,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -452,7 +440,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				animationOut.Value = _configurableJoint.animation;
 				ActivateTrigger();
@@ -489,7 +477,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -499,7 +486,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Unboxing needs a boxed Vector3 of exactly that type. A null or differently typed
 				// value throws before Exit fires, and ConfigurableJointOut is left untouched.
@@ -530,7 +517,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -538,7 +524,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Same unboxing rule as anchor: the input must hold a boxed Vector3.
 				_configurableJoint.connectedAnchor = (Vector3)connectedAnchorIn.Value;
@@ -568,7 +554,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -576,7 +561,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Only a boxed Boolean unboxes here. A null input throws rather than reading as
 				// false.
@@ -607,7 +592,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -615,7 +599,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Unboxing to Single needs a boxed float. A boxed double such as 5.0 or a boxed
 				// int such as 5 throws InvalidCastException rather than converting.
@@ -646,7 +630,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -654,7 +637,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Same unboxing rule as breakForce: only a boxed float is accepted here, so an int
 				// or double wired in throws instead of being converted.
@@ -685,7 +668,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
 			Boolean _checkNull = _configurableJoint != null;
 			if(!_checkNull)
@@ -693,7 +675,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(_checkNull)
 			{
 				// Only a boxed Boolean unboxes here. A null input throws rather than reading as
 				// false.

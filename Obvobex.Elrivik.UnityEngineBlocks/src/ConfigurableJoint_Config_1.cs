@@ -44,7 +44,6 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       // The as cast gives null both when the input holds nothing and when it holds an object of
       // another type, so either case takes the error path below.
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
@@ -55,7 +54,7 @@ RegisterOutputTrigger("Error");
       // The message is written before the Error trigger fires, so anything wired to Error can read
       // it. The early return keeps the Exit path from firing after an error.
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // The value is stored on the output before the trigger fires, so blocks reached through
           // the trigger see the current value rather than a stale one.
@@ -102,13 +101,12 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       // A missing or destroyed joint, or an input of the wrong type, stops the block here before
       // the value input is read or cast.
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_targetPositionSet
@@ -149,11 +147,10 @@ RegisterOutputTrigger("Error");
     public void In(){
       // Same flow as the other getters: validate the joint, copy the property to the output, then
       // continue.
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // The value is read at the moment the block runs. Later changes to the joint are not
           // reflected in the output until the block runs again.
@@ -191,11 +188,10 @@ RegisterOutputTrigger("Error");
     public void In(){
       // Same flow as the other setters: validate the joint, cast and assign the value, pass the
       // joint on, then continue.
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
           // This is an unboxing cast. If the value input is null or holds anything other than a
@@ -232,11 +228,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // JointDrive is a struct, so the output holds a copy. Editing that copy has no effect on
           // the joint until it is written back through the xDrive Set block.
@@ -272,13 +267,12 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       // As in every setter here, the joint check comes first, so a missing joint reports the error
       // even when the drive input is also missing.
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_xDriveSet
@@ -316,11 +310,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // The output is a copy of the yDrive struct and is not linked to the joint.
           ydriveOut.Value = ConfigurableJointInTypeCorrect.yDrive;
@@ -355,11 +348,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_yDriveSet
@@ -395,11 +387,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // The output is a copy of the zDrive struct and is not linked to the joint.
           zdriveOut.Value = ConfigurableJointInTypeCorrect.zDrive;
@@ -434,11 +425,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_zDriveSet
@@ -474,11 +464,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // Quaternion is a value type, so the output is a snapshot of the target rotation at the
           // time the block runs.
@@ -514,11 +503,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_targetRotationSet
@@ -555,11 +543,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // The output is a Vector3 copy of the target angular velocity at the time the block
           // runs.
@@ -595,11 +582,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_targetAngularVelocitySet
@@ -636,11 +622,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // The enum value is boxed into the output. A Set block reading it back unboxes it to
           // RotationDriveMode.
@@ -677,11 +662,10 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       // The enum unboxing cast below throws if the input holds null or an unrelated boxed type.
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_rotationDriveModeSet
@@ -718,11 +702,10 @@ RegisterOutputTrigger("Error");
 
   [EntryTriggerAttribute]
     public void In(){
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
           // The output is a copy of the angularXDrive struct. Changing it does not change the
           // joint until it is written back through the angularXDrive Set block.
@@ -759,11 +742,10 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       // Same flow as the other setters. The drive must arrive as a boxed JointDrive.
-      Boolean success = true;
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
       if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull == success)
+      if (ConfigurableJointInIsNull)
         {
               
 // START_CUSTOM_CODE_angularXDriveSet

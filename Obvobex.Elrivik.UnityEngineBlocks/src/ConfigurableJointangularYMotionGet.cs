@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool success = true;
             // `as` gives null for a missing input and for a value of another type, so both reach
             // Error. Unity's null check also counts a destroyed joint as null.
             var component = ConfigurableJointIn.Value as ConfigurableJoint;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (componentExists == success)
+            if (componentExists)
             {
                 // The value is written before the trigger fires, so the next blocks see it.
                 angularymotionOut.Value = component.angularYMotion;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool success = true;
             // A missing joint, a value of another type or a destroyed joint goes to Error, and the
             // joint is not changed.
             var component = ConfigurableJointIn.Value as ConfigurableJoint;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (componentExists == success)
+            if (componentExists)
             {
                 // Unboxing needs a boxed SoftJointLimit. A null or another type throws here,
                 // before any output is set.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool success = true;
             // A missing joint, a value of another type or a destroyed joint goes to Error, and the
             // joint is left unchanged.
             var component = ConfigurableJointIn.Value as ConfigurableJoint;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (componentExists == success)
+            if (componentExists)
             {
                 // The input must be a boxed ConfigurableJointMotion. A null or another type throws
                 // here, and then no output or trigger follows.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = (true);
 
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (b == condition)
+            if (b)
             {
                 audioOut.Value = (HIn.audio);
                 ActivateTrigger();

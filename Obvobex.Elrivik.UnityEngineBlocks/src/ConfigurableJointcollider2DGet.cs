@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = (true);
 
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (b == condition)
+            if (b)
             {
                 collider2dOut.Value = (HIn.collider2D);
                 ActivateTrigger();

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = (true);
 
             // The as cast gives null for any value that is not a ConfigurableJoint, not just for a
             // missing one.
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // b is already true here, so this branch always runs once the null check has passed.
-            if (b == condition)
+            if (b)
             {
                 constantforceOut.Value = (HIn.constantForce);
                 ActivateTrigger();

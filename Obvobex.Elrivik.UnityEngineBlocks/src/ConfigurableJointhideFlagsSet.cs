@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 		
 		[EntryTrigger]
 		public void In(){
-			var testValue=true;
 					var value=ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 					var testRun=(value!=null);		
 					
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 						return;
 					}
 						
-					if(testRun == testValue){
+					if(testRun){
 						// The cast throws if the input holds no HideFlags value, for example when
 						// it is unset.
 						value.hideFlags=(UnityEngine.HideFlags)hideFlagsIn.Value;

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = (true);
 
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (b == condition)
+            if (b)
             {
                 hingejointOut.Value = (HIn.hingeJoint);
                 ActivateTrigger();

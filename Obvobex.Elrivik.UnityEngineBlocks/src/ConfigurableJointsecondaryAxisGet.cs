@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var CorrectBooleanValue = true;
 			// The "as" cast gives null for both a missing input and a value of another type.
 			var ConfigurableJointInCorrectType = ConfigurableJointIn.Value as ConfigurableJoint;
 			var ConfigurableJointIsNotNull = ConfigurableJointInCorrectType != null;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 				
-			if (ConfigurableJointIsNotNull == CorrectBooleanValue)
+			if (ConfigurableJointIsNotNull)
 			{
 				// Vector3 is a struct, so the output holds its own value of the axis as read now.
 				secondaryaxisOut.Value = ConfigurableJointInCorrectType.secondaryAxis;

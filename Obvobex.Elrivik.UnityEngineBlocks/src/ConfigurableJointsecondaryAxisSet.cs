@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var CorrectBooleanValue = true;
 			var ConfigurableJointInCorrectType = ConfigurableJointIn.Value as ConfigurableJoint;
 			// A null or non-ConfigurableJoint input is treated as missing and goes to Error.
 			var ConfigurableJointIsNotNull = ConfigurableJointInCorrectType != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 				
-			if (ConfigurableJointIsNotNull == CorrectBooleanValue)
+			if (ConfigurableJointIsNotNull)
 			{
 				// Unboxing throws on null or on a value that is not a Vector3; the joint is then
 				// left unchanged.

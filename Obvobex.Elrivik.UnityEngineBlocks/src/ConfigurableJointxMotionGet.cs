@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var CorrectBooleanValue = true;
 			// Missing and wrong-typed inputs both become null here and take the Error trigger.
 			var ConfigurableJointInCorrectType = ConfigurableJointIn.Value as ConfigurableJoint;
 			var ConfigurableJointIsNotNull = ConfigurableJointInCorrectType != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 				
-			if (ConfigurableJointIsNotNull == CorrectBooleanValue)
+			if (ConfigurableJointIsNotNull)
 			{
 				// The enum value is boxed into the output; later changes to the joint do not alter
 				// it.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var CorrectBooleanValue = true;
 			var ConfigurableJointInCorrectType = ConfigurableJointIn.Value as ConfigurableJoint;
 			// Only a non-null joint goes past the error check.
 			var ConfigurableJointIsNotNull = ConfigurableJointInCorrectType != null;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 				
-			if (ConfigurableJointIsNotNull == CorrectBooleanValue)
+			if (ConfigurableJointIsNotNull)
 			{
 				// Unboxing throws on null or a value that is not a ConfigurableJointMotion, before
 				// the joint is changed.

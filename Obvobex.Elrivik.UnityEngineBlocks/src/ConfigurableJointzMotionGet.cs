@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool success = true;
             // `as` gives null for a missing input and also for a value that is not a
             // ConfigurableJoint, so both go to Error. Unity's null check also treats a destroyed
             // joint as null.
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (componentExists == success)
+            if (componentExists)
             {
                 // The output is written before the trigger fires, so blocks that run next see the
                 // current value.

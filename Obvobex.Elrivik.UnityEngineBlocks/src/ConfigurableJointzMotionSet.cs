@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool success = true;
             // A missing input, a value of another type or a destroyed joint all end on Error, and
             // no property is touched.
             var component = ConfigurableJointIn.Value as ConfigurableJoint;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (componentExists == success)
+            if (componentExists)
             {
                 // Unboxing needs a boxed ConfigurableJointMotion. A null or another boxed type
                 // throws here, before the joint is passed on.

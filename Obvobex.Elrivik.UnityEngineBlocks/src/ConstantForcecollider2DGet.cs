@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool boxedTrue = true;
 			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component fails
 			// this check. Because of the "as" cast, an input that is not a ConstantForce also
@@ -31,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed == boxedTrue)
+			if (boxed)
 			{
 				// The error branch has already returned, so this runs only with a live component.
 				collider2dOut.Value = constantForce.collider2D;

@@ -21,7 +21,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool boxedTrue = true;
 			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null. Because of the "as" cast, an input of the wrong type also takes the Error
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed == boxedTrue)
+			if (boxed)
 			{
 				nameOut.Value = constantForce.name;
 				ActivateTrigger();

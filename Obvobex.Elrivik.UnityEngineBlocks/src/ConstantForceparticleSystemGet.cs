@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool boxedTrue = true;
 			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null. Because of the "as" cast, an input of the wrong type also goes to Error.
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed == boxedTrue)
+			if (boxed)
 			{
 				particlesystemOut.Value = constantForce.particleSystem;
 				ActivateTrigger();

@@ -522,7 +522,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             // Because the variable is typed SpringJoint, the null test below uses the engine's
             // equality operator, so a destroyed joint also counts as null. An input of another
@@ -537,7 +536,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // Runs only once the joint is known to be non-null, so the property read cannot
                 // throw a NullReferenceException.
@@ -593,7 +592,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             // An input of the wrong type also becomes null here and is reported as "SpringJoint is
             // NULL".
@@ -607,7 +605,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // Unboxing demands an exact boxed float: a boxed double or int, or an empty input,
                 // throws, and the exception is not caught. The joint is left unchanged when this
@@ -661,7 +659,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             // A destroyed joint compares equal to null through the engine's operator and takes the
             // Error exit.
@@ -675,7 +672,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 damperOut.Value = SpringJointCast.damper;
 
@@ -725,7 +722,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -737,7 +733,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // Needs an exact boxed float; any other boxed number throws before the damper
                 // changes.
@@ -788,7 +784,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -800,7 +795,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // The value is a float, as the engine property is.
                 mindistanceOut.Value = SpringJointCast.minDistance;
@@ -850,7 +845,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -862,7 +856,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // An exact boxed float is required; any other input throws an exception that is
                 // not caught.
@@ -914,7 +908,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -926,7 +919,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // The value is a float, as the engine property is.
                 maxdistanceOut.Value = SpringJointCast.maxDistance;
@@ -976,7 +969,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -988,7 +980,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // Requires an exact boxed float; no check ties it to minDistance.
                 SpringJointCast.maxDistance = (float)maxDistanceIn.Value;
@@ -1041,7 +1033,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -1053,7 +1044,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // May be null when the joint has no connected body; that is still the Exit path,
                 // not an error.
@@ -1104,7 +1095,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -1116,7 +1106,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // A reference cast, so an empty input is accepted and clears the connected body;
                 // only a non-Rigidbody value throws.
@@ -1171,7 +1161,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -1183,7 +1172,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // Vector3 is a struct, so the output holds a copy; changing it does not move the
                 // joint's axis.
@@ -1234,7 +1223,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool check = SpringJointCast != null;
@@ -1246,7 +1234,7 @@ Output parameters:
                 return;
             }
 
-            if (check == _)
+            if (check)
             {
                 // Unboxing to Vector3 throws on an empty input or any other type, and the
                 // exception is not caught.

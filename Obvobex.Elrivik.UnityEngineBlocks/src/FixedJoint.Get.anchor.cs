@@ -27,19 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so the first branch is the null case and the else-if always
-			// holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint also yields null and takes the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// The output is written before the exit fires so that wired blocks read the
 				// current anchor.

@@ -27,19 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so the first branch runs only for a null joint and the else-if
-			// always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint becomes null and is routed to the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// The output is set before the exit fires so that downstream reads see this value.
 				axisOut.Value = joint.axis;

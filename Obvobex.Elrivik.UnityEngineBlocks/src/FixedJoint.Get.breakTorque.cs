@@ -27,19 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so the first branch handles only null and the else-if always
-			// holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint fails the cast and takes the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// The value is written before the exit fires so that downstream blocks read it.
 				breaktorqueOut.Value = joint.breakTorque;

@@ -27,19 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so only a null joint enters the first branch and the else-if
-			// always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint fails this cast check and takes the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// The output is set before the exit fires so that downstream blocks read the fresh
 				// value.

@@ -27,19 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so the first branch is taken only when the joint is null and
-			// the else-if always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint also fails this test and takes the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// The output is written before the exit fires, so wired blocks see the current
 				// body, which may be null.

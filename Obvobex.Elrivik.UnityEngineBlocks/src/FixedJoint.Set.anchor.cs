@@ -28,19 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so the first branch handles only a null joint and the else-if
-			// always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint becomes null and goes to the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// Unboxing to Vector3 throws on a null input or on another boxed type, which skips
 				// the output and the exit.

@@ -28,19 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so only the null case takes the first branch and the else-if
-			// always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint becomes null and is sent to the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// Unboxing to bool throws if the input is null or holds another type, such as an
 				// int 0 or 1, and the output and exit are then skipped.

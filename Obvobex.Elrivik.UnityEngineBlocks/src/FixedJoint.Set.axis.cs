@@ -28,19 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so only a null joint takes the first branch and the else-if
-			// always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint also fails here and goes to the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// Unboxing to Vector3 throws if the input is null or holds another type, and
 				// neither the output nor the exit is then reached.

@@ -28,19 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so only a null joint takes the first branch and the else-if
-			// always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint becomes null and takes the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// Unboxing needs a boxed float exactly: a boxed double or int, such as 1000.0 or
 				// 1000, throws here.

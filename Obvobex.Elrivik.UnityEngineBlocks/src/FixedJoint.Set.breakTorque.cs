@@ -28,19 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so the first branch is the null case and the else-if always
-			// holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint yields null and is routed to the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// Unboxing needs a boxed float exactly: a boxed double such as 50.0 or an int such
 				// as 50 throws, which skips the output and the exit.

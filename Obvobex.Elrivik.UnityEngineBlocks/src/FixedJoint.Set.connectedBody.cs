@@ -28,19 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// This is always true, so the first branch handles only a null joint and the else-if
-			// always holds.
-			var isNotNull = true;
 			// A wrong type or a destroyed joint also ends up as null and takes the Error exit.
 			var joint = FixedJointIn.Value as FixedJoint;
 		
-			if ( (joint != null) != (isNotNull) )
+			if ( joint == null )
 			{
 				errorMessage.Value = "FixedJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if ( (joint != null) == (isNotNull) )
+			else if ( joint != null )
 			{			
 				// A reference cast lets a null input through, so a missing body is assigned as
 				// null rather than throwing.

@@ -27,7 +27,6 @@ public Variable errorMessage;
     [EntryTrigger]
     public void In()
     {
-        const bool HasReasonToCheckResult = true;
         
         // The as cast yields null for a wrong type as well as an empty input, so both take the
         // Error path.
@@ -40,7 +39,7 @@ public Variable errorMessage;
             ActivateTrigger("Error");
             return;
         }
-        else if (isNonNull == HasReasonToCheckResult)
+        else if (isNonNull)
         {
             // This can be null when no such component exists, and the normal trigger still fires.
             cameraOut.Value = obj.camera;

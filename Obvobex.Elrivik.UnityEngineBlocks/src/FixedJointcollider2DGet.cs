@@ -26,7 +26,6 @@ public Variable errorMessage;
     [EntryTrigger]
     public void In()
     {
-        const bool HasReasonToCheckResult = true;
         
         // The as cast yields null for a wrong type as well as an empty input, so both take the
         // Error path.
@@ -39,7 +38,7 @@ public Variable errorMessage;
             ActivateTrigger("Error");
             return;
         }
-        else if (isNonNull == HasReasonToCheckResult)
+        else if (isNonNull)
         {
             // This can be null if the GameObject has no such component, and the normal trigger
             // still fires.

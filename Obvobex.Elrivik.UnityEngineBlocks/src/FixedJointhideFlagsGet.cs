@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [ EntryTrigger ]
         public void In()
         {
-            var hasValue = true;
             // A null or mistyped joint input fails this cast and goes to the Error trigger.
             var instance = FixedJointIn.Value as UnityEngine.FixedJoint;
             var instanceHasValue = instance != null;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true at this point, because the null case has already returned.
-            if( instanceHasValue == hasValue )
+            if( instanceHasValue )
             {
                 // The enum value is stored boxed in the output variable.
                 hideflagsOut.Value = instance.hideFlags;

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [ EntryTrigger ]
         public void In()
         {
-            var hasValue = true;
             // Both null and mistyped inputs become null here and are reported as "FixedJoint is
             // NULL".
             var instance = FixedJointIn.Value as UnityEngine.FixedJoint;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger ("Error");
                 return;
             }
-            if (instanceHasValue == hasValue) {
+            if (instanceHasValue) {
                 // Unboxing to HideFlags throws if the input is null or holds a different boxed
                 // type, so this port must carry a HideFlags value.
                 instance.hideFlags = ( UnityEngine.HideFlags )hideFlagsIn.Value;

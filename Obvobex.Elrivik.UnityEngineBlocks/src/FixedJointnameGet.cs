@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [ EntryTrigger ]
         public void In()
         {
-            var hasValue = true;
             // A value that is not a FixedJoint becomes null here and is reported with the same
             // null message.
             var instance = FixedJointIn.Value as UnityEngine.FixedJoint;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger( "Error" );
                 return;
             }
-            if( instanceHasValue == hasValue )
+            if( instanceHasValue )
             {
                 // The name is read on each entry, so a rename after this point is not reflected in
                 // nameOut.

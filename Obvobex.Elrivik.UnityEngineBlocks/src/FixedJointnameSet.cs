@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[ EntryTrigger ]
 		public void In ()
 		{
-			var hasValue = true;
 			// Both an empty input and a wrong type end up null after this cast.
 			var instance = FixedJointIn.Value as UnityEngine.FixedJoint;
 			var instanceHasValue = instance != null;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger ("Error");
 				return;
 			}
-			if (instanceHasValue == hasValue) {
+			if (instanceHasValue) {
                 // The string cast throws if the name input holds a non-string value; a null input
                 // passes through as null.
                 instance.name = ( System.String )nameIn.Value;

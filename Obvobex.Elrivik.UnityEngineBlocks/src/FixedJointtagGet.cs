@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [ EntryTrigger ]
         public void In()
         {
-            var hasValue = true;
             // The "as" cast yields null for both an empty input and a value of another type, so
             // both take the Error path.
             var instance = FixedJointIn.Value as UnityEngine.FixedJoint;
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // Always true once the null check has returned, so this branch runs for every non-null
             // joint.
-            if( instanceHasValue == hasValue )
+            if( instanceHasValue )
             {
                 tagOut.Value = instance.tag;
                 ActivateTrigger();

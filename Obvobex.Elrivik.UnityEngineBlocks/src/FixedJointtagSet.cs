@@ -32,8 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[ EntryTrigger ]
 		public void In ()
 		{
-			// Only compared below; the null check above already decides the path.
-			var hasValue = true;
 			var instance = FixedJointIn.Value as UnityEngine.FixedJoint;
 			var instanceHasValue = instance != null;
 			if (!instanceHasValue) {
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger ("Error");
 				return;
 			}
-			if (instanceHasValue == hasValue) {
+			if (instanceHasValue) {
                 // A null input cast to string stays null, so the tag is set to null rather than
                 // skipped.
                 instance.tag = ( System.String )tagIn.Value;

@@ -28,7 +28,6 @@ public Variable errorMessage;
     [EntryTrigger]
     public void In()
     {
-        const bool HasReasonToCheckResult = true;
         
         // The as cast yields null for a wrong type as well as an empty input, so both take the
         // Error path.
@@ -41,7 +40,7 @@ public Variable errorMessage;
             ActivateTrigger("Error");
             return;
         }
-        else if (isNonNull == HasReasonToCheckResult)
+        else if (isNonNull)
         {
             // A live component always has a transform, so this output is not null here.
             transformOut.Value = obj.transform;

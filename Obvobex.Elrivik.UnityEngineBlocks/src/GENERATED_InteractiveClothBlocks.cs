@@ -39,9 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            // This flag is the true side of the compare below. The else branch only runs when
-            // control2 is true, so the compare always succeeds there.
-            bool control1 = true;
             // The 'as' cast yields null both when nothing is wired in and when the input holds an
             // object of another type. Both cases take the Error path below with the same message,
             // so a wrong-type input reads as "InteractiveCloth is NULL".
@@ -61,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // Unity's component shortcut properties return null when the game object has
                     // no such component. Exit still fires with a null output, so only a missing
@@ -99,7 +96,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -112,7 +108,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // A null renderer output with Exit firing means the game object has no
                     // Renderer, not that the cloth was missing.
@@ -149,7 +145,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -160,7 +155,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The audio output is null, not an error, when there is no AudioSource on the
                     // object.
@@ -197,7 +192,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -208,7 +202,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The guiText output is null when no GUIText component is present. Exit still
                     // fires.
@@ -245,7 +239,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -256,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The networkView output is null when the object has no NetworkView. Error is
                     // reserved for a missing cloth.
@@ -293,7 +286,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -304,7 +296,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The guiTexture output is null when no GUITexture component is present.
                     guitextureOut.Value = ((object)(obj1.guiTexture));
@@ -340,7 +332,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -351,7 +342,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The collider output is null when the object has no 3D Collider. A 2D
                     // collider does not appear here; it has its own block below.
@@ -391,7 +382,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -402,7 +392,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The collider2D output is null when no Collider2D component is attached.
                     collider2dOut.Value = ((object)(obj1.collider2D));
@@ -438,7 +428,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -449,7 +438,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The hingeJoint output is null when no HingeJoint is attached. Exit fires
                     // either way.
@@ -486,7 +475,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -497,7 +485,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The particleEmitter output is null when no ParticleEmitter component is
                     // present.
@@ -536,7 +524,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -547,7 +534,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The particleSystem output is null when no ParticleSystem is attached.
                     particlesystemOut.Value = ((object)(obj1.particleSystem));
@@ -583,7 +570,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -594,7 +580,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // Every component belongs to a game object, so for a live cloth this output is
                     // never null.
@@ -631,7 +617,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -642,7 +627,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The tag is read from the game object the cloth sits on, so it matches what
                     // the GameObject tag block would give.
@@ -689,7 +674,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             // The cast and null test match the getters. A wrong-type or destroyed input goes to
             // Error and the tag is not touched.
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
@@ -704,7 +688,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The hard cast throws InvalidCastException if the tag input holds a
                     // non-string value; a null input passes through the cast as null. The tag
@@ -745,7 +729,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -756,7 +739,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // This returns the game object's name, shared by every component on that
                     // object.
@@ -799,7 +782,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -810,7 +792,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // The hard cast throws InvalidCastException for a non-string input; a null
                     // input passes through the cast as null. The name belongs to the game object,
@@ -851,7 +833,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool control1 = true;
             InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
             bool control2 = (obj1 != null);
             if ((control2 == false))
@@ -863,7 +844,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if ((control2 == control1))
+                if (control2)
                 {
                     // HideFlags is an enum, so it is boxed into the output. Blocks reading it must
                     // unbox it to HideFlags, not to int.

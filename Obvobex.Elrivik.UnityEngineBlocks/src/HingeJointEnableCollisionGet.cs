@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
 
             // A missing joint and a value of another type both become null here and take the Error
             // path.
@@ -31,9 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening is fixed to
-                // true above.
-                if ((obj == BlockIsListening)) {
+                if (obj) {
                     // The Boolean is boxed into the output variable before Exit fires.
                     this.enablecollisionOut.Value = o.enableCollision;
                     this.ActivateTrigger();

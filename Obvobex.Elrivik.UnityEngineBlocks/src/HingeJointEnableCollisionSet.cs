@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
 
             // Null and wrong-typed inputs both turn into null through "as" and are reported as
             // errors.
@@ -32,8 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return;
             } else {
-                // BlockIsListening is always true, so only the null check decides the path.
-                if ((obj == BlockIsListening)) {
+                if (obj) {
                     // The input must hold a boxed Boolean; any other type throws
                     // InvalidCastException and leaves the joint unchanged.
                     o.enableCollision = ((Boolean)(this.enableCollisionIn.Value));

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Null and wrong-typed inputs are treated the same way: both become null and fire
             // Error.
@@ -32,8 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening never changes, so the inner else is unreachable in practice.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // The output is written before Exit fires, so downstream blocks see the new
                     // value.
                     this.animationOut.Value = o.animation;

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Null and non-HingeJoint inputs both become null and take the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true for a non-null joint, because BlockIsListening never changes.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // A null result is passed on and Exit still fires.
                     this.audioOut.Value = o.audio;
                     this.ActivateTrigger();

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast yields null both when nothing is connected and when the input holds a
             // non-HingeJoint, so both cases take the Error path.
@@ -33,9 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is always true here, so this branch always runs once the joint
-                // is non-null and the inner else never returns early.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // Unboxing cast: the input must hold a boxed Single, or this throws
                     // InvalidCastException before anything is written.
                     o.breakTorque = ((Single)(this.breakTorqueIn.Value));

@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // A missing joint or one of the wrong type becomes null and takes the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -30,8 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is always true, so this condition only repeats the null check.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // The value is stored before Exit fires, so the next block sees it.
                     this.cameraOut.Value = o.camera;
                     this.ActivateTrigger();

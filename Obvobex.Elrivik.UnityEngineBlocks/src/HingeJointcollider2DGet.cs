@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast turns both a missing input and a wrong type into null, which leads to
             // Error.
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is fixed to true, so the inner else is never reached.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // A null member value is passed on and reported through Exit, not Error.
                     this.collider2dOut.Value = o.collider2D;
                     this.ActivateTrigger();

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // A missing joint or one of another type becomes null and takes the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true for a non-null joint, because BlockIsListening is constant.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // A null result is still stored and Exit still fires.
                     this.colliderOut.Value = o.collider;
                     this.ActivateTrigger();

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Both a missing joint and a non-HingeJoint value end up null here and are reported.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening is constant.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // A null member value is still stored and reported through Exit, not Error.
                     this.constantforceOut.Value = o.constantForce;
                     this.ActivateTrigger();

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // A missing joint and one of the wrong type both yield null here and fire Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is constant true, so the inner else never runs.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // The value is stored before Exit fires, so the next block sees it.
                     this.guitextOut.Value = o.guiText;
                     this.ActivateTrigger();

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Null and wrong-typed inputs both become null here and are reported as errors.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening never changes, so this condition only repeats the null check.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // The output is set before Exit fires, so downstream blocks read the new
                     // value.
                     this.guitextureOut.Value = o.guiTexture;

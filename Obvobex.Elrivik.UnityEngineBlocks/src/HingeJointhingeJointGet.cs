@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Both null and non-HingeJoint inputs become null here and are reported through Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening never changes.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // The output is assigned before Exit fires, so the next block sees it.
                     this.hingejointOut.Value = o.hingeJoint;
                     this.ActivateTrigger();

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast turns both a missing input and a wrong type into null, and both go to
             // Error.
@@ -32,8 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true for a non-null joint, because BlockIsListening is fixed to true.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // A null result is passed through unchanged and Exit still fires.
                     this.lightOut.Value = o.light;
                     this.ActivateTrigger();

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast makes a missing input and a wrong type indistinguishable: both become
             // null and fire Error.
@@ -32,9 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening is fixed to
-                // true.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // A null member value is still passed on through Exit.
                     this.networkviewOut.Value = o.networkView;
                     this.ActivateTrigger();

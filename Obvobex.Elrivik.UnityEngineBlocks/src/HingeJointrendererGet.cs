@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast maps both a missing input and a wrong type to null, which goes to
             // Error.
@@ -32,8 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is fixed to true, so only the null check decides the path.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // The output is assigned before Exit fires.
                     this.rendererOut.Value = o.renderer;
                     this.ActivateTrigger();

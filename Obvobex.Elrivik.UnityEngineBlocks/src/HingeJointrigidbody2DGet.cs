@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Null and non-HingeJoint inputs both become null here and report an error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -30,8 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening is constant.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // A null result is still stored and Exit still fires; only a null joint counts
                     // as an error.
                     this.rigidbody2dOut.Value = o.rigidbody2D;

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast maps both an unconnected input and a wrong type to null, which leads
             // to the Error path.
@@ -32,8 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is fixed to true, so the inner else branch is never taken.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // Whatever the member returns, null included, is passed through and Exit still
                     // fires.
                     this.rigidbodyOut.Value = o.rigidbody;

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // A missing joint and an input of another type both end up null and fire Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
@@ -31,8 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true for a non-null joint, because BlockIsListening never changes.
-                if((obj == BlockIsListening)){
+                if(obj){
                     // The output is set before Exit fires, so downstream blocks read the new
                     // value.
                     this.transformOut.Value = o.transform;

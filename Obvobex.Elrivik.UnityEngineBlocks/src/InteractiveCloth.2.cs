@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			// The "as" cast yields null both when no value was supplied and when the value is some
 			// other type, so either case takes the Error path below.
 			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Always true here, because the null case has already returned; the branch only guards
 			// the same condition twice.
-			if(isNotNull == trueValue)
+			if(isNotNull)
 			{
 				// The unboxing cast throws if the input holds anything but a boxed HideFlags, and
 				// no Error trigger fires in that case.

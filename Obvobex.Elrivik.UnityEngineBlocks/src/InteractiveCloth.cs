@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			// The as-cast yields null for a missing object and for a value of another type, so
 			// both take the Error path.
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				meshOut.Value=(Mesh)(cloth.mesh);
 				ActivateTrigger();
@@ -65,7 +64,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -73,7 +71,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				// meshIn may be null; the cast lets null through, and the null mesh goes straight
 				// to the cloth.
@@ -103,7 +101,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -111,7 +108,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				frictionOut.Value=(System.Single)(cloth.friction);
 				ActivateTrigger();
@@ -139,7 +136,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -147,7 +143,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				// A non-float input throws here even though a null cloth was handled, because only
 				// the cloth is checked.
@@ -177,7 +173,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -185,7 +180,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				densityOut.Value=(System.Single)(cloth.density);
 				ActivateTrigger();
@@ -213,7 +208,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -221,7 +215,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				// An input that is not a boxed float throws at this cast, and nothing here catches
 				// it.

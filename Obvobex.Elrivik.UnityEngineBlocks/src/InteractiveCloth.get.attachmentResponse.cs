@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// Both an empty input and a value of a different type give null here.
 			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// The return keeps the default exit from firing as well as Error.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				attachmentresponseOut.Value = _assignedVar.attachmentResponse;
 			}

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// A missing cloth and a value of another type both become null here, so both go to
 			// Error.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				attachmenttearfactorOut.Value = _assignedVar.attachmentTearFactor;
 			}

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// A null input and a value of the wrong type both make this null and go to Error.
 			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				bendingstiffnessOut.Value = _assignedVar.bendingStiffness;
 			}

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// A null input and a value of another type both end up null here and both take the
 			// Error exit.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				collisionresponseOut.Value = _assignedVar.collisionResponse;
 			}

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// The "as" cast gives null both for an empty input and for a value of another type, so
 			// both take the Error exit.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// exit fires per call.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				pressureOut.Value = _assignedVar.pressure;
 			}

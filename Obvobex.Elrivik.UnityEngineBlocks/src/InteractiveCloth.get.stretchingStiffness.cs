@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// Both an empty input and a value of another type give null here and go to Error.
 			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// The return stops the default exit from also firing after Error.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				stretchingstiffnessOut.Value = _assignedVar.stretchingStiffness;
 			}

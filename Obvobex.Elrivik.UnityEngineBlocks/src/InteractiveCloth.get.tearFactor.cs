@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// Empty inputs and values of the wrong type both give null here and go to Error.
 			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// Without this return, the default exit would also fire after the Error exit.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				tearfactorOut.Value = _assignedVar.tearFactor;
 			}

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// Both an empty input and a value of the wrong type give null here and go to Error.
 			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// Without this return, the default exit would also fire after Error.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
 				thicknessOut.Value = _assignedVar.thickness;
 			}

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			var valid = _assignedVar != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == bexit)
+			else if (valid)
 			{		
 				// The input must box a Single exactly; other numeric types throw on unboxing, and
 				// the Error exit is not taken for them.

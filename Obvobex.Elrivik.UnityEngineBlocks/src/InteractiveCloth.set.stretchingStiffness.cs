@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			var valid = _assignedVar != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == bexit)
+			else if (valid)
 			{		
 				// Only a boxed Single unboxes here; a double or int throws, so neither the Error
 				// exit nor the default exit fires.

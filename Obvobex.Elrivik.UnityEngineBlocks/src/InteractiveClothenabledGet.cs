@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			Boolean singleMaterial = InteractiveCloth != null;
 			if (!singleMaterial)
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial == c)
+			if (singleMaterial)
 			{
 				// On the Error path enabledOut is not written and keeps its earlier value.
 				enabledOut.Value = InteractiveCloth.enabled;

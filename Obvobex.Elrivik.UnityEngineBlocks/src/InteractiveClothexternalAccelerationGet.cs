@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			// The "as" cast yields null both for an unwired input and for an object of another
 			// type, so both take the Error path.
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// After the early return singleMaterial is always true here, so this branch always
 			// runs.
-			if (singleMaterial == c)
+			if (singleMaterial)
 			{
 				externalaccelerationOut.Value = InteractiveCloth.externalAcceleration;
 				ActivateTrigger();

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			Boolean singleMaterial = InteractiveCloth != null;
 			if (!singleMaterial)
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Always true after the null check above; the value is read only once a cloth is known
 			// to exist.
-			if (singleMaterial == c)
+			if (singleMaterial)
 			{
 				randomaccelerationOut.Value = InteractiveCloth.randomAcceleration;
 				ActivateTrigger();

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			Boolean singleMaterial = InteractiveCloth != null;
 			if (!singleMaterial)
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial == c)
+			if (singleMaterial)
 			{
 				// Unboxing to Vector3 throws when the input is unset or of another type; that case
 				// never reaches the Error trigger.

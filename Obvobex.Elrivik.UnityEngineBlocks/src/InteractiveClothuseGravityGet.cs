@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			Boolean singleMaterial = InteractiveCloth != null;
 			// Error and Exit are exclusive: returning here keeps the Exit trigger from firing on a
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial == c)
+			if (singleMaterial)
 			{
 				usegravityOut.Value = InteractiveCloth.useGravity;
 				ActivateTrigger();

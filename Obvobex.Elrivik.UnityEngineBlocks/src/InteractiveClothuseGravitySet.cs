@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			Boolean singleMaterial = InteractiveCloth != null;
 			if (!singleMaterial)
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial == c)
+			if (singleMaterial)
 			{
 				// Unboxing to Boolean throws if useGravityIn holds null or a non-bool value, so
 				// this input must be wired with a bool.

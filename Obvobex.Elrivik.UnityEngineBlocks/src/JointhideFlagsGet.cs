@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
               
-            bool condition = true;
             // "as" turns a value of any other type into null, so it is reported the same way as an
             // unset joint.
             Joint inLink = JointIn.Value as Joint;
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
              return;
             }
             // Always true here, since the null case has already returned above.
-            if(condition2 == condition)
+            if(condition2)
             {
             	                  hideflagsOut.Value = inLink.hideFlags;
             	   

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
               
-            bool condition = true;
             // "as" maps a wrong-typed input to null, which then takes the Error path.
             Joint inLink = JointIn.Value as Joint;
             bool condition2 = inLink != null;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
              return;
             }
             // Only reached with a non-null joint, so this branch always runs.
-            if(condition2 == condition)
+            if(condition2)
             {
             	                  // Unboxing cast: an unset or non-HideFlags input throws here,
             	                  // after the null check has passed and before any output is

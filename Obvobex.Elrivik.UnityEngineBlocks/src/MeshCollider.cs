@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			// "as" turns both a null input and a value of another type into null, so either case
 			// leaves through the Error trigger.
 			var instance = MeshColliderIn.Value as MeshCollider;
@@ -59,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// After the early return this test always holds, so the block below runs for every
 			// non-null collider.
-			if (condition==TRUE)
+			if (condition)
 			{
 				// The owning GameObject is read from the collider at trigger time, so repeated
 				// runs reflect the current object.
@@ -93,7 +92,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
 			var condition = instance != null;
@@ -104,7 +102,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (condition)
 			{
 				// The tag is read at trigger time, so later changes are picked up by each run.
 				tagOut.Value	= 	instance.tag;
@@ -139,7 +137,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
 			var condition = instance != null;
@@ -150,7 +147,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (condition)
 			{
 				// The tag input is cast straight to string; a null input assigns null to the
 				// collider's tag.
@@ -187,7 +184,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
 			var condition = instance != null;
@@ -198,7 +194,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (condition)
 			{
 				// The name is read at the moment the block fires.
 				nameOut.Value	= 	instance.name;
@@ -233,7 +229,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
 			var condition = instance != null;
@@ -244,7 +239,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (condition)
 			{
 				// The name input is cast straight to string with no conversion of other value
 				// types.
@@ -281,7 +276,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
 			var condition = instance != null;
@@ -292,7 +286,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (condition)
 			{
 				// The flags are returned as the HideFlags enum, so downstream blocks receive the
 				// combined bit value as one enum.
@@ -328,7 +322,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
 			var condition = instance != null;
@@ -339,7 +332,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (condition)
 			{
 				// The input is unboxed to HideFlags, so it must hold that enum type; a boxed
 				// integer fails the cast.

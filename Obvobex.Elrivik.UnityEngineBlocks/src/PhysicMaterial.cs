@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			// The "as" cast returns null instead of throwing on a wrong type, so every failure
 			// goes through the check below.
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
@@ -54,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// By this point boolValue is true, so this branch always runs; the Exit trigger fires
 			// only after the output is written.
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				dynamicfrictionOut.Value = inst.dynamicFriction;
 				ActivateTrigger();
@@ -86,7 +85,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -97,7 +95,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				// Unboxing cast: the input must hold a boxed Single; a boxed double or int throws
 				// InvalidCastException here instead of taking the Error exit.
@@ -132,7 +130,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -143,7 +140,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				staticfrictionOut.Value = inst.staticFriction;
 				ActivateTrigger();
@@ -174,7 +171,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -185,7 +181,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				// A non-Single value in staticFrictionIn throws here instead of reaching the Error
 				// exit.
@@ -223,7 +219,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -234,7 +229,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				bouncinessOut.Value = inst.bounciness;
 				ActivateTrigger();
@@ -270,7 +265,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -281,7 +275,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				inst.bounciness = (Single)bouncinessIn.Value;
 				PhysicMaterialOut.Value = inst;
@@ -313,7 +307,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -324,7 +317,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				frictiondirection2Out.Value = inst.frictionDirection2;
 				ActivateTrigger();
@@ -355,7 +348,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -366,7 +358,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				// Vector3 is a struct, so the material stores the unboxed value and later changes
 				// to the input variable do not reach it.
@@ -399,7 +391,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -410,7 +401,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				dynamicfriction2Out.Value = inst.dynamicFriction2;
 				ActivateTrigger();
@@ -441,7 +432,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -452,7 +442,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				inst.dynamicFriction2 = (Single)dynamicFriction2In.Value;
 				PhysicMaterialOut.Value = inst;
@@ -483,7 +473,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
 			var boolValue = inst != null;
 
@@ -494,7 +483,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (boolValue)
 			{
 				staticfriction2Out.Value = inst.staticFriction2;
 				ActivateTrigger();

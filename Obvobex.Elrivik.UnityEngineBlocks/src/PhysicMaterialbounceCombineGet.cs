@@ -46,7 +46,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // Null results from both a missing and a wrong-typed input.
             UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -59,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true; the null case has already returned.
-            if (temp == TRUE)
+            if (temp)
             {
                 
                  

@@ -50,7 +50,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // Null covers both a missing and a wrong-typed input.
             UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -63,7 +62,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp == TRUE)
+            if (temp)
             {
                  
                 // A boxed value of any other type throws here, and the exception is not caught by

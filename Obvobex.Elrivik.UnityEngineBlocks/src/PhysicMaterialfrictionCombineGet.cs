@@ -46,7 +46,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // An unset input or a value of another type both become null here and go to Error.
             UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -59,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true at this point; the null case has already returned.
-            if (temp == TRUE)
+            if (temp)
             {
                 
                  

@@ -50,7 +50,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // Wrong-typed or missing input becomes null and is reported as NULL.
             UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -63,7 +62,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, since the false case returned.
-            if (temp == TRUE)
+            if (temp)
             {
                  
                 // The unboxing cast needs a boxed PhysicMaterialCombine or its exact underlying

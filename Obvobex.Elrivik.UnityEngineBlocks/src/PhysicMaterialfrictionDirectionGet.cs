@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var test = true;
 			// The "as" cast turns both a null input and a wrong type into null, so both take the
 			// Error path.
 			var PhysicMaterialIn_Value = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// After the early return test1 is always true here, so this branch always runs for a
 			// non-null material.
-			if(test1 == test)
+			if(test1)
 			{
 				frictiondirectionOut.Value = PhysicMaterialIn_Value.frictionDirection;
 				ActivateTrigger();

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var test = true;
 			// A null or non-PhysicMaterial input becomes null here and ends on the Error trigger.
 			var PhysicMaterialIn_Value = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 			var test1 = (PhysicMaterialIn_Value != null);
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(test1 == test)
+			if(test1)
 			{
 				// The direct Vector3 cast throws if the direction input is null or of another
 				// type; there is no Error path for it.

@@ -52,7 +52,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // A missing or wrong-typed input gives null and goes to Error.
             UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -65,7 +64,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp == TRUE)
+            if (temp)
             {
                 
                  

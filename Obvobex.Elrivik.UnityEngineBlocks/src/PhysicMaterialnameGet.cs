@@ -48,7 +48,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // A missing or wrong-typed input becomes null and goes to Error.
             UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -61,7 +60,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true after the early return above.
-            if (temp == TRUE)
+            if (temp)
             {
                 
                  

@@ -52,7 +52,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // Both a missing and a wrong-typed input fall into the NULL error.
             UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
@@ -65,7 +64,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true; the null case returned.
-            if (temp == TRUE)
+            if (temp)
             {
                 
                  

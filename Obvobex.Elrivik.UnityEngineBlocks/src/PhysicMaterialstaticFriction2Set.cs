@@ -51,7 +51,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // The "as" cast yields null both for an unset input and for a value that is not a
             // PhysicMaterial, so either case takes the Error path.
@@ -66,7 +65,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // temp is always true here, since the false case returned above.
-            if (temp == TRUE)
+            if (temp)
             {
                 
                 // The unboxing cast needs a boxed float; a boxed double or int throws

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool check = true;
             // A missing input and one of the wrong type both become null and take the Error path.
             Rigidbody obj = RigidbodyIn.Value as Rigidbody;
             bool state = (obj != null);
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state == check)
+                if (state)
                 {
                     // Vector3 is a struct, so the output holds a copy taken now and does not
                     // follow the body's motion.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool check = true;
             // A missing input and one of the wrong type both become null and take the Error path.
             Rigidbody obj = RigidbodyIn.Value as Rigidbody;
             bool state = (obj != null);
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state == check)
+                if (state)
                 {
                     // Unboxing throws if the input is null or is not exactly a Vector3.
                     obj.velocity = (Vector3)velocityIn.Value;

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            bool check = true;
             // A missing input and one of the wrong type both become null and take the Error path.
             Rigidbody obj = RigidbodyIn.Value as Rigidbody;
             bool state = (obj != null);
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state == check)
+                if (state)
                 {
                     // The output holds a Vector3 copy taken now and does not follow later
                     // rotation.

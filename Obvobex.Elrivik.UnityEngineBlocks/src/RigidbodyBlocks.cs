@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			// The "as" cast yields null both for an empty input and for a value of another type,
 			// so a wrong-typed input also takes the Error path rather than throwing.
 			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
@@ -40,9 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			// Always true once the null check above has returned, since success is never set to
-			// false; the body runs on every non-null input.
-			if (rigidbodyOut != null == success)
+			if (rigidbodyOut != null)
 			{
 				tagOut.Value = rigidbodyOut.tag;
 				ActivateTrigger();
@@ -75,7 +72,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
 			if (rigidbodyOut == null)
 			{
@@ -83,7 +79,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null == success)
+			if (rigidbodyOut != null)
 			{
 				// A direct cast, not "as": a non-string, non-null input throws here instead of
 				// reaching the Error trigger. Unity rejects a tag that is not defined in the
@@ -120,7 +116,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
 			if (rigidbodyOut == null)
 			{
@@ -128,7 +123,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null == success)
+			if (rigidbodyOut != null)
 			{
 				nameOut.Value = rigidbodyOut.name;
 				ActivateTrigger();
@@ -161,7 +156,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
 			if (rigidbodyOut == null)
 			{
@@ -169,7 +163,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null == success)
+			if (rigidbodyOut != null)
 			{
 				rigidbodyOut.name = (string)nameIn.Value;
 				RigidbodyOut.Value = rigidbodyOut;
@@ -201,7 +195,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
 			if (rigidbodyOut == null)
 			{
@@ -209,7 +202,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null == success)
+			if (rigidbodyOut != null)
 			{
 				hideflagsOut.Value = rigidbodyOut.hideFlags;
 				ActivateTrigger();
@@ -242,7 +235,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var success = true;
 			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
 			if (rigidbodyOut == null)
 			{
@@ -250,7 +242,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null == success)
+			if (rigidbodyOut != null)
 			{
 				// Unboxing cast: the input must hold a HideFlags value, or an integer boxed as
 				// that enum; a boxed int of another type throws here.

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// The as-cast yields null for a missing value, a non-Rigidbody, or a destroyed body
 			// (UnityEngine.Object equality), and all of these take the Error path.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// Unboxing throws unless the boxed value is exactly Single; a boxed double or int
 				// fails.
 				asRigidbody.angularDrag = (Single) angularDragIn.Value;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ret = true;
 			// Any input that is not a Rigidbody also becomes null here, so a wrong type takes the
 			// Error path like a missing one.
 			Rigidbody obj = RigidbodyIn.Value as Rigidbody;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         			ActivateTrigger("Error");
         			return;	
 			}
-			else if(ret == (obj != null))
+			else if(obj != null)
 			{
         			cameraOut.Value = obj.camera;
 

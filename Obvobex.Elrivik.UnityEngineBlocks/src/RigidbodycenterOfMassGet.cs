@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Wrong-typed inputs become null through as, and destroyed bodies count as null under
 			// Unity's equality.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// Vector3 is a struct, so the output holds a boxed copy that later changes to the
 				// body do not affect.
 				centerofmassOut.Value = asRigidbody.centerOfMass;

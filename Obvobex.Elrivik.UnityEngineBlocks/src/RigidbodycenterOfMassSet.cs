@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Null, wrong-typed or destroyed inputs take the Error branch below and return before
 			// writing.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// The input must be a boxed Vector3; a null input or any other type throws rather
 				// than firing Error.
 				asRigidbody.centerOfMass = (Vector3) centerOfMassIn.Value;

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// A null, wrong-typed or destroyed input fails the test below and fires Error without
 			// touching any body.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// Unboxing succeeds only for a boxed CollisionDetectionMode or a boxed value of
 				// its underlying int; a null input or a boxed long or string throws.
 				asRigidbody.collisionDetectionMode = (CollisionDetectionMode) collisionDetectionModeIn.Value;

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Missing, wrong-typed or destroyed inputs fail here and take the Error path before
 			// any write.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// Unboxing needs a boxed RigidbodyConstraints or a boxed value of its underlying
 				// int; other types or null throw.
 				asRigidbody.constraints = (RigidbodyConstraints) constraintsIn.Value;

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// The as-cast makes non-Rigidbody values null, and destroyed bodies compare equal to
 			// null under Unity's equality.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				freezerotationOut.Value = asRigidbody.freezeRotation;
 				ActivateTrigger();
 				

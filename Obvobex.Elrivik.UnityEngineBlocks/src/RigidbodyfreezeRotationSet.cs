@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Null, wrong-typed and destroyed inputs all fall into the Error branch below, which
 			// returns before any write.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// Unboxing requires a boxed Boolean; a null input or any other type throws here
 				// instead of reaching the Error trigger.
 				asRigidbody.freezeRotation = (Boolean) freezeRotationIn.Value;

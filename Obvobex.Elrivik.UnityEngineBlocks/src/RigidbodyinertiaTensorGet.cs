@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// The as-cast yields null for wrong types, and destroyed bodies compare equal to null
 			// under Unity's equality.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// The boxed Vector3 is a copy, so it does not follow later changes to the body.
 				inertiatensorOut.Value = asRigidbody.inertiaTensor;
 				ActivateTrigger();

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Missing, wrong-typed or destroyed inputs fail the test below and fire Error before
 			// any write happens.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// Unboxing requires a boxed Quaternion; a null input or any other boxed type
 				// throws InvalidCastException or NullReferenceException.
 				asRigidbody.inertiaTensorRotation = (Quaternion) inertiaTensorRotationIn.Value;

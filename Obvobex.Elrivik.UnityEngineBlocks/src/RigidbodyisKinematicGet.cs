@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// The as-cast yields null for wrong types, and Unity equality treats destroyed bodies
 			// as null, so both are reported as NULL.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				iskinematicOut.Value = asRigidbody.isKinematic;
 				ActivateTrigger();
 				

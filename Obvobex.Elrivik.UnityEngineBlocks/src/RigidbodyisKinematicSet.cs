@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// A missing, wrong-typed or destroyed input fails the null test below and goes to
 			// Error instead of Exit.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// The input must be a boxed Boolean; a null input or any other type throws
 				// InvalidCastException or NullReferenceException.
 				asRigidbody.isKinematic = (Boolean) isKinematicIn.Value;

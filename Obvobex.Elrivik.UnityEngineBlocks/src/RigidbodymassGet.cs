@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Anything that is not a live Rigidbody becomes null here, because as returns null and
 			// Unity treats destroyed objects as equal to null.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// The Single is boxed into the output.
 				massOut.Value = asRigidbody.mass;
 				ActivateTrigger();

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// A null, wrong-typed or destroyed input lands in the Error branch below, which sets
 			// the message before firing Error.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// The input must hold a boxed Single; a boxed double or int throws
 				// InvalidCastException instead of reaching Error.
 				asRigidbody.mass = (Single) massIn.Value;

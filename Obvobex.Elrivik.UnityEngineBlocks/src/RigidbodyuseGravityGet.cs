@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// The as-cast turns wrong types into null, and Unity equality makes destroyed bodies
 			// compare equal to null.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				usegravityOut.Value = asRigidbody.useGravity;
 				ActivateTrigger();
 				

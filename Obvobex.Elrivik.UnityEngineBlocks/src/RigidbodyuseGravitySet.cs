@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Null, wrong-typed or destroyed inputs fail this cast or the null test and take the
 			// Error path.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// Unboxing needs a boxed Boolean; a null input or any other type throws rather
 				// than firing Error.
 				asRigidbody.useGravity = (Boolean) useGravityIn.Value;

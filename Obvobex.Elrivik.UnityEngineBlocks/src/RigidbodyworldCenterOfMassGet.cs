@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// The as-cast gives null for wrong types, and Unity equality treats destroyed bodies
 			// as null.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(testRigidbody) {
 				// The output holds a boxed copy of the struct, taken at the moment the block runs.
 				worldcenterofmassOut.Value = asRigidbody.worldCenterOfMass;
 				ActivateTrigger();

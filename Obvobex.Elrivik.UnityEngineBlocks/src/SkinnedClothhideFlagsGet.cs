@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-        const bool t = true;
         // Null, or a value of the wrong type, becomes null and takes the Error path.
         var SkinnedCloth = SkinnedClothIn.Value as SkinnedCloth;
             var SkinnedCloth_isNotNull = SkinnedCloth != null;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true after the guard. Exit fires only in this branch.
-            if (SkinnedCloth_isNotNull == t)
+            if (SkinnedCloth_isNotNull)
             {
                 hideflagsOut.Value = SkinnedCloth.hideFlags;
                 ActivateTrigger();

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-        const bool t = true;
         // A value that is not a cloth becomes null and goes to Error.
         var SkinnedCloth = SkinnedClothIn.Value as SkinnedCloth;
             var SkinnedCloth_isNotNull = SkinnedCloth != null;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (SkinnedCloth_isNotNull == t)
+            if (SkinnedCloth_isNotNull)
             {
                 // Unboxing with a direct cast needs a boxed HideFlags. A null input throws here.
                 SkinnedCloth.hideFlags = (HideFlags) hideFlagsIn.Value;

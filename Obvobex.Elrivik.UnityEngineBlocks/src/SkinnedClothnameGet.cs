@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-        const bool t = true;
         // A null input or a value of another type yields null here, and that takes the Error path.
         var SkinnedCloth = SkinnedClothIn.Value as SkinnedCloth;
             var SkinnedCloth_isNotNull = SkinnedCloth != null;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // This is always true once the guard has passed. Exit fires only here.
-            if (SkinnedCloth_isNotNull == t)
+            if (SkinnedCloth_isNotNull)
             {
                 nameOut.Value = SkinnedCloth.name;
                 ActivateTrigger();

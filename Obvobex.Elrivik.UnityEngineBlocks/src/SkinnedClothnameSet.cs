@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-        const bool t = true;
         // Anything that is not a cloth, null included, casts to null and goes to Error.
         var SkinnedCloth = SkinnedClothIn.Value as SkinnedCloth;
             var SkinnedCloth_isNotNull = SkinnedCloth != null;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (SkinnedCloth_isNotNull == t)
+            if (SkinnedCloth_isNotNull)
             {
                 // The direct cast throws on a value that is not a string. Null casts through.
                 SkinnedCloth.name = (string) nameIn.Value;

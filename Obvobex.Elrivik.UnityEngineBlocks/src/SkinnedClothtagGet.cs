@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-        const bool t = true;
         // The "as" cast turns both an unset input and a value of another type into null, so both
         // end up on the Error path.
         var SkinnedCloth = SkinnedClothIn.Value as SkinnedCloth;
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // This is always true once the guard above has returned. Exit fires only from inside
             // this branch.
-            if (SkinnedCloth_isNotNull == t)
+            if (SkinnedCloth_isNotNull)
             {
                 tagOut.Value = SkinnedCloth.tag;
                 ActivateTrigger();

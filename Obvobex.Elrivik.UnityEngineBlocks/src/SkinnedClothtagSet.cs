@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In()
         {
-        const bool t = true;
         // An unset input and a value of the wrong type both cast to null and go to Error.
         var SkinnedCloth = SkinnedClothIn.Value as SkinnedCloth;
             var SkinnedCloth_isNotNull = SkinnedCloth != null;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (SkinnedCloth_isNotNull == t)
+            if (SkinnedCloth_isNotNull)
             {
                 // The direct cast throws if the value is not a string. A null value casts through
                 // to null.

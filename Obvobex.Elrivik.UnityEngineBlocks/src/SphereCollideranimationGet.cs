@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Unity's overloaded comparison treats destroyed components as null, so they are
 			// reported through Error.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// If the GameObject has no Animation component, a null value is output and Exit fires.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// AnimationOut = SphereColliderLocal1.animation
 				animationOut.Value = (SphereColliderLocal1 as Component).animation;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed collider compares equal to null under Unity's operator, so it reaches
 			// Error and not an exception.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// With no Rigidbody attached, the output is null and Exit still fires. A missing body
 			// is not treated as an error.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// RigidbodyOut = SphereColliderLocal1.attachedRigidbody
 				attachedrigidbodyOut.Value = (SphereColliderLocal1 as Collider).attachedRigidbody;

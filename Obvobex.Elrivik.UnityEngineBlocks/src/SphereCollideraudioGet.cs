@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// The cast turns a wrong-typed input into null, so it is reported with the same NULL
 			// message as a missing one.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// Reached only with a non-null collider, so the audio property read here never
 				// sees a null collider.

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed or wrongly typed input compares equal to null here and takes the Error
 			// path.
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!isColliderNullLocal30)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// BoundsOut = SphereColliderLocal1.bounds
 				boundsOut.Value = (SphereColliderLocal1 as Collider).bounds;

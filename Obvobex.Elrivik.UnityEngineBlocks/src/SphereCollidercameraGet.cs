@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Any input that is not a live SphereCollider gives null and fires Error with the
 			// standard message.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// If no Camera is on the GameObject, cameraOut is set to null and Exit still fires.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// CameraOut = SphereColliderLocal1.camera
 				cameraOut.Value = (SphereColliderLocal1 as Component).camera;

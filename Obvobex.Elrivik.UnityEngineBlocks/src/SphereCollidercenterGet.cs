@@ -34,8 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		//    Entry Trigger
 		[EntryTrigger]
 		public void In () {
-			// This flag is always true, so the else-if below acts as a plain else.
-			var __isNotNull__ = true;
 			// A null input and a non-SphereCollider value both become null and take the Error
 			// branch.
 			var SphereColliderInInstance = SphereColliderIn.Value as SphereCollider;
@@ -45,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				// On Error the center output keeps whatever value it held before.
 				ActivateTrigger("Error");
 			}
-			else if(__flow__ == __isNotNull__) {
+			else if(__flow__) {
 				// Vector3 is a struct, so this stores a boxed snapshot. Later changes to the
 				// collider do not show up in it.
 				centerOut.Value = SphereColliderInInstance.center;

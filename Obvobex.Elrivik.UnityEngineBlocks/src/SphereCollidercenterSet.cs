@@ -36,8 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		//    Entry Trigger
 		[EntryTrigger]
 		public void In () {
-			// Always true, so the else-if below is effectively an else.
-			var __isNotNull__ = true;
 			// A missing or wrong-type input becomes null through "as" and goes to Error without
 			// touching any collider.
 			var SphereColliderInInstance = SphereColliderIn.Value as SphereCollider;
@@ -46,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "SphereCollider is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(__flow__ == __isNotNull__) {
+			else if(__flow__) {
 				// Unboxing a null centerIn throws here, before the collider or the output changes.
 				SphereColliderInInstance.center = (Vector3)centerIn.Value;
 				// The collider is passed on only after the assignment succeeded, so chained blocks

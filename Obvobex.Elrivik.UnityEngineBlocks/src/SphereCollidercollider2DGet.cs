@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// A null input and a wrong-typed input both cast to null here, so both fire Error with
 			// the same message.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// Runs only after a successful cast, so the collider2D property read here never
 				// sees a null collider.

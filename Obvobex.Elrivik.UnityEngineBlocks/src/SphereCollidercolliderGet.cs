@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// The "as" cast turns any non-SphereCollider input into null, and that null then takes
 			// the Error path.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// Reached only with a non-null collider. The value read here goes straight to
 				// colliderOut.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// The "as" cast gives null both for a missing input and for an object that is not a
 			// SphereCollider, so both cases take the Error path.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// Runs only when the cast succeeded, so the property read here never sees a null
 				// collider.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			// Unity overloads != for engine objects, so a collider that has been destroyed but is
 			// still referenced also counts as null here.
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!isColliderNullLocal30)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// BooleanOut = SphereColliderLocal1.enabled
 				enabledOut.Value = (SphereColliderLocal1 as Collider).enabled;

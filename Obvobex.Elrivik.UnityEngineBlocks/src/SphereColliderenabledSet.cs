@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			// Input that is not a SphereCollider becomes null and is reported with the same "is
 			// NULL" message.
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The unboxing cast to bool throws if enabledIn is empty or holds another type. The
 			// collider output is set only after the write succeeds.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// SphereColliderLocal1.enabled = enabledIn
 				(SphereColliderLocal1 as Collider).enabled = (bool)enabledIn.Value;

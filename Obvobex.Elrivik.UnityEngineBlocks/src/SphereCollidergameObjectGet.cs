@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// Both a null input and an input of another type become null here and fire the Error
 			// trigger.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// is no collider.
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				gameobjectOut.Value = val.gameObject;
 				ActivateTrigger();

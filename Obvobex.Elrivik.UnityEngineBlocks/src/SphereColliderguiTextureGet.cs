@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// The cast yields null for both a missing input and a wrong-typed one, and both report
 			// "SphereCollider is NULL".
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// Returns right after Error, so guitextureOut keeps its previous value on failure.
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				guitextureOut.Value = val.guiTexture;
 				ActivateTrigger();

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// Because of the "as" cast, an input of another type is reported as NULL and fires
 			// Error.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// Returns right after Error, so hideflagsOut keeps its previous value on failure.
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// Reached only with a non-null collider. The HideFlags value read here goes
 				// straight to hideflagsOut.

@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In () {
-            bool expected = true;
             UnityEngine.SphereCollider Instance = this.SphereColliderIn.Value as UnityEngine.SphereCollider;
 			bool notNull = Instance != null;
 			// A missing or non-SphereCollider input sets the message and fires Error, and nothing
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
  				this.ActivateTrigger("Error");
 				return;
 			}
-			if(notNull == expected)
+			if(notNull)
 			{
 				// The input is cast directly, so a value that is not a HideFlags throws here
 				// instead of firing Error.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// Because "as" returns null for a mismatched type, an input of the wrong type gets the
 			// NULL error rather than an exception.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// unusable.
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				hingejointOut.Value = val.hingeJoint;
 				ActivateTrigger();

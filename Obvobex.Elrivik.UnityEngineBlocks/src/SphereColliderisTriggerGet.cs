@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Any object that is not a SphereCollider yields null through "as" and is reported as
 			// a missing collider.
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!isColliderNullLocal30)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// BooleanOut = SphereColliderLocal1.isTrigger
 				istriggerOut.Value = (SphereColliderLocal1 as Collider).isTrigger;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			// A null, destroyed or wrongly typed input all give null here and take the Error path.
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			var isColliderNullLocal30 = SphereColliderLocal1 != null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The cast to bool throws on an empty or non-bool input. If that happens, neither
 			// SphereColliderOut nor Exit is reached.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// SphereColliderLocal1.isTrigger = isTriggerIn
 				(SphereColliderLocal1 as Collider).isTrigger = (bool)isTriggerIn.Value;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			// A wrong object type becomes null here and is reported with the same "SphereCollider
 			// is NULL" message.
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The cast accepts a null input and passes it on to the property. An object of another
 			// type throws before the collider output is set.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// SphereColliderLocal1.material = materialIn
 				(SphereColliderLocal1 as Collider).material = (UnityEngine.PhysicMaterial)materialIn.Value;

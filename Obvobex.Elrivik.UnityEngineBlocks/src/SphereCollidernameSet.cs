@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// The "as" cast sends both a null input and a wrong-typed input to Error, and the
 			// collider is left unchanged.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// The cast throws if nameIn holds something that is not a string.
 				val.name = (string)nameIn.Value;

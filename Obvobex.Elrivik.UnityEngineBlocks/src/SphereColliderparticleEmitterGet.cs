@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// A missing input and a non-SphereCollider input both cast to null and take the Error
 			// path.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// Reached only with a non-null collider. The particleEmitter value read here goes
 				// straight to particleemitterOut.

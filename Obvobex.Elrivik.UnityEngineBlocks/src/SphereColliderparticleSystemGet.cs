@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// Because of the "as" cast, a wrong-typed input counts as NULL and fires Error instead
 			// of throwing.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// Runs only after the null check passed, so the particleSystem property read here
 				// never sees a null collider.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			// A null input, a wrong type or a destroyed collider all compare equal to null here
 			// and take the Error path.
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The cast to float throws if radiusIn holds a value of another type. A boxed int or
 			// double fails as well.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// SphereColliderLocal1.radius = radiusIn
 				SphereColliderLocal1.radius = (float)radiusIn.Value;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// A null input and an input of any other type both cast to null here, and both end at
 			// the Error trigger.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				rendererOut.Value = val.renderer;
 				ActivateTrigger();

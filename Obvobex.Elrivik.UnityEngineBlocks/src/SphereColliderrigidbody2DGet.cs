@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed collider compares equal to null under Unity's operator and reaches the
 			// Error path.
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Having no Rigidbody2D is not an error here: the output becomes null and Exit fires
 			// as usual.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// Rigidbody2DOut = SphereColliderLocal1.rigidbody2D
 				rigidbody2dOut.Value = (SphereColliderLocal1 as Component).rigidbody2D;

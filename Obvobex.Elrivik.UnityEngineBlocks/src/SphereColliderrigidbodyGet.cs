@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Input that is not a SphereCollider becomes null through "as" and goes to Error.
 			var isColliderNullLocal30 = SphereColliderLocal1 != null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// If the GameObject has no Rigidbody, a null value is output and Exit still fires.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// RigidbodyOut = SphereColliderLocal1.rigidbody
 				rigidbodyOut.Value = (SphereColliderLocal1 as Component).rigidbody;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed collider also compares equal to null, so reading a removed component
 			// fires Error and does not throw.
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!isColliderNullLocal30)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// PhysicMaterialOut = SphereColliderLocal1.sharedMaterial
 				sharedmaterialOut.Value = (SphereColliderLocal1 as Collider).sharedMaterial;

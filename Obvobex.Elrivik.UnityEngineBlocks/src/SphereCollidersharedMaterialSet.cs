@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			// Any input that is not a live SphereCollider gives null and takes the Error path.
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			var isColliderNullLocal30 = SphereColliderLocal1 != null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The cast lets a null material through. A value of another type throws before
 			// SphereColliderOut or Exit is reached.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// SphereColliderLocal1.sharedMaterial = sharedMaterialIn
 				(SphereColliderLocal1 as Collider).sharedMaterial = (UnityEngine.PhysicMaterial)sharedMaterialIn.Value;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool bWasKnownGood = true;
 			// A null input and a non-SphereCollider input both cast to null, fire Error and change
 			// nothing.
 			var val = SphereColliderIn.Value as UnityEngine.SphereCollider;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isGood == bWasKnownGood)
+			else if (isGood)
 			{
 				// The cast throws if tagIn holds something that is not a string.
 				val.tag = (string)tagIn.Value;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			const bool isColliderNullLocal29 = true;
 			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Unity's overloaded != treats a destroyed collider as null, so the block reports
 			// Error rather than throwing.
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// A live component always has a transform, so on this path the output is set and Exit
 			// fires.
-			if (isColliderNullLocal30 == isColliderNullLocal29)
+			if (isColliderNullLocal30)
 			{
 				// TransformOut = SphereColliderLocal1.transform
 				transformOut.Value = (SphereColliderLocal1 as Component).transform;

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // Any value that is not a SpringJoint becomes null here, so it takes the error path
             // rather than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 anchorOut.Value = instance.anchor;
                 this.ActivateTrigger();
             }

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value that is not a SpringJoint becomes null and is reported on the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // This is an unboxing cast, so anchorIn must hold a Vector3 or an
                                 // InvalidCastException is thrown.
                                 instance.anchor = (UnityEngine.Vector3)anchorIn.Value;

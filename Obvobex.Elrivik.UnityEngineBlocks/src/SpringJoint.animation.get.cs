@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value of the wrong type yields null and is routed to Error rather than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // The result is not null-checked, so the success path can still
                                 // output null.
                                 animationOut.Value = instance.animation;

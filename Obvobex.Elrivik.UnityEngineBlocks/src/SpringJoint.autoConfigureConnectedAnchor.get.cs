@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // If the input is not a SpringJoint, instance is null, and the block reports an error
             // instead of throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 autoconfigureconnectedanchorOut.Value = instance.autoConfigureConnectedAnchor;
                 this.ActivateTrigger();
             }

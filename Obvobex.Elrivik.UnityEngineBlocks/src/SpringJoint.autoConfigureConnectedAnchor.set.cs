@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A non-joint value becomes null here and is sent to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // This is an unboxing cast to bool, so any other boxed type,
                                 // including null, throws an exception instead of defaulting.
                                 instance.autoConfigureConnectedAnchor = (System.Boolean)autoConfigureConnectedAnchorIn.Value;

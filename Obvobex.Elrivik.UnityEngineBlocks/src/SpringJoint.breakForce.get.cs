@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value that is not a SpringJoint becomes null here and takes the error path rather
             // than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 breakforceOut.Value = instance.breakForce;
                 this.ActivateTrigger();
             }

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // An input of the wrong type yields null here and is reported as an error.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // This is an unboxing cast to Single. A boxed int or double in
                                 // breakForceIn throws an InvalidCastException rather than being
                                 // converted.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value of the wrong type becomes null here and is routed to Error.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // This is an unboxing cast, so breakTorqueIn must hold a float
                                 // exactly. A boxed double or int throws instead of being
                                 // converted.

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // An input of the wrong type becomes null here and goes to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 cameraOut.Value = instance.camera;
                 this.ActivateTrigger();
             }

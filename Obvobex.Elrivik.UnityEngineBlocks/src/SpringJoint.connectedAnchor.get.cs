@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // Values of any other type become null here and are routed to Error instead of
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 connectedanchorOut.Value = instance.connectedAnchor;
                 this.ActivateTrigger();
             }

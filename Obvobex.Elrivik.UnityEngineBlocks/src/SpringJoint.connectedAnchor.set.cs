@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A wrong input type yields null here and goes to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // This is an unboxing cast: connectedAnchorIn must hold a Vector3
                                 // exactly, otherwise an InvalidCastException is thrown.
                                 instance.connectedAnchor = (UnityEngine.Vector3)connectedAnchorIn.Value;

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value that is not a SpringJoint becomes null here and is reported on the error
             // path.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -50,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // Only the joint is validated. The returned value is passed on
                                 // even when it is null.
                                 constantforceOut.Value = instance.constantForce;

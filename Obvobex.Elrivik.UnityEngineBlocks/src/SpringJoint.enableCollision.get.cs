@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // Input that is not a SpringJoint becomes null here, so the block errors instead of
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 enablecollisionOut.Value = instance.enableCollision;
                 this.ActivateTrigger();
             }

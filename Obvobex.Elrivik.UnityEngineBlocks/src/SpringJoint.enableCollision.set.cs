@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A wrong input type yields null here and goes to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // This is an unboxing cast to bool, so null or any non-bool value
                                 // in enableCollisionIn throws an exception.
                                 instance.enableCollision = (System.Boolean)enableCollisionIn.Value;

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A non-joint value becomes null here, which makes the block report an error instead
             // of throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -50,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // Only the joint is checked for null. The property's result is
                                 // written out as it is, even when it is null.
                                 lightOut.Value = instance.light;

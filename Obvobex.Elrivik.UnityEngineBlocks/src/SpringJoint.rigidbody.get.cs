@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A non-joint input becomes null here and is routed to Error instead of throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // Only the joint is checked for null. Whatever the property
                                 // returns is written out without a check.
                                 rigidbodyOut.Value = instance.rigidbody;

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value that is not a SpringJoint becomes null here, so the block errors rather than
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 // The returned value is not checked, so it may be null even on the
                                 // success path.
                                 rigidbody2dOut.Value = instance.rigidbody2D;

@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // Any value that is not a SpringJoint becomes null here and is reported instead of
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isnull_instance) {
                                 transformOut.Value = instance.transform;
                 this.ActivateTrigger();
             }

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// A missing input and a value of the wrong type both become null here and end on the
 			// Error trigger.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Set only on success; on the Error path audioOut keeps whatever it held before.
 				audioOut.Value = SpringJoint.audio;
 				ActivateTrigger ();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// The cast yields null for an empty input and for any value that is not a SpringJoint,
 			// and both go to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Only written when the joint exists; an error leaves gameobjectOut holding
 				// whatever it had before.
 				gameobjectOut.Value = SpringJoint.gameObject;

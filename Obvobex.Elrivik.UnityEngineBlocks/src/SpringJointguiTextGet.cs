@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// Any value that is not a SpringJoint, including null, fails this cast and leads to
 			// the Error branch.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Written only when the joint exists, so a failed run leaves guitextOut unchanged.
 				guitextOut.Value = SpringJoint.guiText;
 				ActivateTrigger ();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// The "as" cast turns both an empty input and a non-SpringJoint value into null, which
 			// selects the Error branch.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Assigned only on success, so after an error guitextureOut still holds its
 				// previous value.
 				guitextureOut.Value = SpringJoint.guiTexture;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// A null or wrongly typed input casts to null, so no flags are written and Error
 			// fires.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Unboxing cast: a null input or a boxed value that is not a HideFlags throws here
 				// instead of reaching the Error trigger.
 				SpringJoint.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;

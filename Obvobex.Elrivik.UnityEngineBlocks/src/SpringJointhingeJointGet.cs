@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// The "as" cast gives null for an empty input and for any non-SpringJoint value, and
 			// both reach Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Only assigned with a valid joint; after an error hingejointOut keeps the value
 				// from an earlier run.
 				hingejointOut.Value = SpringJoint.hingeJoint;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// Both an empty input and a value of the wrong type become null through this cast and
 			// lead to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Written only when a joint is present; on error nameOut keeps its old value.
 				nameOut.Value = SpringJoint.name;
 				ActivateTrigger ();

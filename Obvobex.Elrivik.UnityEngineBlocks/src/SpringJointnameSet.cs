@@ -28,14 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// A null or wrongly typed input casts to null, so nothing is renamed and Error fires.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
 			bool if1 = (SpringJoint != null);
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// The input is cast directly, so a value that is not a string throws here instead
 				// of taking the Error path.
 				SpringJoint.name = (string)nameIn.Value;

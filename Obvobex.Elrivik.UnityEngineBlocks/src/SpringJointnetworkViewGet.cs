@@ -27,14 +27,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// A null input or an object of another type casts to null and sends the flow to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
 			bool if1 = (SpringJoint != null);
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Only reached with a non-null joint; on error networkviewOut is not written and
 				// keeps its old value.
 				networkviewOut.Value = SpringJoint.networkView;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// An empty or wrongly typed input casts to null and takes the Error branch instead of
 			// Exit.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -34,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Set only on success, so particlesystemOut keeps any value left from a previous
 				// run when Error fires.
 				particlesystemOut.Value = SpringJoint.particleSystem;

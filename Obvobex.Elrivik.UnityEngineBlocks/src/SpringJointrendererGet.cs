@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// The "as" cast yields null both for an empty input and for a value that is not a
 			// SpringJoint, so both take the Error path.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "SpringJoint is NULL";
 				// Only the Error trigger fires here and rendererOut keeps its previous value.
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				rendererOut.Value = SpringJoint.renderer;
 				ActivateTrigger ();
 			}

@@ -26,14 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// Null or a value of another type becomes null here and routes the flow to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
 			bool if1 = (SpringJoint != null);
 			if (!if1) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (if1) {
 				// Assigned only on success, so tagOut keeps its previous value after an error.
 				tagOut.Value = SpringJoint.tag;
 				ActivateTrigger ();

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 // A joint that has been destroyed also fails this test, because the variable is typed as a Unity
 // object and so uses Unity's overloaded null comparison. A value of any other type also fails,
 // since "as" yields null for it.
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -49,7 +49,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // JointDrive is a struct, so this outputs a copy. Editing the copy leaves the joint unchanged
 // until it goes through the matching Set block.
@@ -88,7 +88,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -96,7 +96,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).angularYZDrive = (UnityEngine.JointDrive)angularYZDriveIn.Value;
 // The same joint is passed on so that further setters can be chained on it.
@@ -136,7 +136,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -144,7 +144,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // This outputs a copy of the struct, just as the angularYZDrive getter does.
 slerpdriveOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).slerpDrive;
@@ -183,7 +183,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -191,7 +191,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).slerpDrive = (UnityEngine.JointDrive)slerpDriveIn.Value;
 // The joint is forwarded only after the drive has been assigned, so the next block sees the new
@@ -232,7 +232,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -240,7 +240,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // The value is output as the JointProjectionMode enum, boxed, not as an integer.
 projectionmodeOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionMode;
@@ -279,7 +279,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -287,7 +287,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionMode = (UnityEngine.JointProjectionMode)projectionModeIn.Value;
 // The joint is passed on only after the assignment succeeds.
@@ -328,7 +328,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -336,7 +336,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // The output holds a boxed float, so it can feed the projectionDistance setter directly.
 projectiondistanceOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionDistance;
@@ -374,7 +374,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -382,7 +382,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionDistance = (float)projectionDistanceIn.Value;
 // This step is reached only if the float unbox succeeded.
@@ -422,7 +422,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -430,7 +430,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // The output holds a boxed float, which matches the exact float unbox used by the setter.
 projectionangleOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionAngle;
@@ -468,7 +468,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -476,7 +476,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionAngle = (float)projectionAngleIn.Value;
 // The joint is forwarded after the angle has been written.
@@ -516,7 +516,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -524,7 +524,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // The output is a boxed bool, which suits the bool unbox used by the setter.
 configuredinworldspaceOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).configuredInWorldSpace;
@@ -562,7 +562,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -570,7 +570,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).configuredInWorldSpace = (bool)configuredInWorldSpaceIn.Value;
 // The joint is passed on once the flag has been set.
@@ -610,7 +610,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -618,7 +618,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // The output is a boxed bool read straight from the joint.
 swapbodiesOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).swapBodies;
@@ -656,7 +656,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -664,7 +664,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).swapBodies = (bool)swapBodiesIn.Value;
 // The joint is forwarded after swapBodies has been written.
@@ -705,7 +705,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -713,7 +713,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // The output can be null when the joint is attached to no body. That case still takes the Exit
 // path, since only the joint itself is checked.
@@ -752,7 +752,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -760,7 +760,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).connectedBody = (UnityEngine.Rigidbody)connectedBodyIn.Value;
 // The joint is passed on with its connection updated.
@@ -797,7 +797,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -805,7 +805,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 // Vector3 is a struct, so the output is a copy of the axis.
 axisOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).axis;
@@ -843,7 +843,7 @@ ActivateTrigger();
 		[EntryTrigger]
 		public void In()
 		{
-bool comparisonResult = true;		var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
+var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
 var _comparisonResult = result != null;
 
 if(!_comparisonResult)
@@ -851,7 +851,7 @@ if(!_comparisonResult)
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult == comparisonResult)
+else if(_comparisonResult)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).axis = (UnityEngine.Vector3)axisIn.Value;
 // The joint is forwarded after its axis has been replaced.

@@ -38,7 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			// The "as" cast gives null both when nothing is wired and when the input holds
 			// something other than a HingeJoint, so a value of the wrong type also ends up on the
@@ -56,7 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.useLimits = (Boolean)useLimitsIn.Value;
@@ -97,7 +96,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -109,7 +107,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// On the Error path this output is left untouched and keeps whatever it held from
 				// an earlier run.
@@ -148,7 +146,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -160,7 +157,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				usespringOut.Value = (Boolean)HingeJointInObject.useSpring;
 				ActivateTrigger();
@@ -202,7 +199,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -213,7 +209,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.useSpring = (Boolean)useSpringIn.Value;
@@ -254,7 +250,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -266,7 +261,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// This reads the joint's current state at the moment the block runs, so the value
 				// is fixed when the block runs and is not updated later.
@@ -306,7 +301,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -318,7 +312,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// On the Error path angleOut keeps its previous value, so downstream blocks should
 				// branch on the trigger, not on the value.
@@ -357,7 +351,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -369,7 +362,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// A joint with no connected body gives null here, and that null is still passed on
 				// through the normal exit.
@@ -413,7 +406,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -424,7 +416,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.connectedBody = (UnityEngine.Rigidbody)connectedBodyIn.Value;
@@ -465,7 +457,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -477,7 +468,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				axisOut.Value = (UnityEngine.Vector3)HingeJointInObject.axis;
 				ActivateTrigger();
@@ -519,7 +510,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -530,7 +520,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.axis = (UnityEngine.Vector3)axisIn.Value;
@@ -571,7 +561,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -583,7 +572,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				anchorOut.Value = (UnityEngine.Vector3)HingeJointInObject.anchor;
 				ActivateTrigger();
@@ -624,7 +613,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -637,7 +625,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.anchor = (UnityEngine.Vector3)anchorIn.Value;
@@ -676,7 +664,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -688,7 +675,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// Vector3 is a struct, so the output holds a boxed copy. Changing it later does
 				// not move the joint's connected anchor.
@@ -732,7 +719,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -743,7 +729,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.connectedAnchor = (UnityEngine.Vector3)connectedAnchorIn.Value;
@@ -782,7 +768,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -794,7 +779,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				autoconfigureconnectedanchorOut.Value = (Boolean)HingeJointInObject.autoConfigureConnectedAnchor;
 				ActivateTrigger();
@@ -835,7 +820,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -848,7 +832,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.autoConfigureConnectedAnchor = (Boolean)autoConfigureConnectedAnchorIn.Value;
@@ -887,7 +871,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -899,7 +882,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// The value is copied out as a float, so a later change to the joint's breakForce
 				// does not change this output.
@@ -943,7 +926,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -956,7 +938,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// finally, set the object's value - attention: usually before firing the "Exit" line!
 							HingeJointInObject.breakForce = (Single)breakForceIn.Value;
@@ -997,7 +979,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool mustBeValid = true;
 
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
@@ -1009,7 +990,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				
 			}
-			else if (isValid == mustBeValid)
+			else if (isValid)
 			{
 				// The value is copied out as a float, so a later change to the joint's breakTorque
 				// does not change this output.

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             // The "as" cast yields null both when nothing is connected and when the input holds
             // some other type, so both cases take the Error path below instead of throwing.
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // Vector3 is a struct, so this output is a copy. Changing it downstream does not
                 // move the wheel; use the center Set block to write it back.
                 centerOut.Value = obj.center;
@@ -92,7 +91,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -100,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // The unboxing cast requires the input to hold exactly a Vector3. An empty input
                 // or another boxed type throws here before the output or trigger is set.
                 obj.center = (Vector3) centerIn.Value;
@@ -133,7 +131,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -141,7 +138,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 radiusOut.Value = obj.radius;
                 ActivateTrigger();
             }
@@ -172,7 +169,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -180,7 +176,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // Unboxing needs an exact float. A boxed double or int throws InvalidCastException
                 // even though the number would convert, and an empty input throws
                 // NullReferenceException.
@@ -212,7 +208,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -220,7 +215,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 suspensiondistanceOut.Value = obj.suspensionDistance;
                 ActivateTrigger();
             }
@@ -251,7 +246,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -259,7 +253,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // Same exact-float rule as the other float setters. A value stored as a double,
                 // for example 0.3, fails here instead of being narrowed.
                 obj.suspensionDistance = (float) suspensionDistanceIn.Value;
@@ -290,7 +284,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -298,7 +291,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // JointSpring is a struct, so this output is a snapshot. Editing its spring or
                 // damper fields afterwards has no effect on the wheel until it goes through the
                 // Set block.
@@ -332,7 +325,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -340,7 +332,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // The whole JointSpring is replaced at once. To change one field, read it with the
                 // Get block, change that field, and pass the full struct back in.
                 obj.suspensionSpring = (JointSpring) suspensionSpringIn.Value;
@@ -371,7 +363,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -379,7 +370,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 massOut.Value = obj.mass;
                 ActivateTrigger();
             }
@@ -410,7 +401,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -418,7 +408,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // Same exact-float unboxing rule as radius. A non-float or empty input throws
                 // instead of reaching the Error trigger, which only covers a missing collider.
                 obj.mass = (float) massIn.Value;
@@ -449,7 +439,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -457,7 +446,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // WheelFrictionCurve is a struct, so this output is a copy of the curve. Editing
                 // it does not change the wheel's friction.
                 forwardfrictionOut.Value = obj.forwardFriction;
@@ -490,7 +479,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -498,7 +486,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // The full curve struct is assigned in one step, so every field of the incoming
                 // value replaces the current forward friction, including fields left at their
                 // defaults.
@@ -530,7 +518,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -538,7 +525,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // Copy semantics apply as for forwardFriction. Feed the changed struct to the
                 // sidewaysFriction Set block to apply it.
                 sidewaysfrictionOut.Value = obj.sidewaysFriction;
@@ -571,7 +558,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -579,7 +565,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // The whole sideways curve is replaced, so a default-constructed
                 // WheelFrictionCurve resets every field, not just the one that was meant to
                 // change.
@@ -611,7 +597,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		
 		[EntryTrigger]
 		public void In() {
-			bool check = true;
             UnityEngine.WheelCollider obj = WheelColliderIn.Value as UnityEngine.WheelCollider;
             bool exists = obj != null;
             if (!exists) {
@@ -619,7 +604,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 ActivateTrigger("Error");    
                 return;
             }
-            if (exists == check) {
+            if (exists) {
                 // The value is read at the moment the block runs, so it reflects the most recent
                 // assignment and is not updated live.
                 motortorqueOut.Value = obj.motorTorque;

@@ -176,14 +176,12 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			// A wrong input type gives null from "as", just as an empty input does. A destroyed
 			// collider also compares equal to null through Unity's overloaded equality.
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				// This is set before Error fires so Error handlers see the text. On this path the
 				// data output keeps whatever value it had before.
@@ -193,7 +191,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// The shared mesh is the Mesh asset object itself, so later changes made
 					// through this output affect every collider that uses it. It can be null when
 					// no mesh is assigned, and Exit still fires.
@@ -232,12 +230,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -245,7 +241,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// A null input removes the mesh from the collider. A value that is not a Mesh
 					// makes the cast throw, so Error is not reached.
 					MeshColliderInInstance.sharedMesh = (Mesh)sharedMeshIn.Value;
@@ -285,12 +281,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -298,7 +292,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// This reads the flag as stored on the component. Exit fires whether the flag
 					// is true or false.
 					convexOut.Value = MeshColliderInInstance.convex;
@@ -336,12 +330,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -349,7 +341,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// Unboxing an empty input to bool throws rather than defaulting to false, so
 					// the input must hold a Boolean. Unity may refuse convex for meshes it cannot
 					// hull.
@@ -390,12 +382,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -403,7 +393,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// The flag is read directly and Exit fires whether it is true or false.
 					smoothspherecollisionsOut.Value = MeshColliderInInstance.smoothSphereCollisions;
 					ActivateTrigger();
@@ -440,12 +430,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -453,7 +441,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// As with the other bool setters, a null or non-Boolean input throws an
 					// exception instead of taking the Error exit.
 					MeshColliderInInstance.smoothSphereCollisions = (bool)smoothSphereCollisionsIn.Value;
@@ -492,12 +480,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -505,7 +491,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// This is the component's own enabled flag. It can be true even when the
 					// GameObject is inactive, so it does not say whether the collider is taking
 					// part in physics.
@@ -545,12 +531,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -558,7 +542,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// Disabling the collider removes it from physics queries and collisions until
 					// it is enabled again. An empty input throws when unboxed to bool.
 					MeshColliderInInstance.enabled = (bool)enabledIn.Value;
@@ -599,12 +583,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -612,7 +594,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// This is null when neither the object nor any of its parents has a Rigidbody.
 					// Exit still fires in that case, so downstream blocks must handle a null
 					// value.
@@ -651,12 +633,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -664,7 +644,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// With isTrigger true, the collider reports trigger events instead of
 					// producing physical collisions.
 					istriggerOut.Value = MeshColliderInInstance.isTrigger;
@@ -703,12 +683,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -716,7 +694,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// Changing isTrigger switches the collider between collision and trigger
 					// events from then on. An empty input throws when unboxed.
 					MeshColliderInInstance.isTrigger = (bool)isTriggerIn.Value;
@@ -755,12 +733,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -768,7 +744,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// Reading "material" makes Unity create and assign a per-collider copy of the
 					// shared PhysicMaterial. Just using this block therefore separates this
 					// collider from the shared asset. Use the sharedMaterial block to read without
@@ -809,12 +785,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -822,7 +796,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// This assigns the material to this collider only. A null input clears it, and
 					// a value of the wrong type makes the cast throw.
 					MeshColliderInInstance.material = (PhysicMaterial)materialIn.Value;
@@ -861,12 +835,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -874,7 +846,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// This returns the asset without copying it, so edits to the returned material
 					// change every collider that shares it. The value can be null.
 					sharedmaterialOut.Value = MeshColliderInInstance.sharedMaterial;
@@ -913,12 +885,10 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// Set local variables
-			bool localbool0 = true;
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool localbool1 = MeshColliderInInstance != null;
-			if (localbool1 != localbool0)
+			if (!localbool1)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -926,7 +896,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1 == localbool0) {
+				if (localbool1) {
 					// Any collider that uses this PhysicMaterial shares it, including any other
 					// colliders it is assigned to. A null input clears the assignment.
 					MeshColliderInInstance.sharedMaterial = (PhysicMaterial)sharedMaterialIn.Value;

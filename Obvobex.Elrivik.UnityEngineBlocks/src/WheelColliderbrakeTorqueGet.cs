@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		    var localConstSwitchVariable = true;
 			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
 			var localIfTarget = localGetterVariable != null;
 			if(!localIfTarget)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget == localConstSwitchVariable)
+			}else if (localIfTarget)
 			{
 				braketorqueOut.Value =	localGetterVariable.brakeTorque;
 				

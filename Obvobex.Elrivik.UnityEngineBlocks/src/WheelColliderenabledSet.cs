@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		     var localConstSwitchVariable = true;
 			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
 			var localIfTarget = localGetterVariable != null;
 			if(!localIfTarget)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget == localConstSwitchVariable)
+			}else if (localIfTarget)
 			{
 				// The unbox throws if the input is null or not a boxed bool. It happens after the
 				// null check, so nothing is written and no trigger fires.

@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		     var localConstSwitchVariable = true;
 			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
 			var localIfTarget = localGetterVariable != null;
 			if(!localIfTarget)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget == localConstSwitchVariable)
+			}else if (localIfTarget)
 			{
 				// This is a reference cast, so a null material input passes through and is
 				// assigned. An object of another type throws, and no trigger fires.

@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		     var localConstSwitchVariable = true;
 			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
 			var localIfTarget = localGetterVariable != null;
 			if(!localIfTarget)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget == localConstSwitchVariable)
+			}else if (localIfTarget)
 			{
 				// The unbox needs exactly a boxed float. A null, int or double input throws here,
 				// after the null check, so neither trigger fires.

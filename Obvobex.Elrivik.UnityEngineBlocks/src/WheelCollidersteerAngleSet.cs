@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		     var localConstSwitchVariable = true;
 			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
 			var localIfTarget = localGetterVariable != null;
 			if(!localIfTarget)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget == localConstSwitchVariable)
+			}else if (localIfTarget)
 			{
 				// The unbox throws on a null input or on any type other than a boxed float. It
 				// runs after the null check, so no trigger fires in that case.

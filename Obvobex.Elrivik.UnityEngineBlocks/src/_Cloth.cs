@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			var chk_Cloth_753 = true;
 			// `as` gives null for an empty input and for a value that is not a Cloth, so both go
 			// down the Error output rather than throwing.
 			var var_Cloth_415 = ClothIn.Value as UnityEngine.Cloth;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_993 == chk_Cloth_753)
+			else if(chk_Cloth_993)
 			{
 				// A direct cast, so a non-string value throws InvalidCastException; a null input
 				// passes through to the tag setter unchanged.
@@ -79,7 +78,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			var chk_Cloth_759 = true;
 			// A missing value, a non-Cloth value or a destroyed Cloth all end up null here and go
 			// to Error.
 			var var_Cloth_211 = ClothIn.Value as UnityEngine.Cloth;
@@ -89,7 +87,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_654 == chk_Cloth_759)
+			else if(chk_Cloth_654)
 			{
 				// nameOut is written only on success; on the Error path it keeps whatever value it
 				// had before.
@@ -125,7 +123,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			var chk_Cloth_885 = true;
 			// A non-Cloth input becomes null and is reported as a missing Cloth, not as a wrong
 			// type.
 			var var_Cloth_363 = ClothIn.Value as UnityEngine.Cloth;
@@ -135,7 +132,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_563 == chk_Cloth_885)
+			else if(chk_Cloth_563)
 			{
 				// The direct cast throws for a non-string value; a null string is handed to the
 				// name setter as is.
@@ -171,7 +168,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			var chk_Cloth_307 = true;
 			// A destroyed Cloth also fails this check because the variable is typed as a Unity
 			// object.
 			var var_Cloth_154 = ClothIn.Value as UnityEngine.Cloth;
@@ -181,7 +177,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_254 == chk_Cloth_307)
+			else if(chk_Cloth_254)
 			{
 				// The enum is boxed into the output variable; hideflagsOut is left unchanged when
 				// the Error branch runs.
@@ -217,7 +213,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			var chk_Cloth_681 = true;
 			// A wrong type or a destroyed Cloth reaches the Error output the same way as an empty
 			// input.
 			var var_Cloth_301 = ClothIn.Value as UnityEngine.Cloth;
@@ -227,7 +222,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_197 == chk_Cloth_681)
+			else if(chk_Cloth_197)
 			{
 				// Unboxing to HideFlags needs a boxed HideFlags value: a null input throws
 				// NullReferenceException and a boxed value of another type throws
