@@ -35,11 +35,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// This is a direct cast with no null check, so an empty or wrongly typed input throws
 			// instead of reporting through errorMessage.
-			UnityEngine.CharacterController object1 = (UnityEngine.CharacterController)CharacterControllerIn.Value;
+			UnityEngine.CharacterController characterController = (UnityEngine.CharacterController)CharacterControllerIn.Value;
 			
 			// SimpleMove returns true when the controller ends up grounded, and that value is
 			// stored before the branch reads it.
-			result.Value = object1.SimpleMove((UnityEngine.Vector3)speedIn.Value);
+			result.Value = characterController.SimpleMove((UnityEngine.Vector3)speedIn.Value);
 			// The speed input is echoed unchanged so later blocks can reuse it without another
 			// connection.
 			speedOut.Value = speedIn.Value;

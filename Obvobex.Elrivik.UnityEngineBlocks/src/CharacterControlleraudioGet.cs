@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast yields null both when nothing is wired in and when the value is some
 			// other type, so either case takes the Error path.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The output stays unchanged on the Error path, so the old value from an earlier run
 			// can remain.
-			audioOut.Value = object1.audio;
+			audioOut.Value = characterController.audio;
 			ActivateTrigger();
 		}
 	}

@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The soft cast makes an unwired input and a value of another type look the same, and
 			// both take the Error path.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// collider2dOut changes only on success, so a downstream block may still see an
 			// earlier result after Error.
-			collider2dOut.Value = object1.collider2D;
+			collider2dOut.Value = characterController.collider2D;
 			ActivateTrigger();
 		}
 	}

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast returns null for an empty or wrongly typed input, and both cases are
 			// reported as "CharacterController is NULL".
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// colliderOut is written only when the check passes, so Error leaves any earlier value
 			// in place.
-			colliderOut.Value = object1.collider;
+			colliderOut.Value = characterController.collider;
 			ActivateTrigger();
 		}
 	}

@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast treats an unwired input and a value of another type the same way,
 			// reporting both as NULL through Error.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// gameobjectOut changes only on success, so after Error it holds whatever an earlier
 			// run left there.
-			gameobjectOut.Value = object1.gameObject;
+			gameobjectOut.Value = characterController.gameObject;
 			ActivateTrigger();
 		}
 	}

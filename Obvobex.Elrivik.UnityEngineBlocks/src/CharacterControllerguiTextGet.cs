@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing input and an input of the wrong type both end up null here and are
 			// reported the same way.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// guitextOut is written only after the check passes, so on Error it keeps its earlier
 			// value.
-			guitextOut.Value = object1.guiText;
+			guitextOut.Value = characterController.guiText;
 			ActivateTrigger();
 		}
 	}

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Both a missing input and an input of the wrong type reach this check as null and
 			// fire Error instead of throwing.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// guitextureOut is assigned only past the null check, so on the Error path it keeps
 			// its old contents.
-			guitextureOut.Value = object1.guiTexture;
+			guitextureOut.Value = characterController.guiTexture;
 			ActivateTrigger();
 		}
 	}

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast makes an empty input and a non-CharacterController value both null,
 			// and both go out through Error.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The enum value is boxed into the output, which is written only when the check
 			// passes.
-			hideflagsOut.Value = object1.hideFlags;
+			hideflagsOut.Value = characterController.hideFlags;
 			ActivateTrigger();
 		}
 	}

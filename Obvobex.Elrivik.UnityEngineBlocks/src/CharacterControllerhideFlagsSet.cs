@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing or wrongly typed controller is caught as null here, before the flags input
 			// is read.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -41,10 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Unboxing needs an actual HideFlags value: null or an enum of another type throws
 			// here rather than reaching Error.
-			object1.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+			characterController.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 			// The controller is passed on only after the flags are applied, so later blocks see
 			// the updated object.
-			CharacterControllerOut.Value = object1;
+			CharacterControllerOut.Value = characterController;
 			ActivateTrigger();
 		}
 	}

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast gives null for missing or wrongly typed input, which routes to Error
 			// rather than raising an exception.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// hingejointOut is assigned only after validation, so it is left untouched when Error
 			// fires.
-			hingejointOut.Value = object1.hingeJoint;
+			hingejointOut.Value = characterController.hingeJoint;
 			ActivateTrigger();
 		}
 	}

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The soft cast turns an empty input or one of the wrong type into null, and both fire
 			// Error with the same message.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// nameOut is updated only on success, so an Error run leaves its earlier value in
 			// place.
-			nameOut.Value = object1.name;
+			nameOut.Value = characterController.name;
 			ActivateTrigger();
 		}
 	}

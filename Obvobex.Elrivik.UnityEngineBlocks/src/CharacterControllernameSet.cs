@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// An empty input or one of the wrong type is caught here as null, before the name
 			// input is read.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -41,10 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// This is a hard cast, so a non-string value throws, while null is passed straight on
 			// to the name setter.
-			object1.name = (System.String)nameIn.Value;
+			characterController.name = (System.String)nameIn.Value;
 			// The controller is forwarded only after the name is set, so later blocks can chain on
 			// the updated object.
-			CharacterControllerOut.Value = object1;
+			CharacterControllerOut.Value = characterController;
 			ActivateTrigger();
 		}
 	}

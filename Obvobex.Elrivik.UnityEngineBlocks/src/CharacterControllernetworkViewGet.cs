@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast turns any value that is not a CharacterController into null, so a
 			// mistyped input is reported as NULL too.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// networkviewOut is set only on success, so a failed call does not clear a value from
 			// an earlier run.
-			networkviewOut.Value = object1.networkView;
+			networkviewOut.Value = characterController.networkView;
 			ActivateTrigger();
 		}
 	}

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A null here covers both an empty input and a value that is not a
 			// CharacterController, and both are reported with the same message.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// particleemitterOut is written only on success, so after an Error it still holds
 			// whatever was there before.
-			particleemitterOut.Value = object1.particleEmitter;
+			particleemitterOut.Value = characterController.particleEmitter;
 			ActivateTrigger();
 		}
 	}

@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The soft cast maps an empty input or one of the wrong type to null, and both lead to
 			// the Error trigger instead of an exception.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// particlesystemOut is set only when a controller is present, so Error leaves the
 			// previous value untouched.
-			particlesystemOut.Value = object1.particleSystem;
+			particlesystemOut.Value = characterController.particleSystem;
 			ActivateTrigger();
 		}
 	}

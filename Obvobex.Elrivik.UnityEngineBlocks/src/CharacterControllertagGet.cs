@@ -32,8 +32,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// An input that is empty or not a CharacterController becomes null here and goes out
 			// through Error.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// tagOut is written only after the check, so on Error it keeps its previous string.
-			tagOut.Value = object1.tag;
+			tagOut.Value = characterController.tag;
 			ActivateTrigger();
 		}
 	}

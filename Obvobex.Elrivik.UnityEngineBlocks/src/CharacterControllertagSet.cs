@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing or wrongly typed controller becomes null here, and the tag input is never
 			// read in that case.
-			UnityEngine.CharacterController object1 = CharacterControllerIn.Value as UnityEngine.CharacterController;
-			if (object1 == null)
+			UnityEngine.CharacterController characterController = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			if (characterController == null)
 			{	
 					errorMessage.Value = "CharacterController is NULL";
 					ActivateTrigger("Error");
@@ -41,10 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// This is a hard cast, so a non-string input throws here, while a null input passes
 			// through as a null string.
-			object1.tag = (System.String)tagIn.Value;
+			characterController.tag = (System.String)tagIn.Value;
 			// The same controller is passed on so later blocks can keep chaining on it; it is set
 			// only after the tag was assigned.
-			CharacterControllerOut.Value = object1;
+			CharacterControllerOut.Value = characterController;
 			ActivateTrigger();
 		}
 	}

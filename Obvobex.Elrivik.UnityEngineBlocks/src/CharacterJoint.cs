@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			  UnityEngine.CharacterJoint @instance = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			// Unity's overloaded != makes a destroyed joint count as null here as well, so setting
 			// name on a destroyed object is never attempted.
-			bool condition__instance_notEquals_null = @instance != null;
-			if (!condition__instance_notEquals_null) {
+			bool isNotNull = @instance != null;
+			if (!isNotNull) {
 				// This text differs from the "Instance is NULL" text used by the Do blocks; graphs
 				// that compare error strings must match the exact wording per block.
 				this.errorMessage.Value = "CharacterJoint is NULL";
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// After the early return above this comparison is always true, so the body runs for
 			// every non-null joint.
-			if (condition__instance_notEquals_null) {
+			if (isNotNull) {
 				// The unchecked cast passes a null input through as a null name; a non-string
 				// value throws InvalidCastException instead of reaching the Error trigger.
 				@instance.name = ((System.String)nameIn.Value);
@@ -72,13 +72,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			  UnityEngine.CharacterJoint @instance = CharacterJointIn.Value as UnityEngine.CharacterJoint;
-			bool condition__instance_notEquals_null = @instance != null;
-			if (!condition__instance_notEquals_null) {
+			bool isNotNull = @instance != null;
+			if (!isNotNull) {
 				this.errorMessage.Value = "CharacterJoint is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-			if (condition__instance_notEquals_null) {
+			if (isNotNull) {
 				// HideFlags is an enum, so the output holds a boxed copy; later changes to the
 				// joint's flags do not update this value.
 				this.hideflagsOut.Value = @instance.hideFlags;
@@ -106,13 +106,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			  UnityEngine.CharacterJoint @instance = CharacterJointIn.Value as UnityEngine.CharacterJoint;
-			bool condition__instance_notEquals_null = @instance != null;
-			if (!condition__instance_notEquals_null) {
+			bool isNotNull = @instance != null;
+			if (!isNotNull) {
 				this.errorMessage.Value = "CharacterJoint is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-			if (condition__instance_notEquals_null) {
+			if (isNotNull) {
 				// Unboxing to HideFlags throws if the input is empty or holds another type, and
 				// that failure bypasses the Error trigger because only the null-joint case is
 				// handled.

@@ -54,8 +54,8 @@ Output parameters:
 		public void In()
 		{
 		    // 'as' maps both null and non-Cloth inputs to the Error trigger instead of throwing.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -64,14 +64,14 @@ Output parameters:
 		
 		    // Outputs are written only after the broadcast returns, so a throwing receiver leaves
 		    // them unchanged.
-		    comp0.BroadcastMessage(
+		    cloth.BroadcastMessage(
 		                (string )methodNameIn.Value,(System.Object)parameterIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// Inputs are passed through so downstream blocks can reuse them.
 			methodNameOut.Value=methodNameIn.Value;
 			parameterOut.Value=parameterIn.Value;
 			optionsOut.Value=optionsIn.Value;
 		    // Result holds the cloth that sent the broadcast.
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

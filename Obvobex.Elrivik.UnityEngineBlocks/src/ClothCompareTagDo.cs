@@ -44,9 +44,9 @@ Output parameters:
 		{
 		    // Direct cast with no null check, unlike the other Cloth blocks, so no Error path
 		    // exists here.
-		    var comp0 = (UnityEngine.Cloth)ClothIn.Value;
+		    var cloth = (UnityEngine.Cloth)ClothIn.Value;
 		
-		    result.Value = comp0.CompareTag(
+		    result.Value = cloth.CompareTag(
 		                (string )tagIn.Value);
 			tagOut.Value=tagIn.Value;
 		    // The stored result chooses the branch, and downstream blocks can also read it.

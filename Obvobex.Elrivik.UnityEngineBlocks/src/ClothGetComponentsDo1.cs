@@ -50,8 +50,8 @@ Output parameters:
 		{
 		    // 'as' yields null both for a missing value and for a value that is not a Cloth, so
 		    // both go to Error.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -60,13 +60,13 @@ Output parameters:
 		
 		    // The list is filled in place. Passing the same reference out lets later blocks read
 		    // the results.
-		    comp0.GetComponents(
+		    cloth.GetComponents(
 		                (System.Type )typeIn.Value,(System.Collections.Generic.List<UnityEngine.Component> )resultsIn.Value);
 			// Outputs are written only after the call returns, so if it throws they keep their
 			// earlier values.
 			typeOut.Value=typeIn.Value;
 			resultsOut.Value=resultsIn.Value;
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

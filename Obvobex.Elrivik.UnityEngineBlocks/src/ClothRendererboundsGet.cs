@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The `as` cast turns a wrong-typed input into null, so it is reported as a missing
 			// renderer.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// Bounds is a struct, so the output holds a boxed copy. Changing that copy does
 				// not change the renderer.

@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The `as` cast gives null both for a missing input and for an input of another type,
 			// so both cases take the Error path.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// The output is written before the trigger fires, so linked blocks read the
 				// current flag.

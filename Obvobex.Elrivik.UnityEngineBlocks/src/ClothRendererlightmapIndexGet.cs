@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Null from this cast covers both no input and an input of another type.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// The int is boxed into the output before the trigger fires, so linked blocks read
 				// the current index.

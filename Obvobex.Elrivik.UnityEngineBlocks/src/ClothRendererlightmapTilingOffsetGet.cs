@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The `as` cast makes a wrong-typed input indistinguishable from a missing one.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// Vector4 is a struct, so the output holds a boxed copy. Editing that copy leaves
 				// the renderer unchanged; a Set block is needed to write it back.

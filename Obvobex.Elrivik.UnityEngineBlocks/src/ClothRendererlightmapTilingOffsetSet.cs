@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A wrong-typed input becomes null and is reported as a missing renderer.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// Unboxing needs an exact Vector4. A null input or any other type, including a
 				// Vector3, throws InvalidCastException.

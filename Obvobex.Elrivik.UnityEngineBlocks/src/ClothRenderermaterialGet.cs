@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The `as` cast makes a wrong-typed input look the same as a missing one.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// Must be set before the trigger, because linked blocks read the output as soon as
 				// it fires.

@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Null from this cast means either no input or an input of another type; both take the
 			// Error path.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// Written before the trigger fires, so linked blocks see this value.
 				receiveshadowsOut.Value = value.receiveShadows;

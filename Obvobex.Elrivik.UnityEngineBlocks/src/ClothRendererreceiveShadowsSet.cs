@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A value of the wrong type becomes null here and is reported as a missing renderer.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// This unboxing cast throws if the input is null or not a Boolean; only the
 				// renderer is checked above.

@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The `as` cast returns null for a missing input and for a wrong-typed input alike.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match)
+            else if(isNotNull)
 			{
 				// The array is a reference type, so linked blocks receive whatever array instance
 				// the property returns.

@@ -53,8 +53,8 @@ Output parameters:
 		public void In()
 		{
 		    // 'as' sends both a missing and a wrongly typed input to Error.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -62,14 +62,14 @@ Output parameters:
 		    }
 		
 		    // The arguments are read from the inputs at the moment the call is made.
-		    comp0.SendMessage(
+		    cloth.SendMessage(
 		                (string )methodNameIn.Value,(System.Object)valueIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// The pass-through outputs are written only after the call returns, then Exit fires.
 			methodNameOut.Value=methodNameIn.Value;
 			valueOut.Value=valueIn.Value;
 			optionsOut.Value=optionsIn.Value;
 		    // Result holds the cloth that received the call.
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

@@ -48,8 +48,8 @@ Output parameters:
 		public void In()
 		{
 		    // A null or non-Cloth input leads to the Error trigger.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -57,12 +57,12 @@ Output parameters:
 		    }
 		
 		    // The outputs below are written only when this call completes.
-		    comp0.SendMessage(
+		    cloth.SendMessage(
 		                (string )methodNameIn.Value,(System.Object)valueIn.Value);
 			methodNameOut.Value=methodNameIn.Value;
 			valueOut.Value=valueIn.Value;
 		    // Result exposes the cloth for the next block.
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

@@ -38,8 +38,8 @@ Output parameters:
 		public void In()
 		{
 		    // Both a missing and a non-Cloth input are reported through Error.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -47,11 +47,11 @@ Output parameters:
 		    }
 		
 		    // A null name passes the string cast unchanged.
-		    comp0.SendMessage(
+		    cloth.SendMessage(
 		                (string )methodNameIn.Value);
 			// The name is echoed out after a successful call.
 			methodNameOut.Value=methodNameIn.Value;
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

@@ -47,8 +47,8 @@ Output parameters:
 		public void In()
 		{
 		    // 'as' makes null and wrongly typed inputs both take the Error branch.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -56,13 +56,13 @@ Output parameters:
 		    }
 		
 		    // Called on the cloth's own game object only.
-		    comp0.SendMessage(
+		    cloth.SendMessage(
 		                (string )methodNameIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// Outputs are set only after the call returns without throwing.
 			methodNameOut.Value=methodNameIn.Value;
 			optionsOut.Value=optionsIn.Value;
 		    // Result carries the cloth onward.
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

@@ -54,8 +54,8 @@ Output parameters:
 		public void In()
 		{
 		    // 'as' sends both null and non-Cloth values to the Error trigger instead of throwing.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -64,7 +64,7 @@ Output parameters:
 		
 		    // Outputs are copied only after this call returns. A receiver that throws leaves them
 		    // unchanged.
-		    comp0.SendMessageUpwards(
+		    cloth.SendMessageUpwards(
 		                (string )methodNameIn.Value,(System.Object)valueIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// Inputs are passed through unchanged so blocks further down the chain can reuse them
 			// without rewiring.
@@ -72,7 +72,7 @@ Output parameters:
 			valueOut.Value=valueIn.Value;
 			optionsOut.Value=optionsIn.Value;
 		    // The cloth itself is stored in result for chaining.
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

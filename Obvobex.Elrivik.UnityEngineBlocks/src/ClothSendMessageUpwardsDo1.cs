@@ -48,8 +48,8 @@ Output parameters:
 		public void In()
 		{
 		    // A missing Cloth or a value of another type both end up on the Error trigger.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -57,12 +57,12 @@ Output parameters:
 		    }
 		
 		    // The outputs below are written only if this call returns normally.
-		    comp0.SendMessageUpwards(
+		    cloth.SendMessageUpwards(
 		                (string )methodNameIn.Value,(System.Object)valueIn.Value);
 			methodNameOut.Value=methodNameIn.Value;
 			valueOut.Value=valueIn.Value;
 		    // Result holds the cloth so later blocks can keep using it.
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

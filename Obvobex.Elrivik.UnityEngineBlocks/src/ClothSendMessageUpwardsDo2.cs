@@ -39,8 +39,8 @@ Output parameters:
 		{
 		    // 'as' turns a wrong-typed or missing input into null, which routes to Error rather
 		    // than throwing.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -48,11 +48,11 @@ Output parameters:
 		    }
 		
 		    // The method name is cast, not unboxed, so a null name reaches the call unchanged.
-		    comp0.SendMessageUpwards(
+		    cloth.SendMessageUpwards(
 		                (string )methodNameIn.Value);
 			// The name is echoed out only after the call succeeds.
 			methodNameOut.Value=methodNameIn.Value;
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

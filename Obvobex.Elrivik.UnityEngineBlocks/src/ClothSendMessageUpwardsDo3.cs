@@ -47,8 +47,8 @@ Output parameters:
 		public void In()
 		{
 		    // Null and non-Cloth inputs both fall into the Error branch below.
-		    var comp0 = ClothIn.Value as UnityEngine.Cloth;
-		    if (comp0 == null)
+		    var cloth = ClothIn.Value as UnityEngine.Cloth;
+		    if (cloth == null)
 		    {
 		    	errorMessage.Value = "Cloth Instance is NULL";
 		    	ActivateTrigger(@"Error");
@@ -56,14 +56,14 @@ Output parameters:
 		    }
 		
 		    // Called on the cloth's game object and each of its ancestors.
-		    comp0.SendMessageUpwards(
+		    cloth.SendMessageUpwards(
 		                (string )methodNameIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// Outputs are set after the call, so a thrown exception leaves the previous values in
 			// place.
 			methodNameOut.Value=methodNameIn.Value;
 			optionsOut.Value=optionsIn.Value;
 		    // Result carries the cloth onward for chaining.
-		    result.Value = comp0;
+		    result.Value = cloth;
 		
 		    ActivateTrigger();
 		}

@@ -531,8 +531,8 @@ Output parameters:
             // `as` yields null both when nothing is connected and when the value is not a
             // Collider, so a wrong-typed input also takes the Error path. Unity's overloaded ==
             // also treats a destroyed collider as null here.
-            Collider ins = ColliderIn.Value as Collider;
-            if (ins == null)
+            Collider collider = ColliderIn.Value as Collider;
+            if (collider == null)
             {
                 // The message names the pin, "Collider Instance", which differs from the "Collider
                 // is NULL" text used by the property blocks.
@@ -545,7 +545,7 @@ Output parameters:
             
             // The input is unboxed with a direct cast, so the position pin must hold a Vector3. A
             // null or other type throws instead of reaching Error.
-            result.Value = ins.ClosestPointOnBounds((Vector3)positionIn.Value);
+            result.Value = collider.ClosestPointOnBounds((Vector3)positionIn.Value);
             // The input position is echoed so a chain can reuse it without wiring back to the
             // source pin.
             positionOut.Value = positionIn.Value;
@@ -605,15 +605,15 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            Collider ins = (Collider)ColliderIn.Value;
-            RaycastHit outValue0;
+            Collider collider = (Collider)ColliderIn.Value;
+            RaycastHit hitInfo;
             // Raycast reports a hit only within distance along the ray, and only against this
             // collider. Other colliders in the scene are ignored.
-            result.Value = ins.Raycast((Ray)rayIn.Value, out outValue0, (System.Single)distanceIn.Value);
+            result.Value = collider.Raycast((Ray)rayIn.Value, out hitInfo, (System.Single)distanceIn.Value);
             rayOut.Value = rayIn.Value;
             // hitInfo is copied out whether or not anything was hit. On a miss it holds default
             // data.
-            hitInfoOut.Value = outValue0;
+            hitInfoOut.Value = hitInfo;
             distanceOut.Value = distanceIn.Value;
             
             // The branch reads back the boxed result just stored, so both triggers see the same
@@ -669,8 +669,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            Collider ins = ColliderIn.Value as Collider;
-            if (ins == null)
+            Collider collider = ColliderIn.Value as Collider;
+            if (collider == null)
             {
                 // Same pin-named message as the ClosestPointOnBounds block. Nothing else is
                 // written before Error fires.
@@ -681,7 +681,7 @@ Output parameters:
             
             // The Type pin must hold a System.Type. The result is null when the GameObject carries
             // no component of that type, and Exit still fires.
-            result.Value = ins.GetComponent((System.Type)typeIn.Value);
+            result.Value = collider.GetComponent((System.Type)typeIn.Value);
             // The requested type is echoed so chained lookups can reuse it.
             typeOut.Value = typeIn.Value;
             ActivateTrigger();		

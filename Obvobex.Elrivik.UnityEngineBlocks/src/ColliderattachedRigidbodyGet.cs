@@ -32,16 +32,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// 'as' maps a missing, destroyed or non-Collider value to the Error path.
 			var collider = ColliderIn.Value as Collider;
-			bool rn = collider != null;
+			bool isNotNull = collider != null;
 			
-			if(!rn)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			else
-			if(rn) {
+			if(isNotNull) {
 			// Can be null when no Rigidbody is attached. That case still goes out through the
 			// normal trigger, not Error.
 			attachedrigidbodyOut.Value = collider.attachedRigidbody;

@@ -34,16 +34,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// 'as' maps a non-Collider value to null, so a wrong type also goes to Error.
 			var collider = ColliderIn.Value as Collider;
 			// Unity's equality also treats a destroyed collider as null.
-			bool rn = collider != null;
+			bool isNotNull = collider != null;
 			
-			if(!rn)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			else
-			if(rn) {
+			if(isNotNull) {
 			istriggerOut.Value = collider.isTrigger;
 			ActivateTrigger();} {
 			}

@@ -36,16 +36,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// 'as' maps a missing, destroyed or non-Collider value to the Error path.
 			var collider = ColliderIn.Value as Collider;
-			bool rn = collider != null;
+			bool isNotNull = collider != null;
 			
-			if(!rn)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			else
-			if(rn) {
+			if(isNotNull) {
 			// The input must hold a bool, or the unboxing cast throws.
 			collider.isTrigger = (bool)isTriggerIn.Value;
 			// Passes on the same object, so blocks further down see the change.

@@ -54,9 +54,9 @@ public class CollisionGetEnumeratorDo: LogicBlock
 	public void In()
 	{
 		// Null here covers both an unset input and a value of another type.
-		var __item0 = CollisionIn.Value as Collision;
+		var collision = CollisionIn.Value as Collision;
 		// Collision is not a UnityEngine.Object, so this is an ordinary reference comparison.
-		if (__item0 == null)
+		if (collision == null)
 		{
 			errorMessage.Value = "Collision Instance is NULL";
 			ActivateTrigger("Error");
@@ -64,7 +64,7 @@ public class CollisionGetEnumeratorDo: LogicBlock
 		}
 		// Each entry creates a new enumerator over this collision, so earlier enumerators are not
 		// advanced by this one.
-		result.Value = __item0.GetEnumerator();
+		result.Value = collision.GetEnumerator();
 		// Runs only when the enumerator has been stored. The Error path returns before reaching
 		// it.
 		ActivateTrigger();

@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Through "as", a non-Collision value is treated the same as no input.
-			var __item0 = CollisionIn.Value as Collision;
+			var collision = CollisionIn.Value as Collision;
 			// The object cast makes this a reference-only null test that selects between the read
 			// (1) and the error (0).
-			switch (((object)__item0 != null) ? 1 : 0)
+			switch (((object)collision != null) ? 1 : 0)
 			{
 			case 1:
 				// The output is assigned before triggering so that downstream blocks read this
 				// collision's collider.
-				colliderOut.Value = __item0.collider;
+				colliderOut.Value = collision.collider;
 				ActivateTrigger();
 				break;
 			case 0:

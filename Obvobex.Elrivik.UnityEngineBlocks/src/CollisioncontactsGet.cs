@@ -26,14 +26,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A missing or non-Collision input becomes null through "as" and is sent to case 0.
-			var __item0 = CollisionIn.Value as Collision;
+			var collision = CollisionIn.Value as Collision;
 			// A reference-only null test selects the read (1) or the error message (0).
-			switch (((object)__item0 != null) ? 1 : 0)
+			switch (((object)collision != null) ? 1 : 0)
 			{
 			case 1:
 				// The contact array is stored as a whole. Downstream blocks index into it
 				// themselves.
-				contactsOut.Value = __item0.contacts;
+				contactsOut.Value = collision.contacts;
 				ActivateTrigger();
 				break;
 			case 0:

@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// "as" folds missing and mistyped inputs together into null.
-			var __item0 = CollisionIn.Value as Collision;
+			var collision = CollisionIn.Value as Collision;
 			// The branch is chosen by a plain reference test on object. 1 means a collision is
 			// present, 0 means it is absent.
-			switch (((object)__item0 != null) ? 1 : 0)
+			switch (((object)collision != null) ? 1 : 0)
 			{
 			case 1:
 				// This is written before the trigger, so blocks wired after Exit read this
 				// collision's object.
-				gameobjectOut.Value = __item0.gameObject;
+				gameobjectOut.Value = collision.gameObject;
 				ActivateTrigger();
 				break;
 			case 0:

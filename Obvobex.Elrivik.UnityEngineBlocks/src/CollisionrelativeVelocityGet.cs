@@ -26,15 +26,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// "as" gives null for both a missing input and a value that is not a Collision.
-			var __item0 = CollisionIn.Value as Collision;
+			var collision = CollisionIn.Value as Collision;
 			// The cast to object makes this a plain reference test. Case 1 is the non-null path
 			// and case 0 reports the error.
-			switch (((object)__item0 != null) ? 1 : 0)
+			switch (((object)collision != null) ? 1 : 0)
 			{
 			case 1:
 				// The velocity is written before the trigger so that blocks run next already see
 				// it.
-				relativevelocityOut.Value = __item0.relativeVelocity;
+				relativevelocityOut.Value = collision.relativeVelocity;
 				ActivateTrigger();
 				break;
 			case 0:

@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A missing or wrong-typed input both become null here through "as".
-			var __item0 = CollisionIn.Value as Collision;
+			var collision = CollisionIn.Value as Collision;
 			// A plain reference comparison on object picks the branch: 1 reads the property, 0
 			// reports the missing collision.
-			switch (((object)__item0 != null) ? 1 : 0)
+			switch (((object)collision != null) ? 1 : 0)
 			{
 			case 1:
 				// The value may itself be null when the other collider has no Rigidbody. This is
 				// still reported through the success outlet.
-				rigidbodyOut.Value = __item0.rigidbody;
+				rigidbodyOut.Value = collision.rigidbody;
 				ActivateTrigger();
 				break;
 			case 0:

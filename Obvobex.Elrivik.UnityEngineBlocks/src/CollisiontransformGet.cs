@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null or wrong-typed input ends up as null and goes to case 0.
-			var __item0 = CollisionIn.Value as Collision;
+			var collision = CollisionIn.Value as Collision;
 			// The ternary maps the reference test to 1 or 0: 1 reads transform, 0 sets the error
 			// text.
-			switch (((object)__item0 != null) ? 1 : 0)
+			switch (((object)collision != null) ? 1 : 0)
 			{
 			case 1:
 				// The transform is stored first, then the success outlet fires, so readers after
 				// Exit see it.
-				transformOut.Value = __item0.transform;
+				transformOut.Value = collision.transform;
 				ActivateTrigger();
 				break;
 			case 0:

@@ -42,8 +42,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// other than a ConfigurableJoint, so a wrong-typed input takes the Error path instead
 			// of throwing. Unity's overloaded != also counts a destroyed joint as null here.
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				// Only the error path writes this message. After a successful run it keeps
 				// whatever an earlier failed run left in it.
@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// previous successful run.
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Vector3 is a struct, so this output holds a copy. Changing it later does not
 				// move the joint's anchor; use the matching Set block for that.
@@ -81,13 +81,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Vector3 is a struct, so this output holds a copy. Editing it does not change the
 				// joint.
@@ -116,13 +116,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// This reports the flag only. It does not say whether connectedAnchor has already
 				// been recalculated.
@@ -151,13 +151,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Single is read as is, including special values such as infinity, which the graph
 				// must be ready to handle.
@@ -186,13 +186,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				breaktorqueOut.Value = _configurableJoint.breakTorque;
 				ActivateTrigger();
@@ -219,13 +219,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				enablecollisionOut.Value = _configurableJoint.enableCollision;
 				ActivateTrigger();
@@ -256,13 +256,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// A component's transform belongs to its GameObject, so this output refers to the
 				// shared Transform, not a copy.
@@ -292,13 +292,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// This block forwards the property value unchanged. A joint without the component
 				// yields whatever the property returns, and Exit still fires.
@@ -329,13 +329,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// This reads the component's rigidbody2D property as is. The output receives
 				// whatever that property returns, with no extra null check.
@@ -364,13 +364,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// As with the other component properties, only the joint itself is null-checked
 				// here, not the returned value.
@@ -400,13 +400,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				lightOut.Value = _configurableJoint.light;
 				ActivateTrigger();
@@ -434,13 +434,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				animationOut.Value = _configurableJoint.animation;
 				ActivateTrigger();
@@ -478,15 +478,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				// On this path the joint is not modified and ConfigurableJointOut keeps its
 				// earlier value.
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Unboxing needs a boxed Vector3 of exactly that type. A null or differently typed
 				// value throws before Exit fires, and ConfigurableJointOut is left untouched.
@@ -518,13 +518,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Same unboxing rule as anchor: the input must hold a boxed Vector3.
 				_configurableJoint.connectedAnchor = (Vector3)connectedAnchorIn.Value;
@@ -555,13 +555,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Only a boxed Boolean unboxes here. A null input throws rather than reading as
 				// false.
@@ -593,13 +593,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Unboxing to Single needs a boxed float. A boxed double such as 5.0 or a boxed
 				// int such as 5 throws InvalidCastException rather than converting.
@@ -631,13 +631,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Same unboxing rule as breakForce: only a boxed float is accepted here, so an int
 				// or double wired in throws instead of being converted.
@@ -669,13 +669,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull)
+			else if(isNotNull)
 			{
 				// Only a boxed Boolean unboxes here. A null input throws rather than reading as
 				// false.

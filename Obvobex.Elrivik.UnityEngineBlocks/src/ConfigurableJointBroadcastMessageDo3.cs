@@ -71,8 +71,8 @@ public class ConfigurableJointBroadcastMessageDo3: LogicBlock
 		// Because ConfigurableJoint is a UnityEngine.Object, Unity's == overload also treats a
 		// destroyed joint as null here. Such a joint takes the Error path rather than the call
 		// below.
-		var __item0 = ConfigurableJointIn.Value as ConfigurableJoint;
-		if (__item0 == null)
+		var configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+		if (configurableJoint == null)
 		{
 			errorMessage.Value = "ConfigurableJoint Instance is NULL";
 			ActivateTrigger("Error");
@@ -81,7 +81,7 @@ public class ConfigurableJointBroadcastMessageDo3: LogicBlock
 
 		// Both inputs are cast straight from Variable.Value with no checks of their own. Only the
 		// instance is checked before the call.
-		__item0.BroadcastMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+		configurableJoint.BroadcastMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
 
 		// The inputs are copied to the outputs after the call returns, so later blocks see the
 		// same method name and options that were broadcast.
@@ -89,7 +89,7 @@ public class ConfigurableJointBroadcastMessageDo3: LogicBlock
 		optionsOut.Value = optionsIn.Value;
 		// result has no declared type and gets the joint itself, not a return value, because
 		// BroadcastMessage returns void.
-		result.Value = __item0;
+		result.Value = configurableJoint;
 
 		// Runs only on the success path. The Error path returns early, so exactly one outlet fires
 		// per entry.

@@ -55,8 +55,8 @@ public class ConfigurableJointGetInstanceIDDo: LogicBlock
 	{
 		// A destroyed joint also compares equal to null through Unity's overloaded ==, so it gives
 		// the error message rather than an ID.
-		var __item0 = ConfigurableJointIn.Value as ConfigurableJoint;
-		if (__item0 == null)
+		var configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+		if (configurableJoint == null)
 		{
 			errorMessage.Value = "ConfigurableJoint Instance is NULL";
 			ActivateTrigger("Error");
@@ -64,7 +64,7 @@ public class ConfigurableJointGetInstanceIDDo: LogicBlock
 		}
 
 		// The int is set before the success outlet fires, so blocks after Exit read the new ID.
-		result.Value = __item0.GetInstanceID();
+		result.Value = configurableJoint.GetInstanceID();
 
 		ActivateTrigger();
 	}

@@ -50,11 +50,11 @@ RegisterOutputTrigger("Error");
       // Despite its name, this flag is true when a joint is present. Because the operand is typed
       // as a UnityEngine object, the != comparison uses Unity's overloaded equality, so a joint
       // whose component has been destroyed also counts as missing.
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
       // The message is written before the Error trigger fires, so anything wired to Error can read
       // it. The early return keeps the Exit path from firing after an error.
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // The value is stored on the output before the trigger fires, so blocks reached through
           // the trigger see the current value rather than a stale one.
@@ -104,9 +104,9 @@ RegisterOutputTrigger("Error");
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
       // A missing or destroyed joint, or an input of the wrong type, stops the block here before
       // the value input is read or cast.
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_targetPositionSet
@@ -148,9 +148,9 @@ RegisterOutputTrigger("Error");
       // Same flow as the other getters: validate the joint, copy the property to the output, then
       // continue.
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // The value is read at the moment the block runs. Later changes to the joint are not
           // reflected in the output until the block runs again.
@@ -189,9 +189,9 @@ RegisterOutputTrigger("Error");
       // Same flow as the other setters: validate the joint, cast and assign the value, pass the
       // joint on, then continue.
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
           // This is an unboxing cast. If the value input is null or holds anything other than a
@@ -229,9 +229,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // JointDrive is a struct, so the output holds a copy. Editing that copy has no effect on
           // the joint until it is written back through the xDrive Set block.
@@ -268,11 +268,11 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
       // As in every setter here, the joint check comes first, so a missing joint reports the error
       // even when the drive input is also missing.
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_xDriveSet
@@ -311,9 +311,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // The output is a copy of the yDrive struct and is not linked to the joint.
           ydriveOut.Value = ConfigurableJointInTypeCorrect.yDrive;
@@ -349,9 +349,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_yDriveSet
@@ -388,9 +388,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // The output is a copy of the zDrive struct and is not linked to the joint.
           zdriveOut.Value = ConfigurableJointInTypeCorrect.zDrive;
@@ -426,9 +426,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_zDriveSet
@@ -465,9 +465,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // Quaternion is a value type, so the output is a snapshot of the target rotation at the
           // time the block runs.
@@ -504,9 +504,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_targetRotationSet
@@ -544,9 +544,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // The output is a Vector3 copy of the target angular velocity at the time the block
           // runs.
@@ -583,9 +583,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_targetAngularVelocitySet
@@ -623,9 +623,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // The enum value is boxed into the output. A Set block reading it back unboxes it to
           // RotationDriveMode.
@@ -663,9 +663,9 @@ RegisterOutputTrigger("Error");
     public void In(){
       // The enum unboxing cast below throws if the input holds null or an unrelated boxed type.
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_rotationDriveModeSet
@@ -703,9 +703,9 @@ RegisterOutputTrigger("Error");
   [EntryTriggerAttribute]
     public void In(){
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
           // The output is a copy of the angularXDrive struct. Changing it does not change the
           // joint until it is written back through the angularXDrive Set block.
@@ -743,9 +743,9 @@ RegisterOutputTrigger("Error");
     public void In(){
       // Same flow as the other setters. The drive must arrive as a boxed JointDrive.
       var ConfigurableJointInTypeCorrect = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-      Boolean ConfigurableJointInIsNull = ConfigurableJointInTypeCorrect != null;
-      if (!ConfigurableJointInIsNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
-      if (ConfigurableJointInIsNull)
+      Boolean isNotNull = ConfigurableJointInTypeCorrect != null;
+      if (!isNotNull) { errorMessage.Value = "ConfigurableJoint is NULL"; ActivateTrigger("Error"); return; }
+      if (isNotNull)
         {
               
 // START_CUSTOM_CODE_angularXDriveSet

@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
-            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
-            bool b = (HIn != null);
+            UnityEngine.ConfigurableJoint configurableJoint = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (configurableJoint != null);
 
             if (!b)
             {
@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             if (b)
             {
-                collider2dOut.Value = (HIn.collider2D);
+                collider2dOut.Value = (configurableJoint.collider2D);
                 ActivateTrigger();
             }
         }

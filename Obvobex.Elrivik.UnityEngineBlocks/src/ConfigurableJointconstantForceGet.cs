@@ -36,8 +36,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The as cast gives null for any value that is not a ConfigurableJoint, not just for a
             // missing one.
-            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
-            bool b = (HIn != null);
+            UnityEngine.ConfigurableJoint configurableJoint = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (configurableJoint != null);
 
             if (!b)
             {
@@ -50,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // b is already true here, so this branch always runs once the null check has passed.
             if (b)
             {
-                constantforceOut.Value = (HIn.constantForce);
+                constantforceOut.Value = (configurableJoint.constantForce);
                 ActivateTrigger();
             }
         }

@@ -24,17 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 		[EntryTrigger]
 		public void In(){
 					var value=ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-					var testRun=(value!=null);		
+					var isNotNull=(value!=null);		
 					
 					// A missing joint, or a value that is not a ConfigurableJoint, ends here, so
 					// nothing is written and no output is set.
-					if(!testRun){
+					if(!isNotNull){
 						errorMessage.Value="ConfigurableJoint is NULL";
 						ActivateTrigger("Error");
 						return;
 					}
 						
-					if(testRun){
+					if(isNotNull){
 						// The cast throws if the input holds no HideFlags value, for example when
 						// it is unset.
 						value.hideFlags=(UnityEngine.HideFlags)hideFlagsIn.Value;

@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
-            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
-            bool b = (HIn != null);
+            UnityEngine.ConfigurableJoint configurableJoint = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (configurableJoint != null);
 
             if (!b)
             {
@@ -49,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             if (b)
             {
-                rendererOut.Value = (HIn.renderer);
+                rendererOut.Value = (configurableJoint.renderer);
                 ActivateTrigger();
             }
         }

@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
-            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
-            bool b = (HIn != null);
+            UnityEngine.ConfigurableJoint configurableJoint = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (configurableJoint != null);
 
             if (!b)
             {
@@ -50,9 +50,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The cast throws if tagIn holds a non-string value; a null value passes the cast
                 // unchanged.
-                HIn.tag = (string)(tagIn.Value);
+                configurableJoint.tag = (string)(tagIn.Value);
                 // Set only after the write, so the next block sees the joint with its new tag.
-                ConfigurableJointOut.Value = (HIn);
+                ConfigurableJointOut.Value = (configurableJoint);
                 ActivateTrigger();
             }
         }

@@ -23,14 +23,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component fails
 			// this check. Because of the "as" cast, an input that is not a ConstantForce also
 			// fails it.
-			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
-			if (!boxed)
+			bool isNotNull = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ConstantForce is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed)
+			if (isNotNull)
 			{
 				// The error branch has already returned, so this runs only with a live component.
 				collider2dOut.Value = constantForce.collider2D;

@@ -25,14 +25,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null. Because of the "as" cast, an input of the wrong type is also reported as
 			// NULL.
-			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
-			if (!boxed)
+			bool isNotNull = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ConstantForce is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed)
+			if (isNotNull)
 			{
 				// This runs only when the check passed, so gameObject is read from a live
 				// component.

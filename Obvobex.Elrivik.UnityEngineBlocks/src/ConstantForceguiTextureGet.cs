@@ -25,14 +25,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null as well as a missing one. Because of the "as" cast, a value of another type
 			// also takes the Error path.
-			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
-			if (!boxed)
+			bool isNotNull = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ConstantForce is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed)
+			if (isNotNull)
 			{
 				// This is only reached after the check above, so constantForce is never null here.
 				guitextureOut.Value = constantForce.guiTexture;

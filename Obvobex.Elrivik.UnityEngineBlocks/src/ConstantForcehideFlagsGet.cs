@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null. Because of the "as" cast, an input of the wrong type also counts as null.
-			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
-			if (!boxed)
+			bool isNotNull = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ConstantForce is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed)
+			if (isNotNull)
 			{
 				// The enum value is boxed when it is stored in the output variable.
 				hideflagsOut.Value = constantForce.hideFlags;

@@ -25,15 +25,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null. Because of the "as" cast, an input of the wrong type also takes the Error
 			// path.
-			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
-			if (!boxed)
+			bool isNotNull = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ConstantForce is NULL";
 				// On error the name output is not written, so it keeps its earlier value.
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed)
+			if (isNotNull)
 			{
 				nameOut.Value = constantForce.name;
 				ActivateTrigger();

@@ -22,8 +22,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null. Because of the "as" cast, an input of the wrong type also goes to Error.
-			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
-			if (!boxed)
+			bool isNotNull = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ConstantForce is NULL";
 				// The particleSystem output is not written on error, so it keeps its previous
@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed)
+			if (isNotNull)
 			{
 				particlesystemOut.Value = constantForce.particleSystem;
 				ActivateTrigger();

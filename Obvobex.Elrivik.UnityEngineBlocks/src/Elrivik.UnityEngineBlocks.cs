@@ -527,16 +527,16 @@ Output parameters:
             // equality operator, so a destroyed joint also counts as null. An input of another
             // type fails the "as" cast and gives the same message.
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // Runs only once the joint is known to be non-null, so the property read cannot
                 // throw a NullReferenceException.
@@ -596,16 +596,16 @@ Output parameters:
             // An input of the wrong type also becomes null here and is reported as "SpringJoint is
             // NULL".
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // Unboxing demands an exact boxed float: a boxed double or int, or an empty input,
                 // throws, and the exception is not caught. The joint is left unchanged when this
@@ -663,16 +663,16 @@ Output parameters:
             // A destroyed joint compares equal to null through the engine's operator and takes the
             // Error exit.
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 damperOut.Value = SpringJointCast.damper;
 
@@ -724,16 +724,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // Needs an exact boxed float; any other boxed number throws before the damper
                 // changes.
@@ -786,16 +786,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // The value is a float, as the engine property is.
                 mindistanceOut.Value = SpringJointCast.minDistance;
@@ -847,16 +847,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // An exact boxed float is required; any other input throws an exception that is
                 // not caught.
@@ -910,16 +910,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // The value is a float, as the engine property is.
                 maxdistanceOut.Value = SpringJointCast.maxDistance;
@@ -971,16 +971,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // Requires an exact boxed float; no check ties it to minDistance.
                 SpringJointCast.maxDistance = (float)maxDistanceIn.Value;
@@ -1035,16 +1035,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // May be null when the joint has no connected body; that is still the Exit path,
                 // not an error.
@@ -1097,16 +1097,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // A reference cast, so an empty input is accepted and clears the connected body;
                 // only a non-Rigidbody value throws.
@@ -1163,16 +1163,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // Vector3 is a struct, so the output holds a copy; changing it does not move the
                 // joint's axis.
@@ -1225,16 +1225,16 @@ Output parameters:
 
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check)
+            if (isNotNull)
             {
                 // Unboxing to Vector3 throws on an empty input or any other type, and the
                 // exception is not caught.

@@ -465,21 +465,21 @@ Input parameters:
 		{
 			// The "as" cast together with Unity's null equality routes a missing, mistyped or
 			// destroyed collider to Error.
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(userDefinedVariable)
+			if(isNotNull)
 			{
 				// Vector3 is a struct, so the output holds a copy. Later changes to the collider
 				// do not update it until the block runs again.
-				centerOut.Value = (UnityEngine.Vector3)userDefinedVariableOut.center;
+				centerOut.Value = (UnityEngine.Vector3)capsuleCollider.center;
 			
 				ActivateTrigger();
 				return;
@@ -525,26 +525,26 @@ Input parameters:
 		{
 			// Setters in this file follow the same shape: check the target, assign the property,
 			// then pass the collider out for chaining.
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (userDefinedVariable )
+			if (isNotNull )
 			{
 				// Unboxing requires the input to hold a boxed Vector3. Any other type throws here,
 				// after the null check but before Exit.
-				userDefinedVariableOut.center = (UnityEngine.Vector3)centerIn.Value;
+				capsuleCollider.center = (UnityEngine.Vector3)centerIn.Value;
 			}
 
 			// The same collider reference is output, so a chained block modifies the object that
 			// was just updated.
-			CapsuleColliderOut.Value = userDefinedVariableOut;
+			CapsuleColliderOut.Value = capsuleCollider;
 			ActivateTrigger();
 		}
 	}
@@ -580,21 +580,21 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(userDefinedVariable)
+			if(isNotNull)
 			{
 				// Reading a float property needs no unboxing. The cast only matches the declared
 				// output type.
-				radiusOut.Value = (System.Single)userDefinedVariableOut.radius;
+				radiusOut.Value = (System.Single)capsuleCollider.radius;
 			
 				ActivateTrigger();
 				return;
@@ -638,24 +638,24 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (userDefinedVariable )
+			if (isNotNull )
 			{
 				// Unboxing to float is exact: a boxed int or double throws InvalidCastException
 				// instead of converting.
-				userDefinedVariableOut.radius = (System.Single)radiusIn.Value;
+				capsuleCollider.radius = (System.Single)radiusIn.Value;
 			}
 
-			CapsuleColliderOut.Value = userDefinedVariableOut;
+			CapsuleColliderOut.Value = capsuleCollider;
 			ActivateTrigger();
 		}
 	}
@@ -691,19 +691,19 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(userDefinedVariable)
+			if(isNotNull)
 			{
-				heightOut.Value = (System.Single)userDefinedVariableOut.height;
+				heightOut.Value = (System.Single)capsuleCollider.height;
 			
 				ActivateTrigger();
 				return;
@@ -747,23 +747,23 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (userDefinedVariable )
+			if (isNotNull )
 			{
 				// As with radius, the input must hold a boxed float, or the assignment throws.
-				userDefinedVariableOut.height = (System.Single)heightIn.Value;
+				capsuleCollider.height = (System.Single)heightIn.Value;
 			}
 
-			CapsuleColliderOut.Value = userDefinedVariableOut;
+			CapsuleColliderOut.Value = capsuleCollider;
 			ActivateTrigger();
 		}
 	}
@@ -798,20 +798,20 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(userDefinedVariable)
+			if(isNotNull)
 			{
 				// The int is stored boxed, so a matching setter can unbox it directly as Int32.
-				directionOut.Value = userDefinedVariableOut.direction;
+				directionOut.Value = capsuleCollider.direction;
 			
 				ActivateTrigger();
 				return;
@@ -854,24 +854,24 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (userDefinedVariable )
+			if (isNotNull )
 			{
 				// The input must hold a boxed Int32. A boxed float or long throws instead of
 				// converting.
-				userDefinedVariableOut.direction = (System.Int32)directionIn.Value;
+				capsuleCollider.direction = (System.Int32)directionIn.Value;
 			}
 
-			CapsuleColliderOut.Value = userDefinedVariableOut;
+			CapsuleColliderOut.Value = capsuleCollider;
 			ActivateTrigger();
 		}
 	}
@@ -907,21 +907,21 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if(userDefinedVariable)
+			if(isNotNull)
 			{
 				// A collider's enabled flag is its own setting, separate from whether its
 				// GameObject is active.
-				enabledOut.Value = (System.Boolean)userDefinedVariableOut.enabled;
+				enabledOut.Value = (System.Boolean)capsuleCollider.enabled;
 			
 				ActivateTrigger();
 				return;
@@ -965,26 +965,26 @@ Input parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var userDefinedVariableOut = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
-			var userDefinedVariable = userDefinedVariableOut != null;
+			var capsuleCollider = CapsuleColliderIn.Value as UnityEngine.CapsuleCollider;
+			var isNotNull = capsuleCollider != null;
 
-			if (!userDefinedVariable)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "CapsuleCollider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (userDefinedVariable )
+			if (isNotNull )
 			{
 				// The input must hold a boxed bool. A null input throws NullReferenceException
 				// when unboxed.
-				userDefinedVariableOut.enabled = (System.Boolean)enabledIn.Value;
+				capsuleCollider.enabled = (System.Boolean)enabledIn.Value;
 			}
 
 			// The collider is output whether or not the new flag changed anything, so the Exit
 			// path always gets the reference.
-			CapsuleColliderOut.Value = userDefinedVariableOut;
+			CapsuleColliderOut.Value = capsuleCollider;
 			ActivateTrigger();
 		}
 	}

@@ -41,16 +41,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// path. "as" yields null for the first two, and Unity's overloaded null comparison
 			// treats a destroyed body as null.
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
 			// This check is always true here, because the false case has already returned.
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// Unboxing needs the boxed value to be exactly a Vector3. A null or differently typed input
 	// throws here, after the null check, so neither Exit nor Error fires.
 	Rigidbody.inertiaTensor = (Vector3) inertiaTensorIn.Value;
@@ -93,15 +93,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The bool is boxed into the output, so the output does not follow later changes to the body.
 	detectcollisionsOut.Value = Rigidbody.detectCollisions;
 			ActivateTrigger();
@@ -135,15 +135,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The cast unboxes, so the input must hold a bool. A boxed int such as 1 throws instead of
 	// counting as true.
 	Rigidbody.detectCollisions = (Boolean) detectCollisionsIn.Value;
@@ -178,15 +178,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The value is read once per signal. Re-trigger this block to refresh it after the body
 	// changes.
 	useconefrictionOut.Value = Rigidbody.useConeFriction;
@@ -221,15 +221,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// As with the other setters, a null input throws on unboxing rather than reaching the Error
 	// trigger.
 	Rigidbody.useConeFriction = (Boolean) useConeFrictionIn.Value;
@@ -265,15 +265,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// Vector3 is a struct, so the output holds a boxed snapshot. Moving the body later does not
 	// change what downstream blocks read.
 	positionOut.Value = Rigidbody.position;
@@ -309,15 +309,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// Only the body's position is written here. The body reference output below is unchanged and
 	// still points at the same body.
 	Rigidbody.position = (Vector3) positionIn.Value;
@@ -353,15 +353,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// Quaternion is a struct, so this is a snapshot of the rotation at the time of the signal.
 	rotationOut.Value = Rigidbody.rotation;
 			ActivateTrigger();
@@ -396,15 +396,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The input must be a boxed Quaternion. A Vector3 of Euler angles, for example, fails the cast
 	// and throws.
 	Rigidbody.rotation = (Quaternion) rotationIn.Value;
@@ -439,15 +439,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The enum is stored boxed as RigidbodyInterpolation, not as its integer. Consumers must unbox
 	// it with that enum type.
 	interpolationOut.Value = Rigidbody.interpolation;
@@ -482,15 +482,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// Unboxing to an enum also accepts a boxed value of its underlying type, int. So an int input
 	// such as 1 casts without error, even if no named member has that value.
 	Rigidbody.interpolation = (RigidbodyInterpolation) interpolationIn.Value;
@@ -525,15 +525,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The count comes out as a boxed int. Reading it as float downstream would fail to unbox.
 	solveriterationcountOut.Value = Rigidbody.solverIterationCount;
 			ActivateTrigger();
@@ -567,15 +567,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The input must be a boxed int. A boxed long, or a float such as 6f, throws even when the
 	// number is whole.
 	Rigidbody.solverIterationCount = (int) solverIterationCountIn.Value;
@@ -610,15 +610,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The output holds a boxed float, the type Unity reports for this property.
 	sleepvelocityOut.Value = Rigidbody.sleepVelocity;
 			ActivateTrigger();
@@ -652,15 +652,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// Unboxing to float requires a boxed float. A double such as 0.5 or an int such as 1 throws,
 	// so number inputs must be stored as float.
 	Rigidbody.sleepVelocity = (float) sleepVelocityIn.Value;
@@ -695,15 +695,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The output is a boxed float copy of the current threshold.
 	sleepangularvelocityOut.Value = Rigidbody.sleepAngularVelocity;
 			ActivateTrigger();
@@ -737,15 +737,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The same exact-type rule applies. An input of 2 stored as int throws, while 2f is accepted.
 	Rigidbody.sleepAngularVelocity = (float) sleepAngularVelocityIn.Value;
 			RigidbodyOut.Value = Rigidbody;
@@ -779,15 +779,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The output is a boxed float. Like the other getters, this block never writes to the body.
 	maxangularvelocityOut.Value = Rigidbody.maxAngularVelocity;
 			ActivateTrigger();
@@ -821,15 +821,15 @@ bool equal_to = Rigidbody != null;
 	public void In() 
 		{
 			Rigidbody Rigidbody = RigidbodyIn.Value as Rigidbody;
-bool equal_to = Rigidbody != null;
+bool isNotNull = Rigidbody != null;
 
-			if(equal_to == false) {
+			if(isNotNull == false) {
 			// Warning
 			errorMessage.Value = "Rigidbody is NULL"; // Warning message
 			ActivateTrigger("Error");
 			return; // Just exit
 			}
-			if((equal_to == true)) {
+			if((isNotNull == true)) {
 	// The input must be a boxed float. Any range limit on this value is left to Unity, since no
 	// check is made here.
 	Rigidbody.maxAngularVelocity = (float) maxAngularVelocityIn.Value;

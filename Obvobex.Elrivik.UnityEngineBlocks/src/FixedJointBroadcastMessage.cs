@@ -38,8 +38,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	{
 		// The as-cast yields null for a missing value or any object that is not a FixedJoint, so
 		// both cases take the Error path.
-		var loc_FixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
-		if (loc_FixedJoint == null)
+		var fixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
+		if (fixedJoint == null)
 		{
 			errorMessage.Value = "FixedJoint Instance is NULL";
 			ActivateTrigger("Error");
@@ -47,14 +47,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		// Casting optionsIn to SendMessageOptions throws if the input holds no value, since
 		// unboxing null to an enum fails.
-		loc_FixedJoint.BroadcastMessage ((string)methodNameIn.Value,(object)parameterIn.Value,(global::UnityEngine.SendMessageOptions)optionsIn.Value);
+		fixedJoint.BroadcastMessage ((string)methodNameIn.Value,(object)parameterIn.Value,(global::UnityEngine.SendMessageOptions)optionsIn.Value);
 		// The echoed outputs are written only after the call returns, so a throwing broadcast
 		// leaves them unchanged.
 		methodNameOut.Value = methodNameIn.Value;
 		parameterOut.Value = parameterIn.Value;
 		optionsOut.Value = optionsIn.Value;
 		// The joint itself is passed on so later blocks can chain from the same instance.
-		result.Value = loc_FixedJoint;
+		result.Value = fixedJoint;
 		// With no name given, the trigger fires the default path, which is Exit as registered
 		// first.
 		ActivateTrigger();
@@ -89,8 +89,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		var loc_FixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
-		if (loc_FixedJoint == null)
+		var fixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
+		if (fixedJoint == null)
 		{
 			errorMessage.Value = "FixedJoint Instance is NULL";
 			ActivateTrigger("Error");
@@ -98,10 +98,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		// The parameter is passed through uncast beyond object, so any value, including null,
 		// reaches the receivers.
-		loc_FixedJoint.BroadcastMessage ((string)methodNameIn.Value,(object)parameterIn.Value);
+		fixedJoint.BroadcastMessage ((string)methodNameIn.Value,(object)parameterIn.Value);
 		methodNameOut.Value = methodNameIn.Value;
 		parameterOut.Value = parameterIn.Value;
-		result.Value = loc_FixedJoint;
+		result.Value = fixedJoint;
 		ActivateTrigger();
 	}
 }
@@ -130,16 +130,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		var loc_FixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
-		if (loc_FixedJoint == null)
+		var fixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
+		if (fixedJoint == null)
 		{
 			errorMessage.Value = "FixedJoint Instance is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		loc_FixedJoint.BroadcastMessage ((string)methodNameIn.Value);
+		fixedJoint.BroadcastMessage ((string)methodNameIn.Value);
 		methodNameOut.Value = methodNameIn.Value;
-		result.Value = loc_FixedJoint;
+		result.Value = fixedJoint;
 		ActivateTrigger();
 	}
 }
@@ -172,17 +172,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		var loc_FixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
-		if (loc_FixedJoint == null)
+		var fixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
+		if (fixedJoint == null)
 		{
 			errorMessage.Value = "FixedJoint Instance is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		loc_FixedJoint.BroadcastMessage ((string)methodNameIn.Value,(global::UnityEngine.SendMessageOptions)optionsIn.Value);
+		fixedJoint.BroadcastMessage ((string)methodNameIn.Value,(global::UnityEngine.SendMessageOptions)optionsIn.Value);
 		methodNameOut.Value = methodNameIn.Value;
 		optionsOut.Value = optionsIn.Value;
-		result.Value = loc_FixedJoint;
+		result.Value = fixedJoint;
 		ActivateTrigger();
 	}
 }

@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	public void In()
 	{
 		// A missing or wrongly typed input leaves result unchanged and fires Error instead.
-		var loc_FixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
-		if (loc_FixedJoint == null)
+		var fixedJoint = FixedJointIn.Value as global::UnityEngine.FixedJoint;
+		if (fixedJoint == null)
 		{
 			errorMessage.Value = "FixedJoint Instance is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		result.Value = loc_FixedJoint.GetInstanceID ();
+		result.Value = fixedJoint.GetInstanceID ();
 		ActivateTrigger();
 	}
 }

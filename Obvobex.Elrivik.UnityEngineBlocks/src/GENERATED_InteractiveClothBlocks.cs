@@ -42,12 +42,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The 'as' cast yields null both when nothing is wired in and when the input holds an
             // object of another type. Both cases take the Error path below with the same message,
             // so a wrong-type input reads as "InteractiveCloth is NULL".
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
             // This comparison uses UnityEngine.Object's overloaded inequality, so a cloth whose
             // native object was destroyed also counts as null here and goes to Error instead of
             // throwing on the property read.
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 // The message is written before the Error trigger fires, so blocks wired to Error
                 // can read it. The constantForce output is left unchanged on this path and may
@@ -58,12 +58,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // Unity's component shortcut properties return null when the game object has
                     // no such component. Exit still fires with a null output, so only a missing
                     // cloth reaches Error, not a missing ConstantForce.
-                    constantforceOut.Value = ((object)(obj1.constantForce));
+                    constantforceOut.Value = ((object)(interactiveCloth.constantForce));
                     ActivateTrigger();
                     return;
                 }
@@ -96,9 +96,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 // Same failure contract as the other getters: the message is set first, then Error
                 // fires, and the renderer output is left as it was.
@@ -108,11 +108,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // A null renderer output with Exit firing means the game object has no
                     // Renderer, not that the cloth was missing.
-                    rendererOut.Value = ((object)(obj1.renderer));
+                    rendererOut.Value = ((object)(interactiveCloth.renderer));
                     ActivateTrigger();
                     return;
                 }
@@ -145,9 +145,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -155,11 +155,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The audio output is null, not an error, when there is no AudioSource on the
                     // object.
-                    audioOut.Value = ((object)(obj1.audio));
+                    audioOut.Value = ((object)(interactiveCloth.audio));
                     ActivateTrigger();
                     return;
                 }
@@ -192,9 +192,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -202,11 +202,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The guiText output is null when no GUIText component is present. Exit still
                     // fires.
-                    guitextOut.Value = ((object)(obj1.guiText));
+                    guitextOut.Value = ((object)(interactiveCloth.guiText));
                     ActivateTrigger();
                     return;
                 }
@@ -239,9 +239,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -249,11 +249,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The networkView output is null when the object has no NetworkView. Error is
                     // reserved for a missing cloth.
-                    networkviewOut.Value = ((object)(obj1.networkView));
+                    networkviewOut.Value = ((object)(interactiveCloth.networkView));
                     ActivateTrigger();
                     return;
                 }
@@ -286,9 +286,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -296,10 +296,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The guiTexture output is null when no GUITexture component is present.
-                    guitextureOut.Value = ((object)(obj1.guiTexture));
+                    guitextureOut.Value = ((object)(interactiveCloth.guiTexture));
                     ActivateTrigger();
                     return;
                 }
@@ -332,9 +332,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -342,11 +342,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The collider output is null when the object has no 3D Collider. A 2D
                     // collider does not appear here; it has its own block below.
-                    colliderOut.Value = ((object)(obj1.collider));
+                    colliderOut.Value = ((object)(interactiveCloth.collider));
                     ActivateTrigger();
                     return;
                 }
@@ -382,9 +382,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -392,10 +392,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The collider2D output is null when no Collider2D component is attached.
-                    collider2dOut.Value = ((object)(obj1.collider2D));
+                    collider2dOut.Value = ((object)(interactiveCloth.collider2D));
                     ActivateTrigger();
                     return;
                 }
@@ -428,9 +428,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -438,11 +438,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The hingeJoint output is null when no HingeJoint is attached. Exit fires
                     // either way.
-                    hingejointOut.Value = ((object)(obj1.hingeJoint));
+                    hingejointOut.Value = ((object)(interactiveCloth.hingeJoint));
                     ActivateTrigger();
                     return;
                 }
@@ -475,9 +475,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -485,11 +485,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The particleEmitter output is null when no ParticleEmitter component is
                     // present.
-                    particleemitterOut.Value = ((object)(obj1.particleEmitter));
+                    particleemitterOut.Value = ((object)(interactiveCloth.particleEmitter));
                     ActivateTrigger();
                     return;
                 }
@@ -524,9 +524,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -534,10 +534,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The particleSystem output is null when no ParticleSystem is attached.
-                    particlesystemOut.Value = ((object)(obj1.particleSystem));
+                    particlesystemOut.Value = ((object)(interactiveCloth.particleSystem));
                     ActivateTrigger();
                     return;
                 }
@@ -570,9 +570,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -580,11 +580,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // Every component belongs to a game object, so for a live cloth this output is
                     // never null.
-                    gameobjectOut.Value = ((object)(obj1.gameObject));
+                    gameobjectOut.Value = ((object)(interactiveCloth.gameObject));
                     ActivateTrigger();
                     return;
                 }
@@ -617,9 +617,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -627,11 +627,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The tag is read from the game object the cloth sits on, so it matches what
                     // the GameObject tag block would give.
-                    tagOut.Value = ((object)(obj1.tag));
+                    tagOut.Value = ((object)(interactiveCloth.tag));
                     ActivateTrigger();
                     return;
                 }
@@ -676,9 +676,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The cast and null test match the getters. A wrong-type or destroyed input goes to
             // Error and the tag is not touched.
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 // On failure, InteractiveClothOut is not written, so downstream blocks must not
                 // assume it holds the current input.
@@ -688,15 +688,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The hard cast throws InvalidCastException if the tag input holds a
                     // non-string value; a null input passes through the cast as null. The tag
                     // belongs to the whole game object, so every component on it sees the change.
-                    obj1.tag = ((string)(tagIn.Value));
+                    interactiveCloth.tag = ((string)(tagIn.Value));
                     // The output is set only after the write succeeds. If the assignment throws,
                     // InteractiveClothOut keeps its previous value and no trigger fires.
-                    InteractiveClothOut.Value = ((object)(obj1));
+                    InteractiveClothOut.Value = ((object)(interactiveCloth));
                     ActivateTrigger();
                     return;
                 }
@@ -729,9 +729,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -739,11 +739,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // This returns the game object's name, shared by every component on that
                     // object.
-                    nameOut.Value = ((object)(obj1.name));
+                    nameOut.Value = ((object)(interactiveCloth.name));
                     ActivateTrigger();
                     return;
                 }
@@ -782,9 +782,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
                 ActivateTrigger("Error");
@@ -792,15 +792,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // The hard cast throws InvalidCastException for a non-string input; a null
                     // input passes through the cast as null. The name belongs to the game object,
                     // so renaming through the cloth renames the object for all of its components.
-                    obj1.name = ((string)(nameIn.Value));
+                    interactiveCloth.name = ((string)(nameIn.Value));
                     // This output is written only after the name assignment returns, so the
                     // outgoing cloth always carries the new name.
-                    InteractiveClothOut.Value = ((object)(obj1));
+                    InteractiveClothOut.Value = ((object)(interactiveCloth));
                     ActivateTrigger();
                     return;
                 }
@@ -833,9 +833,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            InteractiveCloth obj1 = InteractiveClothIn.Value as InteractiveCloth;
-            bool control2 = (obj1 != null);
-            if ((control2 == false))
+            InteractiveCloth interactiveCloth = InteractiveClothIn.Value as InteractiveCloth;
+            bool isNotNull = (interactiveCloth != null);
+            if ((isNotNull == false))
             {
                 // The hideFlags output keeps its prior value on this path, like the other getters.
                 errorMessage.Value = ((object)("InteractiveCloth is NULL"));
@@ -844,11 +844,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (control2)
+                if (isNotNull)
                 {
                     // HideFlags is an enum, so it is boxed into the output. Blocks reading it must
                     // unbox it to HideFlags, not to int.
-                    hideflagsOut.Value = ((object)(obj1.hideFlags));
+                    hideflagsOut.Value = ((object)(interactiveCloth.hideFlags));
                     ActivateTrigger();
                     return;
                 }

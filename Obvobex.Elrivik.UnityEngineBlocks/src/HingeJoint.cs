@@ -26,14 +26,14 @@ public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
 // HingeJoint is a UnityEngine.Object, so this comparison uses Unity's overloaded equality, and a
 // joint that has already been destroyed also counts as null here.
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 // The message is written before the trigger fires so blocks wired to Error can read it. On this
 // path the property output is left untouched and keeps whatever it held from an earlier run.
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // Only reached with a live joint, so the property read cannot hit a null reference here.
 particleemitterOut.Value  = HingeJoint.particleEmitter;
 ActivateTrigger();
@@ -56,12 +56,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 particlesystemOut.Value  = HingeJoint.particleSystem;
 ActivateTrigger();
 }
@@ -84,12 +84,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // Gives the object the joint is attached to; it is never null for a live component.
 gameobjectOut.Value  = HingeJoint.gameObject;
 ActivateTrigger();
@@ -113,12 +113,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // Reads the tag of the GameObject that owns the joint, since components share their object's tag.
 tagOut.Value  = HingeJoint.tag;
 ActivateTrigger();
@@ -143,12 +143,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // A string cast accepts null, so an unwired tag input passes null straight to Unity's setter.
 HingeJoint.tag = (string) tagIn.Value;
 // The joint is published only after the setter returns, so if the setter throws, downstream blocks
@@ -175,12 +175,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // Component names mirror the owning GameObject's name, so this returns that object's name.
 nameOut.Value  = HingeJoint.name;
 ActivateTrigger();
@@ -205,12 +205,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // As with tag, a null name passes through the cast unchanged and reaches the setter.
 HingeJoint.name = (string) nameIn.Value;
 HingeJointOut.Value = HingeJoint;
@@ -235,12 +235,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // HideFlags is a flags enum, so the output may hold several flags combined into one value.
 hideflagsOut.Value  = HingeJoint.hideFlags;
 ActivateTrigger();
@@ -265,12 +265,12 @@ public override void OnInitializeDefaultData()
 [EntryTriggerAttribute]
 public void In(){
 HingeJoint HingeJoint = HingeJointIn.Value as HingeJoint;
-bool condition = HingeJoint != null;
-if (condition == false) {
+bool isNotNull = HingeJoint != null;
+if (isNotNull == false) {
 errorMessage.Value = "HingeJoint is NULL";
 ActivateTrigger("Error");
 }
-else if (condition == true) {
+else if (isNotNull == true) {
 // Unboxing to HideFlags throws when hideFlagsIn.Value is null or boxed as a different type, for
 // example a plain int; the value must arrive as a HideFlags.
 HingeJoint.hideFlags = (HideFlags) hideFlagsIn.Value;

@@ -46,13 +46,13 @@ Output parameters:
 		public void In()
 		{
 			System.Object Joint2DObject = Joint2DIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			// The comparison is made on the Joint2D type, so UnityEngine.Object's overloaded
 			// equality applies. A joint that has been destroyed counts as null here, as does any
 			// value that is not a Joint2D, and both go to the Error output.
 			if ((Joint2DObject as Joint2D) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				// errorMessage is written only on this path. On success it keeps whatever value it
 				// had before.
@@ -112,10 +112,10 @@ Output parameters:
 		public void In()
 		{
 			System.Object Joint2DObject = Joint2DIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((Joint2DObject as Joint2D) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -173,10 +173,10 @@ Output parameters:
 		public void In()
 		{
 			System.Object Joint2DObject = Joint2DIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((Joint2DObject as Joint2D) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -230,10 +230,10 @@ Output parameters:
 		public void In()
 		{
 			System.Object Joint2DObject = Joint2DIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((Joint2DObject as Joint2D) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -278,10 +278,10 @@ Output parameters:
 		public void In()
 		{
 			System.Object Joint2DObject = Joint2DIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((Joint2DObject as Joint2D) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -329,10 +329,10 @@ Output parameters:
 		public void In()
 		{
 			System.Object Joint2DObject = Joint2DIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((Joint2DObject as Joint2D) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -374,10 +374,10 @@ Output parameters:
 		public void In()
 		{
 			System.Object Joint2DObject = Joint2DIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((Joint2DObject as Joint2D) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -407,12 +407,12 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			// HingeJoint is the 3D joint. A Joint2D such as HingeJoint2D is a different type,
 			// fails this cast and is reported as NULL.
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
@@ -420,7 +420,7 @@ Output parameters:
 			}
 			// The check above has already proved that this cast succeeds.
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// JointMotor is a struct, so this output is a copy. Changing it downstream does
 				// not move the joint until the copy is written back through the motor Set block.
@@ -447,17 +447,17 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// The unboxing cast needs a boxed JointMotor. A null or differently typed value
 				// throws here rather than reaching the Error output. Assigning the whole struct
@@ -487,17 +487,17 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// JointLimits is a struct, so the value output is a copy. Limits take effect on
 				// the joint only when useLimits is also on, and that switch is not set by these
@@ -525,17 +525,17 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// The whole JointLimits struct is replaced, so every field of limitsIn is applied,
 				// including ones the graph never set. A null or non-JointLimits input throws at
@@ -563,17 +563,17 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// JointSpring is a struct and this output is a copy. Edits to it must be written
 				// back with the spring Set block.
@@ -600,17 +600,17 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// A null or non-JointSpring input throws at this cast. The spring acts on the
 				// joint only while its useSpring switch is on.
@@ -637,17 +637,17 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// The motor value from the motor Get block only drives the joint while this flag
 				// is true.
@@ -674,17 +674,17 @@ Output parameters:
 		public void In()
 		{
 			System.Object HingeJointObject = HingeJointIn.Value;
-			bool state = false;
+			bool isNotNull = false;
 			if ((HingeJointObject as HingeJoint) != null)
-				state = true;
-			if (state == false)
+				isNotNull = true;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "HingeJoint is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			var NonNullObject = HingeJointObject as HingeJoint;
-			if (state == true)
+			if (isNotNull == true)
 			{
 				// A boxed bool is required here. A null input throws rather than being read as
 				// false. Turning the motor on without setting a motor first runs whatever

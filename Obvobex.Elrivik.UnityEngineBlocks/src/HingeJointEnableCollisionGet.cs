@@ -23,14 +23,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // A missing joint and a value of another type both become null here and take the Error
             // path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if ((obj == false)) {
+            Boolean isNotNull = (o != null);
+            if ((isNotNull == false)) {
                 // The message is written before Error fires so downstream blocks see it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             } else {
-                if (obj) {
+                if (isNotNull) {
                     // The Boolean is boxed into the output variable before Exit fires.
                     this.enablecollisionOut.Value = o.enableCollision;
                     this.ActivateTrigger();

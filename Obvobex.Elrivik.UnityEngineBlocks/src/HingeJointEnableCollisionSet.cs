@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // Null and wrong-typed inputs both turn into null through "as" and are reported as
             // errors.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if ((obj == false)) {
+            Boolean isNotNull = (o != null);
+            if ((isNotNull == false)) {
                 // Set before the Error trigger so connected blocks can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             } else {
-                if (obj) {
+                if (isNotNull) {
                     // The input must hold a boxed Boolean; any other type throws
                     // InvalidCastException and leaves the joint unchanged.
                     o.enableCollision = ((Boolean)(this.enableCollisionIn.Value));

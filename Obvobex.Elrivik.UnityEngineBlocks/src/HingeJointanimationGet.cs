@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // Null and wrong-typed inputs are treated the same way: both become null and fire
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set first so blocks on the Error output can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // The output is written before Exit fires, so downstream blocks see the new
                     // value.
                     this.animationOut.Value = o.animation;

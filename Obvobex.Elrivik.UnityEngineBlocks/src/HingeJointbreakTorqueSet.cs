@@ -24,15 +24,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // The "as" cast yields null both when nothing is connected and when the input holds a
             // non-HingeJoint, so both cases take the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set before the Error trigger fires, so blocks wired after Error
                 // can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // Unboxing cast: the input must hold a boxed Single, or this throws
                     // InvalidCastException before anything is written.
                     o.breakTorque = ((Single)(this.breakTorqueIn.Value));

@@ -22,14 +22,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // A missing joint or one of the wrong type becomes null and takes the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set before Error fires.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // The value is stored before Exit fires, so the next block sees it.
                     this.cameraOut.Value = o.camera;
                     this.ActivateTrigger();

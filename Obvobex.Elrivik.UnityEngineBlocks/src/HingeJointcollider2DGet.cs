@@ -23,14 +23,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // The "as" cast turns both a missing input and a wrong type into null, which leads to
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set before Error fires so downstream blocks can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // A null member value is passed on and reported through Exit, not Error.
                     this.collider2dOut.Value = o.collider2D;
                     this.ActivateTrigger();

@@ -23,14 +23,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // A missing joint or one of another type becomes null and takes the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Assigned before the Error trigger so the error branch can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // A null result is still stored and Exit still fires.
                     this.colliderOut.Value = o.collider;
                     this.ActivateTrigger();

@@ -23,14 +23,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // Null and wrong-typed inputs both become null here and are reported as errors.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is written before Error fires.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // The output is set before Exit fires, so downstream blocks read the new
                     // value.
                     this.guitextureOut.Value = o.guiTexture;

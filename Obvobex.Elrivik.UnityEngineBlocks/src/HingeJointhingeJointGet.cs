@@ -23,14 +23,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // Both null and non-HingeJoint inputs become null here and are reported through Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is written before the Error trigger fires.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // The output is assigned before Exit fires, so the next block sees it.
                     this.hingejointOut.Value = o.hingeJoint;
                     this.ActivateTrigger();

@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // The "as" cast turns both a missing input and a wrong type into null, and both go to
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Assigned before the Error trigger so the error branch can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // A null result is passed through unchanged and Exit still fires.
                     this.lightOut.Value = o.light;
                     this.ActivateTrigger();

@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // The "as" cast makes a missing input and a wrong type indistinguishable: both become
             // null and fire Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Set before the Error trigger so downstream blocks can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // A null member value is still passed on through Exit.
                     this.networkviewOut.Value = o.networkView;
                     this.ActivateTrigger();

@@ -22,14 +22,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             
             // Null and non-HingeJoint inputs both become null here and report an error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Written before Error fires so downstream blocks can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // A null result is still stored and Exit still fires; only a null joint counts
                     // as an error.
                     this.rigidbody2dOut.Value = o.rigidbody2D;

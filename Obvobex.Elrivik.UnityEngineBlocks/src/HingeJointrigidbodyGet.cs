@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             // The "as" cast maps both an unconnected input and a wrong type to null, which leads
             // to the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set before the trigger so the error branch can show it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                if(obj){
+                if(isNotNull){
                     // Whatever the member returns, null included, is passed through and Exit still
                     // fires.
                     this.rigidbodyOut.Value = o.rigidbody;

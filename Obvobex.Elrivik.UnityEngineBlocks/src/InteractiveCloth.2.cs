@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast yields null both when no value was supplied and when the value is some
 			// other type, so either case takes the Error path below.
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			bool isNotNull = object1 != null;
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			bool isNotNull = interactiveCloth != null;
 			if(!isNotNull)
 			{
 				// Set before firing Error so that blocks wired to the Error trigger can read the
@@ -51,8 +51,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The unboxing cast throws if the input holds anything but a boxed HideFlags, and
 				// no Error trigger fires in that case.
-				object1.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-				InteractiveClothOut.Value = object1;
+				interactiveCloth.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+				InteractiveClothOut.Value = interactiveCloth;
 				ActivateTrigger();
 			}
 		}
@@ -94,8 +94,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Only the cloth input is checked; the other inputs are unboxed without checks, so a
 			// missing or wrong-typed value throws rather than reaching Error.
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -104,7 +104,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The Vector3, float and ForceMode casts are unboxing conversions and need exactly
 			// those boxed types; a boxed int or double in radius throws.
-			object1.AddForceAtPosition(
+			interactiveCloth.AddForceAtPosition(
 			(UnityEngine.Vector3)forceIn.Value,
 			(UnityEngine.Vector3)positionIn.Value,
 			(float)radiusIn.Value,
@@ -116,7 +116,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			positionOut.Value = positionIn.Value;
 			radiusOut.Value = radiusIn.Value;
 			modeOut.Value = modeIn.Value;
-			result.Value = object1;
+			result.Value = interactiveCloth;
 			
 			ActivateTrigger();
 		}
@@ -154,15 +154,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			object1.AddForceAtPosition(
+			interactiveCloth.AddForceAtPosition(
 			(UnityEngine.Vector3)forceIn.Value,
 			(UnityEngine.Vector3)positionIn.Value,
 			(float)radiusIn.Value);
@@ -170,7 +170,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			forceOut.Value = forceIn.Value;
 			positionOut.Value = positionIn.Value;
 			radiusOut.Value = radiusIn.Value;
-			result.Value = object1;
+			result.Value = interactiveCloth;
 			
 			ActivateTrigger();
 		}
@@ -205,8 +205,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -215,7 +215,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// The collider cast passes a null input through as null; the bool casts throw when
 			// their inputs are unset.
-			object1.AttachToCollider(
+			interactiveCloth.AttachToCollider(
 			(UnityEngine.Collider)colliderIn.Value,
 			(bool)tearableIn.Value,
 			(bool)twoWayInteractionIn.Value);
@@ -223,7 +223,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			colliderOut.Value = colliderIn.Value;
 			tearableOut.Value = tearableIn.Value;
 			twoWayInteractionOut.Value = twoWayInteractionIn.Value;
-			result.Value = object1;
+			result.Value = interactiveCloth;
 			
 			ActivateTrigger();
 		}
@@ -255,21 +255,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			object1.AttachToCollider(
+			interactiveCloth.AttachToCollider(
 			(UnityEngine.Collider)colliderIn.Value,
 			(bool)tearableIn.Value);
 			
 			colliderOut.Value = colliderIn.Value;
 			tearableOut.Value = tearableIn.Value;
-			result.Value = object1;
+			result.Value = interactiveCloth;
 			
 			ActivateTrigger();
 		}
@@ -300,19 +300,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			object1.AttachToCollider(
+			interactiveCloth.AttachToCollider(
 			(UnityEngine.Collider)colliderIn.Value);
 			
 			colliderOut.Value = colliderIn.Value;
-			result.Value = object1;
+			result.Value = interactiveCloth;
 			
 			ActivateTrigger();
 		}
@@ -342,19 +342,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			object1.DetachFromCollider(
+			interactiveCloth.DetachFromCollider(
 			(UnityEngine.Collider)colliderIn.Value);
 			
 			colliderOut.Value = colliderIn.Value;
-			result.Value = object1;
+			result.Value = interactiveCloth;
 			
 			ActivateTrigger();
 		}
@@ -389,8 +389,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -399,7 +399,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// A null from the lookup is not treated as an error; only a missing cloth routes to
 			// Error.
-			result.Value = object1.GetComponent((System.Type)typeIn.Value);
+			result.Value = interactiveCloth.GetComponent((System.Type)typeIn.Value);
 			typeOut.Value = typeIn.Value;
 			
 			ActivateTrigger();
@@ -433,8 +433,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -442,7 +442,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// A name that matches no component gives a null result, which still leads to Exit.
-			result.Value = object1.GetComponent((string)typeIn.Value);
+			result.Value = interactiveCloth.GetComponent((string)typeIn.Value);
 			typeOut.Value = typeIn.Value;
 			
 			ActivateTrigger();
@@ -476,15 +476,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			result.Value = object1.GetComponentInChildren((System.Type)tIn.Value);
+			result.Value = interactiveCloth.GetComponentInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			
 			ActivateTrigger();
@@ -519,8 +519,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -529,7 +529,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// An empty array rather than an error is the outcome when nothing matches, and Exit
 			// still fires.
-			result.Value = object1.GetComponentsInChildren((System.Type)tIn.Value);
+			result.Value = interactiveCloth.GetComponentsInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			
 			ActivateTrigger();
@@ -568,8 +568,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.InteractiveCloth object1 = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			if(object1 == null)
+			UnityEngine.InteractiveCloth interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			if(interactiveCloth == null)
 			{
 				errorMessage.Value = "InteractiveCloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -578,7 +578,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Both casts are unboxing conversions; an unset includeInactive input throws before
 			// any output is written.
-			result.Value = object1.GetComponentsInChildren((System.Type)tIn.Value,
+			result.Value = interactiveCloth.GetComponentsInChildren((System.Type)tIn.Value,
 			(bool)includeInactiveIn.Value);
 			
 			tOut.Value = tIn.Value;

@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// A missing cloth and a value of another type both become null here, so both go to
 			// Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				attachmenttearfactorOut.Value = _assignedVar.attachmentTearFactor;
+				attachmenttearfactorOut.Value = interactiveCloth.attachmentTearFactor;
 			}
 			// Fires the default "Exit" trigger, only on the path where the output was written.
 			ActivateTrigger();

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A null input and a value of the wrong type both make this null and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				bendingstiffnessOut.Value = _assignedVar.bendingStiffness;
+				bendingstiffnessOut.Value = interactiveCloth.bendingStiffness;
 			}
 			// Reached only when the cloth was valid; fires the default "Exit" trigger.
 			ActivateTrigger();

@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// A null input and a value of another type both end up null here and both take the
 			// Error exit.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				collisionresponseOut.Value = _assignedVar.collisionResponse;
+				collisionresponseOut.Value = interactiveCloth.collisionResponse;
 			}
 			// Fires the default "Exit" trigger; reached only after the value has been written to
 			// the output.

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A missing cloth and a value of another type both become null here.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				dampingOut.Value = _assignedVar.damping;
+				dampingOut.Value = interactiveCloth.damping;
 			}
 			// Fires the default "Exit" trigger after dampingOut is set.
 			ActivateTrigger();

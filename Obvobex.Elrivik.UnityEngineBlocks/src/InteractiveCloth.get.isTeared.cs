@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A missing input and a value of another type both become null and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				istearedOut.Value = _assignedVar.isTeared;
+				istearedOut.Value = interactiveCloth.isTeared;
 			}
 			// Fires the default "Exit" trigger once the value is in istearedOut.
 			ActivateTrigger();

@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The "as" cast gives null both for an empty input and for a value of another type, so
 			// both take the Error exit.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				pressureOut.Value = _assignedVar.pressure;
+				pressureOut.Value = interactiveCloth.pressure;
 			}
 			// The unnamed trigger fires the default exit, registered above as "Exit".
 			ActivateTrigger();

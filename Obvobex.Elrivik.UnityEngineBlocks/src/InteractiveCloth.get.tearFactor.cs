@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// Empty inputs and values of the wrong type both give null here and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				tearfactorOut.Value = _assignedVar.tearFactor;
+				tearfactorOut.Value = interactiveCloth.tearFactor;
 			}
 			ActivateTrigger();
 		}

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// Both an empty input and a value of the wrong type give null here and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(valid)
 			{
-				thicknessOut.Value = _assignedVar.thickness;
+				thicknessOut.Value = interactiveCloth.thickness;
 			}
 			ActivateTrigger();
 		}

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// The input must box a Single exactly; other numeric types throw on unboxing, and
 				// the Error exit is not taken for them.
-				_assignedVar.attachmentResponse = (System.Single)attachmentResponseIn.Value;
+				interactiveCloth.attachmentResponse = (System.Single)attachmentResponseIn.Value;
 				// The output refers to the same cloth the value was written to.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// Unboxing needs an exact Single, so a boxed double or int throws
 				// InvalidCastException here, not on the Error exit.
-				_assignedVar.attachmentTearFactor = (System.Single)attachmentTearFactorIn.Value;
+				interactiveCloth.attachmentTearFactor = (System.Single)attachmentTearFactorIn.Value;
 				// The same cloth is forwarded, so downstream blocks see the updated value.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

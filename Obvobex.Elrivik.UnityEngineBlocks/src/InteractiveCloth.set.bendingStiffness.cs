@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// Unboxing requires an exact Single; a boxed double or int throws before either
 				// exit fires.
-				_assignedVar.bendingStiffness = (System.Single)bendingStiffnessIn.Value;
+				interactiveCloth.bendingStiffness = (System.Single)bendingStiffnessIn.Value;
 				// The same cloth is forwarded, carrying the new stiffness.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

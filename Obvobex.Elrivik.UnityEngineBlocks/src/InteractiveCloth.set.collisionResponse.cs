@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// Unboxing requires a boxed Single exactly; any other boxed numeric type throws
 				// here instead of taking the Error exit.
-				_assignedVar.collisionResponse = (System.Single)collisionResponseIn.Value;
+				interactiveCloth.collisionResponse = (System.Single)collisionResponseIn.Value;
 				// The same object is passed on, so later blocks see the changed value.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// The unboxing cast throws on anything but a boxed Single, before either exit
 				// fires.
-				_assignedVar.damping = (System.Single)dampingIn.Value;
+				interactiveCloth.damping = (System.Single)dampingIn.Value;
 				// Downstream blocks receive the same cloth, already carrying the new damping.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

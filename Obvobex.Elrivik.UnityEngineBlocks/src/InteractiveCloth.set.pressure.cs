@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -41,10 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// The unboxing cast needs a boxed Single exactly; a boxed double or int throws
 				// InvalidCastException, and that throw comes before the Error exit, which is never
 				// taken for it.
-				_assignedVar.pressure = (System.Single)pressureIn.Value;
+				interactiveCloth.pressure = (System.Single)pressureIn.Value;
 				// The output holds the same object as the input, so blocks chained after this one
 				// see the new value.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// Only a boxed Single unboxes here; a double or int throws, so neither the Error
 				// exit nor the default exit fires.
-				_assignedVar.stretchingStiffness = (System.Single)stretchingStiffnessIn.Value;
+				interactiveCloth.stretchingStiffness = (System.Single)stretchingStiffnessIn.Value;
 				// The forwarded cloth is the same object that was just changed.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,10 +40,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// The cast is an unboxing, so the input must hold a Single; a double or int throws
 				// rather than reaching Error.
-				_assignedVar.tearFactor = (System.Single)tearFactorIn.Value;
+				interactiveCloth.tearFactor = (System.Single)tearFactorIn.Value;
 				// The output is the same cloth object as the input, with the new value already
 				// applied.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

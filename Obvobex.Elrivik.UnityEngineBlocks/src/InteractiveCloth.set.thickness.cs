@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{		
 				// Unboxing needs an exact Single; a boxed double or int throws
 				// InvalidCastException rather than taking the Error exit.
-				_assignedVar.thickness = (System.Single)thicknessIn.Value;
+				interactiveCloth.thickness = (System.Single)thicknessIn.Value;
 				// The same cloth object is passed on with the new thickness.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

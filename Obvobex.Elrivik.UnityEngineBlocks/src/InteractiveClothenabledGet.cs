@@ -33,14 +33,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
-			if (!singleMaterial)
+			Boolean isNotNull = InteractiveCloth != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial)
+			if (isNotNull)
 			{
 				// On the Error path enabledOut is not written and keeps its earlier value.
 				enabledOut.Value = InteractiveCloth.enabled;

@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast yields null both for an unwired input and for an object of another
 			// type, so both take the Error path.
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
-			if (!singleMaterial)
+			Boolean isNotNull = InteractiveCloth != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			// After the early return singleMaterial is always true here, so this branch always
+			// After the early return isNotNull is always true here, so this branch always
 			// runs.
-			if (singleMaterial)
+			if (isNotNull)
 			{
 				externalaccelerationOut.Value = InteractiveCloth.externalAcceleration;
 				ActivateTrigger();

@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
-			if (!singleMaterial)
+			Boolean isNotNull = InteractiveCloth != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial)
+			if (isNotNull)
 			{
 				// The array is passed on exactly as the property returns it, with no copy made
 				// here.

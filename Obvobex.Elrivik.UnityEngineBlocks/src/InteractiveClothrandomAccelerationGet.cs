@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
-			if (!singleMaterial)
+			Boolean isNotNull = InteractiveCloth != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Always true after the null check above; the value is read only once a cloth is known
 			// to exist.
-			if (singleMaterial)
+			if (isNotNull)
 			{
 				randomaccelerationOut.Value = InteractiveCloth.randomAcceleration;
 				ActivateTrigger();

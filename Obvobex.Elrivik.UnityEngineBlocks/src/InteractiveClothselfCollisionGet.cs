@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
-			if (!singleMaterial)
+			Boolean isNotNull = InteractiveCloth != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial)
+			if (isNotNull)
 			{
 				// selfcollisionOut is left untouched on the Error path, so it keeps whatever it
 				// held before.

@@ -31,16 +31,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
+			Boolean isNotNull = InteractiveCloth != null;
 			// Error and Exit are exclusive: returning here keeps the Exit trigger from firing on a
 			// missing cloth.
-			if (!singleMaterial)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial)
+			if (isNotNull)
 			{
 				usegravityOut.Value = InteractiveCloth.useGravity;
 				ActivateTrigger();

@@ -37,11 +37,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          {
 	              // A direct cast, not "as": a wrong-typed input throws here, and a null input
 	              // throws on the call below.
-	              Joint input0 = (Joint)JointIn.Value;
+	              Joint joint = (Joint)JointIn.Value;
 	              
 	              // The comparison is stored in result before branching, so nodes on either branch
 	              // can read it.
-	              result.Value = input0.CompareTag((string)tagIn.Value);
+	              result.Value = joint.CompareTag((string)tagIn.Value);
 	              
 	              tagOut.Value = tagIn.Value;
 	              if( (bool)result.Value == true )

@@ -31,28 +31,28 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			// Starts from zero so that unselected flags add nothing.
-			UnityEngine.JointDriveMode None = 0;
+			UnityEngine.JointDriveMode mode = 0;
 			// JointDriveMode.None is 0, so this branch leaves the value as it is.
 			if ((bool)NoneIn.Value)
 			{
-				None = None|UnityEngine.JointDriveMode.None;
+				mode = mode|UnityEngine.JointDriveMode.None;
 			}
 			if ((bool)PositionIn.Value)
 			{
-				None = None|UnityEngine.JointDriveMode.Position;
+				mode = mode|UnityEngine.JointDriveMode.Position;
 			}
 			if ((bool)VelocityIn.Value)
 			{
-				None = None|UnityEngine.JointDriveMode.Velocity;
+				mode = mode|UnityEngine.JointDriveMode.Velocity;
 			}
 			// PositionAndVelocity is Position | Velocity (3), so selecting it or both single flags
 			// gives the same result.
 			if ((bool)PositionAndVelocityIn.Value)
 			{
-				None = None|UnityEngine.JointDriveMode.PositionAndVelocity;
+				mode = mode|UnityEngine.JointDriveMode.PositionAndVelocity;
 			}
 			// Example: Position and Velocity both true give 1 | 2 = 3.
-			result.Value = None;
+			result.Value = mode;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}

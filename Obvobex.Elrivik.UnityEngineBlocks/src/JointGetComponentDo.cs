@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          {
 	              // "as" gives null for a wrong-typed input, so such input is reported like a
 	              // missing joint.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // The result is null when no component of that type is attached; a null type
 	              // input goes into the lookup as is and is not checked here.
-	              result.Value = input0.GetComponent((Type)typeIn.Value);
+	              result.Value = joint.GetComponent((Type)typeIn.Value);
 	              
 	              // The type input is passed through so later nodes can reuse it without wiring
 	              // the source again.

@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          public void In()
 	          {
 	              // A wrong-typed input becomes null through "as" and goes the Error way.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // The name is used as given; when no component matches it, result becomes null
 	              // and Exit still fires.
-	              result.Value = input0.GetComponent((string)typeIn.Value);
+	              result.Value = joint.GetComponent((string)typeIn.Value);
 	              
 	              // The name string is passed on unchanged for downstream nodes.
 	              typeOut.Value = typeIn.Value;

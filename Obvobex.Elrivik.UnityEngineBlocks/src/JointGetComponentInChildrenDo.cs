@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          public void In()
 	          {
 	              // "as" turns wrong-typed input into null, so it goes the Error way.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // The result is null when nothing is found, and Exit still fires; an empty
 	              // result is not treated as an error.
-	              result.Value = input0.GetComponentInChildren((Type)tIn.Value);
+	              result.Value = joint.GetComponentInChildren((Type)tIn.Value);
 	              
 	              // The Type input is echoed so it can be chained without wiring it again.
 	              tOut.Value = tIn.Value;

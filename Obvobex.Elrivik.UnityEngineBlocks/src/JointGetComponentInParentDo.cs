@@ -35,8 +35,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          {
 	              // "as" turns a wrong-typed input into null, which is then reported as a missing
 	              // joint.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // The result is null when no match exists, and Exit still fires; nothing treats
 	              // that as a failure.
-	              result.Value = input0.GetComponentInParent((Type)tIn.Value);
+	              result.Value = joint.GetComponentInParent((Type)tIn.Value);
 	              
 	              // The Type input is passed through so later nodes can reuse it.
 	              tOut.Value = tIn.Value;

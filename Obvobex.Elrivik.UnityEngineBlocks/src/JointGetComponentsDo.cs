@@ -35,8 +35,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          {
 	              // A wrong-typed input becomes null through "as" and is reported as a missing
 	              // joint.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // The returned array is stored as is, even when nothing matches, and Exit still
 	              // fires.
-	              result.Value = input0.GetComponents((Type)typeIn.Value);
+	              result.Value = joint.GetComponents((Type)typeIn.Value);
 	              
 	              // The type input is passed through so it can be chained.
 	              typeOut.Value = typeIn.Value;

@@ -38,8 +38,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          public void In()
 	          {
 	              // "as" turns a wrong-typed input into null, which goes the Error way.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -48,12 +48,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // The list is filled in place, so the results output below gets the same list
 	              // object as the input; a null list is passed to the lookup unchecked.
-	              input0.GetComponents((Type)typeIn.Value, (List<Component>)resultsIn.Value);
+	              joint.GetComponents((Type)typeIn.Value, (List<Component>)resultsIn.Value);
 	                        typeOut.Value = typeIn.Value;
 	              resultsOut.Value = resultsIn.Value;
 	            	              // This field has no Parameter attribute, so the editor does not
 	            	              // show it as an output, yet it is set to the joint itself.
-	            	              result.Value = input0;
+	            	              result.Value = joint;
 	              
 	              base.ActivateTrigger();
 	          }

@@ -35,8 +35,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          {
 	              // A wrong-typed input becomes null through "as" and is reported as a missing
 	              // joint.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // When nothing matches, result holds whatever the lookup returns and Exit still
 	              // fires; the node does no count check.
-	              result.Value = input0.GetComponentsInChildren((Type)tIn.Value);
+	              result.Value = joint.GetComponentsInChildren((Type)tIn.Value);
 	              
 	              // The Type input is echoed for downstream nodes, which then need no second wire
 	              // from the source.

@@ -38,8 +38,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          public void In()
 	          {
 	              // "as" maps wrong-typed input to null, which goes the Error way.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // Unboxing cast: an unset includeInactive input throws here, after the null
 	              // check, so no outputs get written and no trigger fires.
-	              result.Value = input0.GetComponentsInChildren((Type)tIn.Value, (bool)includeInactiveIn.Value);
+	              result.Value = joint.GetComponentsInChildren((Type)tIn.Value, (bool)includeInactiveIn.Value);
 	              
 	              // Both inputs are echoed only after the lookup succeeds, so on an exception they
 	              // keep their old values.

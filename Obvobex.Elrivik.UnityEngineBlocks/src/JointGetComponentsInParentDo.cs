@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	          public void In()
 	          {
 	              // A wrong-typed input becomes null through "as" and goes the Error way.
-	              Joint input0 = JointIn.Value as Joint;
-	          if (input0 == null)
+	              Joint joint = JointIn.Value as Joint;
+	          if (joint == null)
 		      {
 	          errorMessage.Value = "Joint Instance is NULL";
 	          base.ActivateTrigger("Error");
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	              
 	              // When nothing is found, the lookup's return value is still stored and Exit
 	              // fires; there is no emptiness check.
-	              result.Value = input0.GetComponentsInParent((Type)tIn.Value);
+	              result.Value = joint.GetComponentsInParent((Type)tIn.Value);
 	              
 	              // The Type input is echoed for downstream nodes, which then need no second wire.
 	              tOut.Value = tIn.Value;

@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The message is set before Error fires, so blocks wired to Error can already read it.
 			// animationOut is left untouched.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			animationOut.Value = T.animation; 
+			animationOut.Value = joint.animation; 
 
 			ActivateTrigger();
 		}

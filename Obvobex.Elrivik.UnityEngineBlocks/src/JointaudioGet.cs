@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// Error is set and fired before returning, so audioOut keeps its prior value when the
 			// input is null or not a Joint.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			audioOut.Value = T.audio; 
+			audioOut.Value = joint.audio; 
 
 			ActivateTrigger();
 		}

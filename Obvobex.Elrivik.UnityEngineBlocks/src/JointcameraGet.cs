@@ -29,18 +29,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The 'as' cast yields null for a missing value and for a non-Joint value alike. Both
 			// take this path, and cameraOut keeps whatever it held before.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			cameraOut.Value = T.camera; 
+			cameraOut.Value = joint.camera; 
 
 			ActivateTrigger();
 		}

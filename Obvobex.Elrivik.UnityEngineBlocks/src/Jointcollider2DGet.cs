@@ -28,18 +28,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// A null or non-Joint input fires Error after setting the message. collider2dOut is
 			// not assigned on this path.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			collider2dOut.Value = T.collider2D; 
+			collider2dOut.Value = joint.collider2D; 
 
 			ActivateTrigger();
 		}

@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// Covers both null and non-Joint input. The early return keeps the default trigger
 			// from firing on this path.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			colliderOut.Value = T.collider; 
+			colliderOut.Value = joint.collider; 
 
 			ActivateTrigger();
 		}

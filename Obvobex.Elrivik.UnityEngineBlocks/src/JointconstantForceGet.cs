@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// Reached for both an unlinked input and a value of another type, because the 'as'
 			// cast gives null either way. constantforceOut stays unchanged.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			constantforceOut.Value = T.constantForce; 
+			constantforceOut.Value = joint.constantForce; 
 
 			ActivateTrigger();
 		}

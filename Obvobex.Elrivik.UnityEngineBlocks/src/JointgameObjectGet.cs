@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// Both an unlinked input and one of another type reach here, because the cast yields
 			// null for each. gameobjectOut is left unchanged.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			gameobjectOut.Value = T.gameObject; 
+			gameobjectOut.Value = joint.gameObject; 
 
 			ActivateTrigger();
 		}

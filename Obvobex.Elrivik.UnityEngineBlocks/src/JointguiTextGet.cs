@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// A null or wrongly typed input reports the message and fires Error. The return stops
 			// guitextOut from being assigned.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			guitextOut.Value = T.guiText; 
+			guitextOut.Value = joint.guiText; 
 
 			ActivateTrigger();
 		}

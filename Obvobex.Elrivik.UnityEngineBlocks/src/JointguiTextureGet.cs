@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The message is written before Error fires so error handlers can read it. The return
 			// skips both the read and the default trigger.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			guitextureOut.Value = T.guiTexture; 
+			guitextureOut.Value = joint.guiTexture; 
 
 			ActivateTrigger();
 		}

@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // "as" turns a value of any other type into null, so it is reported the same way as an
             // unset joint.
             Joint inLink = JointIn.Value as Joint;
-            bool condition2 = inLink != null;
+            bool isNotNull = inLink != null;
             
-            if (condition2 != true)
+            if (isNotNull != true)
             {
              // The message is written before Error fires, so nodes wired to Error can read it.
              errorMessage.Value = "Joint is NULL";
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
              return;
             }
             // Always true here, since the null case has already returned above.
-            if(condition2)
+            if(isNotNull)
             {
             	                  hideflagsOut.Value = inLink.hideFlags;
             	   

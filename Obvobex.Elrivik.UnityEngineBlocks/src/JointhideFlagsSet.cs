@@ -32,16 +32,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               
             // "as" maps a wrong-typed input to null, which then takes the Error path.
             Joint inLink = JointIn.Value as Joint;
-            bool condition2 = inLink != null;
+            bool isNotNull = inLink != null;
             
-            if (condition2 != true)
+            if (isNotNull != true)
             {
              errorMessage.Value = "Joint is NULL";
 	         base.ActivateTrigger("Error");
              return;
             }
             // Only reached with a non-null joint, so this branch always runs.
-            if(condition2)
+            if(isNotNull)
             {
             	                  // Unboxing cast: an unset or non-HideFlags input throws here,
             	                  // after the null check has passed and before any output is

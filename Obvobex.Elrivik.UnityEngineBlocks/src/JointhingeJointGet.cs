@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The 'as' cast sends a missing value and a wrongly typed value down the same path.
 			// Both leave hingejointOut at its previous value.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			hingejointOut.Value = T.hingeJoint; 
+			hingejointOut.Value = joint.hingeJoint; 
 
 			ActivateTrigger();
 		}

@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// A null or non-Joint input ends here before lightOut is assigned, so a downstream
 			// read sees the previous value.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			lightOut.Value = T.light; 
+			lightOut.Value = joint.light; 
 
 			ActivateTrigger();
 		}

@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// A null or non-Joint input sets the message, fires Error and returns. nameOut keeps
 			// whatever value it held before.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			nameOut.Value = T.name; 
+			nameOut.Value = joint.name; 
 
 			ActivateTrigger();
 		}

@@ -32,21 +32,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// On a missing Joint the name is not changed and JointOut is not written. Only the
 			// message is set before Error fires.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			T.name = (string)nameIn.Value; 
+			joint.name = (string)nameIn.Value; 
 			// JointOut is assigned after the rename, so blocks that read it see the Joint with its
 			// new name already applied.
-			JointOut.Value = T; 
+			JointOut.Value = joint; 
 
 			ActivateTrigger();
 		}

@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The 'as' cast maps both a missing value and a value of another type to null. Both
 			// end here, leaving networkviewOut unchanged.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			networkviewOut.Value = T.networkView; 
+			networkviewOut.Value = joint.networkView; 
 
 			ActivateTrigger();
 		}

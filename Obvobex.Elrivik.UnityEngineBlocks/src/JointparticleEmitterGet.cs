@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The message is assigned before Error fires, so listeners on Error can read it. The
 			// return skips the read and keeps particleemitterOut unchanged.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			particleemitterOut.Value = T.particleEmitter; 
+			particleemitterOut.Value = joint.particleEmitter; 
 
 			ActivateTrigger();
 		}

@@ -28,18 +28,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// A null or non-Joint input fires Error and returns. particlesystemOut keeps its
 			// earlier value and the default trigger does not fire.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			particlesystemOut.Value = T.particleSystem; 
+			particlesystemOut.Value = joint.particleSystem; 
 
 			ActivateTrigger();
 		}

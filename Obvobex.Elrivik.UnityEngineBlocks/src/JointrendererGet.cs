@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The early return keeps the default trigger from firing after Error. Without it, both
 			// outputs would run.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			rendererOut.Value = T.renderer; 
+			rendererOut.Value = joint.renderer; 
 
 			ActivateTrigger();
 		}

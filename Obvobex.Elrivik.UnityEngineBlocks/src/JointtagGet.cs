@@ -30,18 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// The early return keeps tagOut and the default trigger untouched whenever the input
 			// is null or not a Joint.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			tagOut.Value = T.tag; 
+			tagOut.Value = joint.tag; 
 
 			ActivateTrigger();
 		}

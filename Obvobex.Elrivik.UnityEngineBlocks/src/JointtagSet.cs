@@ -32,21 +32,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Validate links
-			Joint T = JointIn.Value as Joint;
+			Joint joint = JointIn.Value as Joint;
 
 			// On a missing Joint neither the tag nor JointOut is changed. Only the message is
 			// written, and then Error fires.
-			if (T == null){ 
+			if (joint == null){ 
 				errorMessage.Value = "Joint is NULL"; 
 				ActivateTrigger("Error"); 
 				return; 
 			}
 
 			// Code
-			T.tag = (string)tagIn.Value; 
+			joint.tag = (string)tagIn.Value; 
 			// JointOut is assigned after the tag change, so downstream blocks receive the Joint
 			// already carrying the new tag.
-			JointOut.Value = T; 
+			JointOut.Value = joint; 
 
 			ActivateTrigger();
 		}

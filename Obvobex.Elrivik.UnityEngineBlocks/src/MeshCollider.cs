@@ -46,8 +46,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// leaves through the Error trigger.
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				// The error text is written before the Error trigger fires so handlers wired to it
 				// can read the message.
@@ -58,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// After the early return this test always holds, so the block below runs for every
 			// non-null collider.
-			if (condition)
+			if (isNotNull)
 			{
 				// The owning GameObject is read from the collider at trigger time, so repeated
 				// runs reflect the current object.
@@ -94,15 +94,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition)
+			if (isNotNull)
 			{
 				// The tag is read at trigger time, so later changes are picked up by each run.
 				tagOut.Value	= 	instance.tag;
@@ -139,15 +139,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition)
+			if (isNotNull)
 			{
 				// The tag input is cast straight to string; a null input assigns null to the
 				// collider's tag.
@@ -186,15 +186,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition)
+			if (isNotNull)
 			{
 				// The name is read at the moment the block fires.
 				nameOut.Value	= 	instance.name;
@@ -231,15 +231,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition)
+			if (isNotNull)
 			{
 				// The name input is cast straight to string with no conversion of other value
 				// types.
@@ -278,15 +278,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition)
+			if (isNotNull)
 			{
 				// The flags are returned as the HideFlags enum, so downstream blocks receive the
 				// combined bit value as one enum.
@@ -324,15 +324,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition)
+			if (isNotNull)
 			{
 				// The input is unboxed to HideFlags, so it must hold that enum type; a boxed
 				// integer fails the cast.

@@ -24,8 +24,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var leftInputIsNull = (MeshColliderIn.Value as UnityEngine.MeshCollider) == null;
-			if (leftInputIsNull)
+			var isNull = (MeshColliderIn.Value as UnityEngine.MeshCollider) == null;
+			if (isNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				this.ActivateTrigger("Error");

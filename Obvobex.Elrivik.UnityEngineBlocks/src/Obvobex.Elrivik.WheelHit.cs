@@ -27,13 +27,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// This is an unboxing cast. If WheelHitIn holds null or a value that is not a
 			// WheelHit, it throws here. No error output is raised, and neither trigger runs.
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// The value must be a Collider or a subclass, or null. Any other type throws before
 			// the copy is published.
-			that.collider = (UnityEngine.Collider)this.colliderIn.Value;
+			wheelHit.collider = (UnityEngine.Collider)this.colliderIn.Value;
 			// The copy is stored back as a new boxed value. Without this assignment, the change
 			// made on the line above would be lost when the method returns.
-			this.WheelHitOut.Value = that;
+			this.WheelHitOut.Value = wheelHit;
 			// The output value is assigned before either trigger fires. Nodes woken by the
 			// triggers then read the updated record, not the previous one.
 			ActivateTrigger();
@@ -70,10 +70,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Unboxing throws if the input is null or not a WheelHit, and this node has no error
 			// trigger to report it. The input must always be wired to a real WheelHit.
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// Vector3 is a struct, so the output holds its own copy of the point. Changing it
 			// later does not alter the input record.
-			this.pointOut.Value = that.point;
+			this.pointOut.Value = wheelHit.point;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -100,11 +100,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// The unbox cast requires an exact boxed Vector3. A boxed Vector2 or Vector4 throws
 			// rather than converting.
-			that.point = (UnityEngine.Vector3)this.pointIn.Value;
-			this.WheelHitOut.Value = that;
+			wheelHit.point = (UnityEngine.Vector3)this.pointIn.Value;
+			this.WheelHitOut.Value = wheelHit;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -129,8 +129,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
-			this.normalOut.Value = that.normal;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			this.normalOut.Value = wheelHit.normal;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -157,11 +157,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// The value must be a boxed Vector3. The normal is stored exactly as given and is not
 			// normalised here.
-			that.normal = (UnityEngine.Vector3)this.normalIn.Value;
-			this.WheelHitOut.Value = that;
+			wheelHit.normal = (UnityEngine.Vector3)this.normalIn.Value;
+			this.WheelHitOut.Value = wheelHit;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -186,8 +186,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
-			this.forwarddirOut.Value = that.forwardDir;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			this.forwarddirOut.Value = wheelHit.forwardDir;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -214,10 +214,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// The direction is stored as given, with no normalisation or check against the normal.
-			that.forwardDir = (UnityEngine.Vector3)this.forwardDirIn.Value;
-			this.WheelHitOut.Value = that;
+			wheelHit.forwardDir = (UnityEngine.Vector3)this.forwardDirIn.Value;
+			this.WheelHitOut.Value = wheelHit;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -242,8 +242,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
-			this.sidewaysdirOut.Value = that.sidewaysDir;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			this.sidewaysdirOut.Value = wheelHit.sidewaysDir;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -270,10 +270,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// The value must be an exact boxed Vector3, or the cast throws.
-			that.sidewaysDir = (UnityEngine.Vector3)this.sidewaysDirIn.Value;
-			this.WheelHitOut.Value = that;
+			wheelHit.sidewaysDir = (UnityEngine.Vector3)this.sidewaysDirIn.Value;
+			this.WheelHitOut.Value = wheelHit;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -298,8 +298,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
-			this.forceOut.Value = that.force;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			this.forceOut.Value = wheelHit.force;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -326,11 +326,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// The unbox to Single needs a boxed float. A boxed int or double, such as 5 or 5.0,
 			// throws InvalidCastException instead of converting to 5f.
-			that.force = (System.Single)this.forceIn.Value;
-			this.WheelHitOut.Value = that;
+			wheelHit.force = (System.Single)this.forceIn.Value;
+			this.WheelHitOut.Value = wheelHit;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -355,8 +355,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
-			this.forwardslipOut.Value = that.forwardSlip;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			this.forwardslipOut.Value = wheelHit.forwardSlip;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -383,11 +383,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// This has the same exact-type rule as force. Only a boxed float is accepted; a boxed
 			// double such as 0.25 is rejected.
-			that.forwardSlip = (System.Single)this.forwardSlipIn.Value;
-			this.WheelHitOut.Value = that;
+			wheelHit.forwardSlip = (System.Single)this.forwardSlipIn.Value;
+			this.WheelHitOut.Value = wheelHit;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -412,8 +412,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
-			this.sidewaysslipOut.Value = that.sidewaysSlip;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			this.sidewaysslipOut.Value = wheelHit.sidewaysSlip;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}
@@ -440,11 +440,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		}
 		[EntryTrigger()]public void In()
 		{
-			UnityEngine.WheelHit that = (UnityEngine.WheelHit)this.WheelHitIn.Value;
+			UnityEngine.WheelHit wheelHit = (UnityEngine.WheelHit)this.WheelHitIn.Value;
 			// Only a boxed float is accepted here too, and the value is stored without any range
 			// check.
-			that.sidewaysSlip = (System.Single)this.sidewaysSlipIn.Value;
-			this.WheelHitOut.Value = that;
+			wheelHit.sidewaysSlip = (System.Single)this.sidewaysSlipIn.Value;
+			this.WheelHitOut.Value = wheelHit;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}

@@ -39,9 +39,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast returns null instead of throwing on a wrong type, so every failure
 			// goes through the check below.
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				// Error path: the message is written before the trigger fires so blocks wired to
 				// "Error" can read it.
@@ -51,9 +51,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			// By this point boolValue is true, so this branch always runs; the Exit trigger fires
+			// By this point isNotNull is true, so this branch always runs; the Exit trigger fires
 			// only after the output is written.
-			if (boolValue)
+			if (isNotNull)
 			{
 				dynamicfrictionOut.Value = inst.dynamicFriction;
 				ActivateTrigger();
@@ -86,16 +86,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				// Unboxing cast: the input must hold a boxed Single; a boxed double or int throws
 				// InvalidCastException here instead of taking the Error exit.
@@ -131,16 +131,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				staticfrictionOut.Value = inst.staticFriction;
 				ActivateTrigger();
@@ -172,16 +172,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				// A non-Single value in staticFrictionIn throws here instead of reaching the Error
 				// exit.
@@ -220,16 +220,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				bouncinessOut.Value = inst.bounciness;
 				ActivateTrigger();
@@ -266,16 +266,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				inst.bounciness = (Single)bouncinessIn.Value;
 				PhysicMaterialOut.Value = inst;
@@ -308,16 +308,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				frictiondirection2Out.Value = inst.frictionDirection2;
 				ActivateTrigger();
@@ -349,16 +349,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				// Vector3 is a struct, so the material stores the unboxed value and later changes
 				// to the input variable do not reach it.
@@ -392,16 +392,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				dynamicfriction2Out.Value = inst.dynamicFriction2;
 				ActivateTrigger();
@@ -433,16 +433,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				inst.dynamicFriction2 = (Single)dynamicFriction2In.Value;
 				PhysicMaterialOut.Value = inst;
@@ -474,16 +474,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue)
+			if (isNotNull)
 			{
 				staticfriction2Out.Value = inst.staticFriction2;
 				ActivateTrigger();

@@ -63,9 +63,9 @@ Output parameters:
         
 
             // A missing input and a non-PhysicMaterial value both become null here.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            if (obj0 == null)
+            if (physicMaterial == null)
             {
                 errorMessage.Value = "PhysicMaterial Instance is NULL";
                 ActivateTrigger("Error");
@@ -75,7 +75,7 @@ Output parameters:
 
             // The instance ID is fixed for the life of the object, so the result can serve as a
             // key for it.
-            result.Value = obj0.GetInstanceID();
+            result.Value = physicMaterial.GetInstanceID();
 
 
             // The result is written before Exit fires so blocks on Exit can read it.

@@ -48,23 +48,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // Null results from both a missing and a wrong-typed input.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true; the null case has already returned.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // The value is boxed as PhysicMaterialCombine, so downstream casts must use that
                 // enum.
-                bouncecombineOut.Value = obj0.bounceCombine; 
+                bouncecombineOut.Value = physicMaterial.bounceCombine; 
 				
 				ActivateTrigger();
             }

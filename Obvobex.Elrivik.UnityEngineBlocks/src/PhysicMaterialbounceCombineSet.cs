@@ -52,25 +52,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // Null covers both a missing and a wrong-typed input.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp)
+            if (isNotNull)
             {
                  
                 // A boxed value of any other type throws here, and the exception is not caught by
                 // this block.
-                obj0.bounceCombine = (UnityEngine.PhysicMaterialCombine)bounceCombineIn.Value; 
+                physicMaterial.bounceCombine = (UnityEngine.PhysicMaterialCombine)bounceCombineIn.Value; 
                 
 				// Forwarding the same instance lets chained Set blocks change one material.
-				PhysicMaterialOut.Value = obj0;
+				PhysicMaterialOut.Value = physicMaterial;
                 ActivateTrigger();
             }
         }

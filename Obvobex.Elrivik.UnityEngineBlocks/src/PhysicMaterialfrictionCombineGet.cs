@@ -48,22 +48,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // An unset input or a value of another type both become null here and go to Error.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true at this point; the null case has already returned.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // The output holds the enum boxed; readers must unbox it as PhysicMaterialCombine.
-                frictioncombineOut.Value = obj0.frictionCombine; 
+                frictioncombineOut.Value = physicMaterial.frictionCombine; 
 				
 				ActivateTrigger();
             }

@@ -52,25 +52,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // Wrong-typed or missing input becomes null and is reported as NULL.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true here, since the false case returned.
-            if (temp)
+            if (isNotNull)
             {
                  
                 // The unboxing cast needs a boxed PhysicMaterialCombine or its exact underlying
                 // type; any other boxed type throws here, outside any catch.
-                obj0.frictionCombine = (UnityEngine.PhysicMaterialCombine)frictionCombineIn.Value; 
+                physicMaterial.frictionCombine = (UnityEngine.PhysicMaterialCombine)frictionCombineIn.Value; 
                 
 				// The input instance itself is forwarded, not a copy.
-				PhysicMaterialOut.Value = obj0;
+				PhysicMaterialOut.Value = physicMaterial;
                 ActivateTrigger();
             }
         }

@@ -34,16 +34,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast turns both a null input and a wrong type into null, so both take the
 			// Error path.
 			var PhysicMaterialIn_Value = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
-			var test1 = (PhysicMaterialIn_Value != null);
-			if (!test1)
+			var isNotNull = (PhysicMaterialIn_Value != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			// After the early return test1 is always true here, so this branch always runs for a
+			// After the early return isNotNull is always true here, so this branch always runs for a
 			// non-null material.
-			if(test1)
+			if(isNotNull)
 			{
 				frictiondirectionOut.Value = PhysicMaterialIn_Value.frictionDirection;
 				ActivateTrigger();

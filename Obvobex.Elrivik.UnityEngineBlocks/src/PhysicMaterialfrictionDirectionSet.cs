@@ -33,14 +33,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A null or non-PhysicMaterial input becomes null here and ends on the Error trigger.
 			var PhysicMaterialIn_Value = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
-			var test1 = (PhysicMaterialIn_Value != null);
-			if (!test1)
+			var isNotNull = (PhysicMaterialIn_Value != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(test1)
+			if(isNotNull)
 			{
 				// The direct Vector3 cast throws if the direction input is null or of another
 				// type; there is no Error path for it.

@@ -50,22 +50,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // Null covers both a missing and a wrong-typed input.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true after the early return.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // The flags are boxed as HideFlags; combined bits travel as one value.
-                hideflagsOut.Value = obj0.hideFlags; 
+                hideflagsOut.Value = physicMaterial.hideFlags; 
 				
 				ActivateTrigger();
             }

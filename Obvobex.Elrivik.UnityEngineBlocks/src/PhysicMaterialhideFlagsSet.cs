@@ -54,26 +54,26 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // A missing or wrong-typed input gives null and goes to Error.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // A boxed int of the same underlying type also unboxes; any other boxed type
                 // throws and is not caught.
-                obj0.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value; 
+                physicMaterial.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value; 
                 
 				// The changed instance itself is forwarded.
-				PhysicMaterialOut.Value = obj0;
+				PhysicMaterialOut.Value = physicMaterial;
                 ActivateTrigger();
             }
         }

@@ -50,23 +50,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // A missing or wrong-typed input becomes null and goes to Error.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true after the early return above.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // The name is read from the material itself, so a later rename does not change the
                 // value already stored in nameOut.
-                nameOut.Value = obj0.name; 
+                nameOut.Value = physicMaterial.name; 
 				
 				ActivateTrigger();
             }

@@ -54,26 +54,26 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // Both a missing and a wrong-typed input fall into the NULL error.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true; the null case returned.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // A null input casts to a null string without throwing; any non-string value
                 // throws InvalidCastException.
-                obj0.name = (System.String)nameIn.Value; 
+                physicMaterial.name = (System.String)nameIn.Value; 
                 
 				// The same instance is returned to allow further chaining.
-				PhysicMaterialOut.Value = obj0;
+				PhysicMaterialOut.Value = physicMaterial;
                 ActivateTrigger();
             }
         }

@@ -54,26 +54,26 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The "as" cast yields null both for an unset input and for a value that is not a
             // PhysicMaterial, so either case takes the Error path.
-            UnityEngine.PhysicMaterial obj0 = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
+            UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (physicMaterial != null);
+            if (!isNotNull)
             {
                 // The message is written before Error fires so blocks wired to Error can read it.
                 errorMessage.Value = "PhysicMaterial is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            // temp is always true here, since the false case returned above.
-            if (temp)
+            // isNotNull is always true here, since the false case returned above.
+            if (isNotNull)
             {
                 
                 // The unboxing cast needs a boxed float; a boxed double or int throws
                 // InvalidCastException, which this block does not catch.
-                obj0.staticFriction2 = (float)staticFriction2In.Value; 
+                physicMaterial.staticFriction2 = (float)staticFriction2In.Value; 
 				
                 // The same instance is passed on, so later blocks see the changed material.
-                PhysicMaterialOut.Value = obj0;
+                PhysicMaterialOut.Value = physicMaterial;
                 ActivateTrigger();
             }
         }

@@ -39,14 +39,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			RaycastHit p1;
+			RaycastHit hitInfo;
 
-			// On a miss p1 holds default values; consumers should read hitInfo only after TRUE.
-			result.Value = Physics.Raycast((Ray) rayIn.Value, out p1);
+			// On a miss hitInfo holds default values; consumers should read hitInfo only after TRUE.
+			result.Value = Physics.Raycast((Ray) rayIn.Value, out hitInfo);
 
 			rayOut.Value = rayIn.Value;
 
-			hitInfoOut.Value = p1;
+			hitInfoOut.Value = hitInfo;
 
 			if ((bool) result.Value)
 			{

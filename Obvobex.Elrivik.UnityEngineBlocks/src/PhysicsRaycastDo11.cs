@@ -56,18 +56,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			RaycastHit p1;
+			RaycastHit hitInfo;
 
 			// The mask is a bit field of layers; 0 makes every cast miss, and hitInfo then holds
 			// defaults.
-			result.Value = Physics.Raycast((Ray) rayIn.Value, out p1, (float) distanceIn.Value,
+			result.Value = Physics.Raycast((Ray) rayIn.Value, out hitInfo, (float) distanceIn.Value,
 			                               (int) layerMaskIn.Value);
 
 			rayOut.Value = rayIn.Value;
 
 			// Written on both paths, so after a miss hitInfo holds default values rather than the
 			// previous hit.
-			hitInfoOut.Value = p1;
+			hitInfoOut.Value = hitInfo;
 
 			distanceOut.Value = distanceIn.Value;
 

@@ -47,16 +47,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			RaycastHit p1;
+			RaycastHit hitInfo;
 
-			// p1 is a struct filled by the out parameter; on a miss it holds default values, so
+			// hitInfo is a struct filled by the out parameter; on a miss it holds default values, so
 			// hitInfo is meaningful only on the TRUE path.
-			result.Value = Physics.Raycast((Ray) rayIn.Value, out p1, (float) distanceIn.Value);
+			result.Value = Physics.Raycast((Ray) rayIn.Value, out hitInfo, (float) distanceIn.Value);
 
 			rayOut.Value = rayIn.Value;
 
 			// hitInfo is set on both paths, so a miss overwrites any earlier hit with defaults.
-			hitInfoOut.Value = p1;
+			hitInfoOut.Value = hitInfo;
 
 			distanceOut.Value = distanceIn.Value;
 

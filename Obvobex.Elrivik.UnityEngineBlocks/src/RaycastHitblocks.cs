@@ -25,8 +25,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The unboxing cast needs the boxed value to be exactly RaycastHit; anything else
 			// throws before any output is written.
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			pointOut.Value = raycasthit_1.point;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			pointOut.Value = raycastHit.point;
 			// Exit fires before the custom triggers, so anything wired to Exit runs first.
 			ActivateTrigger();
 			
@@ -67,13 +67,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
 			// Both unboxing casts must succeed before anything is assigned, so a bad input leaves
 			// RaycastHitOut untouched.
-			raycasthit_1.point = (Vector3)pointIn.Value;
+			raycastHit.point = (Vector3)pointIn.Value;
 			// Without this write-back the assignment above would be lost, since it changed only
 			// the copy.
-			RaycastHitOut.Value = raycasthit_1;
+			RaycastHitOut.Value = raycastHit;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -100,8 +100,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			normalOut.Value = raycasthit_1.normal;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			normalOut.Value = raycastHit.normal;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -131,11 +131,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
 			// Only the copy is changed; downstream blocks must read RaycastHitOut to see the new
 			// normal.
-			raycasthit_1.normal = (Vector3)normalIn.Value;
-			RaycastHitOut.Value = raycasthit_1;
+			raycastHit.normal = (Vector3)normalIn.Value;
+			RaycastHitOut.Value = raycastHit;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -162,8 +162,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			barycentriccoordinateOut.Value = raycasthit_1.barycentricCoordinate;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			barycentriccoordinateOut.Value = raycastHit.barycentricCoordinate;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -193,10 +193,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
 			// The copy is changed here and published through RaycastHitOut below.
-			raycasthit_1.barycentricCoordinate = (Vector3)barycentricCoordinateIn.Value;
-			RaycastHitOut.Value = raycasthit_1;
+			raycastHit.barycentricCoordinate = (Vector3)barycentricCoordinateIn.Value;
+			RaycastHitOut.Value = raycastHit;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -224,8 +224,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			distanceOut.Value = raycasthit_1.distance;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			distanceOut.Value = raycastHit.distance;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -256,10 +256,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
 			// The input must box a float exactly; a boxed int or double makes this cast throw.
-			raycasthit_1.distance = (Single)distanceIn.Value;
-			RaycastHitOut.Value = raycasthit_1;
+			raycastHit.distance = (Single)distanceIn.Value;
+			RaycastHitOut.Value = raycastHit;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -286,8 +286,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			triangleindexOut.Value = raycasthit_1.triangleIndex;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			triangleindexOut.Value = raycastHit.triangleIndex;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -314,8 +314,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			texturecoordOut.Value = raycasthit_1.textureCoord;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			texturecoordOut.Value = raycastHit.textureCoord;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -342,8 +342,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			texturecoord2Out.Value = raycasthit_1.textureCoord2;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			texturecoord2Out.Value = raycastHit.textureCoord2;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -370,8 +370,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
-			lightmapcoordOut.Value = raycasthit_1.lightmapCoord;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			lightmapcoordOut.Value = raycastHit.lightmapCoord;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -399,10 +399,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
 			// The collider can be null, for example on a default RaycastHit, and it is passed on
 			// without a check or an Error trigger.
-			colliderOut.Value = raycasthit_1.collider;
+			colliderOut.Value = raycastHit.collider;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -430,10 +430,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
 			// This output is null when the collider hit carries no rigidbody, and it is passed on
 			// unchecked.
-			rigidbodyOut.Value = raycasthit_1.rigidbody;
+			rigidbodyOut.Value = raycastHit.rigidbody;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();
@@ -461,9 +461,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var raycasthit_1 = (UnityEngine.RaycastHit)RaycastHitIn.Value;
+			var raycastHit = (UnityEngine.RaycastHit)RaycastHitIn.Value;
 			// Passed on unchecked, so downstream blocks must cope with a null transform.
-			transformOut.Value = raycasthit_1.transform;
+			transformOut.Value = raycastHit.transform;
 			ActivateTrigger();
 			
 			ActivateCustomTriggers();

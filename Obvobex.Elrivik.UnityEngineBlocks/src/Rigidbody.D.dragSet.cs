@@ -28,9 +28,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A missing input and one of the wrong type both become null and take the Error path.
             Rigidbody obj = RigidbodyIn.Value as Rigidbody;
-            bool state = (obj != null);
+            bool isNotNull = (obj != null);
 
-            if (state == false)
+            if (isNotNull == false)
             {
                 // The message is set before Error fires so handlers can read it.
                 errorMessage.Value = "Rigidbody is NULL";
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state)
+                if (isNotNull)
                 {
                     // Unboxing needs an exact float; a boxed int or double such as 1.0 throws
                     // here.

@@ -26,9 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A missing input and one of the wrong type both become null and take the Error path.
             Rigidbody obj = RigidbodyIn.Value as Rigidbody;
-            bool state = (obj != null);
+            bool isNotNull = (obj != null);
 
-            if (state == false)
+            if (isNotNull == false)
             {
                 // The message is set before Error fires so handlers can read it.
                 errorMessage.Value = "Rigidbody is NULL";
@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
             {
-                if (state)
+                if (isNotNull)
                 {
                     // The output holds a Vector3 copy taken now and does not follow later
                     // rotation.

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast yields null both for an empty input and for a value of another type,
 			// so a wrong-typed input also takes the Error path rather than throwing.
-			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
-			if (rigidbodyOut == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				// The error text is written before the Error trigger fires so that blocks wired to
 				// that trigger read the message, not an earlier value.
@@ -39,9 +39,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null)
+			if (rigidbody != null)
 			{
-				tagOut.Value = rigidbodyOut.tag;
+				tagOut.Value = rigidbody.tag;
 				ActivateTrigger();
 			}
 		}
@@ -72,22 +72,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
-			if (rigidbodyOut == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = @"Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null)
+			if (rigidbody != null)
 			{
 				// A direct cast, not "as": a non-string, non-null input throws here instead of
 				// reaching the Error trigger. Unity rejects a tag that is not defined in the
 				// project.
-				rigidbodyOut.tag = (string)tagIn.Value;
+				rigidbody.tag = (string)tagIn.Value;
 				// The same instance is passed on so later blocks can chain off the changed body
 				// without reading the original input again.
-				RigidbodyOut.Value = rigidbodyOut;
+				RigidbodyOut.Value = rigidbody;
 				ActivateTrigger();
 			}
 		}
@@ -116,16 +116,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
-			if (rigidbodyOut == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = @"Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null)
+			if (rigidbody != null)
 			{
-				nameOut.Value = rigidbodyOut.name;
+				nameOut.Value = rigidbody.name;
 				ActivateTrigger();
 			}
 		}
@@ -156,17 +156,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
-			if (rigidbodyOut == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = @"Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null)
+			if (rigidbody != null)
 			{
-				rigidbodyOut.name = (string)nameIn.Value;
-				RigidbodyOut.Value = rigidbodyOut;
+				rigidbody.name = (string)nameIn.Value;
+				RigidbodyOut.Value = rigidbody;
 				ActivateTrigger();
 			}
 		}
@@ -195,16 +195,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
-			if (rigidbodyOut == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = @"Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null)
+			if (rigidbody != null)
 			{
-				hideflagsOut.Value = rigidbodyOut.hideFlags;
+				hideflagsOut.Value = rigidbody.hideFlags;
 				ActivateTrigger();
 			}
 		}
@@ -235,19 +235,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var rigidbodyOut = RigidbodyIn.Value as Rigidbody;
-			if (rigidbodyOut == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = @"Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (rigidbodyOut != null)
+			if (rigidbody != null)
 			{
 				// Unboxing cast: the input must hold a HideFlags value, or an integer boxed as
 				// that enum; a boxed int of another type throws here.
-				rigidbodyOut.hideFlags = (HideFlags)hideFlagsIn.Value;
-				RigidbodyOut.Value = rigidbodyOut;
+				rigidbody.hideFlags = (HideFlags)hideFlagsIn.Value;
+				RigidbodyOut.Value = rigidbody;
 				ActivateTrigger();
 			}
 		}
@@ -286,8 +286,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
@@ -295,11 +295,11 @@ Output parameters:
 			}
 			// Unboxing to float requires a boxed Single; a boxed double or int throws rather than
 			// converting, and no Error trigger fires for it.
-			ref1.SetDensity((float)densityIn.Value);
+			rigidbody.SetDensity((float)densityIn.Value);
 			// Passes the input through unchanged so the graph can reuse the value; it is the
 			// requested density, not one read back from the body.
 			densityOut.Value = densityIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -342,8 +342,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
@@ -351,10 +351,10 @@ Output parameters:
 			}
 			// The force is applied on the next physics step, not immediately; the mode sets
 			// whether it is treated as force, impulse, acceleration or velocity change.
-			ref1.AddForce((Vector3)forceIn.Value, (ForceMode)modeIn.Value);
+			rigidbody.AddForce((Vector3)forceIn.Value, (ForceMode)modeIn.Value);
 			forceOut.Value = forceIn.Value;
 			modeOut.Value = modeIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -391,8 +391,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
@@ -400,9 +400,9 @@ Output parameters:
 			}
 			// Without a mode argument Unity uses ForceMode.Force, so the push scales with mass and
 			// the fixed time step.
-			ref1.AddForce((Vector3)forceIn.Value);
+			rigidbody.AddForce((Vector3)forceIn.Value);
 			forceOut.Value = forceIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -451,8 +451,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
@@ -460,11 +460,11 @@ Output parameters:
 			}
 			// Each component is unboxed to float separately; any one of them holding a non-Single
 			// value throws before any force is applied.
-			ref1.AddForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value);
+			rigidbody.AddForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value);
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -519,8 +519,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
@@ -528,12 +528,12 @@ Output parameters:
 			}
 			// Same as the Vector3 form but built from three floats, e.g. x=0, y=10, z=0 pushes
 			// straight up in world space.
-			ref1.AddForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value, (ForceMode)modeIn.Value);
+			rigidbody.AddForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value, (ForceMode)modeIn.Value);
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
 			modeOut.Value = modeIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -576,8 +576,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
@@ -585,10 +585,10 @@ Output parameters:
 			}
 			// The force is taken in the body's local space, so a force of (0,0,1) pushes along the
 			// body's own forward axis whatever its rotation.
-			ref1.AddRelativeForce((Vector3)forceIn.Value, (ForceMode)modeIn.Value);
+			rigidbody.AddRelativeForce((Vector3)forceIn.Value, (ForceMode)modeIn.Value);
 			forceOut.Value = forceIn.Value;
 			modeOut.Value = modeIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -625,17 +625,17 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Local-space force with the default ForceMode.Force.
-			ref1.AddRelativeForce((Vector3)forceIn.Value);
+			rigidbody.AddRelativeForce((Vector3)forceIn.Value);
 			forceOut.Value = forceIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -684,19 +684,19 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Local-space force from three floats; each must be a boxed Single.
-			ref1.AddRelativeForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value);
+			rigidbody.AddRelativeForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value);
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}
@@ -751,8 +751,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var ref1 = RigidbodyIn.Value as Rigidbody;
-			if (ref1 == null)
+			var rigidbody = RigidbodyIn.Value as Rigidbody;
+			if (rigidbody == null)
 			{
 				errorMessage.Value = "Rigidbody Instance is NULL";
 				ActivateTrigger("Error");
@@ -760,12 +760,12 @@ Output parameters:
 			}
 			// Local-space force from three floats with an explicit mode; the outputs echo the
 			// inputs after the call.
-			ref1.AddRelativeForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value, (ForceMode)modeIn.Value);
+			rigidbody.AddRelativeForce((float)xIn.Value, (float)yIn.Value, (float)zIn.Value, (ForceMode)modeIn.Value);
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
 			modeOut.Value = modeIn.Value;
-			result.Value = ref1;
+			result.Value = rigidbody;
 			ActivateTrigger();
 		}
 	}

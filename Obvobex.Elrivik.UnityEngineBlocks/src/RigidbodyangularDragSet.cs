@@ -32,13 +32,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The as-cast yields null for a missing value, a non-Rigidbody, or a destroyed body
 			// (UnityEngine.Object equality), and all of these take the Error path.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// Unboxing throws unless the boxed value is exactly Single; a boxed double or int
 				// fails.
 				asRigidbody.angularDrag = (Single) angularDragIn.Value;

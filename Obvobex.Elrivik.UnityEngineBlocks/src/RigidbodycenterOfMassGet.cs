@@ -23,13 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Wrong-typed inputs become null through as, and destroyed bodies count as null under
 			// Unity's equality.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// Vector3 is a struct, so the output holds a boxed copy that later changes to the
 				// body do not affect.
 				centerofmassOut.Value = asRigidbody.centerOfMass;

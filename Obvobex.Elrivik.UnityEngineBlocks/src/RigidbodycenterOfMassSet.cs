@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Null, wrong-typed or destroyed inputs take the Error branch below and return before
 			// writing.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// The input must be a boxed Vector3; a null input or any other type throws rather
 				// than firing Error.
 				asRigidbody.centerOfMass = (Vector3) centerOfMassIn.Value;

@@ -23,13 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The as-cast makes wrong types null, and Unity equality makes destroyed bodies null,
 			// so both are reported as "Rigidbody is NULL".
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				collisiondetectionmodeOut.Value = asRigidbody.collisionDetectionMode;
 				ActivateTrigger();
 				

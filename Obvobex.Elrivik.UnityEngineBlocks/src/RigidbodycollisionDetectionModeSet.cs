@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A null, wrong-typed or destroyed input fails the test below and fires Error without
 			// touching any body.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// Unboxing succeeds only for a boxed CollisionDetectionMode or a boxed value of
 				// its underlying int; a null input or a boxed long or string throws.
 				asRigidbody.collisionDetectionMode = (CollisionDetectionMode) collisionDetectionModeIn.Value;

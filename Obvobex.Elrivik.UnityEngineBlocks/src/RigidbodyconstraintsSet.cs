@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Missing, wrong-typed or destroyed inputs fail here and take the Error path before
 			// any write.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// Unboxing needs a boxed RigidbodyConstraints or a boxed value of its underlying
 				// int; other types or null throw.
 				asRigidbody.constraints = (RigidbodyConstraints) constraintsIn.Value;

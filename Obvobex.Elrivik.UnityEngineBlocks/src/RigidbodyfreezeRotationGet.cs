@@ -23,13 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The as-cast makes non-Rigidbody values null, and destroyed bodies compare equal to
 			// null under Unity's equality.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				freezerotationOut.Value = asRigidbody.freezeRotation;
 				ActivateTrigger();
 				

@@ -27,13 +27,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Null, wrong-typed and destroyed inputs all fall into the Error branch below, which
 			// returns before any write.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// Unboxing requires a boxed Boolean; a null input or any other type throws here
 				// instead of reaching the Error trigger.
 				asRigidbody.freezeRotation = (Boolean) freezeRotationIn.Value;

@@ -23,13 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A wrong type becomes null through as, and a destroyed body equals null under Unity
 			// equality, so both give the same error message.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				inertiatensorrotationOut.Value = asRigidbody.inertiaTensorRotation;
 				ActivateTrigger();
 				

@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Missing, wrong-typed or destroyed inputs fail the test below and fire Error before
 			// any write happens.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// Unboxing requires a boxed Quaternion; a null input or any other boxed type
 				// throws InvalidCastException or NullReferenceException.
 				asRigidbody.inertiaTensorRotation = (Quaternion) inertiaTensorRotationIn.Value;

@@ -23,13 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The as-cast yields null for wrong types, and Unity equality treats destroyed bodies
 			// as null, so both are reported as NULL.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				iskinematicOut.Value = asRigidbody.isKinematic;
 				ActivateTrigger();
 				

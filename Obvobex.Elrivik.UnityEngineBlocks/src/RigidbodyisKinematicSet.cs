@@ -27,13 +27,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A missing, wrong-typed or destroyed input fails the null test below and goes to
 			// Error instead of Exit.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// The input must be a boxed Boolean; a null input or any other type throws
 				// InvalidCastException or NullReferenceException.
 				asRigidbody.isKinematic = (Boolean) isKinematicIn.Value;

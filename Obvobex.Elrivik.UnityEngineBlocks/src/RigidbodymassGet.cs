@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Anything that is not a live Rigidbody becomes null here, because as returns null and
 			// Unity treats destroyed objects as equal to null.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// The Single is boxed into the output.
 				massOut.Value = asRigidbody.mass;
 				ActivateTrigger();

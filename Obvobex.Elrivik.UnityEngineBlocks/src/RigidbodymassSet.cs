@@ -28,13 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A null, wrong-typed or destroyed input lands in the Error branch below, which sets
 			// the message before firing Error.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// The input must hold a boxed Single; a boxed double or int throws
 				// InvalidCastException instead of reaching Error.
 				asRigidbody.mass = (Single) massIn.Value;

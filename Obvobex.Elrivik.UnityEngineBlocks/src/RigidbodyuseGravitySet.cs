@@ -27,13 +27,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Null, wrong-typed or destroyed inputs fail this cast or the null test and take the
 			// Error path.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// Unboxing needs a boxed Boolean; a null input or any other type throws rather
 				// than firing Error.
 				asRigidbody.useGravity = (Boolean) useGravityIn.Value;

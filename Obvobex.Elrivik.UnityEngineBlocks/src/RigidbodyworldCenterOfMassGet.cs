@@ -23,13 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The as-cast gives null for wrong types, and Unity equality treats destroyed bodies
 			// as null.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody) {
+			if(isNotNull) {
 				// The output holds a boxed copy of the struct, taken at the moment the block runs.
 				worldcenterofmassOut.Value = asRigidbody.worldCenterOfMass;
 				ActivateTrigger();

@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Unity's overloaded comparison treats destroyed components as null, so they are
 			// reported through Error.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
 			// Only the message and the Error trigger are set on this path. Exit does not fire.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// If the GameObject has no Animation component, a null value is output and Exit fires.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// AnimationOut = SphereColliderLocal1.animation
-				animationOut.Value = (SphereColliderLocal1 as Component).animation;
+				// AnimationOut = sphereCollider.animation
+				animationOut.Value = (sphereCollider as Component).animation;
 
 				// Activate Trigger
 				ActivateTrigger();

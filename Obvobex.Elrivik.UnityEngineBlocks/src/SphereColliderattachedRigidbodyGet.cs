@@ -25,20 +25,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed collider compares equal to null under Unity's operator, so it reaches
 			// Error and not an exception.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// With no Rigidbody attached, the output is null and Exit still fires. A missing body
 			// is not treated as an error.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// RigidbodyOut = SphereColliderLocal1.attachedRigidbody
-				attachedrigidbodyOut.Value = (SphereColliderLocal1 as Collider).attachedRigidbody;
+				// RigidbodyOut = sphereCollider.attachedRigidbody
+				attachedrigidbodyOut.Value = (sphereCollider as Collider).attachedRigidbody;
 
 				// Activate Trigger
 				ActivateTrigger();

@@ -24,19 +24,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed or wrongly typed input compares equal to null here and takes the Error
 			// path.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
 			// On error, boundsOut is not written and keeps its earlier value.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// BoundsOut = SphereColliderLocal1.bounds
-				boundsOut.Value = (SphereColliderLocal1 as Collider).bounds;
+				// BoundsOut = sphereCollider.bounds
+				boundsOut.Value = (sphereCollider as Collider).bounds;
 
 				// Activate Trigger
 				ActivateTrigger();

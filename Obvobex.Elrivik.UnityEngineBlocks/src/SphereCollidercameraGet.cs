@@ -26,19 +26,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Any input that is not a live SphereCollider gives null and fires Error with the
 			// standard message.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// If no Camera is on the GameObject, cameraOut is set to null and Exit still fires.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// CameraOut = SphereColliderLocal1.camera
-				cameraOut.Value = (SphereColliderLocal1 as Component).camera;
+				// CameraOut = sphereCollider.camera
+				cameraOut.Value = (sphereCollider as Component).camera;
 
 				// Activate Trigger
 				ActivateTrigger();

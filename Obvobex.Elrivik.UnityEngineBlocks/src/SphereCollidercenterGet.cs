@@ -37,13 +37,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// A null input and a non-SphereCollider value both become null and take the Error
 			// branch.
 			var SphereColliderInInstance = SphereColliderIn.Value as SphereCollider;
-			var __flow__ = SphereColliderInInstance!=null;
-			if(!__flow__) {
+			var isNotNull = SphereColliderInInstance!=null;
+			if(!isNotNull) {
 				errorMessage.Value = "SphereCollider is NULL";
 				// On Error the center output keeps whatever value it held before.
 				ActivateTrigger("Error");
 			}
-			else if(__flow__) {
+			else if(isNotNull) {
 				// Vector3 is a struct, so this stores a boxed snapshot. Later changes to the
 				// collider do not show up in it.
 				centerOut.Value = SphereColliderInInstance.center;

@@ -39,12 +39,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// A missing or wrong-type input becomes null through "as" and goes to Error without
 			// touching any collider.
 			var SphereColliderInInstance = SphereColliderIn.Value as SphereCollider;
-			var __flow__ = SphereColliderInInstance!=null;
-			if(!__flow__) {
+			var isNotNull = SphereColliderInInstance!=null;
+			if(!isNotNull) {
 				errorMessage.Value = "SphereCollider is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(__flow__) {
+			else if(isNotNull) {
 				// Unboxing a null centerIn throws here, before the collider or the output changes.
 				SphereColliderInInstance.center = (Vector3)centerIn.Value;
 				// The collider is passed on only after the assignment succeeded, so chained blocks

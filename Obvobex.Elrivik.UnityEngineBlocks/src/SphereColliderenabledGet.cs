@@ -28,17 +28,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() {
 			// Unity overloads != for engine objects, so a collider that has been destroyed but is
 			// still referenced also counts as null here.
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isNotNull = sphereCollider != null;
 			
 			// Error fires in place of Exit, never both. The enabled output is left untouched.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// BooleanOut = SphereColliderLocal1.enabled
-				enabledOut.Value = (SphereColliderLocal1 as Collider).enabled;
+				// BooleanOut = sphereCollider.enabled
+				enabledOut.Value = (sphereCollider as Collider).enabled;
 
 				// Activate Trigger
 				ActivateTrigger();

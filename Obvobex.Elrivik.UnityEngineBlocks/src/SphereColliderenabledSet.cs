@@ -28,21 +28,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() {
 			// Input that is not a SphereCollider becomes null and is reported with the same "is
 			// NULL" message.
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isNotNull = sphereCollider != null;
 
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 			
 			// The unboxing cast to bool throws if enabledIn is empty or holds another type. The
 			// collider output is set only after the write succeeds.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// SphereColliderLocal1.enabled = enabledIn
-				(SphereColliderLocal1 as Collider).enabled = (bool)enabledIn.Value;
+				// sphereCollider.enabled = enabledIn
+				(sphereCollider as Collider).enabled = (bool)enabledIn.Value;
 
-				// SphereColliderOut = SphereColliderLocal1
-				SphereColliderOut.Value = SphereColliderLocal1;
+				// SphereColliderOut = sphereCollider
+				SphereColliderOut.Value = sphereCollider;
 
 				// Activate Trigger
 				ActivateTrigger();

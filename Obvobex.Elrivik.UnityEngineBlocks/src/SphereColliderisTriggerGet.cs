@@ -26,20 +26,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Any object that is not a SphereCollider yields null through "as" and is reported as
 			// a missing collider.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
 			// The message and the Error trigger are the only effects on this path, and the method
 			// returns immediately.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// BooleanOut = SphereColliderLocal1.isTrigger
-				istriggerOut.Value = (SphereColliderLocal1 as Collider).isTrigger;
+				// BooleanOut = sphereCollider.isTrigger
+				istriggerOut.Value = (sphereCollider as Collider).isTrigger;
 
 				// Activate Trigger
 				ActivateTrigger();

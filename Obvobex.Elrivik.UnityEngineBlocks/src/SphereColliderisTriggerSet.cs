@@ -27,21 +27,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() {
 			// A null, destroyed or wrongly typed input all give null here and take the Error path.
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isNotNull = sphereCollider != null;
 
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 			
 			// The cast to bool throws on an empty or non-bool input. If that happens, neither
 			// SphereColliderOut nor Exit is reached.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// SphereColliderLocal1.isTrigger = isTriggerIn
-				(SphereColliderLocal1 as Collider).isTrigger = (bool)isTriggerIn.Value;
+				// sphereCollider.isTrigger = isTriggerIn
+				(sphereCollider as Collider).isTrigger = (bool)isTriggerIn.Value;
 
-				// SphereColliderOut = SphereColliderLocal1
-				SphereColliderOut.Value = SphereColliderLocal1;
+				// SphereColliderOut = sphereCollider
+				SphereColliderOut.Value = sphereCollider;
 
 				// Activate Trigger
 				ActivateTrigger();

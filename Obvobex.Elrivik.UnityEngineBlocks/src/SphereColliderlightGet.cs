@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A wrong type or a destroyed collider both end up as null here and take the Error
 			// path.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
 			// The Error path returns at once, leaving lightOut holding its previous value.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// With no Light on the object, null is output and the block still exits normally.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// LightOut = SphereColliderLocal1.light
-				lightOut.Value = (SphereColliderLocal1 as Component).light;
+				// LightOut = sphereCollider.light
+				lightOut.Value = (sphereCollider as Component).light;
 
 				// Activate Trigger
 				ActivateTrigger();

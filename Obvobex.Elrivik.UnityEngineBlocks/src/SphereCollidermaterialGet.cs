@@ -25,19 +25,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Unity's overloaded comparison makes a destroyed collider count as null, so it ends
 			// in Error.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
 			// On Error, materialOut keeps whatever value the previous successful run left in it.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// PhysicMaterialOut = SphereColliderLocal1.material
-				materialOut.Value = (SphereColliderLocal1 as Collider).material;
+				// PhysicMaterialOut = sphereCollider.material
+				materialOut.Value = (sphereCollider as Collider).material;
 
 				// Activate Trigger
 				ActivateTrigger();

@@ -28,21 +28,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() {
 			// A wrong object type becomes null here and is reported with the same "SphereCollider
 			// is NULL" message.
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isNotNull = sphereCollider != null;
 
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 			
 			// The cast accepts a null input and passes it on to the property. An object of another
 			// type throws before the collider output is set.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// SphereColliderLocal1.material = materialIn
-				(SphereColliderLocal1 as Collider).material = (UnityEngine.PhysicMaterial)materialIn.Value;
+				// sphereCollider.material = materialIn
+				(sphereCollider as Collider).material = (UnityEngine.PhysicMaterial)materialIn.Value;
 
-				// SphereColliderOut = SphereColliderLocal1
-				SphereColliderOut.Value = SphereColliderLocal1;
+				// SphereColliderOut = sphereCollider
+				SphereColliderOut.Value = sphereCollider;
 
 				// Activate Trigger
 				ActivateTrigger();

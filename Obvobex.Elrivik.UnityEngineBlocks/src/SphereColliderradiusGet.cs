@@ -28,18 +28,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() {
 			// "as" turns anything that is not a SphereCollider into null. A wrong object type
 			// therefore takes the same Error path as a missing input.
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isNotNull = sphereCollider != null;
 			
 			// Error returns before any output is written. Downstream blocks keep the radius from
 			// the last successful run.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// SingleOut = SphereColliderLocal1.radius
-				radiusOut.Value = SphereColliderLocal1.radius;
+				// SingleOut = sphereCollider.radius
+				radiusOut.Value = sphereCollider.radius;
 
 				// Activate Trigger
 				ActivateTrigger();

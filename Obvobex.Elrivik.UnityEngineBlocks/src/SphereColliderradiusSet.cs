@@ -28,21 +28,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() {
 			// A null input, a wrong type or a destroyed collider all compare equal to null here
 			// and take the Error path.
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isNotNull = sphereCollider != null;
 
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 			
 			// The cast to float throws if radiusIn holds a value of another type. A boxed int or
 			// double fails as well.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// SphereColliderLocal1.radius = radiusIn
-				SphereColliderLocal1.radius = (float)radiusIn.Value;
+				// sphereCollider.radius = radiusIn
+				sphereCollider.radius = (float)radiusIn.Value;
 
-				// SphereColliderOut = SphereColliderLocal1
-				SphereColliderOut.Value = SphereColliderLocal1;
+				// SphereColliderOut = sphereCollider
+				SphereColliderOut.Value = sphereCollider;
 
 				// Activate Trigger
 				ActivateTrigger();

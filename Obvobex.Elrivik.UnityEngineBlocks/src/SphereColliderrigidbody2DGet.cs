@@ -25,20 +25,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed collider compares equal to null under Unity's operator and reaches the
 			// Error path.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// Having no Rigidbody2D is not an error here: the output becomes null and Exit fires
 			// as usual.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// Rigidbody2DOut = SphereColliderLocal1.rigidbody2D
-				rigidbody2dOut.Value = (SphereColliderLocal1 as Component).rigidbody2D;
+				// Rigidbody2DOut = sphereCollider.rigidbody2D
+				rigidbody2dOut.Value = (sphereCollider as Component).rigidbody2D;
 
 				// Activate Trigger
 				ActivateTrigger();

@@ -27,18 +27,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Input that is not a SphereCollider becomes null through "as" and goes to Error.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// If the GameObject has no Rigidbody, a null value is output and Exit still fires.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// RigidbodyOut = SphereColliderLocal1.rigidbody
-				rigidbodyOut.Value = (SphereColliderLocal1 as Component).rigidbody;
+				// RigidbodyOut = sphereCollider.rigidbody
+				rigidbodyOut.Value = (sphereCollider as Component).rigidbody;
 
 				// Activate Trigger
 				ActivateTrigger();

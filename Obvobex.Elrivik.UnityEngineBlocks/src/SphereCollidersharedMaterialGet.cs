@@ -25,19 +25,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// A destroyed collider also compares equal to null, so reading a removed component
 			// fires Error and does not throw.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
 			// Exit is never fired on this path, and the sharedMaterial output is left unchanged.
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// PhysicMaterialOut = SphereColliderLocal1.sharedMaterial
-				sharedmaterialOut.Value = (SphereColliderLocal1 as Collider).sharedMaterial;
+				// PhysicMaterialOut = sphereCollider.sharedMaterial
+				sharedmaterialOut.Value = (sphereCollider as Collider).sharedMaterial;
 
 				// Activate Trigger
 				ActivateTrigger();

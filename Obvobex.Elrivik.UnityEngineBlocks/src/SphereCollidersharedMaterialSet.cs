@@ -27,21 +27,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In() {
 			// Any input that is not a live SphereCollider gives null and takes the Error path.
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			var isNotNull = sphereCollider != null;
 
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 			
 			// The cast lets a null material through. A value of another type throws before
 			// SphereColliderOut or Exit is reached.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// SphereColliderLocal1.sharedMaterial = sharedMaterialIn
-				(SphereColliderLocal1 as Collider).sharedMaterial = (UnityEngine.PhysicMaterial)sharedMaterialIn.Value;
+				// sphereCollider.sharedMaterial = sharedMaterialIn
+				(sphereCollider as Collider).sharedMaterial = (UnityEngine.PhysicMaterial)sharedMaterialIn.Value;
 
-				// SphereColliderOut = SphereColliderLocal1
-				SphereColliderOut.Value = SphereColliderLocal1;
+				// SphereColliderOut = sphereCollider
+				SphereColliderOut.Value = sphereCollider;
 
 				// Activate Trigger
 				ActivateTrigger();

@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In() {
-			UnityEngine.SphereCollider SphereColliderLocal1 = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
 			// Unity's overloaded != treats a destroyed collider as null, so the block reports
 			// Error rather than throwing.
-			var isColliderNullLocal30 = SphereColliderLocal1 != null;
+			var isNotNull = sphereCollider != null;
 			
-			if (!isColliderNullLocal30)
+			if (!isNotNull)
 			{ errorMessage.Value = "SphereCollider is NULL"; ActivateTrigger("Error"); return; }
 
 			// A live component always has a transform, so on this path the output is set and Exit
 			// fires.
-			if (isColliderNullLocal30)
+			if (isNotNull)
 			{
-				// TransformOut = SphereColliderLocal1.transform
-				transformOut.Value = (SphereColliderLocal1 as Component).transform;
+				// TransformOut = sphereCollider.transform
+				transformOut.Value = (sphereCollider as Component).transform;
 
 				// Activate Trigger
 				ActivateTrigger();

@@ -35,17 +35,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // rather than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity's overloaded inequality also treats a destroyed joint as null, so the error is
             // reported before the property is read.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 anchorOut.Value = instance.anchor;
                 this.ActivateTrigger();
             }

@@ -31,17 +31,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A value that is not a SpringJoint becomes null and is reported on the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint also counts as null under Unity's equality, so no write is
             // attempted on it.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // This is an unboxing cast, so anchorIn must hold a Vector3 or an
                                 // InvalidCastException is thrown.
                                 instance.anchor = (UnityEngine.Vector3)anchorIn.Value;

@@ -39,16 +39,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A value of the wrong type yields null and is routed to Error rather than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint is also treated as null because of Unity's overloaded equality.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // The result is not null-checked, so the success path can still
                                 // output null.
                                 animationOut.Value = instance.animation;

@@ -36,17 +36,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // instead of throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint also compares equal to null under Unity's operator and is reported
             // in the same way.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 autoconfigureconnectedanchorOut.Value = instance.autoConfigureConnectedAnchor;
                 this.ActivateTrigger();
             }

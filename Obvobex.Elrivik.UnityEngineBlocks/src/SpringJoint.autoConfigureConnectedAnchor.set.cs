@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A non-joint value becomes null here and is sent to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Destroyed joints count as null under Unity equality, so they never reach the write.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // This is an unboxing cast to bool, so any other boxed type,
                                 // including null, throws an exception instead of defaulting.
                                 instance.autoConfigureConnectedAnchor = (System.Boolean)autoConfigureConnectedAnchorIn.Value;

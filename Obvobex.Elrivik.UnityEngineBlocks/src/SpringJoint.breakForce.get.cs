@@ -35,16 +35,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity's overloaded equality sends a destroyed joint to the error path as well.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 breakforceOut.Value = instance.breakForce;
                 this.ActivateTrigger();
             }

@@ -34,16 +34,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // An input of the wrong type yields null here and is reported as an error.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint is also treated as null, so the write is skipped and Error fires.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // This is an unboxing cast to Single. A boxed int or double in
                                 // breakForceIn throws an InvalidCastException rather than being
                                 // converted.

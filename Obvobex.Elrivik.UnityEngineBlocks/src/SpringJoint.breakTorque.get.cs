@@ -35,16 +35,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity treats a destroyed joint as null, so it is reported here as well.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 breaktorqueOut.Value = instance.breakTorque;
                 this.ActivateTrigger();
             }

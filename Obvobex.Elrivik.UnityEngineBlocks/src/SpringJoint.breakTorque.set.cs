@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A value of the wrong type becomes null here and is routed to Error.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint also fails this check because of Unity's equality operator.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // This is an unboxing cast, so breakTorqueIn must hold a float
                                 // exactly. A boxed double or int throws instead of being
                                 // converted.

@@ -36,17 +36,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // An input of the wrong type becomes null here and goes to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint compares as null under Unity's operator and is handled here as
             // well.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 cameraOut.Value = instance.camera;
                 this.ActivateTrigger();
             }

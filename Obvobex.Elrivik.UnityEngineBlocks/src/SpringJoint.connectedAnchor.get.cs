@@ -34,17 +34,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity's equality makes a destroyed joint compare as null, so it is also reported
             // here.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 connectedanchorOut.Value = instance.connectedAnchor;
                 this.ActivateTrigger();
             }

@@ -31,16 +31,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A wrong input type yields null here and goes to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // The error path also covers a destroyed joint, because of Unity's null equality.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // This is an unboxing cast: connectedAnchorIn must hold a Vector3
                                 // exactly, otherwise an InvalidCastException is thrown.
                                 instance.connectedAnchor = (UnityEngine.Vector3)connectedAnchorIn.Value;

@@ -40,16 +40,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // path.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Destroyed joints compare as null under Unity's operator and are reported here too.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // Only the joint is validated. The returned value is passed on
                                 // even when it is null.
                                 constantforceOut.Value = instance.constantForce;

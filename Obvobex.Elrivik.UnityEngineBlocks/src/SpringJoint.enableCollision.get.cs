@@ -35,17 +35,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Destroyed joints compare equal to null under Unity's operator and are reported here
             // too.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 enablecollisionOut.Value = instance.enableCollision;
                 this.ActivateTrigger();
             }

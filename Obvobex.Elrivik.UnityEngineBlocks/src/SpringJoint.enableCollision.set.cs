@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A wrong input type yields null here and goes to the error path.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint also counts as null, so the flag is never written to it.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // This is an unboxing cast to bool, so null or any non-bool value
                                 // in enableCollisionIn throws an exception.
                                 instance.enableCollision = (System.Boolean)enableCollisionIn.Value;

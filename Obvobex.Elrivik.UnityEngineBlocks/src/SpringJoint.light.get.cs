@@ -40,16 +40,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // of throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity equality makes a destroyed joint fail this check as well.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // Only the joint is checked for null. The property's result is
                                 // written out as it is, even when it is null.
                                 lightOut.Value = instance.light;

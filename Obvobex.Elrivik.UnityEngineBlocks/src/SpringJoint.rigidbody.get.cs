@@ -39,16 +39,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A non-joint input becomes null here and is routed to Error instead of throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint is also treated as null under Unity equality.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // Only the joint is checked for null. Whatever the property
                                 // returns is written out without a check.
                                 rigidbodyOut.Value = instance.rigidbody;

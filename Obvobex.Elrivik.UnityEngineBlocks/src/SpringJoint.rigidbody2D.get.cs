@@ -37,16 +37,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Destroyed joints count as null under Unity's equality and are reported too.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 // The returned value is not checked, so it may be null even on the
                                 // success path.
                                 rigidbody2dOut.Value = instance.rigidbody2D;

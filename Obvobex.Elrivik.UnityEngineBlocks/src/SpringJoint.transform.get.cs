@@ -41,17 +41,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity's overloaded equality also treats a destroyed joint as null, so it takes the
             // error path.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance) {
+            if( isNotNull) {
                                 transformOut.Value = instance.transform;
                 this.ActivateTrigger();
             }

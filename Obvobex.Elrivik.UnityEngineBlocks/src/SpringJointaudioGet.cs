@@ -29,11 +29,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// A missing input and a value of the wrong type both become null here and end on the
 			// Error trigger.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Set only on success; on the Error path audioOut keeps whatever it held before.
 				audioOut.Value = SpringJoint.audio;
 				ActivateTrigger ();

@@ -29,11 +29,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// A wrong-typed or empty input becomes null through this cast and takes the Error
 			// route.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Written only on the success path, so collider2dOut is untouched whenever Error
 				// fires.
 				collider2dOut.Value = SpringJoint.collider2D;

@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// The cast yields null for an empty input and for any value that is not a SpringJoint,
 			// and both go to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Only written when the joint exists; an error leaves gameobjectOut holding
 				// whatever it had before.
 				gameobjectOut.Value = SpringJoint.gameObject;

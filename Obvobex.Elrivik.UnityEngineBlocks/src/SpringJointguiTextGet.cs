@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// Any value that is not a SpringJoint, including null, fails this cast and leads to
 			// the Error branch.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Written only when the joint exists, so a failed run leaves guitextOut unchanged.
 				guitextOut.Value = SpringJoint.guiText;
 				ActivateTrigger ();

@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// The "as" cast turns both an empty input and a non-SpringJoint value into null, which
 			// selects the Error branch.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Assigned only on success, so after an error guitextureOut still holds its
 				// previous value.
 				guitextureOut.Value = SpringJoint.guiTexture;

@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// An empty input and a value that is not a SpringJoint both become null here and
 			// select the Error branch.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Set only on success; after an error hideflagsOut still holds the value from an
 				// earlier run.
 				hideflagsOut.Value = SpringJoint.hideFlags;

@@ -31,11 +31,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// A null or wrongly typed input casts to null, so no flags are written and Error
 			// fires.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Unboxing cast: a null input or a boxed value that is not a HideFlags throws here
 				// instead of reaching the Error trigger.
 				SpringJoint.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;

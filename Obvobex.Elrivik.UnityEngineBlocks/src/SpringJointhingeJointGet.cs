@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// The "as" cast gives null for an empty input and for any non-SpringJoint value, and
 			// both reach Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Only assigned with a valid joint; after an error hingejointOut keeps the value
 				// from an earlier run.
 				hingejointOut.Value = SpringJoint.hingeJoint;

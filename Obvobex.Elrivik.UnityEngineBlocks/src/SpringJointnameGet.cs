@@ -28,11 +28,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// Both an empty input and a value of the wrong type become null through this cast and
 			// lead to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Written only when a joint is present; on error nameOut keeps its old value.
 				nameOut.Value = SpringJoint.name;
 				ActivateTrigger ();

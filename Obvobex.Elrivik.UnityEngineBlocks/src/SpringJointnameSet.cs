@@ -30,11 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 			// A null or wrongly typed input casts to null, so nothing is renamed and Error fires.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// The input is cast directly, so a value that is not a string throws here instead
 				// of taking the Error path.
 				SpringJoint.name = (string)nameIn.Value;

@@ -29,11 +29,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 			// A null input or an object of another type casts to null and sends the flow to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Only reached with a non-null joint; on error networkviewOut is not written and
 				// keeps its old value.
 				networkviewOut.Value = SpringJoint.networkView;

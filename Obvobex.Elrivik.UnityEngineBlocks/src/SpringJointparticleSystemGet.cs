@@ -29,11 +29,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// An empty or wrongly typed input casts to null and takes the Error branch instead of
 			// Exit.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Set only on success, so particlesystemOut keeps any value left from a previous
 				// run when Error fires.
 				particlesystemOut.Value = SpringJoint.particleSystem;

@@ -30,12 +30,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// The "as" cast yields null both for an empty input and for a value that is not a
 			// SpringJoint, so both take the Error path.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				// Only the Error trigger fires here and rendererOut keeps its previous value.
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				rendererOut.Value = SpringJoint.renderer;
 				ActivateTrigger ();
 			}

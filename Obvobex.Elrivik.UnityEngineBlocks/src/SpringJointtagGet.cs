@@ -28,11 +28,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		{
 			// Null or a value of another type becomes null here and routes the flow to Error.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// Assigned only on success, so tagOut keeps its previous value after an error.
 				tagOut.Value = SpringJoint.tag;
 				ActivateTrigger ();

@@ -31,11 +31,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// An empty or non-SpringJoint input casts to null, so no tag is written and Error
 			// fires.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1) {
+			} else if (isNotNull) {
 				// The tag input is cast directly, so a value that is not a string throws here
 				// instead of reaching Error.
 				SpringJoint.tag = (String)tagIn.Value;

@@ -40,16 +40,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 // object and so uses Unity's overloaded null comparison. A value of any other type also fails,
 // since "as" yields null for it.
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   // The message is written before the Error trigger fires, so blocks on that path can read it. The
   // Exit output stays unset on this path.
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // JointDrive is a struct, so this outputs a copy. Editing the copy leaves the joint unchanged
 // until it goes through the matching Set block.
@@ -89,14 +89,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).angularYZDrive = (UnityEngine.JointDrive)angularYZDriveIn.Value;
 // The same joint is passed on so that further setters can be chained on it.
@@ -137,14 +137,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // This outputs a copy of the struct, just as the angularYZDrive getter does.
 slerpdriveOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).slerpDrive;
@@ -184,14 +184,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).slerpDrive = (UnityEngine.JointDrive)slerpDriveIn.Value;
 // The joint is forwarded only after the drive has been assigned, so the next block sees the new
@@ -233,14 +233,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // The value is output as the JointProjectionMode enum, boxed, not as an integer.
 projectionmodeOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionMode;
@@ -280,14 +280,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionMode = (UnityEngine.JointProjectionMode)projectionModeIn.Value;
 // The joint is passed on only after the assignment succeeds.
@@ -329,14 +329,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // The output holds a boxed float, so it can feed the projectionDistance setter directly.
 projectiondistanceOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionDistance;
@@ -375,14 +375,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionDistance = (float)projectionDistanceIn.Value;
 // This step is reached only if the float unbox succeeded.
@@ -423,14 +423,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // The output holds a boxed float, which matches the exact float unbox used by the setter.
 projectionangleOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionAngle;
@@ -469,14 +469,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).projectionAngle = (float)projectionAngleIn.Value;
 // The joint is forwarded after the angle has been written.
@@ -517,14 +517,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // The output is a boxed bool, which suits the bool unbox used by the setter.
 configuredinworldspaceOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).configuredInWorldSpace;
@@ -563,14 +563,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).configuredInWorldSpace = (bool)configuredInWorldSpaceIn.Value;
 // The joint is passed on once the flag has been set.
@@ -611,14 +611,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // The output is a boxed bool read straight from the joint.
 swapbodiesOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).swapBodies;
@@ -657,14 +657,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).swapBodies = (bool)swapBodiesIn.Value;
 // The joint is forwarded after swapBodies has been written.
@@ -706,14 +706,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // The output can be null when the joint is attached to no body. That case still takes the Exit
 // path, since only the joint itself is checked.
@@ -753,14 +753,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).connectedBody = (UnityEngine.Rigidbody)connectedBodyIn.Value;
 // The joint is passed on with its connection updated.
@@ -798,14 +798,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 // Vector3 is a struct, so the output is a copy of the axis.
 axisOut.Value = ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).axis;
@@ -844,14 +844,14 @@ ActivateTrigger();
 		public void In()
 		{
 var result = ConfigurableJointIn.Value as UnityEngine.ConfigurableJoint;
-var _comparisonResult = result != null;
+var isNotNull = result != null;
 
-if(!_comparisonResult)
+if(!isNotNull)
 {
   errorMessage.Value = "ConfigurableJoint is NULL";
   ActivateTrigger("Error");
 }
-else if(_comparisonResult)
+else if(isNotNull)
 {
 ((UnityEngine.ConfigurableJoint)ConfigurableJointIn.Value).axis = (UnityEngine.Vector3)axisIn.Value;
 // The joint is forwarded after its axis has been replaced.

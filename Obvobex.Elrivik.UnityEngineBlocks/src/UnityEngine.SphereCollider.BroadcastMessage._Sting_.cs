@@ -47,12 +47,12 @@ Output parameters:
         [EntryTriggerAttribute]
         public void In()
         {
-            UnityEngine.SphereCollider In1;
-            In1 = (SphereColliderIn.Value as UnityEngine.SphereCollider);
+            UnityEngine.SphereCollider sphereCollider;
+            sphereCollider = (SphereColliderIn.Value as UnityEngine.SphereCollider);
 
             // A null or wrongly typed input routes to "Error" and leaves every output slot,
             // including result, untouched from the last run.
-            if (In1 == null)
+            if (sphereCollider == null)
             {
                 errorMessage.Value = "SphereCollider Instance is NULL";
                 ActivateTrigger("Error");
@@ -61,14 +61,14 @@ Output parameters:
 
             // Both values are cast before the call, so a non-string methodName throws here rather
             // than taking the Error path.
-            In1.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+            sphereCollider.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
 
 
             // Inputs are echoed only after the call returns, so a throwing receiver leaves the
             // outputs holding older values.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
-            result.Value = (object)In1;
+            result.Value = (object)sphereCollider;
 
 
             // The parameterless call fires the default trigger, presumably "Exit"; the name is

@@ -46,12 +46,12 @@ Output parameters:
         [EntryTriggerAttribute]
         public void In()
         {
-            UnityEngine.SphereCollider In1;
-            In1 = (SphereColliderIn.Value as UnityEngine.SphereCollider);
+            UnityEngine.SphereCollider sphereCollider;
+            sphereCollider = (SphereColliderIn.Value as UnityEngine.SphereCollider);
 
             // Early return on null keeps methodNameOut, optionsOut and result from being updated
             // on error.
-            if (In1 == null)
+            if (sphereCollider == null)
             {
                 errorMessage.Value = "SphereCollider Instance is NULL";
                 ActivateTrigger("Error");
@@ -60,13 +60,13 @@ Output parameters:
 
             // optionsIn must hold a boxed SendMessageOptions; a null or differently typed box
             // makes the unboxing cast throw instead of reaching the Error trigger.
-            In1.BroadcastMessage((string)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sphereCollider.BroadcastMessage((string)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 
 
             // Outputs mirror the inputs only once the broadcast has finished.
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = (object)In1;
+            result.Value = (object)sphereCollider;
 
 
             // The default trigger fires only on success; "Error" is the sole other exit.

@@ -41,12 +41,12 @@ Output parameters:
         [EntryTriggerAttribute]
         public void In()
         {
-            UnityEngine.SphereCollider In1;
-            In1 = (SphereColliderIn.Value as UnityEngine.SphereCollider);
+            UnityEngine.SphereCollider sphereCollider;
+            sphereCollider = (SphereColliderIn.Value as UnityEngine.SphereCollider);
 
             // Null or wrong type takes the "Error" trigger and returns before any output is
             // written.
-            if (In1 == null)
+            if (sphereCollider == null)
             {
                 errorMessage.Value = "SphereCollider Instance is NULL";
                 ActivateTrigger("Error");
@@ -55,12 +55,12 @@ Output parameters:
 
             // This overload sends no argument, so receivers must have a parameterless method of
             // that name.
-            In1.BroadcastMessage((string)methodNameIn.Value);
+            sphereCollider.BroadcastMessage((string)methodNameIn.Value);
 
 
             // methodName is echoed only after BroadcastMessage returns without throwing.
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = (object)In1;
+            result.Value = (object)sphereCollider;
 
 
             ActivateTrigger();

@@ -37,11 +37,11 @@ Output parameters:
         [EntryTriggerAttribute]
         public void In()
         {
-            UnityEngine.SphereCollider In1;
-            In1 = (SphereColliderIn.Value as UnityEngine.SphereCollider);
+            UnityEngine.SphereCollider sphereCollider;
+            sphereCollider = (SphereColliderIn.Value as UnityEngine.SphereCollider);
 
             // With no instance, result keeps its previous value and only "Error" fires.
-            if (In1 == null)
+            if (sphereCollider == null)
             {
                 errorMessage.Value = "SphereCollider Instance is NULL";
                 ActivateTrigger("Error");
@@ -50,7 +50,7 @@ Output parameters:
 
 
             // The id is read fresh on each entry and is not cached between runs.
-            result.Value = In1.GetInstanceID();
+            result.Value = sphereCollider.GetInstanceID();
 
 
             ActivateTrigger();

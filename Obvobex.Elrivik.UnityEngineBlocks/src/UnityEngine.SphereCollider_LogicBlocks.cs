@@ -76,8 +76,8 @@ Output parameters:
 		{
 			// The as-cast yields null both when the input is unset and when it holds some other
 			// type. Both cases leave by the Error trigger with the same message.
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -88,7 +88,7 @@ Output parameters:
 
 			// GetComponents fills the caller's list in place and returns nothing, so resultsOut
 			// carries that same list, now populated, rather than a new one.
-			plugin.GetComponents(
+			sphereCollider.GetComponents(
 								(System.Type)typeIn.Value ,
 								(System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value );
 
@@ -102,7 +102,7 @@ Output parameters:
 
 			// result receives the collider itself, not a value from the call, so chained blocks
 			// can reuse the same instance.
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -165,11 +165,11 @@ Output parameters:
 			// Unlike the other blocks here, this one has no null check: a missing or
 			// non-SphereCollider input throws from the direct cast instead of setting the error
 			// message.
-			UnityEngine.SphereCollider plugin = (UnityEngine.SphereCollider)SphereColliderIn.Value;
+			UnityEngine.SphereCollider sphereCollider = (UnityEngine.SphereCollider)SphereColliderIn.Value;
 
 			// The unboxing cast on the result below assumes this assignment always stores a
 			// Boolean; result must be written before it is read.
-			result.Value = plugin.CompareTag ( (System.String) tagIn.Value );
+			result.Value = sphereCollider.CompareTag ( (System.String) tagIn.Value );
 			tagOut.Value = tagIn.Value;
 
 			// The true branch fires the default trigger, while false fires "FALSE" by name.
@@ -256,8 +256,8 @@ Output parameters:
 		{
 			// The as-cast turns a null input or an input of the wrong type into the Error path
 			// instead of an exception.
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -267,7 +267,7 @@ Output parameters:
 			// SendMessageUpwards runs the named method on this object and on its ancestors. With
 			// options set to require a receiver, a missing method raises an error from the engine
 			// before the outputs below are set.
-			plugin.SendMessageUpwards(
+			sphereCollider.SendMessageUpwards(
 								(System.String)methodNameIn.Value ,
 								(System.Object)valueIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
@@ -278,7 +278,7 @@ Output parameters:
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -345,8 +345,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -354,7 +354,7 @@ Output parameters:
 			}
 
 			// With no options argument, the engine's default options for SendMessageUpwards apply.
-			plugin.SendMessageUpwards(
+			sphereCollider.SendMessageUpwards(
 								(System.String)methodNameIn.Value ,
 								(System.Object)valueIn.Value );
 
@@ -362,7 +362,7 @@ Output parameters:
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -419,8 +419,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -428,13 +428,13 @@ Output parameters:
 			}
 
 			// Only the method name is passed, so the receiving method gets no argument.
-			plugin.SendMessageUpwards(
+			sphereCollider.SendMessageUpwards(
 								(System.String)methodNameIn.Value );
 
 
 			methodNameOut.Value = methodNameIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -501,8 +501,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -511,7 +511,7 @@ Output parameters:
 
 			// This overload takes options but no value, so the receiver is called without an
 			// argument.
-			plugin.SendMessageUpwards(
+			sphereCollider.SendMessageUpwards(
 								(System.String)methodNameIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
 
@@ -519,7 +519,7 @@ Output parameters:
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -596,8 +596,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -605,7 +605,7 @@ Output parameters:
 			}
 
 			// SendMessage targets only this object's components, not parents or children.
-			plugin.SendMessage(
+			sphereCollider.SendMessage(
 								(System.String)methodNameIn.Value ,
 								(System.Object)valueIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
@@ -617,7 +617,7 @@ Output parameters:
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -684,8 +684,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -693,7 +693,7 @@ Output parameters:
 			}
 
 			// With no options argument, the engine's default options apply.
-			plugin.SendMessage(
+			sphereCollider.SendMessage(
 								(System.String)methodNameIn.Value ,
 								(System.Object)valueIn.Value );
 
@@ -701,7 +701,7 @@ Output parameters:
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -758,8 +758,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -768,13 +768,13 @@ Output parameters:
 
 			// With only the method name, both the argument and the options take the engine's
 			// defaults.
-			plugin.SendMessage(
+			sphereCollider.SendMessage(
 								(System.String)methodNameIn.Value );
 
 
 			methodNameOut.Value = methodNameIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -841,8 +841,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -850,7 +850,7 @@ Output parameters:
 			}
 
 			// This overload takes the options without a value argument.
-			plugin.SendMessage(
+			sphereCollider.SendMessage(
 								(System.String)methodNameIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
 
@@ -858,7 +858,7 @@ Output parameters:
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			ActivateTrigger();
 		}
 	}
@@ -936,8 +936,8 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			UnityEngine.SphereCollider plugin = SphereColliderIn.Value as UnityEngine.SphereCollider;
-			if(plugin == null)
+			UnityEngine.SphereCollider sphereCollider = SphereColliderIn.Value as UnityEngine.SphereCollider;
+			if(sphereCollider == null)
 			{
 				errorMessage.Value = "SphereCollider Instance is NULL";
 				ActivateTrigger ("Error");
@@ -946,7 +946,7 @@ Output parameters:
 
 			// BroadcastMessage reaches this object and its children. With many descendants a
 			// single trigger can run many receivers before Exit fires.
-			plugin.BroadcastMessage(
+			sphereCollider.BroadcastMessage(
 								(System.String)methodNameIn.Value ,
 								(System.Object)parameterIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
@@ -958,7 +958,7 @@ Output parameters:
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
 
-			result.Value = plugin;
+			result.Value = sphereCollider;
 			// Exit fires only after every receiver has returned. An exception from a receiver
 			// skips both it and the assignments above.
 			ActivateTrigger();

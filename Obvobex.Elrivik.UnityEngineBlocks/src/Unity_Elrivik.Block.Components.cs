@@ -48,12 +48,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_GetComponentsInChildren1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // (System.Boolean) unboxes the input. A null value throws NullReferenceException
                 // and a value of another type throws InvalidCastException, so the input must hold
                 // a real bool. The outputs below are written only after this call returns, so an
                 // exception here leaves them unchanged.
-                this.result.Value = (System.Object)_instanceBoxCollider_GetComponentsInChildren1.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+                this.result.Value = (System.Object)boxCollider.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
                 // The inputs are copied to the outputs only after the call, so on a normal exit
                 // every output comes from the same run.
                 this.tOut.Value = (System.Type)tIn.Value;
@@ -95,10 +95,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_GetComponentInParent1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // result is assigned even when the lookup finds nothing, so downstream blocks must
                 // test it for null themselves.
-                this.result.Value = (System.Object)_instanceBoxCollider_GetComponentInParent1.GetComponentInParent((System.Type)tIn.Value);
+                this.result.Value = (System.Object)boxCollider.GetComponentInParent((System.Type)tIn.Value);
                 this.tOut.Value = (System.Type)tIn.Value;
                 ActivateTrigger();
         }
@@ -136,10 +136,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_GetComponentsInParent1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // The returned array is stored as object. Readers must cast it back to Component[]
                 // to use it.
-                this.result.Value = (System.Object)_instanceBoxCollider_GetComponentsInParent1.GetComponentsInParent((System.Type)tIn.Value);
+                this.result.Value = (System.Object)boxCollider.GetComponentsInParent((System.Type)tIn.Value);
                 this.tOut.Value = (System.Type)tIn.Value;
                 ActivateTrigger();
         }
@@ -180,10 +180,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_GetComponentsInParent1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // includeInactiveIn must hold a boxed bool. A null or any other type throws during
                 // the unboxing, before any output is written.
-                this.result.Value = (System.Object)_instanceBoxCollider_GetComponentsInParent1.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+                this.result.Value = (System.Object)boxCollider.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
                 this.tOut.Value = (System.Type)tIn.Value;
                 this.includeInactiveOut.Value = (System.Boolean)includeInactiveIn.Value;
                 ActivateTrigger();
@@ -221,9 +221,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_GetComponents1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // The type cast is a reference cast, so a null Type input reaches Unity as null.
-                this.result.Value = (System.Object)_instanceBoxCollider_GetComponents1.GetComponents((System.Type)typeIn.Value);
+                this.result.Value = (System.Object)boxCollider.GetComponents((System.Type)typeIn.Value);
                 this.typeOut.Value = (System.Type)typeIn.Value;
                 ActivateTrigger();
         }
@@ -267,10 +267,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_GetComponents1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // The caller's list is filled in place. resultsIn must therefore hold a
                 // List<Component>: an object of another type throws InvalidCastException here.
-                _instanceBoxCollider_GetComponents1.GetComponents((System.Type)typeIn.Value, (System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value);
+                boxCollider.GetComponents((System.Type)typeIn.Value, (System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value);
                 this.typeOut.Value = (System.Type)typeIn.Value;
                 // A reference cast copies nothing. resultsOut points at the very list that
                 // resultsIn holds, so a change made through either output is seen through the
@@ -278,7 +278,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 this.resultsOut.Value = (System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value;
                 // The found components are delivered through resultsOut. This field only holds the
                 // collider instance.
-                this.result.Value = (System.Object)_instanceBoxCollider_GetComponents1;
+                this.result.Value = (System.Object)boxCollider;
                 ActivateTrigger();
         }
     }
@@ -309,10 +309,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In() {
-                UnityEngine.BoxCollider _instanceBoxCollider_CompareTag1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // The bool is boxed into result before the branch below reads it back, so result
                 // is already set when either trigger fires.
-                this.result.Value = (System.Object)_instanceBoxCollider_CompareTag1.CompareTag((System.String)tagIn.Value);
+                this.result.Value = (System.Object)boxCollider.CompareTag((System.String)tagIn.Value);
                 // The tag is passed through before branching, so blocks on either trigger see the
                 // same tag.
                 this.tagOut.Value = (System.String)tagIn.Value;
@@ -369,18 +369,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_SendMessageUpwards1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // (UnityEngine.SendMessageOptions) unboxes an enum. A null input throws, so the
                 // options input must be set. Because the outputs are written after the send,
                 // methods that receive the message still see the previous output values.
-                _instanceBoxCollider_SendMessageUpwards1.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
                 // The value is passed through as object without a copy. A mutable object shared
                 // here is the same instance that the receivers got.
                 this.valueOut.Value = (System.Object)valueIn.Value;
                 this.optionsOut.Value = (UnityEngine.SendMessageOptions)optionsIn.Value;
                 // result has no Parameter attribute and receives the collider instance itself.
-                this.result.Value = (System.Object)_instanceBoxCollider_SendMessageUpwards1;
+                this.result.Value = (System.Object)boxCollider;
                 ActivateTrigger();
         }
     }
@@ -419,12 +419,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_SendMessageUpwards1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // valueIn may hold any object, including null; no cast here constrains it.
-                _instanceBoxCollider_SendMessageUpwards1.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
                 this.valueOut.Value = (System.Object)valueIn.Value;
-                this.result.Value = (System.Object)_instanceBoxCollider_SendMessageUpwards1;
+                this.result.Value = (System.Object)boxCollider;
                 ActivateTrigger();
         }
     }
@@ -458,11 +458,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_SendMessageUpwards1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // Only the method name is passed, so receivers are called with no argument.
-                _instanceBoxCollider_SendMessageUpwards1.SendMessageUpwards((System.String)methodNameIn.Value);
+                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
-                this.result.Value = (System.Object)_instanceBoxCollider_SendMessageUpwards1;
+                this.result.Value = (System.Object)boxCollider;
                 ActivateTrigger();
         }
     }
@@ -500,13 +500,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-                UnityEngine.BoxCollider _instanceBoxCollider_SendMessageUpwards1 = (UnityEngine.BoxCollider)BoxColliderIn.Value;
+                UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // As in the other option-taking block, a null options input fails during the
                 // unboxing, before the message is sent.
-                _instanceBoxCollider_SendMessageUpwards1.SendMessageUpwards((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
                 this.optionsOut.Value = (UnityEngine.SendMessageOptions)optionsIn.Value;
-                this.result.Value = (System.Object)_instanceBoxCollider_SendMessageUpwards1;
+                this.result.Value = (System.Object)boxCollider;
                 ActivateTrigger();
         }
     }

@@ -180,8 +180,8 @@ Output parameters:
 			// A wrong input type gives null from "as", just as an empty input does. A destroyed
 			// collider also compares equal to null through Unity's overloaded equality.
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				// This is set before Error fires so Error handlers see the text. On this path the
 				// data output keeps whatever value it had before.
@@ -191,7 +191,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// The shared mesh is the Mesh asset object itself, so later changes made
 					// through this output affect every collider that uses it. It can be null when
 					// no mesh is assigned, and Exit still fires.
@@ -232,8 +232,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -241,7 +241,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// A null input removes the mesh from the collider. A value that is not a Mesh
 					// makes the cast throw, so Error is not reached.
 					MeshColliderInInstance.sharedMesh = (Mesh)sharedMeshIn.Value;
@@ -283,8 +283,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -292,7 +292,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// This reads the flag as stored on the component. Exit fires whether the flag
 					// is true or false.
 					convexOut.Value = MeshColliderInInstance.convex;
@@ -332,8 +332,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -341,7 +341,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// Unboxing an empty input to bool throws rather than defaulting to false, so
 					// the input must hold a Boolean. Unity may refuse convex for meshes it cannot
 					// hull.
@@ -384,8 +384,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -393,7 +393,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// The flag is read directly and Exit fires whether it is true or false.
 					smoothspherecollisionsOut.Value = MeshColliderInInstance.smoothSphereCollisions;
 					ActivateTrigger();
@@ -432,8 +432,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -441,7 +441,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// As with the other bool setters, a null or non-Boolean input throws an
 					// exception instead of taking the Error exit.
 					MeshColliderInInstance.smoothSphereCollisions = (bool)smoothSphereCollisionsIn.Value;
@@ -482,8 +482,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -491,7 +491,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// This is the component's own enabled flag. It can be true even when the
 					// GameObject is inactive, so it does not say whether the collider is taking
 					// part in physics.
@@ -533,8 +533,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -542,7 +542,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// Disabling the collider removes it from physics queries and collisions until
 					// it is enabled again. An empty input throws when unboxed to bool.
 					MeshColliderInInstance.enabled = (bool)enabledIn.Value;
@@ -585,8 +585,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -594,7 +594,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// This is null when neither the object nor any of its parents has a Rigidbody.
 					// Exit still fires in that case, so downstream blocks must handle a null
 					// value.
@@ -635,8 +635,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -644,7 +644,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// With isTrigger true, the collider reports trigger events instead of
 					// producing physical collisions.
 					istriggerOut.Value = MeshColliderInInstance.isTrigger;
@@ -685,8 +685,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -694,7 +694,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// Changing isTrigger switches the collider between collision and trigger
 					// events from then on. An empty input throws when unboxed.
 					MeshColliderInInstance.isTrigger = (bool)isTriggerIn.Value;
@@ -735,8 +735,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -744,7 +744,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// Reading "material" makes Unity create and assign a per-collider copy of the
 					// shared PhysicMaterial. Just using this block therefore separates this
 					// collider from the shared asset. Use the sharedMaterial block to read without
@@ -787,8 +787,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -796,7 +796,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// This assigns the material to this collider only. A null input clears it, and
 					// a value of the wrong type makes the cast throw.
 					MeshColliderInInstance.material = (PhysicMaterial)materialIn.Value;
@@ -837,8 +837,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -846,7 +846,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// This returns the asset without copying it, so edits to the returned material
 					// change every collider that shares it. The value can be null.
 					sharedmaterialOut.Value = MeshColliderInInstance.sharedMaterial;
@@ -887,8 +887,8 @@ Output parameters:
 		{
 			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
-			bool localbool1 = MeshColliderInInstance != null;
-			if (!localbool1)
+			bool isNotNull = MeshColliderInInstance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger( "Error" );
@@ -896,7 +896,7 @@ Output parameters:
 			}
 			else
 			{
-				if (localbool1) {
+				if (isNotNull) {
 					// Any collider that uses this PhysicMaterial shares it, including any other
 					// colliders it is assigned to. A null input clears the assignment.
 					MeshColliderInInstance.sharedMaterial = (PhysicMaterial)sharedMaterialIn.Value;

@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				// The message is set before the Error trigger fires, so handlers on that path can
 				// read it.
@@ -44,11 +44,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
 				// attachedRigidbody itself may be null. That value is passed out, and Exit still
 				// fires.
-				attachedrigidbodyOut.Value =	localGetterVariable.attachedRigidbody;
+				attachedrigidbodyOut.Value =	wheelCollider.attachedRigidbody;
 				
 				ActivateTrigger();
 			}

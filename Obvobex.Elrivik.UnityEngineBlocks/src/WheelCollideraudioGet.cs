@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Unity's operator also treats a destroyed collider as null.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // The audio output is not reset on this path.
                 errorMessage.Value="WheelCollider is NULL";
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // A missing AudioSource still exits normally with a null value.
                 audioOut.Value=tmpWheelCollider.audio;

@@ -34,9 +34,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Unity's comparison counts destroyed objects as null.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // After Error, the bounds output keeps whatever value an earlier run left there.
                 errorMessage.Value="WheelCollider is NULL";
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 boundsOut.Value=tmpWheelCollider.bounds;
                 ActivateTrigger();

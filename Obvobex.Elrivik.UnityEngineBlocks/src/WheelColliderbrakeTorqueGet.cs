@@ -33,9 +33,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				// The message is set before the Error trigger fires, so blocks on that path can
 				// read it.
@@ -45,9 +45,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
-				braketorqueOut.Value =	localGetterVariable.brakeTorque;
+				braketorqueOut.Value =	wheelCollider.brakeTorque;
 				
 				ActivateTrigger();
 			}

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "WheelCollider is NULL";
 				ActivateTrigger("Error");
@@ -45,13 +45,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
 				// Unboxing throws if the input is null or is not a boxed float, such as a boxed
 				// int or double. Nothing is written and no trigger fires.
-				localGetterVariable.brakeTorque = 	(float) brakeTorqueIn.Value;
+				wheelCollider.brakeTorque = 	(float) brakeTorqueIn.Value;
 				// The same instance is passed on so that Set blocks can be chained on one wheel.
-				WheelColliderOut.Value = localGetterVariable;
+				WheelColliderOut.Value = wheelCollider;
 				
 				ActivateTrigger();
 			}

@@ -34,9 +34,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // A destroyed collider also passes as null here.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // The camera output is left untouched when the input is missing.
                 errorMessage.Value="WheelCollider is NULL";
@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // A GameObject without a Camera gives null, and Exit still fires.
                 cameraOut.Value=tmpWheelCollider.camera;

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // A destroyed collider also fails this check because of Unity's overloaded comparison.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // On error, the collider2D output keeps any value from an earlier run.
                 errorMessage.Value="WheelCollider is NULL";
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // When no Collider2D is attached, the output is null and Exit still fires.
                 collider2dOut.Value=tmpWheelCollider.collider2D;

@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Unity's comparison also counts a destroyed collider as null.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // The constantForce output is not cleared on error and may hold a stale value.
                 errorMessage.Value="WheelCollider is NULL";
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // A null component is not treated as failure.
                 constantforceOut.Value=tmpWheelCollider.constantForce;

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "WheelCollider is NULL";
 				ActivateTrigger("Error");
@@ -45,13 +45,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
 				// The unbox throws if the input is null or not a boxed bool. It happens after the
 				// null check, so nothing is written and no trigger fires.
-				localGetterVariable.enabled = 	(bool) enabledIn.Value;
+				wheelCollider.enabled = 	(bool) enabledIn.Value;
 				// The wheel is forwarded unchanged so that further Set blocks can chain on it.
-				WheelColliderOut.Value = localGetterVariable;
+				WheelColliderOut.Value = wheelCollider;
 				
 				ActivateTrigger();
 			}

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Destroyed objects count as null under Unity's overloaded comparison.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // After Error, the guiTexture output still holds its previous value.
                 errorMessage.Value="WheelCollider is NULL";
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // Exit fires even when no GUITexture is attached.
                 guitextureOut.Value=tmpWheelCollider.guiTexture;

@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				// The message is written before firing Error, so downstream blocks read this run's
 				// text.
@@ -44,9 +44,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
-				isgroundedOut.Value =	localGetterVariable.isGrounded;
+				isgroundedOut.Value =	wheelCollider.isGrounded;
 				
 				ActivateTrigger();
 			}

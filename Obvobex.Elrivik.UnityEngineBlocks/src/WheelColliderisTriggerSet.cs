@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "WheelCollider is NULL";
 				ActivateTrigger("Error");
@@ -45,13 +45,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
 				// The unbox requires a boxed bool. A null or any other type throws here, after the
 				// null check, so neither trigger fires.
-				localGetterVariable.isTrigger = 	(bool) isTriggerIn.Value;
+				wheelCollider.isTrigger = 	(bool) isTriggerIn.Value;
 				// The same collider instance is passed on for chaining.
-				WheelColliderOut.Value = localGetterVariable;
+				WheelColliderOut.Value = wheelCollider;
 				
 				ActivateTrigger();
 			}

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Unity's overloaded comparison also treats destroyed objects as null.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // The light output keeps its previous value on this path.
                 errorMessage.Value="WheelCollider is NULL";
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // A null result here is still a normal Exit.
                 lightOut.Value=tmpWheelCollider.light;

@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				// The message is set before the Error trigger fires, so handlers can read it.
 				errorMessage.Value = "WheelCollider is NULL";
@@ -43,9 +43,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
-				materialOut.Value =	localGetterVariable.material;
+				materialOut.Value =	wheelCollider.material;
 				
 				ActivateTrigger();
 			}

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "WheelCollider is NULL";
 				ActivateTrigger("Error");
@@ -45,13 +45,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
 				// This is a reference cast, so a null material input passes through and is
 				// assigned. An object of another type throws, and no trigger fires.
-				localGetterVariable.material = 	(PhysicMaterial) materialIn.Value;
+				wheelCollider.material = 	(PhysicMaterial) materialIn.Value;
 				// The wheel is echoed out so that further Set blocks can act on the same collider.
-				WheelColliderOut.Value = localGetterVariable;
+				WheelColliderOut.Value = wheelCollider;
 				
 				ActivateTrigger();
 			}

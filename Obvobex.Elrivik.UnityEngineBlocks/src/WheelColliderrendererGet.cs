@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Through Unity's overloaded comparison, destroyed objects also count as null.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // The renderer output keeps any earlier value when this branch runs.
                 errorMessage.Value="WheelCollider is NULL";
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // Exit fires even if no Renderer is attached.
                 rendererOut.Value=tmpWheelCollider.renderer;

@@ -34,16 +34,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Unity's null comparison also catches destroyed objects.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 errorMessage.Value="WheelCollider is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // When no Rigidbody2D is attached, the output is null and the block still leaves
                 // through Exit.

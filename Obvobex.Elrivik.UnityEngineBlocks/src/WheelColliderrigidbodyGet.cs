@@ -35,16 +35,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Destroyed colliders count as null because Unity overloads the comparison.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 errorMessage.Value="WheelCollider is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // A missing component is not an error here. Exit fires with a null output.
                 rigidbodyOut.Value=tmpWheelCollider.rigidbody;

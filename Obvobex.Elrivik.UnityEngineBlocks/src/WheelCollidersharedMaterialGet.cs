@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				// The message is written first so that blocks on the Error path read the current
 				// text.
@@ -44,11 +44,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
 				// A null sharedMaterial is passed out as is, and Exit still fires. No Error is
 				// raised for it.
-				sharedmaterialOut.Value =	localGetterVariable.sharedMaterial;
+				sharedmaterialOut.Value =	wheelCollider.sharedMaterial;
 				
 				ActivateTrigger();
 			}

@@ -38,17 +38,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // Unity's overloaded comparison also treats a destroyed collider as null here.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
             // Error leaves WheelCollider Out unchanged from any earlier run.
-            if(!nonRef)
+            if(!isNotNull)
             {
                 errorMessage.Value="WheelCollider is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 // A null material input casts cleanly to null. A non-null value of another type
                 // throws InvalidCastException, and neither trigger fires.

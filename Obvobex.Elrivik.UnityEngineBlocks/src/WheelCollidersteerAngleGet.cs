@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				// The message is set before the Error trigger fires, so blocks on that path read
 				// the current text.
@@ -44,9 +44,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
-				steerangleOut.Value =	localGetterVariable.steerAngle;
+				steerangleOut.Value =	wheelCollider.steerAngle;
 				
 				ActivateTrigger();
 			}

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "WheelCollider is NULL";
 				ActivateTrigger("Error");
@@ -45,13 +45,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget)
+			}else if (isNotNull)
 			{
 				// The unbox throws on a null input or on any type other than a boxed float. It
 				// runs after the null check, so no trigger fires in that case.
-				localGetterVariable.steerAngle = 	(float) steerAngleIn.Value;
+				wheelCollider.steerAngle = 	(float) steerAngleIn.Value;
 				// The same collider is forwarded so that Set blocks can be chained on it.
-				WheelColliderOut.Value = localGetterVariable;
+				WheelColliderOut.Value = wheelCollider;
 				
 				ActivateTrigger();
 			}

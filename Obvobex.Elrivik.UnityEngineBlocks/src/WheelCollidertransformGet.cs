@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             UnityEngine.WheelCollider tmpWheelCollider = WheelColliderIn.Value as UnityEngine.WheelCollider;
             
             // A destroyed collider also compares equal to null through Unity's operator.
-            bool nonRef=null != tmpWheelCollider;
+            bool isNotNull=null != tmpWheelCollider;
 
-            if(!nonRef)
+            if(!isNotNull)
             {
                 // Only the message is written on this path. The transform output is not cleared.
                 errorMessage.Value="WheelCollider is NULL";
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if(nonRef == true) 
+            if(isNotNull == true) 
             {
                 transformOut.Value=tmpWheelCollider.transform;
                 ActivateTrigger();

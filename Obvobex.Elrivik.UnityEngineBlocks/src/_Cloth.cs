@@ -28,25 +28,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// `as` gives null for an empty input and for a value that is not a Cloth, so both go
 			// down the Error output rather than throwing.
-			var var_Cloth_415 = ClothIn.Value as UnityEngine.Cloth;
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
 			// This is typed as Cloth, so Unity's overloaded null check applies: a destroyed Cloth
 			// counts as null too and takes the Error branch.
-			var chk_Cloth_993 = var_Cloth_415 != null;
-			if(!chk_Cloth_993)
+			var isNotNull = cloth != null;
+			if(!isNotNull)
 			{
 				// The message is written before the Error trigger fires, so blocks wired to Error
 				// can read it.
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_993)
+			else if(isNotNull)
 			{
 				// A direct cast, so a non-string value throws InvalidCastException; a null input
 				// passes through to the tag setter unchanged.
-				var_Cloth_415.tag = ((System.String)tagIn.Value);
+				cloth.tag = ((System.String)tagIn.Value);
 				// The same Cloth is passed out after the change so further Set blocks can be
 				// chained from it.
-				ClothOut.Value = var_Cloth_415;
+				ClothOut.Value = cloth;
 				// Outputs are set before the trigger so the next block sees the updated Cloth.
 				ActivateTrigger();
 			}
@@ -80,18 +80,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing value, a non-Cloth value or a destroyed Cloth all end up null here and go
 			// to Error.
-			var var_Cloth_211 = ClothIn.Value as UnityEngine.Cloth;
-			var chk_Cloth_654 = var_Cloth_211 != null;
-			if(!chk_Cloth_654)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			var isNotNull = cloth != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_654)
+			else if(isNotNull)
 			{
 				// nameOut is written only on success; on the Error path it keeps whatever value it
 				// had before.
-				nameOut.Value = var_Cloth_211.name;
+				nameOut.Value = cloth.name;
 				ActivateTrigger();
 			}
 
@@ -125,20 +125,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A non-Cloth input becomes null and is reported as a missing Cloth, not as a wrong
 			// type.
-			var var_Cloth_363 = ClothIn.Value as UnityEngine.Cloth;
-			var chk_Cloth_563 = var_Cloth_363 != null;
-			if(!chk_Cloth_563)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			var isNotNull = cloth != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_563)
+			else if(isNotNull)
 			{
 				// The direct cast throws for a non-string value; a null string is handed to the
 				// name setter as is.
-				var_Cloth_363.name = ((System.String)nameIn.Value);
+				cloth.name = ((System.String)nameIn.Value);
 				// The same instance goes out so Set blocks can be chained.
-				ClothOut.Value = var_Cloth_363;
+				ClothOut.Value = cloth;
 				ActivateTrigger();
 			}
 
@@ -170,18 +170,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A destroyed Cloth also fails this check because the variable is typed as a Unity
 			// object.
-			var var_Cloth_154 = ClothIn.Value as UnityEngine.Cloth;
-			var chk_Cloth_254 = var_Cloth_154 != null;
-			if(!chk_Cloth_254)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			var isNotNull = cloth != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_254)
+			else if(isNotNull)
 			{
 				// The enum is boxed into the output variable; hideflagsOut is left unchanged when
 				// the Error branch runs.
-				hideflagsOut.Value = var_Cloth_154.hideFlags;
+				hideflagsOut.Value = cloth.hideFlags;
 				ActivateTrigger();
 			}
 
@@ -215,21 +215,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A wrong type or a destroyed Cloth reaches the Error output the same way as an empty
 			// input.
-			var var_Cloth_301 = ClothIn.Value as UnityEngine.Cloth;
-			var chk_Cloth_197 = var_Cloth_301 != null;
-			if(!chk_Cloth_197)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			var isNotNull = cloth != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Cloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(chk_Cloth_197)
+			else if(isNotNull)
 			{
 				// Unboxing to HideFlags needs a boxed HideFlags value: a null input throws
 				// NullReferenceException and a boxed value of another type throws
 				// InvalidCastException.
-				var_Cloth_301.hideFlags = ((UnityEngine.HideFlags)hideFlagsIn.Value);
+				cloth.hideFlags = ((UnityEngine.HideFlags)hideFlagsIn.Value);
 				// The same Cloth is passed out for chaining after hideFlags has been set.
-				ClothOut.Value = var_Cloth_301;
+				ClothOut.Value = cloth;
 				ActivateTrigger();
 			}
 
@@ -273,8 +273,8 @@ Output parameters:
 		public void In()
 		{
 			// An empty input, a non-Cloth value and a destroyed Cloth all give null here.
-			var var_Cloth_275 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_275 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				// This message differs from the property blocks' "Cloth is NULL", so anything
 				// matching on the text must allow for both forms.
@@ -285,7 +285,7 @@ Output parameters:
 			{
 				// The lookup runs first; a non-Type value in typeIn throws here before any output
 				// is written.
-				result.Value = var_Cloth_275.GetComponent((System.Type)typeIn.Value);
+				result.Value = cloth.GetComponent((System.Type)typeIn.Value);
 				// The input type is echoed only after a lookup that did not throw, so downstream
 				// blocks can reuse it without another wire.
 				typeOut.Value = typeIn.Value;
@@ -335,8 +335,8 @@ Output parameters:
 		{
 			// Same null handling as the Type-based overload: missing, wrong type or destroyed
 			// gives null.
-			var var_Cloth_387 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_387 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -345,7 +345,7 @@ Output parameters:
 			{
 				// This overload looks components up by type name as a string; a non-string value
 				// throws InvalidCastException.
-				result.Value = var_Cloth_387.GetComponent((System.String)typeIn.Value);
+				result.Value = cloth.GetComponent((System.String)typeIn.Value);
 				// The name string is echoed unchanged, whether or not a component was found.
 				typeOut.Value = typeIn.Value;
 				ActivateTrigger();
@@ -390,8 +390,8 @@ Output parameters:
 		public void In()
 		{
 			// Null, a non-Cloth value or a destroyed Cloth goes to Error.
-			var var_Cloth_219 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_219 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -400,7 +400,7 @@ Output parameters:
 			{
 				// A null result is a normal outcome when nothing matches and is not routed to
 				// Error.
-				result.Value = var_Cloth_219.GetComponentInChildren((System.Type)tIn.Value);
+				result.Value = cloth.GetComponentInChildren((System.Type)tIn.Value);
 				// The type is echoed after the lookup for reuse downstream.
 				tOut.Value = tIn.Value;
 				ActivateTrigger();
@@ -446,8 +446,8 @@ Output parameters:
 		public void In()
 		{
 			// Null, a non-Cloth value or a destroyed Cloth goes to Error.
-			var var_Cloth_749 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_749 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -455,7 +455,7 @@ Output parameters:
 			else
 			{
 				// An empty match yields an array rather than the Error output.
-				result.Value = var_Cloth_749.GetComponentsInChildren((System.Type)tIn.Value);
+				result.Value = cloth.GetComponentsInChildren((System.Type)tIn.Value);
 				tOut.Value = tIn.Value;
 				ActivateTrigger();
 			}
@@ -506,8 +506,8 @@ Output parameters:
 		public void In()
 		{
 			// Null, a non-Cloth value or a destroyed Cloth goes to Error.
-			var var_Cloth_763 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_763 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -516,7 +516,7 @@ Output parameters:
 			{
 				// Both casts happen before the call; a null includeInactive input fails to unbox
 				// to Boolean and throws, so that input must be wired.
-				result.Value = var_Cloth_763.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+				result.Value = cloth.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 				tOut.Value = tIn.Value;
 				// Both inputs are echoed only after a lookup that did not throw.
 				includeInactiveOut.Value = includeInactiveIn.Value;
@@ -563,8 +563,8 @@ Output parameters:
 		public void In()
 		{
 			// Null, a non-Cloth value or a destroyed Cloth goes to Error.
-			var var_Cloth_807 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_807 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -572,7 +572,7 @@ Output parameters:
 			else
 			{
 				// Not finding a component is not an error here; result may simply be null.
-				result.Value = var_Cloth_807.GetComponentInParent((System.Type)tIn.Value);
+				result.Value = cloth.GetComponentInParent((System.Type)tIn.Value);
 				tOut.Value = tIn.Value;
 				ActivateTrigger();
 			}
@@ -617,8 +617,8 @@ Output parameters:
 		public void In()
 		{
 			// Null, a non-Cloth value or a destroyed Cloth goes to Error.
-			var var_Cloth_181 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_181 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -626,7 +626,7 @@ Output parameters:
 			else
 			{
 				// An empty match yields an array rather than the Error output.
-				result.Value = var_Cloth_181.GetComponentsInParent((System.Type)tIn.Value);
+				result.Value = cloth.GetComponentsInParent((System.Type)tIn.Value);
 				tOut.Value = tIn.Value;
 				ActivateTrigger();
 			}
@@ -677,8 +677,8 @@ Output parameters:
 		public void In()
 		{
 			// Null, a non-Cloth value or a destroyed Cloth goes to Error.
-			var var_Cloth_707 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_707 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -687,7 +687,7 @@ Output parameters:
 			{
 				// includeInactive is unboxed to Boolean, so an unset (null) input throws before
 				// the lookup runs.
-				result.Value = var_Cloth_707.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+				result.Value = cloth.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 				tOut.Value = tIn.Value;
 				// The echoed outputs are written only after the call returns.
 				includeInactiveOut.Value = includeInactiveIn.Value;
@@ -734,8 +734,8 @@ Output parameters:
 		public void In()
 		{
 			// Null, a non-Cloth value or a destroyed Cloth goes to Error.
-			var var_Cloth_143 = ClothIn.Value as UnityEngine.Cloth;
-			if(var_Cloth_143 == null)
+			var cloth = ClothIn.Value as UnityEngine.Cloth;
+			if(cloth == null)
 			{
 				errorMessage.Value = "Cloth Instance is NULL";
 				ActivateTrigger("Error");
@@ -744,7 +744,7 @@ Output parameters:
 			{
 				// The array reflects the components present at call time; later changes to the
 				// object are not seen in it.
-				result.Value = var_Cloth_143.GetComponents((System.Type)typeIn.Value);
+				result.Value = cloth.GetComponents((System.Type)typeIn.Value);
 				// The type is echoed after the lookup so downstream blocks can reuse it.
 				typeOut.Value = typeIn.Value;
 				ActivateTrigger();
