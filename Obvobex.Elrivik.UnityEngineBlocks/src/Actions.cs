@@ -406,7 +406,7 @@ public class HingeJointSendMessageUpwardsDo : LogicBlock
 
         // SendMessageOptions is an enum, so an unset options input fails to unbox here. The value
         // input is passed as a plain object and may be null.
-        HingeJointIn.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+        HingeJointIn.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
         methodNameOut.Value = methodNameIn.Value;
         valueOut.Value = valueIn.Value;
         optionsOut.Value = optionsIn.Value;
@@ -472,7 +472,7 @@ public class HingeJointSendMessageUpwardsDo1 : LogicBlock
             return;
         }
 
-        HingeJointIn.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+        HingeJointIn.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
         methodNameOut.Value = methodNameIn.Value;
         valueOut.Value = valueIn.Value;
         result.Value = HingeJointIn;
@@ -668,7 +668,7 @@ public class HingeJointSendMessageDo : LogicBlock
 
         // Outputs are copied only if this call returns. An exception from the receiver leaves them
         // unchanged.
-        HingeJointIn.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+        HingeJointIn.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
         methodNameOut.Value = methodNameIn.Value;
         valueOut.Value = valueIn.Value;
         optionsOut.Value = optionsIn.Value;
@@ -735,7 +735,7 @@ public class HingeJointSendMessageDo1 : LogicBlock
 
         // The value is passed as an object, so any boxed type or null is forwarded to the receiver
         // unchanged.
-        HingeJointIn.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+        HingeJointIn.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
         methodNameOut.Value = methodNameIn.Value;
         valueOut.Value = valueIn.Value;
         result.Value = HingeJointIn;

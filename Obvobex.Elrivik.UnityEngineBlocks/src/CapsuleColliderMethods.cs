@@ -71,7 +71,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // wrongly typed options input therefore throws here, before any output is assigned.
             // With RequireReceiver, Unity logs an error when no receiver is found rather than
             // throwing.
-            instance.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            instance.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             //assign input to output variables
             methodNameOut.Value = methodNameIn.Value;
             // The value object is passed on as the same reference, so a receiver that changes a
@@ -138,7 +138,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Only the value is cast here, and that cast to object never fails. A missing name
             // throws inside Unity rather than here.
-            instance.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+            instance.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
             //assign input to output variables
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
@@ -320,7 +320,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // As in the upward version, the options cast is the line that can throw on a missing
             // input. The outputs below then stay unchanged.
-            instance.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            instance.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             //assign input to output variables
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
@@ -381,7 +381,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The value goes to the receiver as the same reference, which is also copied to the
             // output below.
-            instance.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+            instance.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
             //assign input to output variables
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
@@ -564,7 +564,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The options cast runs before the call. If it throws, no object in the hierarchy
             // receives the message and the outputs keep their old values.
-            instance.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            instance.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             //assign input to output variables
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
@@ -626,7 +626,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // The parameter is passed as the same object to every receiver in the hierarchy, so
             // all of them share one instance.
-            instance.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+            instance.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
             //assign input to output variables
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;

@@ -85,7 +85,7 @@ Output parameters:
             }
             // The casts throw if the slots hold other types; a null methodName or parameter
             // reaches Unity unchanged.
-            _CharacterControllerIn.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+            _CharacterControllerIn.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
             // Inputs are copied to outputs only after the broadcast returns, so if the call throws
             // the outputs keep whatever they held from an earlier run.
             methodNameOut.Value = methodNameIn.Value;

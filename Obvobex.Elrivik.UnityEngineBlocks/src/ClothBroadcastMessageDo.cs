@@ -65,7 +65,7 @@ Output parameters:
 		    // Outputs are written only after the broadcast returns, so a throwing receiver leaves
 		    // them unchanged.
 		    cloth.BroadcastMessage(
-		                (string )methodNameIn.Value,(System.Object)parameterIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
+		                (string )methodNameIn.Value,parameterIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// Inputs are passed through so downstream blocks can reuse them.
 			methodNameOut.Value=methodNameIn.Value;
 			parameterOut.Value=parameterIn.Value;

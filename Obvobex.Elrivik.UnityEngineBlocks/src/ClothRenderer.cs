@@ -72,7 +72,7 @@ public class ClothRendererBroadcastMessageDo1 : LogicBlock
 		}
 
 		// Calculation
-		ClothRendererInValue.BroadcastMessage((System.String)methodNameIn.Value,(System.Object)parameterIn.Value);
+		ClothRendererInValue.BroadcastMessage((System.String)methodNameIn.Value,parameterIn.Value);
 
 		// Output
 		methodNameOut.Value = methodNameIn.Value;

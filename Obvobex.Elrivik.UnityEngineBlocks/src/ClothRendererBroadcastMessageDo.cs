@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			} else {
 				// optionsIn must hold a SendMessageOptions value, since unboxing null throws;
 				// parameterIn may be null and is passed as the argument.
-				__clothRendererInValue.BroadcastMessage(((System.String)methodNameIn.Value),((System.Object)parameterIn.Value),((UnityEngine.SendMessageOptions)optionsIn.Value));
+				__clothRendererInValue.BroadcastMessage(((System.String)methodNameIn.Value),(parameterIn.Value),((UnityEngine.SendMessageOptions)optionsIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				// Inputs are mirrored to outputs only after the broadcast has returned.
 				parameterOut.Value = parameterIn.Value;

@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			} else {
 				// optionsIn must hold a SendMessageOptions value, because unboxing a null throws;
 				// valueIn may be null and is passed through unchanged.
-				__clothRendererInValue.SendMessage(((System.String)methodNameIn.Value),((System.Object)valueIn.Value),((UnityEngine.SendMessageOptions)optionsIn.Value));
+				__clothRendererInValue.SendMessage(((System.String)methodNameIn.Value),(valueIn.Value),((UnityEngine.SendMessageOptions)optionsIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				// value and options are copied out only after the send has returned.
 				valueOut.Value = valueIn.Value;

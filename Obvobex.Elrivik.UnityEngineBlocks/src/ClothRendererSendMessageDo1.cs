@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			} else {
 				// valueIn is forwarded as an object without any type check; only methodNameIn is
 				// cast to string.
-				__clothRendererInValue.SendMessage(((System.String)methodNameIn.Value),((System.Object)valueIn.Value));
+				__clothRendererInValue.SendMessage(((System.String)methodNameIn.Value),(valueIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				// Outputs mirror the inputs only once the call has succeeded.
 				valueOut.Value = valueIn.Value;

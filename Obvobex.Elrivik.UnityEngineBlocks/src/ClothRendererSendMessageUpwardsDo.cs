@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			} else {
 				// optionsIn is unboxed to the enum, so it must hold a SendMessageOptions value;
 				// null or another type throws here before any outputs are set.
-				__clothRendererInValue.SendMessageUpwards(((System.String)methodNameIn.Value),((System.Object)valueIn.Value),((UnityEngine.SendMessageOptions)optionsIn.Value));
+				__clothRendererInValue.SendMessageUpwards(((System.String)methodNameIn.Value),(valueIn.Value),((UnityEngine.SendMessageOptions)optionsIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				// Inputs are echoed to outputs only after the call succeeds, so an exception
 				// leaves the outputs unchanged.

@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			} else {
 				// valueIn is passed as a plain object, so null is forwarded as the argument; only
 				// methodNameIn must cast to string.
-				__clothRendererInValue.SendMessageUpwards(((System.String)methodNameIn.Value),((System.Object)valueIn.Value));
+				__clothRendererInValue.SendMessageUpwards(((System.String)methodNameIn.Value),(valueIn.Value));
 				methodNameOut.Value = methodNameIn.Value;
 				// Outputs mirror the inputs and are set only once the call has returned.
 				valueOut.Value = valueIn.Value;

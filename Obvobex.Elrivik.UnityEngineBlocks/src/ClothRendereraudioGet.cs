@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null AudioSource is passed on as is; only a missing ClothRenderer triggers the
 				// error path.
-				this.audioOut.Value = (UnityEngine.AudioSource)clothRenderer.audio;
+				this.audioOut.Value = clothRenderer.audio;
 				this.ActivateTrigger();
 			}
 		}

@@ -35,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(isNotNull)
 			{
-				this.collider2dOut.Value = (UnityEngine.Collider2D)clothRenderer.collider2D;
+				this.collider2dOut.Value = clothRenderer.collider2D;
 				// A null Collider2D is passed on as is; only a missing ClothRenderer triggers the
 				// error path.
 				this.ActivateTrigger();

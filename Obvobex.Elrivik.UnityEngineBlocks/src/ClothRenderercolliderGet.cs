@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null Collider is passed on as is; only a missing ClothRenderer triggers the
 				// error path.
-				this.colliderOut.Value = (UnityEngine.Collider)clothRenderer.collider;
+				this.colliderOut.Value = clothRenderer.collider;
 				this.ActivateTrigger();
 			}
 		}

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The property can itself be null; that value is passed on and the exit path still
 				// fires.
-				this.constantforceOut.Value = (UnityEngine.ConstantForce)clothRenderer.constantForce;
+				this.constantforceOut.Value = clothRenderer.constantForce;
 				this.ActivateTrigger();
 			}
 		}

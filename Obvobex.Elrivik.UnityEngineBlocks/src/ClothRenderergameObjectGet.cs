@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The owning GameObject is written out before the exit trigger fires, so
 				// downstream blocks see it.
-				this.gameobjectOut.Value = (UnityEngine.GameObject)clothRenderer.gameObject;
+				this.gameobjectOut.Value = clothRenderer.gameObject;
 				this.ActivateTrigger();
 			}
 		}

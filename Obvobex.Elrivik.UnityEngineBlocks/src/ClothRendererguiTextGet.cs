@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null GUIText is passed on as is; only a missing ClothRenderer triggers the
 				// error path.
-				this.guitextOut.Value = (UnityEngine.GUIText)clothRenderer.guiText;
+				this.guitextOut.Value = clothRenderer.guiText;
 				this.ActivateTrigger();
 			}
 		}

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null GUITexture is passed on as is; only a missing ClothRenderer triggers the
 				// error path.
-				this.guitextureOut.Value = (UnityEngine.GUITexture)clothRenderer.guiTexture;
+				this.guitextureOut.Value = clothRenderer.guiTexture;
 				this.ActivateTrigger();
 			}
 		}

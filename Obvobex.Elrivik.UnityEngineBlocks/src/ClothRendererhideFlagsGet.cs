@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if(isNotNull)
 			{
 				// HideFlags is an enum, so the value stored in the output is a boxed copy.
-				this.hideflagsOut.Value = (UnityEngine.HideFlags)clothRenderer.hideFlags;
+				this.hideflagsOut.Value = clothRenderer.hideFlags;
 				this.ActivateTrigger();
 			}
 		}

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null HingeJoint is passed on as is; only a missing ClothRenderer triggers the
 				// error path.
-				this.hingejointOut.Value = (UnityEngine.HingeJoint)clothRenderer.hingeJoint;
+				this.hingejointOut.Value = clothRenderer.hingeJoint;
 				this.ActivateTrigger();
 			}
 		}

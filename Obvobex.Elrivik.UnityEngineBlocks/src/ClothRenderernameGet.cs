@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The name is written out before the exit trigger fires, so downstream blocks see
 				// it.
-				this.nameOut.Value = (global::System.String)clothRenderer.name;
+				this.nameOut.Value = clothRenderer.name;
 				this.ActivateTrigger();
 			}
 		}

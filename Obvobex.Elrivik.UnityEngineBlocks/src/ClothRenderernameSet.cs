@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				clothRenderer.name = (global::System.String)this.nameIn.Value;
 				// The component is passed on only after the write, so later blocks see the new
 				// name.
-				this.ClothRendererOut.Value = (UnityEngine.ClothRenderer)clothRenderer;
+				this.ClothRendererOut.Value = clothRenderer;
 				this.ActivateTrigger();
 			}
 		}

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null NetworkView is passed on as is; only a missing ClothRenderer triggers the
 				// error path.
-				this.networkviewOut.Value = (UnityEngine.NetworkView)clothRenderer.networkView;
+				this.networkviewOut.Value = clothRenderer.networkView;
 				this.ActivateTrigger();
 			}
 		}

@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null ParticleEmitter is passed on as is; only a missing ClothRenderer triggers
 				// the error path.
-				this.particleemitterOut.Value = (UnityEngine.ParticleEmitter)clothRenderer.particleEmitter;
+				this.particleemitterOut.Value = clothRenderer.particleEmitter;
 				this.ActivateTrigger();
 			}
 		}

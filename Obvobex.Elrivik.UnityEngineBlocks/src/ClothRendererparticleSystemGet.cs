@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A null ParticleSystem is passed on as is; only a missing ClothRenderer triggers
 				// the error path.
-				this.particlesystemOut.Value = (UnityEngine.ParticleSystem)clothRenderer.particleSystem;
+				this.particlesystemOut.Value = clothRenderer.particleSystem;
 				this.ActivateTrigger();
 			}
 		}

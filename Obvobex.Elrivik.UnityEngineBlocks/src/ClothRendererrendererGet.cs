@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if(isNotNull)
 			{
 				// A null property value is still written out before the exit trigger fires.
-				this.rendererOut.Value = (UnityEngine.Renderer)clothRenderer.renderer;
+				this.rendererOut.Value = clothRenderer.renderer;
 				this.ActivateTrigger();
 			}
 		}

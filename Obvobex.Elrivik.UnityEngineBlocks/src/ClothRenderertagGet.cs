@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The tag is written out before the exit trigger fires, so downstream blocks see
 				// it.
-				this.tagOut.Value = (global::System.String)clothRenderer.tag;
+				this.tagOut.Value = clothRenderer.tag;
 				this.ActivateTrigger();
 			}
 		}

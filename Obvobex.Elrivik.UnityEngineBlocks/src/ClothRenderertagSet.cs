@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				clothRenderer.tag = (global::System.String)this.tagIn.Value;
 				// The component is passed on only after the write, so later blocks see the new
 				// tag.
-				this.ClothRendererOut.Value = (UnityEngine.ClothRenderer)clothRenderer;
+				this.ClothRendererOut.Value = clothRenderer;
 				this.ActivateTrigger();
 			}
 		}

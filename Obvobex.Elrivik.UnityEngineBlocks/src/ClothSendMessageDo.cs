@@ -63,7 +63,7 @@ Output parameters:
 		
 		    // The arguments are read from the inputs at the moment the call is made.
 		    cloth.SendMessage(
-		                (string )methodNameIn.Value,(System.Object)valueIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
+		                (string )methodNameIn.Value,valueIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// The pass-through outputs are written only after the call returns, then Exit fires.
 			methodNameOut.Value=methodNameIn.Value;
 			valueOut.Value=valueIn.Value;

@@ -58,7 +58,7 @@ Output parameters:
 		
 		    // The outputs below are written only when this call completes.
 		    cloth.SendMessage(
-		                (string )methodNameIn.Value,(System.Object)valueIn.Value);
+		                (string )methodNameIn.Value,valueIn.Value);
 			methodNameOut.Value=methodNameIn.Value;
 			valueOut.Value=valueIn.Value;
 		    // Result exposes the cloth for the next block.

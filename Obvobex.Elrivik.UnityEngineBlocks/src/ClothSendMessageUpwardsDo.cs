@@ -65,7 +65,7 @@ Output parameters:
 		    // Outputs are copied only after this call returns. A receiver that throws leaves them
 		    // unchanged.
 		    cloth.SendMessageUpwards(
-		                (string )methodNameIn.Value,(System.Object)valueIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
+		                (string )methodNameIn.Value,valueIn.Value,(UnityEngine.SendMessageOptions)optionsIn.Value);
 			// Inputs are passed through unchanged so blocks further down the chain can reuse them
 			// without rewiring.
 			methodNameOut.Value=methodNameIn.Value;

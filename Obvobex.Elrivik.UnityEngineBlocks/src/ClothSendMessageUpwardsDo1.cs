@@ -58,7 +58,7 @@ Output parameters:
 		
 		    // The outputs below are written only if this call returns normally.
 		    cloth.SendMessageUpwards(
-		                (string )methodNameIn.Value,(System.Object)valueIn.Value);
+		                (string )methodNameIn.Value,valueIn.Value);
 			methodNameOut.Value=methodNameIn.Value;
 			valueOut.Value=valueIn.Value;
 		    // Result holds the cloth so later blocks can keep using it.

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The "as" cast yields null both when the input is empty and when it holds something
 			// other than a ConfigurableJoint, so a wrong-typed input takes the Error path instead
 			// of throwing. Unity's overloaded != also counts a destroyed joint as null here.
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -80,7 +80,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -115,7 +115,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -150,7 +150,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -185,7 +185,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -218,7 +218,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -255,7 +255,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -291,7 +291,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -328,7 +328,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -363,7 +363,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -399,7 +399,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -433,7 +433,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -477,7 +477,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -517,7 +517,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -554,7 +554,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -592,7 +592,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -630,7 +630,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{
@@ -668,7 +668,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
 			Boolean isNotNull = _configurableJoint != null;
 			if(!isNotNull)
 			{

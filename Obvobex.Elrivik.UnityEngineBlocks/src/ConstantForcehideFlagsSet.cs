@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// This unboxes the input value. A null input throws here, and so does a boxed
 				// value whose type is incompatible with HideFlags.
-				constantForce.hideFlags = (HideFlags)(object)hideFlagsIn.Value;
+				constantForce.hideFlags = (HideFlags)hideFlagsIn.Value;
 				// The same instance is passed on so blocks can chain after the flags change.
 				ConstantForceOut.Value = constantForce;
 				ActivateTrigger();

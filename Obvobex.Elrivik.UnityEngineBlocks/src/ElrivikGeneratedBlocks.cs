@@ -479,7 +479,7 @@ Input parameters:
 			{
 				// Vector3 is a struct, so the output holds a copy. Later changes to the collider
 				// do not update it until the block runs again.
-				centerOut.Value = (UnityEngine.Vector3)capsuleCollider.center;
+				centerOut.Value = capsuleCollider.center;
 			
 				ActivateTrigger();
 				return;
@@ -594,7 +594,7 @@ Input parameters:
 			{
 				// Reading a float property needs no unboxing. The cast only matches the declared
 				// output type.
-				radiusOut.Value = (System.Single)capsuleCollider.radius;
+				radiusOut.Value = capsuleCollider.radius;
 			
 				ActivateTrigger();
 				return;
@@ -703,7 +703,7 @@ Input parameters:
 
 			if(isNotNull)
 			{
-				heightOut.Value = (System.Single)capsuleCollider.height;
+				heightOut.Value = capsuleCollider.height;
 			
 				ActivateTrigger();
 				return;
@@ -921,7 +921,7 @@ Input parameters:
 			{
 				// A collider's enabled flag is its own setting, separate from whether its
 				// GameObject is active.
-				enabledOut.Value = (System.Boolean)capsuleCollider.enabled;
+				enabledOut.Value = capsuleCollider.enabled;
 			
 				ActivateTrigger();
 				return;

@@ -47,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		// Casting optionsIn to SendMessageOptions throws if the input holds no value, since
 		// unboxing null to an enum fails.
-		fixedJoint.BroadcastMessage ((string)methodNameIn.Value,(object)parameterIn.Value,(global::UnityEngine.SendMessageOptions)optionsIn.Value);
+		fixedJoint.BroadcastMessage ((string)methodNameIn.Value,parameterIn.Value,(global::UnityEngine.SendMessageOptions)optionsIn.Value);
 		// The echoed outputs are written only after the call returns, so a throwing broadcast
 		// leaves them unchanged.
 		methodNameOut.Value = methodNameIn.Value;
@@ -98,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		}
 		// The parameter is passed through uncast beyond object, so any value, including null,
 		// reaches the receivers.
-		fixedJoint.BroadcastMessage ((string)methodNameIn.Value,(object)parameterIn.Value);
+		fixedJoint.BroadcastMessage ((string)methodNameIn.Value,parameterIn.Value);
 		methodNameOut.Value = methodNameIn.Value;
 		parameterOut.Value = parameterIn.Value;
 		result.Value = fixedJoint;

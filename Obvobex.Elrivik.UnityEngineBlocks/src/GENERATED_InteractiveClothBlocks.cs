@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // The message is written before the Error trigger fires, so blocks wired to Error
                 // can read it. The constantForce output is left unchanged on this path and may
                 // still hold the value from an earlier run.
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -63,7 +63,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     // Unity's component shortcut properties return null when the game object has
                     // no such component. Exit still fires with a null output, so only a missing
                     // cloth reaches Error, not a missing ConstantForce.
-                    constantforceOut.Value = ((object)(interactiveCloth.constantForce));
+                    constantforceOut.Value = (interactiveCloth.constantForce);
                     ActivateTrigger();
                     return;
                 }
@@ -102,7 +102,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // Same failure contract as the other getters: the message is set first, then Error
                 // fires, and the renderer output is left as it was.
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -112,7 +112,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // A null renderer output with Exit firing means the game object has no
                     // Renderer, not that the cloth was missing.
-                    rendererOut.Value = ((object)(interactiveCloth.renderer));
+                    rendererOut.Value = (interactiveCloth.renderer);
                     ActivateTrigger();
                     return;
                 }
@@ -149,7 +149,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -159,7 +159,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // The audio output is null, not an error, when there is no AudioSource on the
                     // object.
-                    audioOut.Value = ((object)(interactiveCloth.audio));
+                    audioOut.Value = (interactiveCloth.audio);
                     ActivateTrigger();
                     return;
                 }
@@ -196,7 +196,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -206,7 +206,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // The guiText output is null when no GUIText component is present. Exit still
                     // fires.
-                    guitextOut.Value = ((object)(interactiveCloth.guiText));
+                    guitextOut.Value = (interactiveCloth.guiText);
                     ActivateTrigger();
                     return;
                 }
@@ -243,7 +243,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -253,7 +253,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // The networkView output is null when the object has no NetworkView. Error is
                     // reserved for a missing cloth.
-                    networkviewOut.Value = ((object)(interactiveCloth.networkView));
+                    networkviewOut.Value = (interactiveCloth.networkView);
                     ActivateTrigger();
                     return;
                 }
@@ -290,7 +290,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -299,7 +299,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 if (isNotNull)
                 {
                     // The guiTexture output is null when no GUITexture component is present.
-                    guitextureOut.Value = ((object)(interactiveCloth.guiTexture));
+                    guitextureOut.Value = (interactiveCloth.guiTexture);
                     ActivateTrigger();
                     return;
                 }
@@ -336,7 +336,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -346,7 +346,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // The collider output is null when the object has no 3D Collider. A 2D
                     // collider does not appear here; it has its own block below.
-                    colliderOut.Value = ((object)(interactiveCloth.collider));
+                    colliderOut.Value = (interactiveCloth.collider);
                     ActivateTrigger();
                     return;
                 }
@@ -386,7 +386,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -395,7 +395,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 if (isNotNull)
                 {
                     // The collider2D output is null when no Collider2D component is attached.
-                    collider2dOut.Value = ((object)(interactiveCloth.collider2D));
+                    collider2dOut.Value = (interactiveCloth.collider2D);
                     ActivateTrigger();
                     return;
                 }
@@ -432,7 +432,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -442,7 +442,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // The hingeJoint output is null when no HingeJoint is attached. Exit fires
                     // either way.
-                    hingejointOut.Value = ((object)(interactiveCloth.hingeJoint));
+                    hingejointOut.Value = (interactiveCloth.hingeJoint);
                     ActivateTrigger();
                     return;
                 }
@@ -479,7 +479,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -489,7 +489,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // The particleEmitter output is null when no ParticleEmitter component is
                     // present.
-                    particleemitterOut.Value = ((object)(interactiveCloth.particleEmitter));
+                    particleemitterOut.Value = (interactiveCloth.particleEmitter);
                     ActivateTrigger();
                     return;
                 }
@@ -528,7 +528,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -537,7 +537,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 if (isNotNull)
                 {
                     // The particleSystem output is null when no ParticleSystem is attached.
-                    particlesystemOut.Value = ((object)(interactiveCloth.particleSystem));
+                    particlesystemOut.Value = (interactiveCloth.particleSystem);
                     ActivateTrigger();
                     return;
                 }
@@ -574,7 +574,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -584,7 +584,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // Every component belongs to a game object, so for a live cloth this output is
                     // never null.
-                    gameobjectOut.Value = ((object)(interactiveCloth.gameObject));
+                    gameobjectOut.Value = (interactiveCloth.gameObject);
                     ActivateTrigger();
                     return;
                 }
@@ -621,7 +621,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -631,7 +631,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // The tag is read from the game object the cloth sits on, so it matches what
                     // the GameObject tag block would give.
-                    tagOut.Value = ((object)(interactiveCloth.tag));
+                    tagOut.Value = (interactiveCloth.tag);
                     ActivateTrigger();
                     return;
                 }
@@ -682,7 +682,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // On failure, InteractiveClothOut is not written, so downstream blocks must not
                 // assume it holds the current input.
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -696,7 +696,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     interactiveCloth.tag = ((string)(tagIn.Value));
                     // The output is set only after the write succeeds. If the assignment throws,
                     // InteractiveClothOut keeps its previous value and no trigger fires.
-                    InteractiveClothOut.Value = ((object)(interactiveCloth));
+                    InteractiveClothOut.Value = (interactiveCloth);
                     ActivateTrigger();
                     return;
                 }
@@ -733,7 +733,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -743,7 +743,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // This returns the game object's name, shared by every component on that
                     // object.
-                    nameOut.Value = ((object)(interactiveCloth.name));
+                    nameOut.Value = (interactiveCloth.name);
                     ActivateTrigger();
                     return;
                 }
@@ -786,7 +786,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool isNotNull = (interactiveCloth != null);
             if ((isNotNull == false))
             {
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -800,7 +800,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     interactiveCloth.name = ((string)(nameIn.Value));
                     // This output is written only after the name assignment returns, so the
                     // outgoing cloth always carries the new name.
-                    InteractiveClothOut.Value = ((object)(interactiveCloth));
+                    InteractiveClothOut.Value = (interactiveCloth);
                     ActivateTrigger();
                     return;
                 }
@@ -838,7 +838,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             if ((isNotNull == false))
             {
                 // The hideFlags output keeps its prior value on this path, like the other getters.
-                errorMessage.Value = ((object)("InteractiveCloth is NULL"));
+                errorMessage.Value = ("InteractiveCloth is NULL");
                 ActivateTrigger("Error");
                 return;
             }
@@ -848,7 +848,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                     // HideFlags is an enum, so it is boxed into the output. Blocks reading it must
                     // unbox it to HideFlags, not to int.
-                    hideflagsOut.Value = ((object)(interactiveCloth.hideFlags));
+                    hideflagsOut.Value = (interactiveCloth.hideFlags);
                     ActivateTrigger();
                     return;
                 }

@@ -186,7 +186,7 @@ Output parameters:
 			// BroadcastMessage also reaches every child GameObject, not just this joint's own
 			// object. The parameter is passed as is, so a receiver must accept its runtime type or
 			// Unity cannot match the call.
-			NonNullObject.BroadcastMessage((String)methodNameIn.Value, (System.Object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+			NonNullObject.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -242,7 +242,7 @@ Output parameters:
 			var NonNullObject = Joint2DObject as Joint2D;
 			// This form has no options argument, so it uses RequireReceiver, as the one-argument
 			// SendMessage does.
-			NonNullObject.BroadcastMessage((String)methodNameIn.Value, (System.Object)parameterIn.Value);
+			NonNullObject.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			result.Value = NonNullObject;

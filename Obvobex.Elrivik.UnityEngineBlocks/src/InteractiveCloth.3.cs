@@ -400,7 +400,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             
             // Any exception or missing-receiver handling comes from the options value passed here
             // and not from this block. Only a null instance is caught above.
-            InteractiveCloth.SendMessageUpwards((String) methodNameIn.Value, (System.Object) valueIn.Value, (SendMessageOptions) optionsIn.Value);
+            InteractiveCloth.SendMessageUpwards((String) methodNameIn.Value, valueIn.Value, (SendMessageOptions) optionsIn.Value);
             // result is set to the instance so that a chained block can keep working on the same
             // cloth after the message is sent.
             methodNameOut.Value = methodNameIn.Value; valueOut.Value = valueIn.Value; optionsOut.Value = optionsIn.Value; result.Value = InteractiveCloth;
@@ -458,7 +458,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             
             // valueIn goes out as a plain object. Any value the graph holds, including null, is
             // forwarded unchanged.
-            InteractiveCloth.SendMessageUpwards((String) methodNameIn.Value, (System.Object) valueIn.Value);
+            InteractiveCloth.SendMessageUpwards((String) methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value; valueOut.Value = valueIn.Value; result.Value = InteractiveCloth;
 
             this.ActivateTrigger();
@@ -622,7 +622,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             
             // The call sits after the null check, so the message is never sent without an
             // instance. The outputs are written only after it returns.
-            InteractiveCloth.SendMessage((String) methodNameIn.Value, (System.Object) valueIn.Value, (SendMessageOptions) optionsIn.Value);
+            InteractiveCloth.SendMessage((String) methodNameIn.Value, valueIn.Value, (SendMessageOptions) optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value; valueOut.Value = valueIn.Value; optionsOut.Value = optionsIn.Value; result.Value = InteractiveCloth;
 
             this.ActivateTrigger();

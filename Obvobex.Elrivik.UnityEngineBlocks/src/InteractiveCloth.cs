@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(isValid)
 			{
-				meshOut.Value=(Mesh)(cloth.mesh);
+				meshOut.Value=cloth.mesh;
 				ActivateTrigger();
 			}
 		}	
@@ -76,7 +76,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// meshIn may be null; the cast lets null through, and the null mesh goes straight
 				// to the cloth.
 				cloth.mesh=(Mesh)meshIn.Value;
-				InteractiveClothOut.Value=(InteractiveCloth)cloth;
+				InteractiveClothOut.Value=cloth;
 				ActivateTrigger();
 			}
 		}	
@@ -110,7 +110,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(isValid)
 			{
-				frictionOut.Value=(System.Single)(cloth.friction);
+				frictionOut.Value=cloth.friction;
 				ActivateTrigger();
 			}
 		}	
@@ -148,7 +148,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// A non-float input throws here even though a null cloth was handled, because only
 				// the cloth is checked.
 				cloth.friction=(System.Single)frictionIn.Value;
-				InteractiveClothOut.Value=(InteractiveCloth)cloth;
+				InteractiveClothOut.Value=cloth;
 				ActivateTrigger();
 			}
 		}	
@@ -182,7 +182,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if(isValid)
 			{
-				densityOut.Value=(System.Single)(cloth.density);
+				densityOut.Value=cloth.density;
 				ActivateTrigger();
 			}
 		}	
@@ -220,7 +220,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// An input that is not a boxed float throws at this cast, and nothing here catches
 				// it.
 				cloth.density=(System.Single)densityIn.Value;
-				InteractiveClothOut.Value=(InteractiveCloth)cloth;
+				InteractiveClothOut.Value=cloth;
 				ActivateTrigger();
 			}
 		}	

@@ -25,7 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Unboxing throws on a null or wrong-typed slot, and there is no Error trigger to
 			// catch it.
 			JointLimits limits=(JointLimits)JointLimitsIn.Value;
-			minOut.Value=(System.Single)(limits.min);
+			minOut.Value=limits.min;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -61,7 +61,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			limits.min=(System.Single)minIn.Value;
 			// The modified copy is written out before the triggers, so downstream blocks read the
 			// new value.
-			JointLimitsOut.Value=(JointLimits)limits;
+			JointLimitsOut.Value=limits;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -85,7 +85,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			JointLimits limits=(JointLimits)JointLimitsIn.Value;
-			minbounceOut.Value=(System.Single)(limits.minBounce);
+			minbounceOut.Value=limits.minBounce;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -117,7 +117,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			JointLimits limits=(JointLimits)JointLimitsIn.Value;
 			limits.minBounce=(System.Single)minBounceIn.Value;
-			JointLimitsOut.Value=(JointLimits)limits;
+			JointLimitsOut.Value=limits;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -142,7 +142,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			JointLimits limits=(JointLimits)JointLimitsIn.Value;
-			maxOut.Value=(System.Single)(limits.max);
+			maxOut.Value=limits.max;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -175,7 +175,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			JointLimits limits=(JointLimits)JointLimitsIn.Value;
 			limits.max=(System.Single)maxIn.Value;
-			JointLimitsOut.Value=(JointLimits)limits;
+			JointLimitsOut.Value=limits;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -199,7 +199,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			JointLimits limits=(JointLimits)JointLimitsIn.Value;
-			maxbounceOut.Value=(System.Single)(limits.maxBounce);
+			maxbounceOut.Value=limits.maxBounce;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	
@@ -230,7 +230,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			JointLimits limits=(JointLimits)JointLimitsIn.Value;
 			limits.maxBounce=(System.Single)maxBounceIn.Value;
-			JointLimitsOut.Value=(JointLimits)limits;
+			JointLimitsOut.Value=limits;
 			ActivateTrigger();
 			ActivateCustomTriggers();
 		}	

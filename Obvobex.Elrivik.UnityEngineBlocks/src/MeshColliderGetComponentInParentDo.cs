@@ -55,7 +55,7 @@ Output parameters:
 				return;
 			}
 
-			result.Value = (UnityEngine.Component)MeshColliderInInstance.GetComponentInParent(
+			result.Value = MeshColliderInInstance.GetComponentInParent(
 				(System.Type)tIn.Value);
 
             // The type is passed through only after a successful call, so on Error tOut keeps its

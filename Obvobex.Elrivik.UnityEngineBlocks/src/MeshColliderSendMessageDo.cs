@@ -67,7 +67,7 @@ Output parameters:
 			// receivers as is.
 			MeshColliderInInstance.SendMessage(
 				(System.String)methodNameIn.Value,
-				(System.Object)valueIn.Value, 
+				valueIn.Value, 
 				(UnityEngine.SendMessageOptions)optionsIn.Value);
 
             // Inputs are copied to outputs only after the send, so they are set only on the Exit

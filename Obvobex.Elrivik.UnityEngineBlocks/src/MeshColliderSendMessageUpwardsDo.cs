@@ -67,7 +67,7 @@ Output parameters:
 			// Unboxing optionsIn throws if it holds null, so the options input must be set.
 			MeshColliderInInstance.SendMessageUpwards(
 				(System.String)methodNameIn.Value, 
-				(System.Object)valueIn.Value, 
+				valueIn.Value, 
 				(UnityEngine.SendMessageOptions)optionsIn.Value);
 
             // Inputs are echoed only after the send returns; if a receiver throws, the Exit

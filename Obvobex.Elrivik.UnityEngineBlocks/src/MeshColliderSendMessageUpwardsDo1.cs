@@ -62,7 +62,7 @@ Output parameters:
 			// argument.
 			MeshColliderInInstance.SendMessageUpwards(
 				(System.String)methodNameIn.Value, 
-				(System.Object)valueIn.Value);
+				valueIn.Value);
 
             // Outputs are set only after the send returns, so they appear only on the Exit path.
             methodNameOut.Value = methodNameIn.Value;

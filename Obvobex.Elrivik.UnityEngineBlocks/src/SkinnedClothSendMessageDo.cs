@@ -76,7 +76,7 @@ Output parameters:
 			{
 				// Any exception thrown inside a receiver propagates out of this block. Options
 				// must unbox to SendMessageOptions.
-				SkinnedClothInObj.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+				SkinnedClothInObj.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				// The outputs mirror the inputs exactly, including null, so chained blocks see
 				// identical data.

@@ -67,7 +67,7 @@ Output parameters:
 			{
 				// A null value is allowed and is passed as the receiver's argument. The name must
 				// match a method on this GameObject.
-				SkinnedClothInObj.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+				SkinnedClothInObj.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				result.Value = SkinnedClothInObj;

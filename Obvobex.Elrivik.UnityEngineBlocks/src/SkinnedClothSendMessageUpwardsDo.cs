@@ -76,7 +76,7 @@ Output parameters:
 			{
 				// Options are unboxed, so optionsIn must hold a SendMessageOptions value. With
 				// RequireReceiver, the engine logs an error if no receiver is found.
-				SkinnedClothInObj.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+				SkinnedClothInObj.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				// Pass-through outputs are set only after the send, so receivers that run during
 				// the send cannot see them yet.

@@ -67,7 +67,7 @@ Output parameters:
 			{
 				// The value may be null. Receivers are found by method name on this GameObject and
 				// its parents.
-				SkinnedClothInObj.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+				SkinnedClothInObj.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
 				methodNameOut.Value = methodNameIn.Value;
 				valueOut.Value = valueIn.Value;
 				result.Value = SkinnedClothInObj;

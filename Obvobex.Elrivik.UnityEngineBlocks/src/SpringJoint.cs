@@ -72,13 +72,13 @@ Output parameters:
                         // This overload takes no SendMessageOptions, so Unity uses its default of
                         // RequireReceiver and reports an error when no component on this object or
                         // its parents has the method.
-                        SpringJoint.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+                        SpringJoint.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
                         // The outputs are written only after the send returns. On the Error path
                         // they keep whatever values they held before.
                         methodNameOut.Value = (string)methodNameIn.Value;
                         // The same reference is passed on, not a copy. A receiver that changes a
                         // mutable value changes what later blocks see.
-                        valueOut.Value = (object)valueIn.Value;
+                        valueOut.Value = valueIn.Value;
 		// The joint itself is handed on so that later blocks can keep working on the same
 		// component.
 		result.Value = SpringJoint;
@@ -260,9 +260,9 @@ Output parameters:
                         // Every cast is evaluated before the message is sent. An unset options
                         // input fails when it is unboxed to SendMessageOptions, so nothing is sent
                         // and no output is written.
-                        SpringJoint.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+                        SpringJoint.SendMessage((string)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
                         methodNameOut.Value = (string)methodNameIn.Value;
-                        valueOut.Value = (object)valueIn.Value;
+                        valueOut.Value = valueIn.Value;
                         optionsOut.Value = (UnityEngine.SendMessageOptions)optionsIn.Value;
 		result.Value = SpringJoint;
 
@@ -319,9 +319,9 @@ Output parameters:
         }
                         // Only methods on components of this same object are called. Parents and
                         // children are not reached.
-                        SpringJoint.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+                        SpringJoint.SendMessage((string)methodNameIn.Value, valueIn.Value);
                         methodNameOut.Value = (string)methodNameIn.Value;
-                        valueOut.Value = (object)valueIn.Value;
+                        valueOut.Value = valueIn.Value;
 		result.Value = SpringJoint;
 
 		ActivateTrigger();
@@ -492,9 +492,9 @@ Output parameters:
         }
                         // BroadcastMessage calls the method on this object and on every child
                         // below it, with the same parameter and options for each receiver.
-                        SpringJoint.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+                        SpringJoint.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
                         methodNameOut.Value = (string)methodNameIn.Value;
-                        parameterOut.Value = (object)parameterIn.Value;
+                        parameterOut.Value = parameterIn.Value;
                         // The options are unboxed a second time for the output. This cannot fail
                         // here, because the same unboxing already succeeded for the call above.
                         optionsOut.Value = (UnityEngine.SendMessageOptions)optionsIn.Value;
@@ -553,9 +553,9 @@ Output parameters:
         }
                         // Every receiver in the hierarchy gets the same parameter object, not a
                         // separate copy.
-                        SpringJoint.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+                        SpringJoint.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
                         methodNameOut.Value = (string)methodNameIn.Value;
-                        parameterOut.Value = (object)parameterIn.Value;
+                        parameterOut.Value = parameterIn.Value;
 		result.Value = SpringJoint;
 
 		ActivateTrigger();

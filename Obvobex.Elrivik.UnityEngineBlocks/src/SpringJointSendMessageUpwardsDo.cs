@@ -69,7 +69,7 @@ Output parameters:
 			}
 			// Handlers run synchronously inside this call, before the pass-through outputs are
 			// written. Unboxing options throws if it is null or not a SendMessageOptions.
-			SpringJointInValue.SendMessageUpwards((string) methodNameIn.Value,(object) valueIn.Value,(SendMessageOptions) optionsIn.Value);
+			SpringJointInValue.SendMessageUpwards((string) methodNameIn.Value,valueIn.Value,(SendMessageOptions) optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			// All three inputs are echoed unchanged on success.

@@ -111,7 +111,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// On the Error path this output is left untouched and keeps whatever it held from
 				// an earlier run.
-				uselimitsOut.Value = (Boolean)HingeJointInObject.useLimits;
+				uselimitsOut.Value = HingeJointInObject.useLimits;
 				ActivateTrigger();
 			}
 		}
@@ -159,7 +159,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isValid)
 			{
-				usespringOut.Value = (Boolean)HingeJointInObject.useSpring;
+				usespringOut.Value = HingeJointInObject.useSpring;
 				ActivateTrigger();
 			}
 		}
@@ -265,7 +265,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// This reads the joint's current state at the moment the block runs, so the value
 				// is fixed when the block runs and is not updated later.
-				velocityOut.Value = (Single)HingeJointInObject.velocity;
+				velocityOut.Value = HingeJointInObject.velocity;
 				ActivateTrigger();
 			}
 		}
@@ -316,7 +316,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// On the Error path angleOut keeps its previous value, so downstream blocks should
 				// branch on the trigger, not on the value.
-				angleOut.Value = (Single)HingeJointInObject.angle;
+				angleOut.Value = HingeJointInObject.angle;
 				ActivateTrigger();
 			}
 		}
@@ -366,7 +366,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// A joint with no connected body gives null here, and that null is still passed on
 				// through the normal exit.
-				connectedbodyOut.Value = (UnityEngine.Rigidbody)HingeJointInObject.connectedBody;
+				connectedbodyOut.Value = HingeJointInObject.connectedBody;
 				ActivateTrigger();
 			}
 		}
@@ -470,7 +470,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isValid)
 			{
-				axisOut.Value = (UnityEngine.Vector3)HingeJointInObject.axis;
+				axisOut.Value = HingeJointInObject.axis;
 				ActivateTrigger();
 			}
 		}
@@ -574,7 +574,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isValid)
 			{
-				anchorOut.Value = (UnityEngine.Vector3)HingeJointInObject.anchor;
+				anchorOut.Value = HingeJointInObject.anchor;
 				ActivateTrigger();
 			}
 		}
@@ -679,7 +679,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// Vector3 is a struct, so the output holds a boxed copy. Changing it later does
 				// not move the joint's connected anchor.
-				connectedanchorOut.Value = (UnityEngine.Vector3)HingeJointInObject.connectedAnchor;
+				connectedanchorOut.Value = HingeJointInObject.connectedAnchor;
 				ActivateTrigger();
 			}
 		}
@@ -781,7 +781,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isValid)
 			{
-				autoconfigureconnectedanchorOut.Value = (Boolean)HingeJointInObject.autoConfigureConnectedAnchor;
+				autoconfigureconnectedanchorOut.Value = HingeJointInObject.autoConfigureConnectedAnchor;
 				ActivateTrigger();
 			}
 		}
@@ -886,7 +886,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The value is copied out as a float, so a later change to the joint's breakForce
 				// does not change this output.
-				breakforceOut.Value = (Single)HingeJointInObject.breakForce;
+				breakforceOut.Value = HingeJointInObject.breakForce;
 				ActivateTrigger();
 			}
 		}
@@ -994,7 +994,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The value is copied out as a float, so a later change to the joint's breakTorque
 				// does not change this output.
-				breaktorqueOut.Value = (Single)HingeJointInObject.breakTorque;
+				breaktorqueOut.Value = HingeJointInObject.breakTorque;
 				ActivateTrigger();
 			}
 		}

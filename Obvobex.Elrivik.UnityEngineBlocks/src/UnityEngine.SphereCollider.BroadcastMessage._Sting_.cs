@@ -61,14 +61,14 @@ Output parameters:
 
             // Both values are cast before the call, so a non-string methodName throws here rather
             // than taking the Error path.
-            sphereCollider.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+            sphereCollider.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
 
 
             // Inputs are echoed only after the call returns, so a throwing receiver leaves the
             // outputs holding older values.
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
-            result.Value = (object)sphereCollider;
+            result.Value = sphereCollider;
 
 
             // The parameterless call fires the default trigger, presumably "Exit"; the name is

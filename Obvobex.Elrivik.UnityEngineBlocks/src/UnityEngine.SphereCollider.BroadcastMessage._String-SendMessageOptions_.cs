@@ -66,7 +66,7 @@ Output parameters:
             // Outputs mirror the inputs only once the broadcast has finished.
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = (object)sphereCollider;
+            result.Value = sphereCollider;
 
 
             // The default trigger fires only on success; "Error" is the sole other exit.

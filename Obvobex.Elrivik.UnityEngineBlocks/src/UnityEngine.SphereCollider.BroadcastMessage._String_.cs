@@ -60,7 +60,7 @@ Output parameters:
 
             // methodName is echoed only after BroadcastMessage returns without throwing.
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = (object)sphereCollider;
+            result.Value = sphereCollider;
 
 
             ActivateTrigger();

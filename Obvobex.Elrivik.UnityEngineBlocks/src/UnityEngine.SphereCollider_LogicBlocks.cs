@@ -269,7 +269,7 @@ Output parameters:
 			// before the outputs below are set.
 			sphereCollider.SendMessageUpwards(
 								(System.String)methodNameIn.Value ,
-								(System.Object)valueIn.Value ,
+								valueIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
 
 
@@ -356,7 +356,7 @@ Output parameters:
 			// With no options argument, the engine's default options for SendMessageUpwards apply.
 			sphereCollider.SendMessageUpwards(
 								(System.String)methodNameIn.Value ,
-								(System.Object)valueIn.Value );
+								valueIn.Value );
 
 
 			methodNameOut.Value = methodNameIn.Value;
@@ -607,7 +607,7 @@ Output parameters:
 			// SendMessage targets only this object's components, not parents or children.
 			sphereCollider.SendMessage(
 								(System.String)methodNameIn.Value ,
-								(System.Object)valueIn.Value ,
+								valueIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
 
 
@@ -695,7 +695,7 @@ Output parameters:
 			// With no options argument, the engine's default options apply.
 			sphereCollider.SendMessage(
 								(System.String)methodNameIn.Value ,
-								(System.Object)valueIn.Value );
+								valueIn.Value );
 
 
 			methodNameOut.Value = methodNameIn.Value;
@@ -948,7 +948,7 @@ Output parameters:
 			// single trigger can run many receivers before Exit fires.
 			sphereCollider.BroadcastMessage(
 								(System.String)methodNameIn.Value ,
-								(System.Object)parameterIn.Value ,
+								parameterIn.Value ,
 								(UnityEngine.SendMessageOptions)optionsIn.Value );
 
 

@@ -172,7 +172,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The parameter is passed as object with no conversion. The method name and options
 			// follow the same cast rules as in the SendMessage blocks: a non-string name throws,
 			// and empty options throw when unboxed.
-			SkinnedClothCasted.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			SkinnedClothCasted.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			// Pass-through outputs are assigned in input order after the broadcast completes.
 			parameterOut.Value = parameterIn.Value;
@@ -226,7 +226,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Only the method name goes through a checked cast here; the object cast accepts any
 			// value, including null.
-			SkinnedClothCasted.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+			SkinnedClothCasted.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			result.Value = SkinnedClothCasted;
@@ -363,7 +363,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			// The value returned is already an int, so the cast adds no conversion.
-			result.Value = (System.Int32)SkinnedClothCasted.GetInstanceID();
+			result.Value = SkinnedClothCasted.GetInstanceID();
 			ActivateTrigger();
 		}
 	}

@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // and a value of another type throws InvalidCastException, so the input must hold
                 // a real bool. The outputs below are written only after this call returns, so an
                 // exception here leaves them unchanged.
-                this.result.Value = (System.Object)boxCollider.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+                this.result.Value = boxCollider.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
                 // The inputs are copied to the outputs only after the call, so on a normal exit
                 // every output comes from the same run.
                 this.tOut.Value = (System.Type)tIn.Value;
@@ -98,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // result is assigned even when the lookup finds nothing, so downstream blocks must
                 // test it for null themselves.
-                this.result.Value = (System.Object)boxCollider.GetComponentInParent((System.Type)tIn.Value);
+                this.result.Value = boxCollider.GetComponentInParent((System.Type)tIn.Value);
                 this.tOut.Value = (System.Type)tIn.Value;
                 ActivateTrigger();
         }
@@ -139,7 +139,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // The returned array is stored as object. Readers must cast it back to Component[]
                 // to use it.
-                this.result.Value = (System.Object)boxCollider.GetComponentsInParent((System.Type)tIn.Value);
+                this.result.Value = boxCollider.GetComponentsInParent((System.Type)tIn.Value);
                 this.tOut.Value = (System.Type)tIn.Value;
                 ActivateTrigger();
         }
@@ -183,7 +183,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // includeInactiveIn must hold a boxed bool. A null or any other type throws during
                 // the unboxing, before any output is written.
-                this.result.Value = (System.Object)boxCollider.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+                this.result.Value = boxCollider.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
                 this.tOut.Value = (System.Type)tIn.Value;
                 this.includeInactiveOut.Value = (System.Boolean)includeInactiveIn.Value;
                 ActivateTrigger();
@@ -223,7 +223,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
                 UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // The type cast is a reference cast, so a null Type input reaches Unity as null.
-                this.result.Value = (System.Object)boxCollider.GetComponents((System.Type)typeIn.Value);
+                this.result.Value = boxCollider.GetComponents((System.Type)typeIn.Value);
                 this.typeOut.Value = (System.Type)typeIn.Value;
                 ActivateTrigger();
         }
@@ -278,7 +278,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 this.resultsOut.Value = (System.Collections.Generic.List<UnityEngine.Component>)resultsIn.Value;
                 // The found components are delivered through resultsOut. This field only holds the
                 // collider instance.
-                this.result.Value = (System.Object)boxCollider;
+                this.result.Value = boxCollider;
                 ActivateTrigger();
         }
     }
@@ -312,7 +312,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // The bool is boxed into result before the branch below reads it back, so result
                 // is already set when either trigger fires.
-                this.result.Value = (System.Object)boxCollider.CompareTag((System.String)tagIn.Value);
+                this.result.Value = boxCollider.CompareTag((System.String)tagIn.Value);
                 // The tag is passed through before branching, so blocks on either trigger see the
                 // same tag.
                 this.tagOut.Value = (System.String)tagIn.Value;
@@ -373,14 +373,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // (UnityEngine.SendMessageOptions) unboxes an enum. A null input throws, so the
                 // options input must be set. Because the outputs are written after the send,
                 // methods that receive the message still see the previous output values.
-                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
                 // The value is passed through as object without a copy. A mutable object shared
                 // here is the same instance that the receivers got.
-                this.valueOut.Value = (System.Object)valueIn.Value;
+                this.valueOut.Value = valueIn.Value;
                 this.optionsOut.Value = (UnityEngine.SendMessageOptions)optionsIn.Value;
                 // result has no Parameter attribute and receives the collider instance itself.
-                this.result.Value = (System.Object)boxCollider;
+                this.result.Value = boxCollider;
                 ActivateTrigger();
         }
     }
@@ -421,10 +421,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
                 UnityEngine.BoxCollider boxCollider = (UnityEngine.BoxCollider)BoxColliderIn.Value;
                 // valueIn may hold any object, including null; no cast here constrains it.
-                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+                boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
-                this.valueOut.Value = (System.Object)valueIn.Value;
-                this.result.Value = (System.Object)boxCollider;
+                this.valueOut.Value = valueIn.Value;
+                this.result.Value = boxCollider;
                 ActivateTrigger();
         }
     }
@@ -462,7 +462,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // Only the method name is passed, so receivers are called with no argument.
                 boxCollider.SendMessageUpwards((System.String)methodNameIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
-                this.result.Value = (System.Object)boxCollider;
+                this.result.Value = boxCollider;
                 ActivateTrigger();
         }
     }
@@ -506,7 +506,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 boxCollider.SendMessageUpwards((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
                 this.methodNameOut.Value = (System.String)methodNameIn.Value;
                 this.optionsOut.Value = (UnityEngine.SendMessageOptions)optionsIn.Value;
-                this.result.Value = (System.Object)boxCollider;
+                this.result.Value = boxCollider;
                 ActivateTrigger();
         }
     }

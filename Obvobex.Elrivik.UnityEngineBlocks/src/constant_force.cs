@@ -410,7 +410,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The value is boxed as object. The options cast unboxes it, so optionsIn must hold a
             // SendMessageOptions value. The message goes to this GameObject and then to each of
             // its ancestors.
-            constantforce.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            constantforce.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // Options and the other inputs are echoed only after the send returns. A receiver that
@@ -459,7 +459,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // Without an options argument, Unity uses its default handling when no receiver
             // exists.
-            constantforce.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+            constantforce.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // The untyped result pin carries the instance so that calls can be chained on it.
