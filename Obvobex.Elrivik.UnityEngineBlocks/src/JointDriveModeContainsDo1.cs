@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			// Starts from zero so that unselected flags add nothing.
-			UnityEngine.JointDriveMode mode = 0;
+			UnityEngine.JointDriveMode mode = UnityEngine.JointDriveMode.None;
 			// JointDriveMode.None is 0, so this branch leaves the value as it is.
 			if ((bool)NoneIn.Value)
 			{

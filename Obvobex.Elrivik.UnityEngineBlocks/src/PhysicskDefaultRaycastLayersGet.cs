@@ -17,7 +17,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// -5 equals ~4 in two's complement, so every bit is set except bit 2, the
 			// ignore-raycast bit.
-			args.variableValue = -5;
+			args.variableValue = UnityEngine.Physics.DefaultRaycastLayers;
 		}
 	}
 }

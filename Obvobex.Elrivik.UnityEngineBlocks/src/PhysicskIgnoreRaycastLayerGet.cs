@@ -16,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void kIgnoreRaycastLayerOut_onGetValue(VariableEventArgs args)
 		{
 			// 4 equals 1 << 2, a single-bit mask for layer 2.
-			args.variableValue = 4;
+			args.variableValue = UnityEngine.Physics.IgnoreRaycastLayer;
 		}
 	}
 }
