@@ -26,17 +26,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// A wrong-typed input becomes null here and takes the Error path.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(isNotNull)
 			{
 				// Unboxing needs an exact Int32: a null input, or a boxed long or float, throws
 				// InvalidCastException.

@@ -26,17 +26,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// The `as` cast makes a wrong-typed input indistinguishable from a missing one.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(isNotNull)
 			{
 				// Vector4 is a struct, so the output holds a boxed copy. Editing that copy leaves
 				// the renderer unchanged; a Set block is needed to write it back.

@@ -26,17 +26,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// A wrong-typed input becomes null and is reported as a missing renderer.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(isNotNull)
 			{
 				// Unboxing needs an exact Vector4. A null input or any other type, including a
 				// Vector3, throws InvalidCastException.

@@ -26,17 +26,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			var t = true;
 			// The `as` cast makes a wrong-typed input look the same as a missing one.
 			var value = (ClothRendererIn.Value as UnityEngine.ClothRenderer);
-			var match = (value != null);
-			if(!match)
+			var isNotNull = (value != null);
+			if(!isNotNull)
 			{
                 errorMessage.Value = "ClothRenderer is NULL";
                 ActivateTrigger("Error");
 				return;
 			}
-            else if(match == t)
+            else if(isNotNull)
 			{
 				// Must be set before the trigger, because linked blocks read the output as soon as
 				// it fires.

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected = true;
 			// The 'as' cast gives null for an empty input and for a value of another type, so both
 			// take the error path.
 			UnityEngine.ClothRenderer clothRenderer = this.ClothRendererIn.Value as UnityEngine.ClothRenderer;
@@ -37,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "ClothRenderer is NULL";
 				this.ActivateTrigger("Error");
 			}
-			else if(isNotNull == expected)
+			else if(isNotNull)
 			{
 				// The direct cast throws if nameIn holds a non-string value.
 				clothRenderer.name = (global::System.String)this.nameIn.Value;
 				// The component is passed on only after the write, so later blocks see the new
 				// name.
-				this.ClothRendererOut.Value = (UnityEngine.ClothRenderer)clothRenderer;
+				this.ClothRendererOut.Value = clothRenderer;
 				this.ActivateTrigger();
 			}
 		}

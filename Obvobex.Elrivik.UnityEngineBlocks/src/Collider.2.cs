@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             // A missing collider and a value of another type both end here, because `as` returns
             // null for each. Unity's == also reports a destroyed collider as null.
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	        {
 	        // The property is read only when this test passes. It compares the non-null result
 	        // with expectedValue, which is always true.
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// collider2D is declared on Component, so the value is cast to Component rather
 	        	// than Collider to reach the inherited property.
@@ -79,7 +78,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -88,7 +86,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// hingeJoint is inherited from Component, so the cast targets Component.
 	        	hingejointOut.Value = ((Component)ColliderIn.Value).hingeJoint;
@@ -123,7 +121,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -132,7 +129,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// particleEmitter is inherited from Component, so the cast targets Component.
 	        	particleemitterOut.Value = ((Component)ColliderIn.Value).particleEmitter;
@@ -163,7 +160,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -172,7 +168,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// particleSystem is inherited from Component, so the cast targets Component.
 	        	particlesystemOut.Value = ((Component)ColliderIn.Value).particleSystem;
@@ -204,7 +200,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -213,7 +208,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// gameObject is inherited from Component. The output is the GameObject the
 	        	// collider is attached to.
@@ -246,7 +241,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -255,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// tag belongs to the GameObject the collider is on, so the value is shared by
 	        	// every component on it.
@@ -298,7 +292,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -307,7 +300,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	((Component)ColliderIn.Value).tag = (System.String)tagIn.Value;
 				// The same collider is passed through after the write, so chained blocks see the
@@ -341,7 +334,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -350,7 +342,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// name is declared on UnityEngine.Object, so the cast goes to Object rather than
 	        	// Component.
@@ -386,7 +378,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -395,7 +386,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	((UnityEngine.Object)ColliderIn.Value).name = (System.String)nameIn.Value;
 				// Passed through after the write, so downstream blocks receive the renamed
@@ -429,7 +420,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -438,7 +428,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// hideFlags is declared on UnityEngine.Object. The output holds the enum value,
 	        	// which may combine several flags.
@@ -474,7 +464,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-						const bool expectedValue = true;						
 
             if ((ColliderIn.Value as Collider) == null)
             {
@@ -483,7 +472,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        if ((((ColliderIn.Value as Collider) != null) == expectedValue))
+	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	((UnityEngine.Object)ColliderIn.Value).hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 				// The collider is forwarded only after the flags are assigned, so the next block
@@ -542,8 +531,8 @@ Output parameters:
             // `as` yields null both when nothing is connected and when the value is not a
             // Collider, so a wrong-typed input also takes the Error path. Unity's overloaded ==
             // also treats a destroyed collider as null here.
-            Collider ins = ColliderIn.Value as Collider;
-            if (ins == null)
+            Collider collider = ColliderIn.Value as Collider;
+            if (collider == null)
             {
                 // The message names the pin, "Collider Instance", which differs from the "Collider
                 // is NULL" text used by the property blocks.
@@ -556,7 +545,7 @@ Output parameters:
             
             // The input is unboxed with a direct cast, so the position pin must hold a Vector3. A
             // null or other type throws instead of reaching Error.
-            result.Value = ins.ClosestPointOnBounds((Vector3)positionIn.Value);
+            result.Value = collider.ClosestPointOnBounds((Vector3)positionIn.Value);
             // The input position is echoed so a chain can reuse it without wiring back to the
             // source pin.
             positionOut.Value = positionIn.Value;
@@ -616,15 +605,15 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            Collider ins = (Collider)ColliderIn.Value;
-            RaycastHit outValue0;
+            Collider collider = (Collider)ColliderIn.Value;
+            RaycastHit hitInfo;
             // Raycast reports a hit only within distance along the ray, and only against this
             // collider. Other colliders in the scene are ignored.
-            result.Value = ins.Raycast((Ray)rayIn.Value, out outValue0, (System.Single)distanceIn.Value);
+            result.Value = collider.Raycast((Ray)rayIn.Value, out hitInfo, (System.Single)distanceIn.Value);
             rayOut.Value = rayIn.Value;
             // hitInfo is copied out whether or not anything was hit. On a miss it holds default
             // data.
-            hitInfoOut.Value = outValue0;
+            hitInfoOut.Value = hitInfo;
             distanceOut.Value = distanceIn.Value;
             
             // The branch reads back the boxed result just stored, so both triggers see the same
@@ -680,8 +669,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            Collider ins = ColliderIn.Value as Collider;
-            if (ins == null)
+            Collider collider = ColliderIn.Value as Collider;
+            if (collider == null)
             {
                 // Same pin-named message as the ClosestPointOnBounds block. Nothing else is
                 // written before Error fires.
@@ -692,7 +681,7 @@ Output parameters:
             
             // The Type pin must hold a System.Type. The result is null when the GameObject carries
             // no component of that type, and Exit still fires.
-            result.Value = ins.GetComponent((System.Type)typeIn.Value);
+            result.Value = collider.GetComponent((System.Type)typeIn.Value);
             // The requested type is echoed so chained lookups can reuse it.
             typeOut.Value = typeIn.Value;
             ActivateTrigger();		

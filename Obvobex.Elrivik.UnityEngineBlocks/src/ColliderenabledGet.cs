@@ -31,20 +31,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ne = true;
 			// 'as' maps a non-Collider value to null, so a wrong type also goes to the Error path.
 			var collider = ColliderIn.Value as Collider;
 			// Unity's equality also treats a destroyed collider as null.
-			bool rn = collider != null;
+			bool isNotNull = collider != null;
 			
-			if(!rn)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			else
-			if(rn == ne) {
+			if(isNotNull) {
 			// Only reached for a live collider.
 			enabledOut.Value = collider.enabled;
 			ActivateTrigger();} {

@@ -34,19 +34,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool ne = true;
 			// 'as' maps a missing, destroyed or non-Collider value to the Error path.
 			var collider = ColliderIn.Value as Collider;
-			bool rn = collider != null;
+			bool isNotNull = collider != null;
 			
-			if(!rn)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			else
-			if(rn == ne) {
+			if(isNotNull) {
 			// The input must hold a bool, or the unboxing cast throws.
 			collider.enabled = (bool)enabledIn.Value;
 			// Passes on the same object, so blocks further down see the change.

@@ -38,13 +38,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			// The "as" cast yields null both when the input is empty and when it holds something
 			// other than a ConfigurableJoint, so a wrong-typed input takes the Error path instead
 			// of throwing. Unity's overloaded != also counts a destroyed joint as null here.
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				// Only the error path writes this message. After a successful run it keeps
 				// whatever an earlier failed run left in it.
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// previous successful run.
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Vector3 is a struct, so this output holds a copy. Changing it later does not
 				// move the joint's anchor; use the matching Set block for that.
@@ -81,15 +80,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Vector3 is a struct, so this output holds a copy. Editing it does not change the
 				// joint.
@@ -117,15 +115,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// This reports the flag only. It does not say whether connectedAnchor has already
 				// been recalculated.
@@ -153,15 +150,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Single is read as is, including special values such as infinity, which the graph
 				// must be ready to handle.
@@ -189,15 +185,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				breaktorqueOut.Value = _configurableJoint.breakTorque;
 				ActivateTrigger();
@@ -223,15 +218,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				enablecollisionOut.Value = _configurableJoint.enableCollision;
 				ActivateTrigger();
@@ -261,15 +255,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// A component's transform belongs to its GameObject, so this output refers to the
 				// shared Transform, not a copy.
@@ -298,15 +291,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// This block forwards the property value unchanged. A joint without the component
 				// yields whatever the property returns, and Exit still fires.
@@ -336,15 +328,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// This reads the component's rigidbody2D property as is. The output receives
 				// whatever that property returns, with no extra null check.
@@ -372,15 +363,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// As with the other component properties, only the joint itself is null-checked
 				// here, not the returned value.
@@ -409,15 +399,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				lightOut.Value = _configurableJoint.light;
 				ActivateTrigger();
@@ -444,15 +433,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				animationOut.Value = _configurableJoint.animation;
 				ActivateTrigger();
@@ -489,17 +477,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				// On this path the joint is not modified and ConfigurableJointOut keeps its
 				// earlier value.
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Unboxing needs a boxed Vector3 of exactly that type. A null or differently typed
 				// value throws before Exit fires, and ConfigurableJointOut is left untouched.
@@ -530,15 +517,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Same unboxing rule as anchor: the input must hold a boxed Vector3.
 				_configurableJoint.connectedAnchor = (Vector3)connectedAnchorIn.Value;
@@ -568,15 +554,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Only a boxed Boolean unboxes here. A null input throws rather than reading as
 				// false.
@@ -607,15 +592,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Unboxing to Single needs a boxed float. A boxed double such as 5.0 or a boxed
 				// int such as 5 throws InvalidCastException rather than converting.
@@ -646,15 +630,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Same unboxing rule as breakForce: only a boxed float is accepted here, so an int
 				// or double wired in throws instead of being converted.
@@ -685,15 +668,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true; 
-			ConfigurableJoint _configurableJoint = (ConfigurableJoint)(ConfigurableJointIn.Value as ConfigurableJoint);
-			Boolean _checkNull = _configurableJoint != null;
-			if(!_checkNull)
+			ConfigurableJoint _configurableJoint = ConfigurableJointIn.Value as ConfigurableJoint;
+			Boolean isNotNull = _configurableJoint != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "ConfigurableJoint is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(_checkNull == _true)
+			else if(isNotNull)
 			{
 				// Only a boxed Boolean unboxes here. A null input throws rather than reading as
 				// false.

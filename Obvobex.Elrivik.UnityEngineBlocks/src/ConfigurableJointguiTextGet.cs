@@ -30,12 +30,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool condition = (true);
 
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
-            UnityEngine.ConfigurableJoint HIn = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
-            bool b = (HIn != null);
+            UnityEngine.ConfigurableJoint configurableJoint = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;
+            bool b = (configurableJoint != null);
 
             if (!b)
             {
@@ -48,9 +47,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (b == condition)
+            if (b)
             {
-                guitextOut.Value = (HIn.guiText);
+                guitextOut.Value = (configurableJoint.guiText);
                 ActivateTrigger();
             }
         }

@@ -21,20 +21,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool boxedTrue = true;
 			ConstantForce constantForce = ConstantForceIn.Value as ConstantForce;
 			// Casting to UnityEngine.Object uses Unity's equality, so a destroyed component counts
 			// as null. Because of the "as" cast, an input of the wrong type also takes the Error
 			// path.
-			bool boxed = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
-			if (!boxed)
+			bool isNotNull = ((UnityEngine.Object)constantForce != (UnityEngine.Object)null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "ConstantForce is NULL";
 				// On error the name output is not written, so it keeps its earlier value.
 				ActivateTrigger("Error");
 				return;
 			}
-			if (boxed == boxedTrue)
+			if (isNotNull)
 			{
 				nameOut.Value = constantForce.name;
 				ActivateTrigger();

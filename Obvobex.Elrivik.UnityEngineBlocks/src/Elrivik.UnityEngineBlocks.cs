@@ -522,22 +522,21 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             // Because the variable is typed SpringJoint, the null test below uses the engine's
             // equality operator, so a destroyed joint also counts as null. An input of another
             // type fails the "as" cast and gives the same message.
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // Runs only once the joint is known to be non-null, so the property read cannot
                 // throw a NullReferenceException.
@@ -593,21 +592,20 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             // An input of the wrong type also becomes null here and is reported as "SpringJoint is
             // NULL".
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // Unboxing demands an exact boxed float: a boxed double or int, or an empty input,
                 // throws, and the exception is not caught. The joint is left unchanged when this
@@ -661,21 +659,20 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             // A destroyed joint compares equal to null through the engine's operator and takes the
             // Error exit.
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 damperOut.Value = SpringJointCast.damper;
 
@@ -725,19 +722,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // Needs an exact boxed float; any other boxed number throws before the damper
                 // changes.
@@ -788,19 +784,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // The value is a float, as the engine property is.
                 mindistanceOut.Value = SpringJointCast.minDistance;
@@ -850,19 +845,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // An exact boxed float is required; any other input throws an exception that is
                 // not caught.
@@ -914,19 +908,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // The value is a float, as the engine property is.
                 maxdistanceOut.Value = SpringJointCast.maxDistance;
@@ -976,19 +969,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // Requires an exact boxed float; no check ties it to minDistance.
                 SpringJointCast.maxDistance = (float)maxDistanceIn.Value;
@@ -1041,19 +1033,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // May be null when the joint has no connected body; that is still the Exit path,
                 // not an error.
@@ -1104,19 +1095,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // A reference cast, so an empty input is accepted and clears the connected body;
                 // only a non-Rigidbody value throws.
@@ -1171,19 +1161,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // Vector3 is a struct, so the output holds a copy; changing it does not move the
                 // joint's axis.
@@ -1234,19 +1223,18 @@ Output parameters:
         {
             #region SpringJoint Check
 
-            bool _ = true;
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
-            bool check = SpringJointCast != null;
+            bool isNotNull = SpringJointCast != null;
 
-            if (!check)
+            if (!isNotNull)
             {
                 errorMessage.Value = "SpringJoint is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (check == _)
+            if (isNotNull)
             {
                 // Unboxing to Vector3 throws on an empty input or any other type, and the
                 // exception is not caught.

@@ -19,21 +19,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
 
             // A missing joint and a value of another type both become null here and take the Error
             // path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if ((obj == false)) {
+            Boolean isNotNull = (o != null);
+            if ((isNotNull == false)) {
                 // The message is written before Error fires so downstream blocks see it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening is fixed to
-                // true above.
-                if ((obj == BlockIsListening)) {
+                if (isNotNull) {
                     // The Boolean is boxed into the output variable before Exit fires.
                     this.enablecollisionOut.Value = o.enableCollision;
                     this.ActivateTrigger();

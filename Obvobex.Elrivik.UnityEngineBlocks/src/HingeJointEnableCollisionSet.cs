@@ -20,20 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
 
             // Null and wrong-typed inputs both turn into null through "as" and are reported as
             // errors.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if ((obj == false)) {
+            Boolean isNotNull = (o != null);
+            if ((isNotNull == false)) {
                 // Set before the Error trigger so connected blocks can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             } else {
-                // BlockIsListening is always true, so only the null check decides the path.
-                if ((obj == BlockIsListening)) {
+                if (isNotNull) {
                     // The input must hold a boxed Boolean; any other type throws
                     // InvalidCastException and leaves the joint unchanged.
                     o.enableCollision = ((Boolean)(this.enableCollisionIn.Value));

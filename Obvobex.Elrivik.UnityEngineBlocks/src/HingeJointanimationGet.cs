@@ -20,20 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Null and wrong-typed inputs are treated the same way: both become null and fire
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set first so blocks on the Error output can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening never changes, so the inner else is unreachable in practice.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // The output is written before Exit fires, so downstream blocks see the new
                     // value.
                     this.animationOut.Value = o.animation;

@@ -19,19 +19,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // A missing joint or one of the wrong type becomes null and takes the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set before Error fires.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is always true, so this condition only repeats the null check.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // The value is stored before Exit fires, so the next block sees it.
                     this.cameraOut.Value = o.camera;
                     this.ActivateTrigger();

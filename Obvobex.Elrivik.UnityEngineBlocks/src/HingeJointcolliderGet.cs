@@ -20,19 +20,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // A missing joint or one of another type becomes null and takes the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Assigned before the Error trigger so the error branch can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true for a non-null joint, because BlockIsListening is constant.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // A null result is still stored and Exit still fires.
                     this.colliderOut.Value = o.collider;
                     this.ActivateTrigger();

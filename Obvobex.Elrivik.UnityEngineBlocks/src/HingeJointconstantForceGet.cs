@@ -20,19 +20,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Both a missing joint and a non-HingeJoint value end up null here and are reported.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is written before the Error trigger fires.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening is constant.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // A null member value is still stored and reported through Exit, not Error.
                     this.constantforceOut.Value = o.constantForce;
                     this.ActivateTrigger();

@@ -20,19 +20,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // A missing joint and one of the wrong type both yield null here and fire Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is assigned before Error fires.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is constant true, so the inner else never runs.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // The value is stored before Exit fires, so the next block sees it.
                     this.guitextOut.Value = o.guiText;
                     this.ActivateTrigger();

@@ -20,19 +20,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // Both null and non-HingeJoint inputs become null here and are reported through Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is written before the Error trigger fires.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening never changes.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // The output is assigned before Exit fires, so the next block sees it.
                     this.hingejointOut.Value = o.hingeJoint;
                     this.ActivateTrigger();

@@ -20,20 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast turns both a missing input and a wrong type into null, and both go to
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Assigned before the Error trigger so the error branch can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true for a non-null joint, because BlockIsListening is fixed to true.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // A null result is passed through unchanged and Exit still fires.
                     this.lightOut.Value = o.light;
                     this.ActivateTrigger();

@@ -20,21 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast makes a missing input and a wrong type indistinguishable: both become
             // null and fire Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Set before the Error trigger so downstream blocks can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // Always true once the joint is non-null, because BlockIsListening is fixed to
-                // true.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // A null member value is still passed on through Exit.
                     this.networkviewOut.Value = o.networkView;
                     this.ActivateTrigger();

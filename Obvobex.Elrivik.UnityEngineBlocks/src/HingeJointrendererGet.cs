@@ -20,20 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast maps both a missing input and a wrong type to null, which goes to
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // Set before Error fires so downstream blocks can read it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is fixed to true, so only the null check decides the path.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // The output is assigned before Exit fires.
                     this.rendererOut.Value = o.renderer;
                     this.ActivateTrigger();

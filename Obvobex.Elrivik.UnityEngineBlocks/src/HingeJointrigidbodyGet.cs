@@ -20,20 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            Boolean BlockIsListening = true;
             
             // The "as" cast maps both an unconnected input and a wrong type to null, which leads
             // to the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
-            Boolean obj = (o != null);
-            if((obj == false)){
+            Boolean isNotNull = (o != null);
+            if((isNotNull == false)){
                 // The message is set before the trigger so the error branch can show it.
                 this.errorMessage.Value = "HingeJoint is NULL";
                 this.ActivateTrigger("Error");
                 return ;
             } else {
-                // BlockIsListening is fixed to true, so the inner else branch is never taken.
-                if((obj == BlockIsListening)){
+                if(isNotNull){
                     // Whatever the member returns, null included, is passed through and Exit still
                     // fires.
                     this.rigidbodyOut.Value = o.rigidbody;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			// The as-cast yields null for a missing object and for a value of another type, so
 			// both take the Error path.
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
@@ -36,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
-				meshOut.Value=(Mesh)(cloth.mesh);
+				meshOut.Value=cloth.mesh;
 				ActivateTrigger();
 			}
 		}	
@@ -65,7 +64,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -73,12 +71,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				// meshIn may be null; the cast lets null through, and the null mesh goes straight
 				// to the cloth.
 				cloth.mesh=(Mesh)meshIn.Value;
-				InteractiveClothOut.Value=(InteractiveCloth)cloth;
+				InteractiveClothOut.Value=cloth;
 				ActivateTrigger();
 			}
 		}	
@@ -103,7 +101,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -111,9 +108,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
-				frictionOut.Value=(System.Single)(cloth.friction);
+				frictionOut.Value=cloth.friction;
 				ActivateTrigger();
 			}
 		}	
@@ -139,7 +136,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -147,12 +143,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				// A non-float input throws here even though a null cloth was handled, because only
 				// the cloth is checked.
 				cloth.friction=(System.Single)frictionIn.Value;
-				InteractiveClothOut.Value=(InteractiveCloth)cloth;
+				InteractiveClothOut.Value=cloth;
 				ActivateTrigger();
 			}
 		}	
@@ -177,7 +173,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -185,9 +180,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
-				densityOut.Value=(System.Single)(cloth.density);
+				densityOut.Value=cloth.density;
 				ActivateTrigger();
 			}
 		}	
@@ -213,7 +208,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expected=true;
 			InteractiveCloth cloth=InteractiveClothIn.Value as InteractiveCloth;
 			bool isValid=(cloth!=null);
 			if(!isValid)
@@ -221,12 +215,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value="InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isValid==expected)
+			else if(isValid)
 			{
 				// An input that is not a boxed float throws at this cast, and nothing here catches
 				// it.
 				cloth.density=(System.Single)densityIn.Value;
-				InteractiveClothOut.Value=(InteractiveCloth)cloth;
+				InteractiveClothOut.Value=cloth;
 				ActivateTrigger();
 			}
 		}	

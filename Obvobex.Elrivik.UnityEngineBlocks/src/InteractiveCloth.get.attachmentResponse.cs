@@ -25,11 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// Both an empty input and a value of a different type give null here.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// The return keeps the default exit from firing as well as Error.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				attachmentresponseOut.Value = _assignedVar.attachmentResponse;
+				attachmentresponseOut.Value = interactiveCloth.attachmentResponse;
 			}
 			ActivateTrigger();
 		}

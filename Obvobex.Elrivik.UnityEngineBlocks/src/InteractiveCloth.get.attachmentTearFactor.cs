@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// A missing cloth and a value of another type both become null here, so both go to
 			// Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				attachmenttearfactorOut.Value = _assignedVar.attachmentTearFactor;
+				attachmenttearfactorOut.Value = interactiveCloth.attachmentTearFactor;
 			}
 			// Fires the default "Exit" trigger, only on the path where the output was written.
 			ActivateTrigger();

@@ -25,11 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// A null input and a value of the wrong type both make this null and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -37,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				bendingstiffnessOut.Value = _assignedVar.bendingStiffness;
+				bendingstiffnessOut.Value = interactiveCloth.bendingStiffness;
 			}
 			// Reached only when the cloth was valid; fires the default "Exit" trigger.
 			ActivateTrigger();

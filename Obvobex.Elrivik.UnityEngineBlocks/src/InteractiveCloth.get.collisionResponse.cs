@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// A null input and a value of another type both end up null here and both take the
 			// Error exit.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				collisionresponseOut.Value = _assignedVar.collisionResponse;
+				collisionresponseOut.Value = interactiveCloth.collisionResponse;
 			}
 			// Fires the default "Exit" trigger; reached only after the value has been written to
 			// the output.

@@ -25,11 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// A missing input and a value of another type both become null and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -37,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				istearedOut.Value = _assignedVar.isTeared;
+				istearedOut.Value = interactiveCloth.isTeared;
 			}
 			// Fires the default "Exit" trigger once the value is in istearedOut.
 			ActivateTrigger();

@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// The "as" cast gives null both for an empty input and for a value of another type, so
 			// both take the Error exit.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -40,9 +39,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// exit fires per call.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				pressureOut.Value = _assignedVar.pressure;
+				pressureOut.Value = interactiveCloth.pressure;
 			}
 			// The unnamed trigger fires the default exit, registered above as "Exit".
 			ActivateTrigger();

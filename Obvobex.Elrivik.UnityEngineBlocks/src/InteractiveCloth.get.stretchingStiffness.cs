@@ -25,11 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// Both an empty input and a value of another type give null here and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// The return stops the default exit from also firing after Error.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				stretchingstiffnessOut.Value = _assignedVar.stretchingStiffness;
+				stretchingstiffnessOut.Value = interactiveCloth.stretchingStiffness;
 			}
 			ActivateTrigger();
 		}

@@ -25,11 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
 			// Empty inputs and values of the wrong type both give null here and go to Error.
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if(!valid)
 			{
@@ -38,9 +37,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// Without this return, the default exit would also fire after the Error exit.
 				return;
 			}
-			else if(valid == bexit)
+			else if(valid)
 			{
-				tearfactorOut.Value = _assignedVar.tearFactor;
+				tearfactorOut.Value = interactiveCloth.tearFactor;
 			}
 			ActivateTrigger();
 		}

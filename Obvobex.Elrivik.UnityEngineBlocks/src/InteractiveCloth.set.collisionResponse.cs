@@ -26,10 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -37,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == bexit)
+			else if (valid)
 			{		
 				// Unboxing requires a boxed Single exactly; any other boxed numeric type throws
 				// here instead of taking the Error exit.
-				_assignedVar.collisionResponse = (System.Single)collisionResponseIn.Value;
+				interactiveCloth.collisionResponse = (System.Single)collisionResponseIn.Value;
 				// The same object is passed on, so later blocks see the changed value.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

@@ -26,10 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -37,15 +36,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == bexit)
+			else if (valid)
 			{		
 				// The unboxing cast needs a boxed Single exactly; a boxed double or int throws
 				// InvalidCastException, and that throw comes before the Error exit, which is never
 				// taken for it.
-				_assignedVar.pressure = (System.Single)pressureIn.Value;
+				interactiveCloth.pressure = (System.Single)pressureIn.Value;
 				// The output holds the same object as the input, so blocks chained after this one
 				// see the new value.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

@@ -26,10 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -37,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == bexit)
+			else if (valid)
 			{		
 				// Only a boxed Single unboxes here; a double or int throws, so neither the Error
 				// exit nor the default exit fires.
-				_assignedVar.stretchingStiffness = (System.Single)stretchingStiffnessIn.Value;
+				interactiveCloth.stretchingStiffness = (System.Single)stretchingStiffnessIn.Value;
 				// The forwarded cloth is the same object that was just changed.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

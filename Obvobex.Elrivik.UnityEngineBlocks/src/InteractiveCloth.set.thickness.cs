@@ -26,10 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var bexit = true;
 
-			var _assignedVar = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			var valid = _assignedVar != null;
+			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
+			var valid = interactiveCloth != null;
 
 			if (!valid)
 			{
@@ -37,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (valid == bexit)
+			else if (valid)
 			{		
 				// Unboxing needs an exact Single; a boxed double or int throws
 				// InvalidCastException rather than taking the Error exit.
-				_assignedVar.thickness = (System.Single)thicknessIn.Value;
+				interactiveCloth.thickness = (System.Single)thicknessIn.Value;
 				// The same cloth object is passed on with the new thickness.
-				InteractiveClothOut.Value = _assignedVar;
+				InteractiveClothOut.Value = interactiveCloth;
 			}
 			ActivateTrigger();
 		}

@@ -30,16 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
-			if (!singleMaterial)
+			Boolean isNotNull = InteractiveCloth != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial == c)
+			if (isNotNull)
 			{
 				// selfcollisionOut is left untouched on the Error path, so it keeps whatever it
 				// held before.

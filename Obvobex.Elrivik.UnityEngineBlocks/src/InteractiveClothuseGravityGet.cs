@@ -30,18 +30,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean c = true;
 			UnityEngine.InteractiveCloth InteractiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
-			Boolean singleMaterial = InteractiveCloth != null;
+			Boolean isNotNull = InteractiveCloth != null;
 			// Error and Exit are exclusive: returning here keeps the Exit trigger from firing on a
 			// missing cloth.
-			if (!singleMaterial)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "InteractiveCloth is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if (singleMaterial == c)
+			if (isNotNull)
 			{
 				usegravityOut.Value = InteractiveCloth.useGravity;
 				ActivateTrigger();

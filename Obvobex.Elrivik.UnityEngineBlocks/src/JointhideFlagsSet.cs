@@ -30,19 +30,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
               
-            bool condition = true;
             // "as" maps a wrong-typed input to null, which then takes the Error path.
             Joint inLink = JointIn.Value as Joint;
-            bool condition2 = inLink != null;
+            bool isNotNull = inLink != null;
             
-            if (condition2 != true)
+            if (isNotNull != true)
             {
              errorMessage.Value = "Joint is NULL";
 	         base.ActivateTrigger("Error");
              return;
             }
             // Only reached with a non-null joint, so this branch always runs.
-            if(condition2 == condition)
+            if(isNotNull)
             {
             	                  // Unboxing cast: an unset or non-HideFlags input throws here,
             	                  // after the null check has passed and before any output is

@@ -42,13 +42,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			// "as" turns both a null input and a value of another type into null, so either case
 			// leaves through the Error trigger.
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				// The error text is written before the Error trigger fires so handlers wired to it
 				// can read the message.
@@ -59,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// After the early return this test always holds, so the block below runs for every
 			// non-null collider.
-			if (condition==TRUE)
+			if (isNotNull)
 			{
 				// The owning GameObject is read from the collider at trigger time, so repeated
 				// runs reflect the current object.
@@ -93,18 +92,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (isNotNull)
 			{
 				// The tag is read at trigger time, so later changes are picked up by each run.
 				tagOut.Value	= 	instance.tag;
@@ -139,18 +137,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (isNotNull)
 			{
 				// The tag input is cast straight to string; a null input assigns null to the
 				// collider's tag.
@@ -187,18 +184,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (isNotNull)
 			{
 				// The name is read at the moment the block fires.
 				nameOut.Value	= 	instance.name;
@@ -233,18 +229,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (isNotNull)
 			{
 				// The name input is cast straight to string with no conversion of other value
 				// types.
@@ -281,18 +276,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (isNotNull)
 			{
 				// The flags are returned as the HideFlags enum, so downstream blocks receive the
 				// combined bit value as one enum.
@@ -328,18 +322,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
 		public void In()
 		{
-			const bool TRUE = true;
 			var instance = MeshColliderIn.Value as MeshCollider;
 
-			var condition = instance != null;
-			if (!condition)
+			var isNotNull = instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 			    ActivateTrigger("Error");
 			    return;
 			}
 			
-			if (condition==TRUE)
+			if (isNotNull)
 			{
 				// The input is unboxed to HideFlags, so it must hold that enum type; a boxed
 				// integer fails the cast.

@@ -36,13 +36,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			// The "as" cast returns null instead of throwing on a wrong type, so every failure
 			// goes through the check below.
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				// Error path: the message is written before the trigger fires so blocks wired to
 				// "Error" can read it.
@@ -52,9 +51,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			// By this point boolValue is true, so this branch always runs; the Exit trigger fires
+			// By this point isNotNull is true, so this branch always runs; the Exit trigger fires
 			// only after the output is written.
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				dynamicfrictionOut.Value = inst.dynamicFriction;
 				ActivateTrigger();
@@ -86,18 +85,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				// Unboxing cast: the input must hold a boxed Single; a boxed double or int throws
 				// InvalidCastException here instead of taking the Error exit.
@@ -132,18 +130,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				staticfrictionOut.Value = inst.staticFriction;
 				ActivateTrigger();
@@ -174,18 +171,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				// A non-Single value in staticFrictionIn throws here instead of reaching the Error
 				// exit.
@@ -223,18 +219,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				bouncinessOut.Value = inst.bounciness;
 				ActivateTrigger();
@@ -270,18 +265,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				inst.bounciness = (Single)bouncinessIn.Value;
 				PhysicMaterialOut.Value = inst;
@@ -313,18 +307,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				frictiondirection2Out.Value = inst.frictionDirection2;
 				ActivateTrigger();
@@ -355,18 +348,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				// Vector3 is a struct, so the material stores the unboxed value and later changes
 				// to the input variable do not reach it.
@@ -399,18 +391,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				dynamicfriction2Out.Value = inst.dynamicFriction2;
 				ActivateTrigger();
@@ -441,18 +432,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				inst.dynamicFriction2 = (Single)dynamicFriction2In.Value;
 				PhysicMaterialOut.Value = inst;
@@ -483,18 +473,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const Boolean expectedBoolValue = true;
 			var inst = PhysicMaterialIn.Value as PhysicMaterial;
-			var boolValue = inst != null;
+			var isNotNull = inst != null;
 
-			if (!boolValue)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (boolValue.Equals(expectedBoolValue))
+			if (isNotNull)
 			{
 				staticfriction2Out.Value = inst.staticFriction2;
 				ActivateTrigger();

@@ -31,20 +31,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var test = true;
 			// The "as" cast turns both a null input and a wrong type into null, so both take the
 			// Error path.
 			var PhysicMaterialIn_Value = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;
-			var test1 = (PhysicMaterialIn_Value != null);
-			if (!test1)
+			var isNotNull = (PhysicMaterialIn_Value != null);
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicMaterial is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			// After the early return test1 is always true here, so this branch always runs for a
+			// After the early return isNotNull is always true here, so this branch always runs for a
 			// non-null material.
-			if(test1 == test)
+			if(isNotNull)
 			{
 				frictiondirectionOut.Value = PhysicMaterialIn_Value.frictionDirection;
 				ActivateTrigger();

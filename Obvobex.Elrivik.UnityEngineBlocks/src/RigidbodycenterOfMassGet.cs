@@ -20,17 +20,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Wrong-typed inputs become null through as, and destroyed bodies count as null under
 			// Unity's equality.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(isNotNull) {
 				// Vector3 is a struct, so the output holds a boxed copy that later changes to the
 				// body do not affect.
 				centerofmassOut.Value = asRigidbody.centerOfMass;

@@ -20,17 +20,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// The as-cast makes wrong types null, and Unity equality makes destroyed bodies null,
 			// so both are reported as "Rigidbody is NULL".
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(isNotNull) {
 				collisiondetectionmodeOut.Value = asRigidbody.collisionDetectionMode;
 				ActivateTrigger();
 				

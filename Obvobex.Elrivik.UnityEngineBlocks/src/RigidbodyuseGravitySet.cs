@@ -24,17 +24,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool hasRigidbody = true;
 			// Null, wrong-typed or destroyed inputs fail this cast or the null test and take the
 			// Error path.
 			Rigidbody asRigidbody = RigidbodyIn.Value as Rigidbody;
-			bool testRigidbody = asRigidbody != null;
-			if(!testRigidbody) {
+			bool isNotNull = asRigidbody != null;
+			if(!isNotNull) {
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if(testRigidbody == hasRigidbody) {
+			if(isNotNull) {
 				// Unboxing needs a boxed Boolean; a null input or any other type throws rather
 				// than firing Error.
 				asRigidbody.useGravity = (Boolean) useGravityIn.Value;

@@ -31,22 +31,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // Any value that is not a SpringJoint becomes null here, so it takes the error path
             // rather than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity's overloaded inequality also treats a destroyed joint as null, so the error is
             // reported before the property is read.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isNotNull) {
                                 anchorOut.Value = instance.anchor;
                 this.ActivateTrigger();
             }

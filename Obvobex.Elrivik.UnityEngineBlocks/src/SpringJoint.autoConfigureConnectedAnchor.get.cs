@@ -32,22 +32,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // If the input is not a SpringJoint, instance is null, and the block reports an error
             // instead of throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // A destroyed joint also compares equal to null under Unity's operator and is reported
             // in the same way.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isNotNull) {
                                 autoconfigureconnectedanchorOut.Value = instance.autoConfigureConnectedAnchor;
                 this.ActivateTrigger();
             }

@@ -31,21 +31,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value that is not a SpringJoint becomes null here and takes the error path rather
             // than throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Unity's overloaded equality sends a destroyed joint to the error path as well.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isNotNull) {
                                 breakforceOut.Value = instance.breakForce;
                 this.ActivateTrigger();
             }

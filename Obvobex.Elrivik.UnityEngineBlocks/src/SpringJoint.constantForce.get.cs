@@ -36,21 +36,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // A value that is not a SpringJoint becomes null here and is reported on the error
             // path.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Destroyed joints compare as null under Unity's operator and are reported here too.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isNotNull) {
                                 // Only the joint is validated. The returned value is passed on
                                 // even when it is null.
                                 constantforceOut.Value = instance.constantForce;

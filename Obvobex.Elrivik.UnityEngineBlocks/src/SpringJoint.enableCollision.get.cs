@@ -31,22 +31,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In() {
-            var condition = true;
             // Input that is not a SpringJoint becomes null here, so the block errors instead of
             // throwing.
             var instance = SpringJointIn.Value as SpringJoint;
 
-            var isnull_instance = instance != null;
+            var isNotNull = instance != null;
 
             // Destroyed joints compare equal to null under Unity's operator and are reported here
             // too.
-            if( !isnull_instance) {
+            if( !isNotNull) {
                 errorMessage.Value = "SpringJoint is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
 
-            if( isnull_instance == condition) {
+            if( isNotNull) {
                                 enablecollisionOut.Value = instance.enableCollision;
                 this.ActivateTrigger();
             }

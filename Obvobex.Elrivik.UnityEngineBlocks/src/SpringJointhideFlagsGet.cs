@@ -27,15 +27,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			bool CONST_TRUE = true;
 			// An empty input and a value that is not a SpringJoint both become null here and
 			// select the Error branch.
 			UnityEngine.SpringJoint SpringJoint = SpringJointIn.Value as UnityEngine.SpringJoint;
-			bool if1 = (SpringJoint != null);
-			if (!if1) {
+			bool isNotNull = (SpringJoint != null);
+			if (!isNotNull) {
 				errorMessage.Value = "SpringJoint is NULL";
 				ActivateTrigger ("Error");
-			} else if (if1 == CONST_TRUE) {
+			} else if (isNotNull) {
 				// Set only on success; after an error hideflagsOut still holds the value from an
 				// earlier run.
 				hideflagsOut.Value = SpringJoint.hideFlags;

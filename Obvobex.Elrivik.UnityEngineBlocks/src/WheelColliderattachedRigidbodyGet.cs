@@ -32,10 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		    var localConstSwitchVariable = true;
-			var localGetterVariable = (WheelColliderIn.Value as WheelCollider);
-			var localIfTarget = localGetterVariable != null;
-			if(!localIfTarget)
+			var wheelCollider = (WheelColliderIn.Value as WheelCollider);
+			var isNotNull = wheelCollider != null;
+			if(!isNotNull)
 			{
 				// The message is set before the Error trigger fires, so handlers on that path can
 				// read it.
@@ -45,11 +44,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				return;
 				
-			}else if (localIfTarget == localConstSwitchVariable)
+			}else if (isNotNull)
 			{
 				// attachedRigidbody itself may be null. That value is passed out, and Exit still
 				// fires.
-				attachedrigidbodyOut.Value =	localGetterVariable.attachedRigidbody;
+				attachedrigidbodyOut.Value =	wheelCollider.attachedRigidbody;
 				
 				ActivateTrigger();
 			}
