@@ -43,8 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else
 	        {
-	        // The property is read only when this test passes. It compares the non-null result
-	        // with expectedValue, which is always true.
+	        // The property is read only when this test passes.
 	        if ((ColliderIn.Value as Collider) != null)
             	{
 	        	// collider2D is declared on Component, so the value is cast to Component rather

@@ -34,7 +34,7 @@ public class CollidermaterialSet : LogicBlock {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		// Runs only when the error branch above did not, because expected is always true.
+		// Runs only when the error branch above did not.
 		if(hasCollider) {
 		// Unity's material setter gives this collider its own instance of the material, so later
 		// edits to the input asset do not reach it. Contrast with the sharedMaterial block. A
@@ -134,8 +134,8 @@ public class CollidersharedMaterialSet : LogicBlock {
 		errorMessage.Value = "Collider is NULL";
 		ActivateTrigger("Error");
 		}
-		// expected is always true, so this branch and the error branch above are mutually
-		// exclusive and exactly one output trigger fires per entry.
+		// This branch and the error branch above are mutually exclusive, and exactly one output
+		// trigger fires per entry.
 		if(hasCollider) {
 		// Assigning the shared asset means every collider using this PhysicMaterial sees later
 		// edits to it. A null input is passed through unchanged, and a value of another type makes
