@@ -61,7 +61,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			skyboxObject.SendMessage
 			(
 				(string)methodNameIn.Value ,
-				(object)valueIn.Value 
+				valueIn.Value 
 			);
 
 			// Redirect Values to Output parameters if any.
@@ -249,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			skyboxObject.BroadcastMessage
 			(
 				(string)methodNameIn.Value ,
-				(object)parameterIn.Value ,
+				parameterIn.Value ,
 				(SendMessageOptions)optionsIn.Value 
 			);
 			// Redirect Values to Output parameters if any.
@@ -309,7 +309,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			skyboxObject.BroadcastMessage
 			(
 				(string)methodNameIn.Value ,
-				(object)parameterIn.Value 
+				parameterIn.Value 
 			);
 
 			// Redirect Values to Output parameters if any.

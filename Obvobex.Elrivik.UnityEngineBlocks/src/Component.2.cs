@@ -63,7 +63,7 @@ Output parameters:
 			// The method name, argument and options go straight to Unity; only a missing projector
 			// is caught, and anything thrown by the call escapes before the outputs and exit
 			// trigger are set.
-			projector.BroadcastMessage((string)methodNameIn.Value,(object)parameterIn.Value,(SendMessageOptions)optionsIn.Value);
+			projector.BroadcastMessage((string)methodNameIn.Value,parameterIn.Value,(SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -124,7 +124,7 @@ Output parameters:
 			}
 			// Same flow as the four-argument block, but Unity's default send options apply since
 			// none are passed.
-			projector.BroadcastMessage((string)methodNameIn.Value,(object)parameterIn.Value);
+			projector.BroadcastMessage((string)methodNameIn.Value,parameterIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			result.Value = projector;

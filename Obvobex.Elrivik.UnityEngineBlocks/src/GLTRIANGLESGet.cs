@@ -22,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		public void TRIANGLESOut_onGetValue (VariableEventArgs args)
 		{
-			args.variableValue=(int)UnityEngine.GL.TRIANGLES;
+			args.variableValue=UnityEngine.GL.TRIANGLES;
 		}
 
 	}	

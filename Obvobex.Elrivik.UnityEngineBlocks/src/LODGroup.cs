@@ -72,7 +72,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
           LODGroup localLODGroup = LODGroupIn.Value as LODGroup;
-          if ((bool)(localLODGroup == null) == true) {
+          if ((localLODGroup == null) == true) {
             errorMessage.Value = "LODGroup is NULL";
             ActivateTrigger("Error");
             return;
@@ -104,7 +104,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
           LODGroup localLODGroup = LODGroupIn.Value as LODGroup;
-          if ((bool)(localLODGroup == null) == true) {
+          if ((localLODGroup == null) == true) {
             errorMessage.Value = "LODGroup is NULL";
             ActivateTrigger("Error");
             return;
@@ -138,7 +138,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
           LODGroup localLODGroup = LODGroupIn.Value as LODGroup;
-          if ((bool)(localLODGroup == null) == true) {
+          if ((localLODGroup == null) == true) {
             errorMessage.Value = "LODGroup is NULL";
             ActivateTrigger("Error");
             return;
@@ -175,7 +175,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
           LODGroup localLODGroup = LODGroupIn.Value as LODGroup;
-          if ((bool)(localLODGroup == null) == true) {
+          if ((localLODGroup == null) == true) {
             errorMessage.Value = "LODGroup is NULL";
             ActivateTrigger("Error");
             return;
@@ -209,7 +209,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
           LODGroup localLODGroup = LODGroupIn.Value as LODGroup;
-          if ((bool)(localLODGroup == null) == true) {
+          if ((localLODGroup == null) == true) {
             errorMessage.Value = "LODGroup is NULL";
             ActivateTrigger("Error");
             return;
@@ -244,7 +244,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
           LODGroup localLODGroup = LODGroupIn.Value as LODGroup;
-          if ((bool)(localLODGroup == null) == true) {
+          if ((localLODGroup == null) == true) {
             errorMessage.Value = "LODGroup is NULL";
             ActivateTrigger("Error");
             return;
@@ -278,7 +278,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
           LODGroup localLODGroup = LODGroupIn.Value as LODGroup;
-          if ((bool)(localLODGroup == null) == true) {
+          if ((localLODGroup == null) == true) {
             errorMessage.Value = "LODGroup is NULL";
             ActivateTrigger("Error");
             return;

@@ -74,7 +74,7 @@ Output parameters:
             // Calls the named method only on the scripts attached to this same object, not on
             // parents, passing value as the argument. options decides whether a missing receiver
             // is reported. If optionsIn holds no boxed SendMessageOptions, the cast throws.
-            lodGroup.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            lodGroup.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             // All three inputs pass through unchanged, and they are written before
             // ActivateTrigger.
             methodNameOut.Value = methodNameIn.Value;

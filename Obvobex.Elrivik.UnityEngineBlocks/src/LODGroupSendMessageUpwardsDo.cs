@@ -74,7 +74,7 @@ Output parameters:
             // Calls the named method on every script on this object and on each of its ancestors,
             // passing value as the argument. options decides whether a missing receiver is
             // reported. If optionsIn holds no boxed SendMessageOptions, the cast throws.
-            lodGroup.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            lodGroup.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             // All three inputs pass through unchanged, and they are written before
             // ActivateTrigger.
             methodNameOut.Value = methodNameIn.Value;

@@ -66,7 +66,7 @@ Output parameters:
             // Calls the named method on every script on this object and on each of its ancestors,
             // passing value. No options argument is given, so Unity's default receiver requirement
             // applies.
-            lodGroup.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+            lodGroup.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
             // Inputs pass through unchanged, and they are written before ActivateTrigger.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;

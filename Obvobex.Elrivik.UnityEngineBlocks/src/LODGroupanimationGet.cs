@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is assigned
                         // before Exit fires.
-                        animationOut.Value = (UnityEngine.Animation)LODGroupIn_valinvar.animation;
+                        animationOut.Value = LODGroupIn_valinvar.animation;
                         ActivateTrigger();
                 }
         }

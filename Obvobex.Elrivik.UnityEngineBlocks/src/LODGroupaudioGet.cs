@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is assigned
                         // before Exit fires.
-                        audioOut.Value = (UnityEngine.AudioSource)LODGroupIn_valinvar.audio;
+                        audioOut.Value = LODGroupIn_valinvar.audio;
                         ActivateTrigger();
                 }
         }

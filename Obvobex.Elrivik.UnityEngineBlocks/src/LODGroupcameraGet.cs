@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // The output is written before Exit fires, so downstream blocks see the
                         // value.
-                        cameraOut.Value = (UnityEngine.Camera)LODGroupIn_valinvar.camera;
+                        cameraOut.Value = LODGroupIn_valinvar.camera;
                         ActivateTrigger();
                 }
         }

@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is assigned
                         // before Exit fires.
-                        collider2dOut.Value = (UnityEngine.Collider2D)LODGroupIn_valinvar.collider2D;
+                        collider2dOut.Value = LODGroupIn_valinvar.collider2D;
                         ActivateTrigger();
                 }
         }

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit so readers see it.
-                        colliderOut.Value = (UnityEngine.Collider)LODGroupIn_valinvar.collider;
+                        colliderOut.Value = LODGroupIn_valinvar.collider;
                         ActivateTrigger();
                 }
         }

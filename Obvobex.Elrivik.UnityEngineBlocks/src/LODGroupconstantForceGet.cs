@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit so readers get the value.
-                        constantforceOut.Value = (UnityEngine.ConstantForce)LODGroupIn_valinvar.constantForce;
+                        constantforceOut.Value = LODGroupIn_valinvar.constantForce;
                         ActivateTrigger();
                 }
         }

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group, because the flag must be
                         // true after the early return.
-                        enabledOut.Value = (bool)LODGroupIn_valinvar.enabled;
+                        enabledOut.Value = LODGroupIn_valinvar.enabled;
                         ActivateTrigger();
                 }
         }

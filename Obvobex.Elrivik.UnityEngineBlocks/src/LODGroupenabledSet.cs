@@ -44,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                         LODGroupIn_valinvar.enabled = (Boolean)enabledIn.Value;
                         // The output is set after the write, so readers downstream see the new
                         // state.
-                        LODGroupOut.Value = (UnityEngine.LODGroup)LODGroupIn_valinvar;
+                        LODGroupOut.Value = LODGroupIn_valinvar;
                         ActivateTrigger();
                 }
         }

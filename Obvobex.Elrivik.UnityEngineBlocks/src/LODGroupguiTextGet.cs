@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit so readers see it.
-                        guitextOut.Value = (UnityEngine.GUIText)LODGroupIn_valinvar.guiText;
+                        guitextOut.Value = LODGroupIn_valinvar.guiText;
                         ActivateTrigger();
                 }
         }

@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is assigned
                         // before Exit fires.
-                        guitextureOut.Value = (UnityEngine.GUITexture)LODGroupIn_valinvar.guiTexture;
+                        guitextureOut.Value = LODGroupIn_valinvar.guiTexture;
                         ActivateTrigger();
                 }
         }

@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit fires.
-                        hingejointOut.Value = (UnityEngine.HingeJoint)LODGroupIn_valinvar.hingeJoint;
+                        hingejointOut.Value = LODGroupIn_valinvar.hingeJoint;
                         ActivateTrigger();
                 }
         }

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit.
-                        lightOut.Value = (UnityEngine.Light)LODGroupIn_valinvar.light;
+                        lightOut.Value = LODGroupIn_valinvar.light;
                         ActivateTrigger();
                 }
         }

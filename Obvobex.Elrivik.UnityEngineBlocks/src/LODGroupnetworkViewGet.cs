@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit fires.
-                        networkviewOut.Value = (UnityEngine.NetworkView)LODGroupIn_valinvar.networkView;
+                        networkviewOut.Value = LODGroupIn_valinvar.networkView;
                         ActivateTrigger();
                 }
         }

@@ -42,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit so connected blocks read it.
-                        particleemitterOut.Value = (UnityEngine.ParticleEmitter)LODGroupIn_valinvar.particleEmitter;
+                        particleemitterOut.Value = LODGroupIn_valinvar.particleEmitter;
                         ActivateTrigger();
                 }
         }

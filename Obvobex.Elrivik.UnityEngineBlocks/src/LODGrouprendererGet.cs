@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit fires.
-                        rendererOut.Value = (UnityEngine.Renderer)LODGroupIn_valinvar.renderer;
+                        rendererOut.Value = LODGroupIn_valinvar.renderer;
                         ActivateTrigger();
                 }
         }

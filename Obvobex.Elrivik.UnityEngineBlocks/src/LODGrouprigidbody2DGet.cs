@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. Exit fires after the output
                         // is assigned.
-                        rigidbody2dOut.Value = (UnityEngine.Rigidbody2D)LODGroupIn_valinvar.rigidbody2D;
+                        rigidbody2dOut.Value = LODGroupIn_valinvar.rigidbody2D;
                         ActivateTrigger();
                 }
         }

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // The output is set before Exit so that connected blocks read the current
                         // value.
-                        rigidbodyOut.Value = (UnityEngine.Rigidbody)LODGroupIn_valinvar.rigidbody;
+                        rigidbodyOut.Value = LODGroupIn_valinvar.rigidbody;
                         ActivateTrigger();
                 }
         }

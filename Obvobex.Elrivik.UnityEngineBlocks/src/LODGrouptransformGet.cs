@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit fires.
-                        transformOut.Value = (UnityEngine.Transform)LODGroupIn_valinvar.transform;
+                        transformOut.Value = LODGroupIn_valinvar.transform;
                         ActivateTrigger();
                 }
         }

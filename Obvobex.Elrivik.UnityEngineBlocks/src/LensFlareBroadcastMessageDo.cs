@@ -66,7 +66,7 @@ Output parameters:
             // before the broadcast. The parameter may be null.
             lensFlare.BroadcastMessage(
             	(System.String) methodNameIn.Value, 
-            	(System.Object) parameterIn.Value, 
+            	parameterIn.Value, 
             	(UnityEngine.SendMessageOptions) optionsIn.Value);
 
             // The inputs are copied out only after the broadcast returns without an exception.

@@ -56,7 +56,7 @@ Output parameters:
             // The string cast throws on a non-string methodName. The parameter is passed as-is.
             lensFlare.BroadcastMessage(
             	(System.String) methodNameIn.Value, 
-            	(System.Object) parameterIn.Value);
+            	parameterIn.Value);
 
             // The outputs mirror the inputs after the broadcast has returned.
             methodNameOut.Value = methodNameIn.Value;

@@ -65,7 +65,7 @@ Output parameters:
             // The value may be null.
             lensFlare.SendMessage(
             	(System.String) methodNameIn.Value, 
-            	(System.Object) valueIn.Value, 
+            	valueIn.Value, 
             	(UnityEngine.SendMessageOptions) optionsIn.Value);
 
             // Written only after the send returns, so an exception leaves the outputs at their old

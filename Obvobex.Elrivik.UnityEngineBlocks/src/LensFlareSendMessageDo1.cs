@@ -56,7 +56,7 @@ Output parameters:
             // The string cast throws on a non-string methodName. The value goes through unchanged.
             lensFlare.SendMessage(
             	(System.String) methodNameIn.Value, 
-            	(System.Object) valueIn.Value);
+            	valueIn.Value);
 
             // The outputs echo the inputs, for chaining, after the send has returned.
             methodNameOut.Value = methodNameIn.Value;

@@ -69,7 +69,7 @@ Output parameters:
             // SendMessageOptions. Such a throw stops the block before any output is written.
             lensFlare.SendMessageUpwards(
             	(System.String) methodNameIn.Value, 
-            	(System.Object) valueIn.Value, 
+            	valueIn.Value, 
             	(UnityEngine.SendMessageOptions) optionsIn.Value);
 
             // The inputs are copied to the outputs only after the send, so a send that throws

@@ -60,7 +60,7 @@ Output parameters:
             // be null.
             lensFlare.SendMessageUpwards(
             	(System.String) methodNameIn.Value, 
-            	(System.Object) valueIn.Value);
+            	valueIn.Value);
 
             // Outputs mirror the inputs unchanged. They are written only after the send has
             // returned.

@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Unity's equality operator also treats a destroyed light as null.
             if ((Object)light == (Object)null)
             {
-                errorMessage.Value = (object)"Light Instance is NULL";
+                errorMessage.Value = "Light Instance is NULL";
                 ((LogicBlock)this).ActivateTrigger("Error");
             }
             else
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 light.BroadcastMessage((string) methodNameIn.Value);
                 // The output is set only after the broadcast returns.
                 methodNameOut.Value = methodNameIn.Value;
-                result.Value = (object)light;
+                result.Value = light;
                 ((LogicBlock)this).ActivateTrigger();
             }
         }

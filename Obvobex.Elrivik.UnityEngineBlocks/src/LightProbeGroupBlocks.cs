@@ -159,7 +159,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Without an options argument Unity uses RequireReceiver, so a method name that no
 			// component on the object defines is logged as an error.
-			instance.SendMessage((string) methodNameIn.Value, (object) valueIn.Value);
+			instance.SendMessage((string) methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = instance;
@@ -297,7 +297,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// BroadcastMessage calls methodName on every MonoBehaviour on this object and on all
 			// of its children. The options cast unboxes, so optionsIn must hold a
 			// SendMessageOptions value or this line throws.
-			instance.BroadcastMessage((string) methodNameIn.Value, (object) parameterIn.Value, (global::UnityEngine.SendMessageOptions) optionsIn.Value);
+			instance.BroadcastMessage((string) methodNameIn.Value, parameterIn.Value, (global::UnityEngine.SendMessageOptions) optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -349,7 +349,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// SendMessageUpwards calls methodName on this object and then on each ancestor up to
 			// the root. The options cast unboxes and throws when optionsIn holds nothing or
 			// another type.
-			instance.SendMessageUpwards((string) methodNameIn.Value, (object) valueIn.Value, (global::UnityEngine.SendMessageOptions) optionsIn.Value);
+			instance.SendMessageUpwards((string) methodNameIn.Value, valueIn.Value, (global::UnityEngine.SendMessageOptions) optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -396,7 +396,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Without an options argument Unity uses RequireReceiver for every object on the way
 			// up.
-			instance.SendMessageUpwards((string) methodNameIn.Value, (object) valueIn.Value);
+			instance.SendMessageUpwards((string) methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = instance;

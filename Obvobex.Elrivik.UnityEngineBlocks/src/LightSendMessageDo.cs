@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // treated as missing.
             if ((Object)light == (Object)null)
             {
-                errorMessage.Value = (object)"Light Instance is NULL";
+                errorMessage.Value = "Light Instance is NULL";
                 ((LogicBlock)this).ActivateTrigger("Error");
             }
             else
@@ -62,7 +62,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 valueOut.Value = valueIn.Value;
                 optionsOut.Value = optionsIn.Value;
                 // The result holds the input light so later blocks can chain on it.
-                result.Value = (object)light;
+                result.Value = light;
                 ((LogicBlock)this).ActivateTrigger();
             }
         }

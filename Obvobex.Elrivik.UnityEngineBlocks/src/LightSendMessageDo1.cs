@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Unity's equality operator also treats a destroyed light as null.
             if ((Object)light == (Object)null)
             {
-                errorMessage.Value = (object)"Light Instance is NULL";
+                errorMessage.Value = "Light Instance is NULL";
                 ((LogicBlock)this).ActivateTrigger("Error");
             }
             else
@@ -50,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // Outputs are copied only once the send has returned.
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
-                result.Value = (object)light;
+                result.Value = light;
                 ((LogicBlock)this).ActivateTrigger();
             }
         }

@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // light also counts as null here.
             if ((Object)light == (Object)null)
             {
-                errorMessage.Value = (object)"Light Instance is NULL";
+                errorMessage.Value = "Light Instance is NULL";
                 ((LogicBlock)this).ActivateTrigger("Error");
             }
             else
@@ -65,7 +65,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 optionsOut.Value = optionsIn.Value;
                 // The result holds the same light that was passed in, so later blocks can chain on
                 // it.
-                result.Value = (object)light;
+                result.Value = light;
                 ((LogicBlock)this).ActivateTrigger();
             }
         }

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Unity's equality operator also treats a destroyed light as null.
             if ((Object)light == (Object)null)
             {
-                errorMessage.Value = (object)"Light Instance is NULL";
+                errorMessage.Value = "Light Instance is NULL";
                 ((LogicBlock)this).ActivateTrigger("Error");
             }
             else
@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // them untouched.
                 methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
-                result.Value = (object)light;
+                result.Value = light;
                 ((LogicBlock)this).ActivateTrigger();
             }
         }

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Unity's equality operator also treats a destroyed light as null.
             if ((Object)light == (Object)null)
             {
-                errorMessage.Value = (object)"Light Instance is NULL";
+                errorMessage.Value = "Light Instance is NULL";
                 ((LogicBlock)this).ActivateTrigger("Error");
             }
             else
@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // Outputs are echoed only after the send succeeds.
                 methodNameOut.Value = methodNameIn.Value;
                 optionsOut.Value = optionsIn.Value;
-                result.Value = (object)light;
+                result.Value = light;
                 ((LogicBlock)this).ActivateTrigger();
             }
         }

@@ -82,7 +82,7 @@ Output parameters:
     			return;
     		}
     		// If a cast or a receiver throws, the outputs stay unset and no trigger fires.
-    		f.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+    		f.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		parameterOut.Value = parameterIn.Value;
     		optionsOut.Value = optionsIn.Value;

@@ -66,7 +66,7 @@ Output parameters:
     			return;
     		}
     		// The outputs are written only after the broadcast returns.
-    		f.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+    		f.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		parameterOut.Value = parameterIn.Value;
     		result.Value = f;

@@ -79,7 +79,7 @@ Output parameters:
     		}
     		// If a cast or the called method throws, nothing below runs, so the outputs stay unset
     		// and no trigger fires.
-    		f.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+    		f.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		valueOut.Value = valueIn.Value;
     		optionsOut.Value = optionsIn.Value;

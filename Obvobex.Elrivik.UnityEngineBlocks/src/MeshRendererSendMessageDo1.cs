@@ -67,7 +67,7 @@ Output parameters:
     		}
     		// The outputs follow the call, so an exception from it leaves them unset and fires no
     		// trigger.
-    		f.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+    		f.SendMessage((string)methodNameIn.Value, valueIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		valueOut.Value = valueIn.Value;
     		result.Value = f;

@@ -85,7 +85,7 @@ Output parameters:
     		}
     		// The outputs are copied only after the call returns, so an exception from a cast or a
     		// receiver leaves them unset and fires no trigger.
-    		f.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+    		f.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		valueOut.Value = valueIn.Value;
     		optionsOut.Value = optionsIn.Value;

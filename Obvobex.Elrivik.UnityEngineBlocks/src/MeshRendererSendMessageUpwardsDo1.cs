@@ -72,7 +72,7 @@ Output parameters:
     		}
     		// The outputs are written only after the call succeeds, so an exception here leaves
     		// them unset and fires no trigger.
-    		f.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+    		f.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		valueOut.Value = valueIn.Value;
     		result.Value = f;

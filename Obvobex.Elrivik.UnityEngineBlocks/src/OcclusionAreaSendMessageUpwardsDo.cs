@@ -64,7 +64,7 @@ Output parameters:
 			// Receivers run synchronously inside this call, so the pass-through outputs are
 			// written only after they return. If options is null, unboxing it throws before any
 			// message is sent.
-			OcclusionAreaInValue.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			OcclusionAreaInValue.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;

@@ -60,7 +60,7 @@ Output parameters:
 			// The options value is unboxed directly, so an unset port throws before the message is
 			// sent. Any exception raised by a receiving method happens here, before the outputs
 			// below are written.
-			_OcclusionPortal.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			_OcclusionPortal.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			// The inputs are mirrored to their outputs only after the send returns.
 			methodNameOut.Value =  methodNameIn.Value;
 			valueOut.Value =  valueIn.Value;

@@ -34,14 +34,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
 			// The else-if below is the exact negation of this test, so each call fires exactly one
 			// of Exit or Error.
-			if ((Boolean)(rendersettings_1 != null) == truth)
+			if ((rendersettings_1 != null) == truth)
 			{
 				rendersettings_1.name = (String)nameIn.Value;
 				// The same instance is passed on so later blocks can chain on the modified object.
 				RenderSettingsOut.Value = rendersettings_1;
 				ActivateTrigger();
 			}
-			else if((Boolean)(rendersettings_1 != null) != truth)
+			else if((rendersettings_1 != null) != truth)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");
@@ -74,12 +74,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			Boolean truth = true;
 			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
-			if ((Boolean)(rendersettings_1 != null) == truth)
+			if ((rendersettings_1 != null) == truth)
 			{
 				hideflagsOut.Value = rendersettings_1.hideFlags;
 				ActivateTrigger();
 			}
-			else if((Boolean)(rendersettings_1 != null) != truth)
+			else if((rendersettings_1 != null) != truth)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");
@@ -109,7 +109,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			Boolean truth = true;
 			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
-			if ((Boolean)(rendersettings_1 != null) == truth)
+			if ((rendersettings_1 != null) == truth)
 			{
 				// The cast throws if the input holds no HideFlags value; only a null object is
 				// routed to Error.
@@ -117,7 +117,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				RenderSettingsOut.Value = rendersettings_1;
 				ActivateTrigger();
 			}
-			else if((Boolean)(rendersettings_1 != null) != truth)
+			else if((rendersettings_1 != null) != truth)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");

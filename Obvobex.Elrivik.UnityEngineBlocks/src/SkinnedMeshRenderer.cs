@@ -409,7 +409,7 @@ public Variable result;
   }
 // Unboxing an empty options input throws NullReferenceException, so the options input must be set.
 // The value input may be null and is passed as is.
-_SkinnedMeshRendererIn.SendMessageUpwards((String) methodNameIn.Value, (object) valueIn.Value, (SendMessageOptions) optionsIn.Value);
+_SkinnedMeshRendererIn.SendMessageUpwards((String) methodNameIn.Value, valueIn.Value, (SendMessageOptions) optionsIn.Value);
 // Pass-through outputs are written only after the message call returns, so anything the receivers
 // do runs before these values change.
 methodNameOut.Value = methodNameIn.Value;
@@ -467,7 +467,7 @@ public Variable result;
    return;
   }
 // This overload takes no options, so Unity uses its default option for this call.
-_SkinnedMeshRendererIn.SendMessageUpwards((String) methodNameIn.Value, (object) valueIn.Value);
+_SkinnedMeshRendererIn.SendMessageUpwards((String) methodNameIn.Value, valueIn.Value);
 methodNameOut.Value = methodNameIn.Value;
 valueOut.Value = valueIn.Value;
 result.Value = _SkinnedMeshRendererIn;
@@ -633,7 +633,7 @@ public Variable result;
   }
 // SendMessage reaches only components on this object's GameObject. The SendMessageUpwards blocks
 // above also walk up through the parents.
-_SkinnedMeshRendererIn.SendMessage((String) methodNameIn.Value, (object) valueIn.Value, (SendMessageOptions) optionsIn.Value);
+_SkinnedMeshRendererIn.SendMessage((String) methodNameIn.Value, valueIn.Value, (SendMessageOptions) optionsIn.Value);
 methodNameOut.Value = methodNameIn.Value;
 valueOut.Value = valueIn.Value;
 // Options are passed through as the same boxed value that was received.

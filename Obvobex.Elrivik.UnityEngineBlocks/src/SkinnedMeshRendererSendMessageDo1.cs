@@ -87,7 +87,7 @@ Output parameters:
 				
 				// The method name is cast with (string), so a null name passes the cast and a
 				// non-string throws. The value goes through as an object untouched.
-				_SkinnedMeshRenderer.SendMessage((string) methodNameIn.Value, (object) valueIn.Value);
+				_SkinnedMeshRenderer.SendMessage((string) methodNameIn.Value, valueIn.Value);
 			
 				// Outputs are copied only after SendMessage returns. If the call throws, they keep
 				// whatever the previous run left.
@@ -337,7 +337,7 @@ Output parameters:
 				
 				// This is the one overload here that takes all three arguments. Every cast is done
 				// before the broadcast, so any bad input throws with nothing sent.
-				_SkinnedMeshRenderer.BroadcastMessage((string) methodNameIn.Value, (object) parameterIn.Value, (SendMessageOptions) optionsIn.Value);
+				_SkinnedMeshRenderer.BroadcastMessage((string) methodNameIn.Value, parameterIn.Value, (SendMessageOptions) optionsIn.Value);
 			
 				methodNameOut.Value = methodNameIn.Value;
 				// The parameter is passed through as given, so downstream blocks see the same

@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // Casting both sides to UnityEngine.Object makes this use Unity's overloaded
             // inequality, so a component that was destroyed but is still referenced counts as null
             // and routes to Error instead of throwing on the property read below.
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -98,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -146,7 +146,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -198,7 +198,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -477,7 +477,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -525,7 +525,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -572,7 +572,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -620,7 +620,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -667,7 +667,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {
@@ -717,7 +717,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
-            bool nullTest = (bool)((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
+            bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
 
             if (!nullTest)
             {

@@ -58,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Unboxing options throws if it holds null or a wrong type; the value may be any
 			// object.
-			compInstance.SendMessage( (string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value );
+			compInstance.SendMessage( (string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value );
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;

@@ -57,7 +57,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// Unboxing options throws if it holds null or a non-SendMessageOptions value.
-			compInstance.SendMessageUpwards( (string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value );
+			compInstance.SendMessageUpwards( (string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value );
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;

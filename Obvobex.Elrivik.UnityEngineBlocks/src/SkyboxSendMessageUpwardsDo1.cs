@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// The value is passed as an object, so any type, including null, is accepted.
-			compInstance.SendMessageUpwards( (string)methodNameIn.Value, (object)valueIn.Value );
+			compInstance.SendMessageUpwards( (string)methodNameIn.Value, valueIn.Value );
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			// result holds the instance, since the call returns nothing.

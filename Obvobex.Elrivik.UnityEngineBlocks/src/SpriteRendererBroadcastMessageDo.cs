@@ -64,7 +64,7 @@ Output parameters:
 			}
 			// A null parameter is forwarded as null. A null options value throws when it is
 			// unboxed, before any output is written.
-			SpriteRendererInInstance.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+			SpriteRendererInInstance.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 			// These copies follow the broadcast, so a receiver that throws leaves all outputs at
 			// their earlier values.
 			methodNameOut.Value = methodNameIn.Value;

@@ -56,7 +56,7 @@ Output parameters:
 				return;
 			}
 			// The parameter is forwarded as is, including null.
-			SpriteRendererInInstance.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+			SpriteRendererInInstance.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
 			// The echo outputs are set only after the broadcast has returned.
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;

@@ -65,7 +65,7 @@ Output parameters:
 			}
 			// A null value is passed through as is. A null options value cannot unbox to the enum
 			// and throws before any output is set.
-			SpriteRendererInInstance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			SpriteRendererInInstance.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			// These copies run only after the send returns, so downstream blocks see the inputs
 			// exactly as they were sent.
 			methodNameOut.Value = methodNameIn.Value;

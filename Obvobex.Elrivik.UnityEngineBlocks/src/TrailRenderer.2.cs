@@ -603,7 +603,7 @@ Output parameters:
             }
             // The options value is unboxed without a check, so a null or wrongly typed options
             // value throws before the message is sent.
-            TrailRendererInCasted.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            TrailRendererInCasted.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The echoes are written only after the send returns. If a receiver throws, these
             // outputs keep their previous values.
             methodNameOut.Value = methodNameIn.Value;
@@ -704,7 +704,7 @@ Output parameters:
             }
             // This overload takes no options argument, so Unity's default behaviour for a missing
             // receiver applies.
-            TrailRendererInCasted.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+            TrailRendererInCasted.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 result.Value = TrailRendererInCasted;
@@ -1001,7 +1001,7 @@ Output parameters:
             }
             // SendMessage reaches only the components on this renderer's own GameObject, not its
             // parents. The value and options are unboxed exactly as in the upward variant.
-            TrailRendererInCasted.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            TrailRendererInCasted.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 optionsOut.Value = optionsIn.Value;
@@ -1103,7 +1103,7 @@ Output parameters:
             }
             // With no options argument, Unity's default handling applies when no component on this
             // GameObject has the named method.
-            TrailRendererInCasted.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+            TrailRendererInCasted.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
                 valueOut.Value = valueIn.Value;
                 // result is set last, just before Exit, so a throw from the send leaves it

@@ -166,7 +166,7 @@ Output parameters:
 			
 			// The argument is cast to Object, so any value, including null, is passed as is to the
 			// receiving methods.
-			_inRefInstance.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			_inRefInstance.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			// The argument is echoed to the output after the broadcast, whatever the receivers did
@@ -223,7 +223,7 @@ Output parameters:
 			}
 			
 			// With no options given, the library's default options apply to this call.
-			_inRefInstance.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+			_inRefInstance.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
 			
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;

@@ -94,7 +94,7 @@ return;
 			{
 // The output is written only on success. After an error, nameOut keeps whatever value it held
 // before.
-nameOut.Value = (string)TrailRendererInT.name;
+nameOut.Value = TrailRendererInT.name;
 			}
 			ActivateTrigger();
 		}
@@ -171,7 +171,7 @@ return;
 			{
 // The cast only restates the property's declared type. The value is stored boxed in the output
 // Variable.
-hideflagsOut.Value = (HideFlags)TrailRendererInT.hideFlags;
+hideflagsOut.Value = TrailRendererInT.hideFlags;
 			}
 			ActivateTrigger();
 		}

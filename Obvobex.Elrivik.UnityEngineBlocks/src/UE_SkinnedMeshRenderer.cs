@@ -108,7 +108,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // This is assigned only after the null check, so it never reads a property from a
                 // null renderer.
-                audioOut.Value = (object)SkinnedMeshRenderer.audio;
+                audioOut.Value = SkinnedMeshRenderer.audio;
                 
                 ActivateTrigger();
             }
@@ -151,7 +151,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                guitextOut.Value = (object)SkinnedMeshRenderer.guiText;
+                guitextOut.Value = SkinnedMeshRenderer.guiText;
                 
                 ActivateTrigger();
             }
@@ -194,7 +194,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                networkviewOut.Value = (object)SkinnedMeshRenderer.networkView;
+                networkviewOut.Value = SkinnedMeshRenderer.networkView;
                 
                 ActivateTrigger();
             }
@@ -237,7 +237,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                guitextureOut.Value = (object)SkinnedMeshRenderer.guiTexture;
+                guitextureOut.Value = SkinnedMeshRenderer.guiTexture;
                 
                 ActivateTrigger();
             }
@@ -280,7 +280,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                colliderOut.Value = (object)SkinnedMeshRenderer.collider;
+                colliderOut.Value = SkinnedMeshRenderer.collider;
                 
                 ActivateTrigger();
             }
@@ -322,7 +322,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                collider2dOut.Value = (object)SkinnedMeshRenderer.collider2D;
+                collider2dOut.Value = SkinnedMeshRenderer.collider2D;
                 
                 ActivateTrigger();
             }
@@ -365,7 +365,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                hingejointOut.Value = (object)SkinnedMeshRenderer.hingeJoint;
+                hingejointOut.Value = SkinnedMeshRenderer.hingeJoint;
                 
                 ActivateTrigger();
             }
@@ -408,7 +408,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                particleemitterOut.Value = (object)SkinnedMeshRenderer.particleEmitter;
+                particleemitterOut.Value = SkinnedMeshRenderer.particleEmitter;
                 
                 ActivateTrigger();
             }
@@ -450,7 +450,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                particlesystemOut.Value = (object)SkinnedMeshRenderer.particleSystem;
+                particlesystemOut.Value = SkinnedMeshRenderer.particleSystem;
                 
                 ActivateTrigger();
             }
@@ -493,7 +493,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                gameobjectOut.Value = (object)SkinnedMeshRenderer.gameObject;
+                gameobjectOut.Value = SkinnedMeshRenderer.gameObject;
                 
                 ActivateTrigger();
             }
@@ -536,7 +536,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                tagOut.Value = (object)SkinnedMeshRenderer.tag;
+                tagOut.Value = SkinnedMeshRenderer.tag;
                 
                 ActivateTrigger();
             }
@@ -594,7 +594,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 // The output is set only after the write succeeds. If the assignment above throws,
                 // neither the output nor a trigger is produced.
-                SkinnedMeshRendererOut.Value = (object)SkinnedMeshRenderer;
+                SkinnedMeshRendererOut.Value = SkinnedMeshRenderer;
                 ActivateTrigger();
             }
         }
@@ -636,7 +636,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             //Check !NULL
             if( check == NOTNULL )
             {
-                nameOut.Value = (object)SkinnedMeshRenderer.name;
+                nameOut.Value = SkinnedMeshRenderer.name;
                 
                 ActivateTrigger();
             }
@@ -694,7 +694,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 // The renderer reference is passed through unchanged, so a later block sees the
                 // renamed object.
-                SkinnedMeshRendererOut.Value = (object)SkinnedMeshRenderer;
+                SkinnedMeshRendererOut.Value = SkinnedMeshRenderer;
                 ActivateTrigger();
             }
         }

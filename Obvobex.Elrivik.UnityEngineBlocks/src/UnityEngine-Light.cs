@@ -38,7 +38,7 @@ public class LightnameSet : LogicBlock
     bool constantValueForEqualsBlock_value = true;
     // The "as" cast turns anything that is not a Light into null, so a wrong-typed input takes the
     // same Error path as a missing one.
-    UnityEngine.Light LightOut_value  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
     // On UnityEngine.Object this != uses Unity's overloaded operator, so a destroyed Light also
     // counts as null here.
     bool equalsBlock_valid = LightOut_value!=null;
@@ -48,7 +48,7 @@ public class LightnameSet : LogicBlock
     {
       // On the Error path LightOut is left untouched and Exit never fires; only the message and
       // the Error trigger are set.
-      errorMessage.Value = (object)("Light is NULL");
+      errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
     else if (equalsBlock_valid == constantValueForEqualsBlock_value)
@@ -87,11 +87,11 @@ public class LighthideFlagsGet : LogicBlock
   public void In()
   {
     bool constantValueForEqualsBlock_value = true;
-    UnityEngine.Light LightOut_value  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
     bool equalsBlock_valid = LightOut_value!=null;
     if(!equalsBlock_valid)
     {
-      errorMessage.Value = (object)("Light is NULL");
+      errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
     else if (equalsBlock_valid == constantValueForEqualsBlock_value)
@@ -126,11 +126,11 @@ public class LighthideFlagsSet : LogicBlock
   public void In()
   {
     bool constantValueForEqualsBlock_value = true;
-    UnityEngine.Light LightOut_value  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
     bool equalsBlock_valid = LightOut_value!=null;
     if(!equalsBlock_valid)
     {
-      errorMessage.Value = (object)("Light is NULL");
+      errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
     else if (equalsBlock_valid == constantValueForEqualsBlock_value)
@@ -233,10 +233,10 @@ public class LightGetComponentDo : LogicBlock
   {
     // The error text here says "Light Instance" rather than "Light", so graphs matching on the
     // message must tell the two block families apart.
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -283,10 +283,10 @@ public class LightGetComponentDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -330,10 +330,10 @@ public class LightGetComponentInChildrenDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -377,10 +377,10 @@ public class LightGetComponentsInChildrenDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -431,10 +431,10 @@ public class LightGetComponentsInChildrenDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -482,10 +482,10 @@ public class LightGetComponentInParentDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -529,10 +529,10 @@ public class LightGetComponentsInParentDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -581,10 +581,10 @@ public class LightGetComponentsInParentDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -629,10 +629,10 @@ public class LightGetComponentsDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -680,10 +680,10 @@ public class LightGetComponentsDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }

@@ -64,7 +64,7 @@ ActivateTrigger();
         {
         
 // The message is written before the "Error" trigger fires, so blocks on that path can read it.
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -106,14 +106,14 @@ if (condition_0 == b)
 {
 // The output is assigned before the trigger fires. On the error branch materialsOut is not touched
 // and keeps whatever value it held before.
-materialsOut.Value = (Material[])((Renderer)typedvalue_0).materials;
+materialsOut.Value = ((Renderer)typedvalue_0).materials;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -163,7 +163,7 @@ ActivateTrigger();
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -203,14 +203,14 @@ bool b = true;
 if (condition_0 == b)
 {
 // boundsOut is filled only on the success path. The error branch sets just errorMessage.
-boundsOut.Value = (Bounds)((Renderer)typedvalue_0).bounds;
+boundsOut.Value = ((Renderer)typedvalue_0).bounds;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -249,14 +249,14 @@ bool b = true;
         
 if (condition_0 == b)
 {
-lightmapindexOut.Value = (int)((Renderer)typedvalue_0).lightmapIndex;
+lightmapindexOut.Value = ((Renderer)typedvalue_0).lightmapIndex;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -305,7 +305,7 @@ ActivateTrigger();
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -344,14 +344,14 @@ bool b = true;
         
 if (condition_0 == b)
 {
-lightmaptilingoffsetOut.Value = (Vector4)((Renderer)typedvalue_0).lightmapTilingOffset;
+lightmaptilingoffsetOut.Value = ((Renderer)typedvalue_0).lightmapTilingOffset;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -400,7 +400,7 @@ ActivateTrigger();
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -439,14 +439,14 @@ bool b = true;
         
 if (condition_0 == b)
 {
-isvisibleOut.Value = (bool)((Renderer)typedvalue_0).isVisible;
+isvisibleOut.Value = ((Renderer)typedvalue_0).isVisible;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -485,14 +485,14 @@ bool b = true;
         
 if (condition_0 == b)
 {
-uselightprobesOut.Value = (bool)((Renderer)typedvalue_0).useLightProbes;
+uselightprobesOut.Value = ((Renderer)typedvalue_0).useLightProbes;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -541,7 +541,7 @@ ActivateTrigger();
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -581,14 +581,14 @@ bool b = true;
         
 if (condition_0 == b)
 {
-lightprobeanchorOut.Value = (Transform)((Renderer)typedvalue_0).lightProbeAnchor;
+lightprobeanchorOut.Value = ((Renderer)typedvalue_0).lightProbeAnchor;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -638,7 +638,7 @@ ActivateTrigger();
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -677,14 +677,14 @@ bool b = true;
         
 if (condition_0 == b)
 {
-sortinglayernameOut.Value = (string)((Renderer)typedvalue_0).sortingLayerName;
+sortinglayernameOut.Value = ((Renderer)typedvalue_0).sortingLayerName;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -734,7 +734,7 @@ ActivateTrigger();
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -773,14 +773,14 @@ bool b = true;
         
 if (condition_0 == b)
 {
-sortinglayeridOut.Value = (int)((Renderer)typedvalue_0).sortingLayerID;
+sortinglayeridOut.Value = ((Renderer)typedvalue_0).sortingLayerID;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -830,7 +830,7 @@ ActivateTrigger();
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }

@@ -77,7 +77,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				v1.mainTextureOffset = (Vector2)mainTextureOffsetIn.Value;
 				// MaterialOut is written only after the assignment succeeds, so a downstream block
 				// never sees the material before its property has changed.
-				MaterialOut.Value = (object) v1;
+				MaterialOut.Value = v1;
 				ActivateTrigger();
 			}
 		}
@@ -143,7 +143,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 			if ((v1 != null) == check) {
 				v1.mainTextureScale = (Vector2)mainTextureScaleIn.Value;
-				MaterialOut.Value = (object) v1;
+				MaterialOut.Value = v1;
 				ActivateTrigger();
 			}
 		}
@@ -244,7 +244,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// The unbox cast requires a boxed Int32 exactly; a boxed long, float or short
 				// throws InvalidCastException even when the number would fit.
 				v1.renderQueue = (Int32)renderQueueIn.Value;
-				MaterialOut.Value = (object) v1;
+				MaterialOut.Value = v1;
 				ActivateTrigger();
 			}
 		}
@@ -315,7 +315,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// InvalidCastException here, after the Error path has already been ruled out, so
 				// no error message is written.
 				v1.shaderKeywords = (String[])shaderKeywordsIn.Value;
-				MaterialOut.Value = (object) v1;
+				MaterialOut.Value = v1;
 				ActivateTrigger();
 			}
 		}
@@ -391,7 +391,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// A null input gives a null name here, since a reference cast of null does not
 				// throw.
 				v1.name = (String)nameIn.Value;
-				MaterialOut.Value = (object) v1;
+				MaterialOut.Value = v1;
 				ActivateTrigger();
 			}
 		}
@@ -464,7 +464,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// Int32 of the same underlying type; anything else throws, and a null input throws
 				// NullReferenceException.
 				v1.hideFlags = (HideFlags)hideFlagsIn.Value;
-				MaterialOut.Value = (object) v1;
+				MaterialOut.Value = v1;
 				ActivateTrigger();
 			}
 		}
@@ -521,7 +521,7 @@ Output parameters:
 			this.colorOut.Value = this.colorIn.Value;
 			// result carries the material itself, not a colour, so Set blocks can be chained just
 			// as with MaterialOut in the property blocks.
-			result.Value = (object) target;
+			result.Value = target;
 			ActivateTrigger();
 		}
 	} // class
@@ -571,7 +571,7 @@ Output parameters:
 			target.SetColor((Int32)this.nameIDIn.Value, (Color)this.colorIn.Value);
 			this.nameIDOut.Value = this.nameIDIn.Value;
 			this.colorOut.Value = this.colorIn.Value;
-			result.Value = (object) target;
+			result.Value = target;
 			ActivateTrigger();
 		}
 	} // class
@@ -708,7 +708,7 @@ Output parameters:
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			// Echoes the original boxed vector, not a copy read back from the material.
 			this.vectorOut.Value = this.vectorIn.Value;
-			result.Value = (object) target;
+			result.Value = target;
 			ActivateTrigger();
 		}
 	} // class
