@@ -53,7 +53,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// hasInstance can only be true or false, so exactly one of the two branches below runs
 			// and every call fires a trigger.
-			Boolean _true = true;
 			// A UnityEngine.Object that has been destroyed compares equal to null through Unity's
 			// overloaded equality, so it also takes the Error branch.
 			Camera inValue = CameraIn.Value as Camera;
@@ -65,7 +64,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				// Copies the value at this moment; later changes to the camera do not update
 				// fovOut.
@@ -100,7 +99,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			Camera inValue = CameraIn.Value as Camera;
 			Boolean hasInstance = inValue!=null;
 			if(hasInstance == false)
@@ -110,7 +108,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				// The unboxing cast needs a boxed Single; a boxed double or int in fovIn throws
 				// InvalidCastException, which is not caught here.
@@ -144,7 +142,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			Camera inValue = CameraIn.Value as Camera;
 			Boolean hasInstance = inValue!=null;
 			if(hasInstance == false)
@@ -154,7 +151,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				nearOut.Value = inValue.near;
 				ActivateTrigger();
@@ -187,7 +184,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			Camera inValue = CameraIn.Value as Camera;
 			Boolean hasInstance = inValue!=null;
 			if(hasInstance == false)
@@ -197,7 +193,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				// Same unboxing rule as fov: nearIn must hold a Single, otherwise the cast throws
 				// and no trigger fires.
@@ -229,7 +225,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			Camera inValue = CameraIn.Value as Camera;
 			Boolean hasInstance = inValue!=null;
 			if(hasInstance == false)
@@ -239,7 +234,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				farOut.Value = inValue.far;
 				ActivateTrigger();
@@ -272,7 +267,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			Boolean _true = true;
 			Camera inValue = CameraIn.Value as Camera;
 			Boolean hasInstance = inValue!=null;
 			if(hasInstance == false)
@@ -282,7 +276,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			else
-			if(hasInstance == _true)
+			if(hasInstance)
 			{
 				// farIn must hold a boxed Single; the block itself does not order far against
 				// near.

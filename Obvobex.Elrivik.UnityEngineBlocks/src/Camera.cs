@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The flag pattern leaves this block on exactly one trigger: Error when the camera is
 			// missing, Exit otherwise.
-			bool flag = false || true;
 			// A non-Camera input, null or a destroyed camera all fail the check below and report
 			// "Camera is NULL" instead of throwing.
 			Camera camera = CameraIn.Value as Camera;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -116,7 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Same guard pattern as the other camera getters. Missing camera goes to Error,
 			// otherwise Exit.
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -126,7 +124,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -155,7 +153,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -165,7 +162,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -201,7 +198,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -211,7 +207,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -247,7 +243,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -257,7 +252,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -288,7 +283,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -298,7 +292,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -330,7 +324,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -340,7 +333,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -389,7 +382,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -399,7 +391,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -432,7 +424,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -442,7 +433,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -474,7 +465,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -484,7 +474,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -515,7 +505,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -525,7 +514,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}
@@ -558,7 +547,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
 			bool flag2 = camera != null;
 			if (!flag2)
@@ -568,7 +556,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!flag2)
 				{
 					return;
 				}

@@ -38,7 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             // The "as" cast gives null both for a missing value and for a value of another type,
             // so a wrongly typed input also takes the Error path. Unity's overloaded == treats a
@@ -56,9 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// success is never changed after being set to true, so this branch runs whenever the
-			// camera passed the null check above.
-			if(notNull == success){networkviewOut.Value = b.networkView;
+			if(notNull){networkviewOut.Value = b.networkView;
 			ActivateTrigger();
 			}
 		}
@@ -90,7 +87,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -102,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){guitextureOut.Value = b.guiTexture;
+			if(notNull){guitextureOut.Value = b.guiTexture;
 			ActivateTrigger();
 			}
 		}
@@ -134,7 +130,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -146,7 +141,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){colliderOut.Value = b.collider;
+			if(notNull){colliderOut.Value = b.collider;
 			ActivateTrigger();
 			}
 		}
@@ -177,7 +172,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -189,7 +183,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){collider2dOut.Value = b.collider2D;
+			if(notNull){collider2dOut.Value = b.collider2D;
 			ActivateTrigger();
 			}
 		}
@@ -221,7 +215,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -233,7 +226,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){hingejointOut.Value = b.hingeJoint;
+			if(notNull){hingejointOut.Value = b.hingeJoint;
 			ActivateTrigger();
 			}
 		}
@@ -265,7 +258,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -277,7 +269,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){particleemitterOut.Value = b.particleEmitter;
+			if(notNull){particleemitterOut.Value = b.particleEmitter;
 			ActivateTrigger();
 			}
 		}
@@ -308,7 +300,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -320,7 +311,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){particlesystemOut.Value = b.particleSystem;
+			if(notNull){particlesystemOut.Value = b.particleSystem;
 			ActivateTrigger();
 			}
 		}
@@ -352,7 +343,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -364,7 +354,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){gameobjectOut.Value = b.gameObject;
+			if(notNull){gameobjectOut.Value = b.gameObject;
 			ActivateTrigger();
 			}
 		}
@@ -396,7 +386,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -408,7 +397,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){tagOut.Value = b.tag;
+			if(notNull){tagOut.Value = b.tag;
 			ActivateTrigger();
 			}
 		}
@@ -449,7 +438,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -464,7 +452,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// (string) is a reference cast: a null input is passed through to the tag setter
 			// unchanged, while a value of any other type throws InvalidCastException before the
 			// tag is touched.
-			if(notNull == success){b.tag = (string)tagIn.Value;
+			if(notNull){b.tag = (string)tagIn.Value;
             // The same Camera instance is echoed out so that further Set blocks can be chained on
             // it. It is assigned only after the setter returns, so a throwing setter leaves
             // CameraOut untouched.
@@ -500,7 +488,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -512,7 +499,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){nameOut.Value = b.name;
+			if(notNull){nameOut.Value = b.name;
 			ActivateTrigger();
 			}
 		}
@@ -549,7 +536,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -563,7 +549,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// As with tag, a null input reaches the name setter unchanged. A non-string value
 			// throws here, before CameraOut is written or Exit fires.
-			if(notNull == success){b.name = (string)nameIn.Value;
+			if(notNull){b.name = (string)nameIn.Value;
             CameraOut.Value = b;
 			ActivateTrigger();
 			}
@@ -596,7 +582,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -608,7 +593,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){hideflagsOut.Value = b.hideFlags;
+			if(notNull){hideflagsOut.Value = b.hideFlags;
 			ActivateTrigger();
 			}
 		}
@@ -646,7 +631,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
 			
@@ -661,7 +645,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// This is an unboxing cast, so the boxed value must be exactly a HideFlags (or its
 			// underlying enum type). A null input or an int of another type throws here instead of
 			// going to the Error trigger.
-			if(notNull == success){b.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+			if(notNull){b.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
             CameraOut.Value = b;
 			ActivateTrigger();
 			}

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// After the null check b is always true, so the second branch is always taken.
-			const bool c = true;
 
 			var Flare_v = FlareIn.Value as Flare;
 			var b = Flare_v != null;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if( b == c )
+			if( b )
 			{
 				// The output is a boxed HideFlags, so consumers must unbox to that enum type.
 				hideflagsOut.Value = ( Flare_v as UnityEngine.Object ).hideFlags;

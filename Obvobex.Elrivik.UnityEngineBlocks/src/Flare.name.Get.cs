@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// After the null check b is always true, so the second branch is always taken.
-			const bool c = true;
 
 			// The "as" cast turns a wrong type into null, reported the same as a missing value.
 			var Flare_v = FlareIn.Value as Flare;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if( b == c )
+			if( b )
 			{
 				nameOut.Value = ( Flare_v as UnityEngine.Object ).name;
 				ActivateTrigger( );

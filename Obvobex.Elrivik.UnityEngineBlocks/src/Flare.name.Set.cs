@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// After the null check b is always true, so the second branch is always taken.
-			const bool c = true;
 
 			var Flare_v = FlareIn.Value as Flare;
 			var b = Flare_v != null;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if( b == c )
+			if( b )
 			{
 				( Flare_v as UnityEngine.Object ).name = (string) nameIn.Value;
 				FlareOut.Value = Flare_v;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-                bool betweenBrackets2 = true;
                 // A missing input and a non-LODGroup input both become null through "as".
                 UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
                 bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                         // Returning here means only Error fires and the output stays untouched.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                if(valinvarLODGroupIn_valinvar_nulltest)
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit so readers get the value.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-                bool betweenBrackets2 = true;
                 // The "as" cast yields null for both a missing value and a value of another type.
                 UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
                 bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                         // Returning here leaves the group unchanged and fires only Error.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                if(valinvarLODGroupIn_valinvar_nulltest)
                 {
                         // The cast throws if enabledIn holds no Boolean, so Exit does not fire.
                         LODGroupIn_valinvar.enabled = (Boolean)enabledIn.Value;

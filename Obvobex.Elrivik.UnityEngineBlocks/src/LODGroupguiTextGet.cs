@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-                bool betweenBrackets2 = true;
                 // Missing and wrong-typed inputs both become null through "as".
                 UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
                 bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                         // The early return keeps Exit from firing on the Error path.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                if(valinvarLODGroupIn_valinvar_nulltest)
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit so readers see it.

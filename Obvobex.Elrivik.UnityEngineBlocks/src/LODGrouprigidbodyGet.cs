@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-                bool betweenBrackets2 = true;
                 // A wrong-typed or missing input both end up as null through "as".
                 UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
                 bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                         // The early return keeps Exit from firing on the Error path.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                if(valinvarLODGroupIn_valinvar_nulltest)
                 {
                         // The output is set before Exit so that connected blocks read the current
                         // value.

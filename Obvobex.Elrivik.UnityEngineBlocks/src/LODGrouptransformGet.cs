@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-                bool betweenBrackets2 = true;
                 // A missing value and a non-LODGroup value both become null here.
                 UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
                 bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                         // The early return ensures that exactly one of Error or Exit fires.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                if(valinvarLODGroupIn_valinvar_nulltest)
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit fires.

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			// The 'as' cast gives null for input of any other type, so a wrong type takes the
 			// error path.
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The message is set before the trigger fires, so blocks after the error exit can read
 			// it.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { animationOut.Value = inObject.animation; ActivateTrigger(); return; }
+			if (inIsNotNull) { animationOut.Value = inObject.animation; ActivateTrigger(); return; }
 		}
 	}
 }

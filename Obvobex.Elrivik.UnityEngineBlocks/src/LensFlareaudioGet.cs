@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// On failure, the audio output keeps whatever value it held from an earlier call.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { audioOut.Value = inObject.audio; ActivateTrigger(); return; }
+			if (inIsNotNull) { audioOut.Value = inObject.audio; ActivateTrigger(); return; }
 		}
 	}
 }

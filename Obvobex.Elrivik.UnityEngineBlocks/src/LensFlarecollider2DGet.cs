@@ -24,13 +24,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// A missing or destroyed LensFlare fires the error exit and leaves the collider2D
 			// output untouched.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { collider2dOut.Value = inObject.collider2D; ActivateTrigger(); return; }
+			if (inIsNotNull) { collider2dOut.Value = inObject.collider2D; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,13 +25,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			// Anything that is not a LensFlare casts to null and goes down the error path.
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
 			// A LensFlare with no collider gives null here and still fires the normal exit.
-			if (inIsNotNull == inTrue) { colliderOut.Value = inObject.collider; ActivateTrigger(); return; }
+			if (inIsNotNull) { colliderOut.Value = inObject.collider; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,13 +25,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			// Unity overloads the inequality check, so a LensFlare that has been destroyed also
 			// counts as null here and fires the error exit.
 			bool inIsNotNull = (inObject != null);
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { constantforceOut.Value = inObject.constantForce; ActivateTrigger(); return; }
+			if (inIsNotNull) { constantforceOut.Value = inObject.constantForce; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,13 +25,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// A destroyed LensFlare compares equal to null through Unity's overloaded operator, so
 			// it is reported here.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { gameobjectOut.Value = inObject.gameObject; ActivateTrigger(); return; }
+			if (inIsNotNull) { gameobjectOut.Value = inObject.gameObject; ActivateTrigger(); return; }
 		}
 	}
 }

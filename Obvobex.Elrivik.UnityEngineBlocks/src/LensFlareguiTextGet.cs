@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			// A null value, a destroyed object or an object of another type all fail this cast
 			// test.
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
 			// This branch runs only when the input is present, because the null case has already
 			// returned.
-			if (inIsNotNull == inTrue) { guitextOut.Value = inObject.guiText; ActivateTrigger(); return; }
+			if (inIsNotNull) { guitextOut.Value = inObject.guiText; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,13 +25,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// The message must be written before the error trigger fires, because downstream error
 			// handling may read it as soon as the trigger runs.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { guitextureOut.Value = inObject.guiTexture; ActivateTrigger(); return; }
+			if (inIsNotNull) { guitextureOut.Value = inObject.guiTexture; ActivateTrigger(); return; }
 		}
 	}
 }

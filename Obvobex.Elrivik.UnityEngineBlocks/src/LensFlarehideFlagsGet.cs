@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// On this path the hideFlags output is not written, so it keeps its previous value.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { hideflagsOut.Value = inObject.hideFlags; ActivateTrigger(); return; }
+			if (inIsNotNull) { hideflagsOut.Value = inObject.hideFlags; ActivateTrigger(); return; }
 		}
 	}
 }

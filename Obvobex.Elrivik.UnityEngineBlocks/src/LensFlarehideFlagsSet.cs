@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool TRUE=true;
 			// The "as" cast turns a wrong-typed or empty input into null, so both cases take the
 			// Error path instead of throwing.
 			UnityEngine.LensFlare lensflare = (LensFlareIn.Value as UnityEngine.LensFlare);
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			} 
-			else if (result == TRUE)
+			else if (result)
 			{
 				// The value is cast straight to HideFlags, so an empty or non-HideFlags input
 				// throws here instead of going to Error.

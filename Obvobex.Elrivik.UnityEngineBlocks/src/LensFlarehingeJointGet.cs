@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// Returning right after the error trigger ensures that only one exit fires per call.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { hingejointOut.Value = inObject.hingeJoint; ActivateTrigger(); return; }
+			if (inIsNotNull) { hingejointOut.Value = inObject.hingeJoint; ActivateTrigger(); return; }
 		}
 	}
 }

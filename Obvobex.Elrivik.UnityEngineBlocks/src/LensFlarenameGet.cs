@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// Input of the wrong type also lands here, because the 'as' cast returns null.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { nameOut.Value = inObject.name; ActivateTrigger(); return; }
+			if (inIsNotNull) { nameOut.Value = inObject.name; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,13 +25,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
 			// The string cast throws on a non-string name value. The name is written before the
 			// output and the exit, so downstream blocks see the new name.
-			if (inIsNotNull == inTrue) { inObject.name = (String)nameIn.Value; LensFlareOut.Value = inObject; ActivateTrigger(); return; }
+			if (inIsNotNull) { inObject.name = (String)nameIn.Value; LensFlareOut.Value = inObject; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// Returning here keeps the property access below from running on a null object, so no
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
 			// The result can itself be null when no such component is attached, and that still
 			// fires the normal exit.
-			if (inIsNotNull == inTrue) { networkviewOut.Value = inObject.networkView; ActivateTrigger(); return; }
+			if (inIsNotNull) { networkviewOut.Value = inObject.networkView; ActivateTrigger(); return; }
 		}
 	}
 }

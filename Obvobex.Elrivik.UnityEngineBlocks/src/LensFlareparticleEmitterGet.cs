@@ -25,13 +25,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// Input that is null, destroyed or of the wrong type all produce the same error
 			// message.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { particleemitterOut.Value = inObject.particleEmitter; ActivateTrigger(); return; }
+			if (inIsNotNull) { particleemitterOut.Value = inObject.particleEmitter; ActivateTrigger(); return; }
 		}
 	}
 }

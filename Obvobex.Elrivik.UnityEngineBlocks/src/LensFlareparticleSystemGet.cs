@@ -24,13 +24,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// The output is left untouched on failure, so it may still hold a value from a
 			// previous call.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { particlesystemOut.Value = inObject.particleSystem; ActivateTrigger(); return; }
+			if (inIsNotNull) { particlesystemOut.Value = inObject.particleSystem; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,13 +25,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			// Input of a type other than LensFlare becomes null here and is reported the same way
 			// as a missing one.
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { rendererOut.Value = inObject.renderer; ActivateTrigger(); return; }
+			if (inIsNotNull) { rendererOut.Value = inObject.renderer; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -25,12 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			// Returning early here keeps the tag from being read on a null reference.
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
-			if (inIsNotNull == inTrue) { tagOut.Value = inObject.tag; ActivateTrigger(); return; }
+			if (inIsNotNull) { tagOut.Value = inObject.tag; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -29,13 +29,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var inTrue = true;
 			UnityEngine.LensFlare inObject = LensFlareIn.Value as UnityEngine.LensFlare;
 			bool inIsNotNull = (inObject != null);
 			if (!inIsNotNull) { errorMessage.Value = "LensFlare is NULL"; ActivateTrigger("Error"); return; }
 			// The explicit string cast throws if the tag input holds a non-string value, while a
 			// null input passes the cast.
-			if (inIsNotNull == inTrue) { inObject.tag = (String)tagIn.Value; LensFlareOut.Value = inObject; ActivateTrigger(); return; }
+			if (inIsNotNull) { inObject.tag = (String)tagIn.Value; LensFlareOut.Value = inObject; ActivateTrigger(); return; }
 		}
 	}
 }

@@ -39,7 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			// Any value that is not a Light becomes null here rather than throwing.
 			var Light = LightIn.Value as UnityEngine.Light;
 			// Unity overloads the equality operators for its objects, so a light that has been
@@ -56,9 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// enableComparison is always true, so this branch runs whenever the null check has
-			// passed.
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Whatever the property returns is stored as is, including null when it finds
 				// nothing to return.
@@ -91,7 +88,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -101,7 +97,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// The value goes into cameraOut as is, with no conversion.
 				cameraOut.Value = Light.camera;
@@ -132,7 +128,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -142,7 +137,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Read through the same inherited shortcut as the other getters, even though the
 				// input is already a Light.
@@ -174,7 +169,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -184,7 +178,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// The value is written as an Animation component reference, matching the declared
 				// out type.
@@ -216,7 +210,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -226,7 +219,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a ConstantForce reference, matching the declared out type.
 				constantforceOut.Value = Light.constantForce;
@@ -257,7 +250,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -267,7 +259,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a Renderer reference, matching the declared out type.
 				rendererOut.Value = Light.renderer;
@@ -298,7 +290,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -308,7 +299,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as an AudioSource reference, matching the declared out type.
 				audioOut.Value = Light.audio;
@@ -339,7 +330,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -349,7 +339,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a GUIText reference, matching the declared out type.
 				guitextOut.Value = Light.guiText;
@@ -380,7 +370,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -390,7 +379,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a NetworkView reference, matching the declared out type.
 				networkviewOut.Value = Light.networkView;
@@ -421,7 +410,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -431,7 +419,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a GUITexture reference, matching the declared out type.
 				guitextureOut.Value = Light.guiTexture;
@@ -462,7 +450,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -472,7 +459,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a Collider reference, matching the declared out type.
 				colliderOut.Value = Light.collider;
@@ -502,7 +489,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -512,7 +498,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a Collider2D reference, matching the declared out type.
 				collider2dOut.Value = Light.collider2D;
@@ -543,7 +529,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -553,7 +538,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a HingeJoint reference, matching the declared out type.
 				hingejointOut.Value = Light.hingeJoint;
@@ -584,7 +569,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -594,7 +578,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a ParticleEmitter reference, matching the declared out type.
 				particleemitterOut.Value = Light.particleEmitter;
@@ -624,7 +608,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -634,7 +617,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Written as a ParticleSystem reference, matching the declared out type.
 				particlesystemOut.Value = Light.particleSystem;
@@ -665,7 +648,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -675,7 +657,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Returns the object the light is attached to; this is also where the tag and name
 				// blocks below read from.
@@ -707,7 +689,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -717,7 +698,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Component.tag is the tag of the game object, so lights on the same object share
 				// it.
@@ -755,7 +736,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			// The incoming value is cast once and reused for both the setter and the passed-on
 			// output.
 			var Light = LightIn.Value as UnityEngine.Light;
@@ -769,7 +749,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// As in the getters, this branch runs whenever the null check has passed.
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// The tag setter writes to the game object the light sits on, so every component
 				// on that object sees the new tag. Unity throws if the string is not a tag defined
@@ -806,7 +786,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
 			var enabled = Light != null;
 			if (enabled == false)
@@ -816,7 +795,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (enabled)
 			{
 				// Component.name is the game object's name, so this returns the same value as the
 				// name of any other component on that object.

@@ -26,22 +26,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      // expectValue is always true, so the two branches below reduce to "Light missing" and "Light
-      // present". Only one of them runs, and each fires exactly one trigger.
-      bool expectValue = true;
       // The "as" cast gives null both when nothing is connected and when the input holds something
       // other than a Light, so either case goes to the Error branch. The value is not converted.
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       // Unity overloads != for UnityEngine.Object, so a Light that has been destroyed but is still
       // referenced also compares equal to null here and is reported as "Light is NULL".
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         // On the error path spotangleOut is not written, so it keeps whatever value it held from
         // an earlier run.
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         spotangleOut.Value = i.spotAngle;
       	ActivateTrigger();
       }
@@ -68,16 +65,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
       // When the Light check fails, the input value is never read, so a badly typed spotAngleIn
       // causes no exception on this path.
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This is an unboxing cast, so spotAngleIn must hold a boxed float exactly. A boxed double
         // or int throws InvalidCastException, and an unset (null) value throws rather than writing
         // a default. The throw happens before LightOut is written and before any trigger fires.
@@ -108,14 +104,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         cookiesizeOut.Value = i.cookieSize;
       	ActivateTrigger();
       }
@@ -141,14 +136,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // As with spotAngle, this needs a boxed float. A null or differently typed boxed number
         // throws before the Light is passed on.
         i.cookieSize = (float)cookieSizeIn.Value;
@@ -176,14 +170,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This may be null when the light has no cookie assigned. Downstream blocks should expect
         // a null Texture even on the normal exit path.
         cookieOut.Value = i.cookie;
@@ -211,14 +204,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This is a reference cast, so a null cookieIn is accepted and assigns a null cookie. A
         // non-Texture object throws InvalidCastException.
         i.cookie = (Texture)cookieIn.Value;
@@ -246,14 +238,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This may be null when no flare is assigned, even though the block took its normal exit
         // path.
         flareOut.Value = i.flare;
@@ -281,14 +272,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // A null flareIn passes the cast and assigns a null flare. Any object that is not a Flare
         // throws.
         i.flare = (Flare)flareIn.Value;
@@ -316,14 +306,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         rendermodeOut.Value = i.renderMode;
       	ActivateTrigger();
       }
@@ -349,14 +338,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The enum unbox accepts a boxed LightRenderMode or a boxed int, the enum's underlying
         // type. A boxed int outside the defined members still gets through the cast unchecked.
         i.renderMode = (LightRenderMode)renderModeIn.Value;
@@ -384,14 +372,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         alreadylightmappedOut.Value = i.alreadyLightmapped;
       	ActivateTrigger();
       }
@@ -417,14 +404,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Needs a boxed bool. A null value throws instead of being treated as false.
         i.alreadyLightmapped = (bool)alreadyLightmappedIn.Value;
         LightOut.Value = i;
@@ -451,14 +437,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The output holds the raw mask int. Test a single layer n with (mask & (1 << n)) != 0.
         cullingmaskOut.Value = i.cullingMask;
       	ActivateTrigger();
@@ -485,14 +470,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Needs a boxed int, and its bits are taken as a layer mask. For example, 5 (binary 101)
         // selects layers 0 and 2, and -1 sets every bit and so selects all layers.
         i.cullingMask = (int)cullingMaskIn.Value;
@@ -520,14 +504,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The Vector2 is boxed into the output, so changing it downstream does not resize the
         // light. To change it, use the areaSize setter.
         areasizeOut.Value = i.areaSize;
@@ -555,14 +538,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Vector2 is a struct, so this assigns a copy of the input. Later changes to the value
         // held in areaSizeIn do not reach the light until this block runs again.
         i.areaSize = (Vector2)areaSizeIn.Value;
@@ -595,14 +577,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         enabledOut.Value = i.enabled;
       	ActivateTrigger();
       }
@@ -630,14 +611,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Needs a boxed bool. The Parameter attribute declares the bool type, but the cast itself
         // does no conversion.
         i.enabled = (bool)enabledIn.Value;
@@ -666,14 +646,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Every component shares its GameObject's Transform, so this is the Transform of the
         // object that carries the light.
         transformOut.Value = i.transform;
@@ -701,14 +680,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
       UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
       var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The value comes straight from the Light's inherited rigidbody member and is passed on
         // unchanged. It may be null.
         rigidbodyOut.Value = i.rigidbody;

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
 			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool nominalTrue = nominal != null;
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// nominalTrue is always true here because the false case returned above; this branch
 			// is the only success path, so "Exit" fires only after the output is written.
-			if (nominalTrue == constantTrue)
+			if (nominalTrue)
 			{
 				
 				// The output is written before ActivateTrigger so blocks connected to "Exit" read
@@ -85,7 +84,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
 			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool nominalTrue = nominal != null;
@@ -97,7 +95,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue == constantTrue)
+			if (nominalTrue)
 			{
 				
 				// The unboxing cast throws InvalidCastException if nameIn holds a non-string; a
@@ -134,7 +132,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
 			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool nominalTrue = nominal != null;
@@ -146,7 +143,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue == constantTrue)
+			if (nominalTrue)
 			{
 				
 				hideflagsOut.Value = nominal.hideFlags;
@@ -179,7 +176,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
 			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool nominalTrue = nominal != null;
@@ -191,7 +187,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue == constantTrue)
+			if (nominalTrue)
 			{
 				
 				// Unboxing to HideFlags needs the boxed value to be a HideFlags or its underlying

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // A wrong type or an empty input gives null, which goes to Error below.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Cannot be false here; the null case has already returned.
-            if (target != null == check)
+            if (target != null)
             {
                 // A missing Animation on the object comes out as null with a normal Exit.
                 animationOut.Value = target.animation;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // An empty input or a value of the wrong type both become null here.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Redundant with the return above; it is always true.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null without an AudioSource, and the block still fires Exit.
                 audioOut.Value = target.audio;

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // The "as" cast yields null for an empty input or a value of another type, so both end
             // up on the Error path.
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Always true after the early return above, so the read runs whenever the error path
             // was not taken.
-            if (target != null == check)
+            if (target != null)
             {
                 // Holds null when the same object has no Camera; that is still reported through
                 // Exit, not Error.

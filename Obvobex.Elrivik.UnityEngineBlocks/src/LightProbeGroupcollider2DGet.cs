@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // Empty input, a wrong type, or a destroyed object all give null here.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true once past the null return.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null when no Collider2D is present; the block still exits normally.
                 collider2dOut.Value = target.collider2D;

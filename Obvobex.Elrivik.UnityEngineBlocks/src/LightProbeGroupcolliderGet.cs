@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // The cast maps wrong types and empty input to null for the Error path.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true after the early return.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null when no 3D Collider is attached, even if a 2D one exists.
                 colliderOut.Value = target.collider;

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // Null after the cast covers an empty input, a wrong type, and a destroyed object.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, since null took the early return.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null if the object has no ConstantForce, yet the block still exits normally.
                 constantforceOut.Value = target.constantForce;

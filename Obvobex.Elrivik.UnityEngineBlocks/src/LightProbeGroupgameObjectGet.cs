@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // The cast sends wrong types and empty input to the Error path as null.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true after the null return.
-            if (target != null == check)
+            if (target != null)
             {
                 // Once past the null check this is non-null, since every component belongs to a
                 // GameObject.

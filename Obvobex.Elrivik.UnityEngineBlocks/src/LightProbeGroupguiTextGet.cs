@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // The cast gives null for a missing input or another type, so both go to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true after the null return.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null when no GUIText is present, which passes through Exit unflagged.
                 guitextOut.Value = target.guiText;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // A missing input or one of another type ends up as null.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Cannot fail here; null has already returned.
-            if (target != null == check)
+            if (target != null)
             {
                 // A missing GUITexture yields null and still leaves through Exit.
                 guitextureOut.Value = target.guiTexture;

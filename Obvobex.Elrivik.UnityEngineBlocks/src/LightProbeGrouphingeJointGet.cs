@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // Any value that is not a LightProbeGroup becomes null and routes to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, since null has already returned.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null without a HingeJoint, and that is reported through Exit, not Error.
                 hingejointOut.Value = target.hingeJoint;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // A missing input or one of another type casts to null and goes to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true at this point, because null returned early.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null when no Light sits on the same object, and the block still leaves through
                 // Exit.

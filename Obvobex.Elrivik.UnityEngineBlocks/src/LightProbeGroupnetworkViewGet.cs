@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // Non-matching or empty input becomes null and is handled as an error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, since the null input has already left.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null if the object has no NetworkView; that is not treated as an error.
                 networkviewOut.Value = target.networkView;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // A null result covers empty input, a wrong type, and destroyed objects alike.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true after the early return.
-            if (target != null == check)
+            if (target != null)
             {
                 // A missing ParticleEmitter gives null, still followed by Exit.
                 particleemitterOut.Value = target.particleEmitter;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // Wrong-typed or empty input becomes null and is sent to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, since null has already returned.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null when no ParticleSystem is attached; no error is raised for that.
                 particlesystemOut.Value = target.particleSystem;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // The "as" cast yields null for any other type, so a mistyped input is reported as a
             // missing group.
             UnityEngine.LightProbeGroup v = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // The array is stored as returned by the property. Whether it is a copy is left to
               // UnityEngine.
               probepositionsOut.Value = v.probePositions;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // A missing or mistyped group stops here without any assignment.
             UnityEngine.LightProbeGroup v = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
             Boolean test = v != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // The cast accepts a null input and assigns it. An input that is not a Vector3[]
               // throws before the output is set or any trigger fires.
               v.probePositions = ((UnityEngine.Vector3[])probePositionsIn.Value);

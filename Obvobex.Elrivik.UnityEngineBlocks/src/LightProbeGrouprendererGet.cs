@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // Any non-LightProbeGroup value casts to null and is treated as missing.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // This check is always true once the null case has returned.
-            if (target != null == check)
+            if (target != null)
             {
                 // Null when no Renderer is attached, and that case is not flagged as an error.
                 rendererOut.Value = target.renderer;

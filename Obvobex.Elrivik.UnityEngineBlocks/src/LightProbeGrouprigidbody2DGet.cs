@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // A wrong input type yields null and is reported as "LightProbeGroup is NULL".
             UnityEngine.LightProbeGroup v = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
             Boolean test = v != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // The result is passed on as returned. The block does not check it for null.
               rigidbody2dOut.Value = v.rigidbody2D;
               ActivateTrigger();

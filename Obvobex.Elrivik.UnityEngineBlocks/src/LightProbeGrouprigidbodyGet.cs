@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Boolean cond = true;
             // A non-LightProbeGroup input becomes null through "as" and takes the Error trigger.
             UnityEngine.LightProbeGroup v = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
             Boolean test = v != null;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
               ActivateTrigger("Error");
               return;
             }
-            else if (test == cond) {
+            else if (test) {
               // The value comes straight from the UnityEngine property. No further null check is
               // made before Exit.
               rigidbodyOut.Value = v.rigidbody;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // Empty or wrong-typed input casts to null and goes to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, because the null case returned.
-            if (target != null == check)
+            if (target != null)
             {
                 // A string; it is the GameObject's tag, shared with every other component on that
                 // object.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool check = true;
 
             // A missing or wrong-typed input becomes null and nothing is written.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true after the early return.
-            if (target != null == check)
+            if (target != null)
             {
                 // The hard cast throws if tagIn holds a non-string. Unity also rejects a tag not
                 // defined in the project, so Exit is never reached then.

@@ -20,9 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// The comparison with b0 is always true once p1 is true, so the else-if acts as a
-			// plain else.
-			bool b0 = true;
 			LightProbes p0 = LightProbesIn.Value as LightProbes;
 			bool p1 = p0 != null;
 			if (!p1)
@@ -30,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LightProbes is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (p1 == b0)
+			else if (p1)
 			{
 				// The coefficients are read on every activation. Nothing from an earlier run is
 				// reused.

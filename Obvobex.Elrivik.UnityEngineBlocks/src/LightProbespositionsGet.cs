@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Because p1 is false only in the first branch, the else-if always holds, so exactly
 			// one trigger fires.
-			bool b0 = true;
 			LightProbes p0 = LightProbesIn.Value as LightProbes;
 			bool p1 = p0 != null;
 			if (!p1)
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LightProbes is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (p1 == b0)
+			else if (p1)
 			{
 				// The positions array is read each time the block runs. Nothing is cached between
 				// activations.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
 
 			// Both a null input and a wrong type give false here and are reported as NULL.
 			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// This is always true here, because the false case returned earlier.
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				hideflagsOut.Value = (LightmapSettingsIn.Value as LightmapSettings).hideFlags;
 				ActivateTrigger();

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
 
 			// Input of another type is treated the same as null.
 			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			return;
 			}
 
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				(LightmapSettingsIn.Value as LightmapSettings).hideFlags = (HideFlags)hideFlagsIn.Value;				
 				// The output refers to the input object itself, so the change shows through both.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
 
 			// The as-cast yields null for both a missing input and a wrong type, so both take the
 			// Error path.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// This is always true here, since the false case has already returned.
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				nameOut.Value = (LightmapSettingsIn.Value as LightmapSettings).name;
 				ActivateTrigger();

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
 
 			// A null input and an input that is not LightmapSettings both become false here.
 			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// This always holds at this point, because the null case returned above.
-			if (truthvalue == expectedValue) {
+			if (truthvalue) {
 				
 				(LightmapSettingsIn.Value as LightmapSettings).name = (string)nameIn.Value;				
 				// The output is the same instance as the input, not a copy, so later blocks see

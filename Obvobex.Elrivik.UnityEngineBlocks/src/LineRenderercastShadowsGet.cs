@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In() {
-			bool retbool = true;
 			// The as cast turns a missing or wrongly typed input into null, so it takes the Error
 			// path rather than throwing.
 			LineRenderer lr = LineRendererIn.Value as LineRenderer;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				return;
 			}
 
-			if (isLineRendererNotNull == retbool) {
+			if (isLineRendererNotNull) {
 				this.castshadowsOut.Value = lr.castShadows;
 				base.ActivateTrigger();
 				return;

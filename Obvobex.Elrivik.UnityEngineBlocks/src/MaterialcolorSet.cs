@@ -51,7 +51,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // Null covers both a missing and a wrong-typed input.
             UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
@@ -64,7 +63,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp == TRUE)
+            if (temp)
             {
                  
                 // Unboxing needs a boxed Color; null or any other type throws and is not caught by

@@ -46,7 +46,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // A missing or wrong-typed input becomes null and goes to Error.
             UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
@@ -59,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true after the early return.
-            if (temp == TRUE)
+            if (temp)
             {
                 
                  

@@ -50,7 +50,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool TRUE = true;
 
             // Null covers both a missing and a wrong-typed input.
             UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
@@ -63,7 +62,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp == TRUE)
+            if (temp)
             {
                  
                 // Any Texture subclass is accepted and null passes through; other types throw

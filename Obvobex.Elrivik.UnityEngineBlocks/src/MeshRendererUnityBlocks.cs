@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 // The as-cast makes a wrong-typed input null, so it takes the same Error path as a
                 // missing one. Unity's overloaded equality also treats a destroyed renderer as
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // In Unity, reading .material clones the shared material the first time and
                      // assigns the clone to this renderer, so later edits affect only this object.
@@ -78,7 +77,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -88,7 +86,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                     // An input that is not a Material becomes null through the as-cast rather than
                     // failing. The renderer is then left with no material, and Exit still fires.
@@ -119,7 +117,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -129,7 +126,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // This reads the material asset without cloning it, so edits to the result
                      // affect every renderer that uses it.
@@ -158,7 +155,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -168,7 +164,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                     // Assigning sharedMaterial changes the asset reference used by this renderer
                     // without cloning it. Edits made later through that material show on every
@@ -198,7 +194,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -208,7 +203,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // The array returned is a copy. Writing into its elements changes nothing
                      // until it is assigned back through the Set block.
@@ -237,7 +232,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -247,7 +241,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                     // A non-array input becomes null through the as-cast before it reaches the
                     // renderer.
@@ -276,7 +270,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -286,7 +279,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // In Unity, .materials hands back a copy of the array and clones every shared
                      // material for this renderer. Each read allocates, and edits to the returned
@@ -316,7 +309,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -326,7 +318,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                     // The as-cast turns a value that is not a Material array into null, and that
                     // null is passed straight to the renderer. Unity copies the array, so later
@@ -358,7 +350,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -368,7 +359,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // Bounds is a struct, so the output holds a boxed copy of the world-space
                      // box. Moving the object later does not update it; run the block again.
@@ -396,7 +387,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -406,7 +396,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // -1 means no lightmap is assigned, so a negative value is not a failure.
                      lightmapindexOut.Value = trgtObj.lightmapIndex;
@@ -434,7 +424,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -444,7 +433,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                     // Unboxing throws InvalidCastException when the input is null or holds
                     // anything but a boxed int, such as a long or float. In that case neither
@@ -474,7 +463,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -484,7 +472,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      lightmaptilingoffsetOut.Value = trgtObj.lightmapTilingOffset;
                      ActivateTrigger();
@@ -511,7 +499,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -521,7 +508,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                     // The unboxing cast needs a boxed Vector4. A Vector3, a Color or null throws
                     // before any trigger fires.
@@ -553,7 +540,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -563,7 +549,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // isVisible is true when any camera renders the object, and in the editor
                      // that includes the Scene view. It can be true while no game camera sees it.
@@ -591,7 +577,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -601,7 +586,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      uselightprobesOut.Value = trgtObj.useLightProbes;
                      ActivateTrigger();
@@ -628,7 +613,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -638,7 +622,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                     // Only a boxed bool unboxes here. A null input throws instead of reaching the
                     // Error trigger.
@@ -670,7 +654,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-                bool step = true;
 
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
@@ -680,7 +663,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 }
-                if(valid == step)
+                if(valid)
                 {
                      // May be null when no anchor is set. The block still takes the Exit path, so
                      // later blocks must handle a null Transform.

@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true; the success branch runs whenever the renderer is non-null.
-			bool res = true;
 			// A null input and one of another type are both reported as "MeshRenderer is NULL".
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -34,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// Read through the engine property at the moment the block runs.
 				castshadowsOut.Value = mr.castShadows;

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true, so the success branch always runs for a non-null renderer.
-			bool res = true;
 			// A value of the wrong type is reported the same way as a null one.
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -35,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// The cast is unchecked; a missing or non-bool input throws before the renderer is
 				// passed on.

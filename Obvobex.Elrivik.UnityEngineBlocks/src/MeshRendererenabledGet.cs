@@ -23,9 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true; the branches reduce to error when the renderer is null and success
-			// otherwise.
-			bool res = true;
 			// A wrong type and a null both end up at the Error trigger through this cast.
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -35,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// The property is read at this point; later changes are not tracked.
 				enabledOut.Value = mr.enabled;

@@ -25,8 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true, so the final else cannot be reached.
-			bool res = true;
 			// Null or a wrong type goes to the Error path and the renderer is left unchanged.
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -36,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// The cast is unchecked; a null or non-bool input throws after the null check but
 				// before Exit.

@@ -24,9 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true, so the else-if always matches once the renderer is non-null and the
-			// final else never runs.
-			bool res = true;
 			// A null input and a value of another type both fall to the Error path.
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -36,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// The value is read at the moment of the call; it is not cached.
 				ispartofstaticbatchOut.Value = mr.isPartOfStaticBatch;

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true, so the success branch always runs once the renderer is non-null.
-			bool res = true;
 			// A value of the wrong type becomes null here and takes the Error path.
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -35,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// Read before the trigger so blocks linked to Exit get a current value.
 				localtoworldmatrixOut.Value = mr.localToWorldMatrix;

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true, so every non-null renderer takes the success branch.
-			bool res = true;
 			// The cast turns a value of the wrong type into null, which then takes the Error path.
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -35,7 +33,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// The property is read at this moment and written to the output before Exit fires.
 				receiveshadowsOut.Value = mr.receiveShadows;

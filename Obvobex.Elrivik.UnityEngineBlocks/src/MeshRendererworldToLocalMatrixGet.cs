@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		[EntryTrigger]
 		public void In ()
 		{
-			// Always true, so the else-if branch always runs for a non-null renderer.
-			bool res = true;
 			// A value that is not a MeshRenderer is treated the same as null.
 			MeshRenderer mr = MeshRendererIn.Value as MeshRenderer;
 			bool _conditionResult_ = mr != null;
@@ -34,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
-			} else if (_conditionResult_ == res) {
+			} else if (_conditionResult_) {
 				
 				// The matrix is copied into the output before Exit so linked blocks read the
 				// current transform.

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				// "as" turns a null or wrongly typed input into null, so both cases leave through
 				// the "Error" trigger instead of throwing.
 				UnityEngine.Motion Motion = MotionIn.Value as UnityEngine.Motion;
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				}
 			  // Always true once the early return above is passed, so the body runs exactly when
 			  // Motion is non-null.
-			  if (__Motion_NonNull == __TRUE)
+			  if (__Motion_NonNull)
 			  {
 				// The unboxing cast needs the input to hold a HideFlags value; a null or
 				// differently typed value throws here after the null check has passed.
@@ -254,7 +253,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				// A null or non-LensFlare input fails the check below and fires "Error" instead of
 				// throwing.
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
@@ -266,7 +264,7 @@ Output parameters:
 				  return;
 				}
 			  // Always true here, because the null case has already returned.
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// flareOut is written only on the success path; on error it keeps its old value.
 				flareOut.Value=LensFlare.flare;
@@ -298,7 +296,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -307,7 +304,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// The direct cast accepts a null Flare, which clears the property; a value of
 				// another type throws.
@@ -342,7 +339,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -351,7 +347,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// The float is stored boxed in brightnessOut.
 				brightnessOut.Value=LensFlare.brightness;
@@ -383,7 +379,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -392,7 +387,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// Unboxing needs an exact float: a boxed double or int, or null, throws here.
 				LensFlare.brightness = (float)brightnessIn.Value;
@@ -426,7 +421,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -435,7 +429,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// The output variable is named fadespeedOut in lower case, so bindings must use
 				// that spelling.
@@ -468,7 +462,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -477,7 +470,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// As with brightness, only a boxed float unboxes; a null or other numeric input
 				// throws.
@@ -512,7 +505,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -521,7 +513,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// Color is a struct, so the output holds a boxed snapshot; later changes to the
 				// flare do not update it.
@@ -555,7 +547,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -564,7 +555,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// Color is a struct, so unboxing copies it; a null or other type throws here.
 				LensFlare.color = (UnityEngine.Color)colorIn.Value;
@@ -599,7 +590,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -608,7 +598,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// This reads only this component's own enabled flag.
 				enabledOut.Value=LensFlare.enabled;
@@ -642,7 +632,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -651,7 +640,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// A null enabledIn throws on unboxing after the flare check has passed.
 				LensFlare.enabled = (bool)enabledIn.Value;
@@ -686,7 +675,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -695,7 +683,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// Reads the transform of the object the flare is attached to.
 				transformOut.Value=LensFlare.transform;
@@ -728,7 +716,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -737,7 +724,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// The value written may be null when no such component is present, and Exit still
 				// fires.
@@ -770,7 +757,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -779,7 +765,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// The output variable is named rigidbody2dOut in lower case.
 				rigidbody2dOut.Value=LensFlare.rigidbody2D;
@@ -811,7 +797,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -820,7 +805,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// cameraOut has no Parameter attribute, unlike the other typed outputs in this
 				// file.
@@ -854,7 +839,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			bool __TRUE = true;
 				UnityEngine.LensFlare LensFlare = LensFlareIn.Value as UnityEngine.LensFlare;
 				bool __LensFlare_NonNull = LensFlare != null;
 				if (!__LensFlare_NonNull)
@@ -863,7 +847,7 @@ Output parameters:
 				  ActivateTrigger("Error");
 				  return;
 				}
-			  if (__LensFlare_NonNull == __TRUE)
+			  if (__LensFlare_NonNull)
 			  {
 				// Exit fires even when the read returns null, so callers must check lightOut
 				// themselves.

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			// The input is read with "as", so a value of any other type is treated exactly like a
 			// missing object and takes the Error trigger instead of throwing.
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				guitextOut.Value = Instance.guiText;
 				// The parameterless call fires the default exit. The block assumes that is the
@@ -78,7 +77,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -88,7 +86,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				networkviewOut.Value = Instance.networkView;
 				ActivateTrigger();
@@ -115,7 +113,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -125,7 +122,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				guitextureOut.Value = Instance.guiTexture;
 				ActivateTrigger();
@@ -152,7 +149,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -162,7 +158,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				colliderOut.Value = Instance.collider;
 				ActivateTrigger();
@@ -189,7 +185,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -199,7 +194,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				collider2dOut.Value = Instance.collider2D;
 				ActivateTrigger();
@@ -226,7 +221,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -236,7 +230,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				hingejointOut.Value = Instance.hingeJoint;
 				ActivateTrigger();
@@ -263,7 +257,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -273,7 +266,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				particleemitterOut.Value = Instance.particleEmitter;
 				ActivateTrigger();
@@ -300,7 +293,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -310,7 +302,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				particlesystemOut.Value = Instance.particleSystem;
 				ActivateTrigger();
@@ -337,7 +329,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -347,7 +338,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				gameobjectOut.Value = Instance.gameObject;
 				ActivateTrigger();
@@ -374,7 +365,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -384,7 +374,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				tagOut.Value = Instance.tag;
 				ActivateTrigger();
@@ -420,7 +410,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -430,7 +419,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				// The cast throws if tagIn holds a value of another type. A null input casts
 				// without error and is passed straight to the tag setter.
@@ -463,7 +452,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -473,7 +461,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				nameOut.Value = Instance.name;
 				ActivateTrigger();
@@ -501,7 +489,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -511,7 +498,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				// A null nameIn casts without error and is assigned as is. A value of another type
 				// throws on the cast before the name changes.
@@ -541,7 +528,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -551,7 +537,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				hideflagsOut.Value = Instance.hideFlags;
 				ActivateTrigger();
@@ -579,7 +565,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			bool nil= Instance != null;
 			if (!nil)
@@ -589,7 +574,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				// Unboxing to HideFlags throws on null or on a value boxed as another type,
 				// including a plain int. In both cases the flags stay unchanged and no trigger

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
 		public void In()
 		{
-			bool expected = true;			
 			UnityEngine.OcclusionPortal occlusionportalT = OcclusionPortalIn.Value as UnityEngine.OcclusionPortal;
 			
 			// Casting to UnityEngine.Object makes the check use Unity's overloaded equality, so
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-			else if (hasPortal == expected)
+			else if (hasPortal)
 			{
 				// The value is passed through as returned, and the output is written only on the
 				// success path.

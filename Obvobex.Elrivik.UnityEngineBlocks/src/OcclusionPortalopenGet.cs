@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The portal is first cast with "as", then compared as a UnityEngine.Object.
-			bool expected = true;			
 			UnityEngine.OcclusionPortal occlusionportalT = OcclusionPortalIn.Value as UnityEngine.OcclusionPortal;
 			
 			// Casting both sides to UnityEngine.Object makes the comparison use Unity's overloaded
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-			else if (hasPortal == expected)
+			else if (hasPortal)
 			{
 				// The output is written only when a portal is present.
 				this.openOut.Value = occlusionportalT.@open;

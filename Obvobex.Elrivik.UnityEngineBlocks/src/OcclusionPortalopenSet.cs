@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
 		public void In()
 		{
-			bool expected = true;			
 			UnityEngine.OcclusionPortal occlusionportalT = OcclusionPortalIn.Value as UnityEngine.OcclusionPortal;
 			
 			// Unity's overloaded equality counts a destroyed portal as missing.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-			else if (hasPortal == expected)
+			else if (hasPortal)
 			{
 				// The unboxing cast throws if openIn is null or is not a bool. In that case the
 				// portal keeps its previous state.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool breakVar = true;
 
             // A value that is not a Projector, such as another component type, becomes null
             // through this cast and takes the Error path. Unity's overloaded != also treats a
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 this.errorMessage.Value = "Projector is NULL"; // error Message
                 this.ActivateTrigger("Error");
             }
-            else if (entry == breakVar)
+            else if (entry)
             {
                 // This can be null when the GameObject has no AudioSource. Exit still fires, and
                 // the null goes to the output.

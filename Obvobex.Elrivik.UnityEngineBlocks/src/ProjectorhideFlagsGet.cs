@@ -31,9 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-					 bool
-					 c = 
-					 true;
 					 var
 					 Projector1 = 
 					 ProjectorIn.Value as Projector; 
@@ -49,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					 ActivateTrigger("Error");
 					 
 					 }
-					 else if (b==c)
+					 else if (b)
 					 {
 					 hideflagsOut.Value = (Projector1.hideFlags) ;
 					 // Fires the default output after the flags are copied to hideflagsOut.

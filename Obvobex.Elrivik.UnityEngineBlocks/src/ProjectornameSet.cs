@@ -31,9 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-					 bool
-					 c = 
-					 true;
 					 var
 					 Projector1 = 
 					 ProjectorIn.Value as Projector; 
@@ -47,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					 ActivateTrigger("Error");
 					 
 					 }
-					 else if (b==c)
+					 else if (b)
 					 {
 					 (Projector1.name) = (string)nameIn.Value;
 					 // Output is set after the rename so anything wired to ProjectorOut reads the

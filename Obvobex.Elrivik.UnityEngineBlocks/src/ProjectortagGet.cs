@@ -31,9 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-					 bool
-					 c = 
-					 true;
 					 var
 					 Projector1 = 
 					 ProjectorIn.Value as Projector; 
@@ -50,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					 ActivateTrigger("Error");
 					 
 					 }
-					 else if (b==c)
+					 else if (b)
 					 {
 					 tagOut.Value = (Projector1.tag) ;
 					 // The parameterless call fires the default output, expected to be the "Exit"

@@ -31,9 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-					 bool
-					 c = 
-					 true;
 					 var
 					 Projector1 = 
 					 ProjectorIn.Value as Projector; 
@@ -49,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					 ActivateTrigger("Error");
 					 
 					 }
-					 else if (b==c)
+					 else if (b)
 					 {
 					 (Projector1.tag) = (string)tagIn.Value;
 					 // The instance is passed through only after the tag is assigned, so

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // The "as" cast turns a wrong type into null as well, so both cases go to Error.
             UnityEngine.QualitySettings settings = QualitySettingsIn.Value as UnityEngine.QualitySettings;
             bool isValid = settings != null;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (isValid == expected)
+            if (isValid)
             {
                 hideflagsOut.Value = settings.hideFlags;
 

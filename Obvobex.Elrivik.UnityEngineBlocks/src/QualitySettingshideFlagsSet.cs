@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A wrong type or a missing instance both give null here and lead to Error.
             UnityEngine.QualitySettings settings = QualitySettingsIn.Value as UnityEngine.QualitySettings;
             bool isValid = settings != null;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (isValid == expected)
+            if (isValid)
             {
                 // The unboxing cast throws if the input is not a HideFlags, unlike the instance
                 // check, which reports through Error.

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // The "as" cast yields null for a wrong type as well as a missing value, so both cases
             // go to Error.
             UnityEngine.QualitySettings settings = QualitySettingsIn.Value as UnityEngine.QualitySettings;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // Always true here, since the false case has already returned.
-            if (isValid == expected)
+            if (isValid)
             {
                 nameOut.Value = settings.name;
 

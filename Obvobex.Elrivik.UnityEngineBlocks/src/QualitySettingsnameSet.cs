@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A wrong type or a missing instance both make this null and lead to the Error branch.
             UnityEngine.QualitySettings settings = QualitySettingsIn.Value as UnityEngine.QualitySettings;
             bool isValid = settings != null;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (isValid == expected)
+            if (isValid)
             {
                 // The cast accepts null, which is written through as a null name.
                 settings.name = (string)nameIn.Value;

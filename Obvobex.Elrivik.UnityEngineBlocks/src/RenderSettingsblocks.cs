@@ -29,19 +29,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean truth = true;
 			// A null result covers both an unset input and a value that is not a RenderSettings.
 			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
 			// The else-if below is the exact negation of this test, so each call fires exactly one
 			// of Exit or Error.
-			if ((rendersettings_1 != null) == truth)
+			if (rendersettings_1 != null)
 			{
 				rendersettings_1.name = (String)nameIn.Value;
 				// The same instance is passed on so later blocks can chain on the modified object.
 				RenderSettingsOut.Value = rendersettings_1;
 				ActivateTrigger();
 			}
-			else if((rendersettings_1 != null) != truth)
+			else if(rendersettings_1 == null)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");
@@ -72,14 +71,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean truth = true;
 			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
-			if ((rendersettings_1 != null) == truth)
+			if (rendersettings_1 != null)
 			{
 				hideflagsOut.Value = rendersettings_1.hideFlags;
 				ActivateTrigger();
 			}
-			else if((rendersettings_1 != null) != truth)
+			else if(rendersettings_1 == null)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");
@@ -107,9 +105,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			Boolean truth = true;
 			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
-			if ((rendersettings_1 != null) == truth)
+			if (rendersettings_1 != null)
 			{
 				// The cast throws if the input holds no HideFlags value; only a null object is
 				// routed to Error.
@@ -117,7 +114,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				RenderSettingsOut.Value = rendersettings_1;
 				ActivateTrigger();
 			}
-			else if((rendersettings_1 != null) != truth)
+			else if(rendersettings_1 == null)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var trueBool = true;
 
 			// Inputs that are not a Renderer turn into null and follow the Error path.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Renderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isDeRendererNotNULL == trueBool)
+			else if(isDeRendererNotNULL)
 			{
 				// When no Light is attached the output is null, and Exit fires rather than Error.
 				lightOut.Value= renderer.light;

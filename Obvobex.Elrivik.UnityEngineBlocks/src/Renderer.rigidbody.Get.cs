@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var trueBool = true;
 
 			// Non-Renderer input becomes null via "as" and is reported as a missing renderer.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Renderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isDeRendererNotNULL == trueBool)
+			else if(isDeRendererNotNULL)
 			{
 				// When no Rigidbody is attached the output is null, yet Exit still fires.
 				rigidbodyOut.Value= renderer.rigidbody;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var trueBool = true;
 
 			// Any input that is not a Renderer becomes null and is routed to Error.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Renderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isDeRendererNotNULL == trueBool)
+			else if(isDeRendererNotNULL)
 			{
 				// A missing Rigidbody2D gives a null output through Exit, not the Error trigger.
 				rigidbody2dOut.Value= renderer.rigidbody2D;

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var trueBool = true;
 
 			// A value that is not a Renderer becomes null and fires Error instead of Exit.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Renderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isDeRendererNotNULL == trueBool)
+			else if(isDeRendererNotNULL)
 			{
 				// Unboxing needs an exact boxed int; a boxed long or float throws
 				// InvalidCastException.

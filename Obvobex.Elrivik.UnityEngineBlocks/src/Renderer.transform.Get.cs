@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var trueBool = true;
 
 			// A value of any other type becomes null and takes the Error path.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Renderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isDeRendererNotNULL == trueBool)
+			else if(isDeRendererNotNULL)
 			{
 				// Every GameObject has a Transform, so this output is a reference whenever the
 				// renderer is live.

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var trueBool = true;
 
 			// The "as" cast yields null for any value that is not a Renderer, so a wrong type
 			// takes the same Error path as a missing one.
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Renderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(isDeRendererNotNULL == trueBool)
+			else if(isDeRendererNotNULL)
 			{
 				uselightprobesOut.Value= renderer.useLightProbes;
 				// The parameterless call fires the default "Exit" trigger registered above.

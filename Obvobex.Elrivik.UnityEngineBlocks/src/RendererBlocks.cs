@@ -47,8 +47,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        // This constant is the value that the non-null flag is compared against further down.
-        const bool valueToCompare = true;
         
         // The "as" cast also gives null when the input holds some other type. A wrong type is
         // therefore reported as "Renderer is NULL" and takes the Error path, not an exception.
@@ -69,7 +67,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         }
         // This is reached only after the early return above, so isnotnull is true here and this
         // branch always runs.
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             constantforceOut.Value = valueToTest.constantForce;
             // The trigger fires only after the output has been assigned, so blocks fired by it
@@ -111,7 +109,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -123,7 +120,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             rendererOut.Value = valueToTest.renderer;
             ActivateTrigger();
@@ -163,7 +160,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -175,7 +171,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             audioOut.Value = valueToTest.audio;
             ActivateTrigger();
@@ -215,7 +211,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -227,7 +222,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             guitextOut.Value = valueToTest.guiText;
             ActivateTrigger();
@@ -267,7 +262,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -279,7 +273,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             networkviewOut.Value = valueToTest.networkView;
             ActivateTrigger();
@@ -319,7 +313,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -331,7 +324,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             guitextureOut.Value = valueToTest.guiTexture;
             ActivateTrigger();
@@ -372,7 +365,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -384,7 +376,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             colliderOut.Value = valueToTest.collider;
             ActivateTrigger();
@@ -424,7 +416,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         // Same null and wrong-type handling as the other getters: either case goes to Error with
         // the same message.
@@ -438,7 +429,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             collider2dOut.Value = valueToTest.collider2D;
             ActivateTrigger();
@@ -478,7 +469,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -490,7 +480,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             hingejointOut.Value = valueToTest.hingeJoint;
             ActivateTrigger();
@@ -530,7 +520,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -542,7 +531,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             particleemitterOut.Value = valueToTest.particleEmitter;
             ActivateTrigger();
@@ -581,7 +570,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -593,7 +581,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             // The property itself may be null when the object has no such component. That null is
             // passed on through the normal trigger, not the Error one.
@@ -635,7 +623,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -647,7 +634,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             // Every component reports a GameObject, so this output follows the normal trigger for
             // any Renderer that passes the null check.
@@ -689,7 +676,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -701,7 +687,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             // The tag is read from the object and sent out unchanged.
             tagOut.Value = valueToTest.tag;
@@ -753,7 +739,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         // This block has two inputs. Only the Renderer is checked here; the tag value is not
         // checked before the cast below.
@@ -767,7 +752,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             // The cast runs before the tag is assigned. A null input gives a null tag, and a value
             // that is not a string throws InvalidCastException before anything changes. Any
@@ -814,7 +799,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
@@ -826,7 +810,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             nameOut.Value = valueToTest.name;
             ActivateTrigger();
@@ -876,7 +860,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        const bool valueToCompare = true;
         
         // Only the Renderer input is checked here. A missing name goes on to the cast below and is
         // not reported through Error.
@@ -890,7 +873,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             ActivateTrigger("Error");
             return;
         }
-        if (isnotnull == valueToCompare)
+        if (isnotnull)
         {// Check if this is the value we're looking for
             // The cast runs before the name is assigned. A null input gives a null name, and a
             // value that is not a string throws InvalidCastException, so the name, the

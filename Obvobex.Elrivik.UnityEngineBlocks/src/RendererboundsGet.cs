@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // A wrong-type input becomes null and is reported the same way as a missing one.
             Renderer rendererIn = RendererIn.Value as Renderer;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // Bounds is a struct, so the output holds a snapshot. It does not follow later
                 // movement of the object.

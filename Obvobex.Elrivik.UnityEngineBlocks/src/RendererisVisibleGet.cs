@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // A wrong-type input is treated as a missing Renderer.
             Renderer rendererIn = RendererIn.Value as Renderer;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // The value is read once when the block runs. The output does not update itself as
                 // visibility changes later.

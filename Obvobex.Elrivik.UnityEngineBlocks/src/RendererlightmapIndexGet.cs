@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // A non-Renderer input takes the same error path as a null input.
             Renderer rendererIn = RendererIn.Value as Renderer;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // The int is boxed into the output. Blocks downstream must unbox it as int, not as
                 // another number type.

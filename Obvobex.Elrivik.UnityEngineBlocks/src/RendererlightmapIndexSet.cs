@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // This is an unbox to int. A boxed long, float or null throws instead of being
                 // converted.

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // Any non-Renderer value goes to the Error exit with the shared "Renderer is NULL"
             // message.
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // Vector4 is a struct, so the output is a copy. Editing it does not change the
                 // renderer.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // An unbox to Vector4. A null or a Vector3 value throws rather than being widened.
                 rendererIn.lightmapTilingOffset = (Vector4)lightmapTilingOffsetIn.Value;

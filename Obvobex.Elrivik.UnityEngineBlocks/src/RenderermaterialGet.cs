@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // Any input that is not a Renderer becomes null here and is reported as "Renderer is
             // NULL".
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // The output is written before the Exit fires, so blocks linked to Exit see the
                 // new value.

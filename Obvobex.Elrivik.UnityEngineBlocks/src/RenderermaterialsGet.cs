@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // Null and wrong-type inputs both fall through to the Error exit below.
             Renderer rendererIn = RendererIn.Value as Renderer;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // Element edits act on the instances of this renderer. The array must be assigned
                 // back to change which materials fill the slots.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // A value of another type than Material[] throws here instead of taking the Error
                 // exit.

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // The 'as' cast gives null for a missing input and for an object that is not a
             // Renderer, so both end on the Error exit.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 receiveshadowsOut.Value = rendererIn.receiveShadows;
                 

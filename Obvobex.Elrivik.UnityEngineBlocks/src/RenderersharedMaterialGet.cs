@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // A null input and an object of the wrong type both fail here and take the Error exit.
             Renderer rendererIn = RendererIn.Value as Renderer;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // No copy is made, so the output refers to the same Material the renderer holds.
                 sharedmaterialOut.Value = rendererIn.sharedMaterial;

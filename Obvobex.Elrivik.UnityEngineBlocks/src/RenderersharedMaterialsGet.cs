@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             // Any value that is not a Renderer counts as missing.
             Renderer rendererIn = RendererIn.Value as Renderer;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // The array comes from the Unity property. Changing its elements does not reassign
                 // the renderer's slots until it is set back.

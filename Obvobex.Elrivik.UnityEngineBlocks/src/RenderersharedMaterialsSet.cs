@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTrigger]
         public void In()
         {
-            bool validValue = true;
             
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                return;
             }
                 
-            if(valid == validValue)
+            if(valid)
             {
                 // A cast of the whole array: a Material[] passes and a null passes as null, while
                 // any other type throws InvalidCastException.

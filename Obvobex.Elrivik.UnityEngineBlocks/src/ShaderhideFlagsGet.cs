@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is always true; the second branch is just the non-null case.
-			bool flag = true;
 			// A null input and a value of another type both become null and go to Error.
 			Shader shader = ShaderIn.Value as Shader;
 			bool flag2 = shader != null;
@@ -36,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// The enum value is stored boxed in hideflagsOut, whose parameter type is
 				// HideFlags.

@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is always true, so only the null check chooses the branch.
-			bool flag = true;
 			Shader shader = ShaderIn.Value as Shader;
 			bool flag2 = shader != null;
 			if (!flag2)
@@ -37,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// The flags are unboxed directly, so an unset value throws before ShaderOut or
 				// Exit.

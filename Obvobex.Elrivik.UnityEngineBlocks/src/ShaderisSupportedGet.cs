@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is always true, so the else-if branch runs whenever the shader is non-null.
-			bool flag = true;
 			// The "as" cast makes a missing input and a non-Shader value both take the Error path.
 			Shader shader = ShaderIn.Value as Shader;
 			bool flag2 = shader != null;
@@ -33,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// issupportedOut has no Parameter attribute, unlike errorMessage.
 				issupportedOut.Value = shader.isSupported;

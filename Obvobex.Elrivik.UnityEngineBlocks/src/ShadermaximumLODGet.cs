@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is constant true, so the second branch is simply the non-null case.
-			bool flag = true;
 			// A null input or a value of another type ends up as null here and takes the Error
 			// trigger.
 			Shader shader = ShaderIn.Value as Shader;
@@ -34,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// The output is written before Exit fires, so blocks on Exit read the new value.
 				maximumlodOut.Value = shader.maximumLOD;

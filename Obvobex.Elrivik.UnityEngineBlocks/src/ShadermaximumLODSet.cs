@@ -25,8 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is always true, so the else-if is equivalent to a plain else.
-			bool flag = true;
 			Shader shader = ShaderIn.Value as Shader;
 			bool flag2 = shader != null;
 			if (!flag2)
@@ -34,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// The int is unboxed before the assignment, so a bad value throws before ShaderOut
 				// or Exit are set.

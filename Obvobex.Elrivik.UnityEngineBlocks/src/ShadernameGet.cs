@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is constant true, so the branches split only on whether the shader is null.
-			bool flag = true;
 			// The "as" cast sends non-Shader values down the same Error path as null.
 			Shader shader = ShaderIn.Value as Shader;
 			bool flag2 = shader != null;
@@ -36,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// This reads the object name of the shader; no lookup by that name happens here.
 				nameOut.Value = shader.name;

@@ -28,8 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is always true, making the else-if the plain non-null case.
-			bool flag = true;
 			Shader shader = ShaderIn.Value as Shader;
 			bool flag2 = shader != null;
 			if (!flag2)
@@ -37,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// The string cast accepts null, so a null name is passed on without an error
 				// trigger.

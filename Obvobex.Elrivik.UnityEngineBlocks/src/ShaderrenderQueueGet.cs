@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is always true; the second branch runs exactly when the shader is non-null.
-			bool flag = true;
 			// Both a missing input and a non-Shader value become null and go to Error.
 			Shader shader = ShaderIn.Value as Shader;
 			bool flag2 = shader != null;
@@ -33,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// The value is read on each trigger, so it reflects the shader's state at that
 				// moment.

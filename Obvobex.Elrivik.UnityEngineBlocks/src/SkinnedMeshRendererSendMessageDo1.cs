@@ -864,8 +864,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// check is always true, so the second test below amounts to "projector is not null".
-			bool check = true;
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
@@ -883,7 +881,7 @@ Output parameters:
 			
 			// This is only reached when n1 is true, so it always runs once the null branch has
 			// returned.
-			if (n1 == check)
+			if (n1)
 			{
 				// The float is boxed on assignment, so readers must unbox it as float, not double.
 				nearclipplaneOut.Value = _Projector.nearClipPlane;
@@ -933,8 +931,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// check is always true, so the second test only repeats the non-null check.
-			bool check = true;
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
@@ -949,7 +945,7 @@ Output parameters:
 			
 			// This is reached only with a live projector, because the null case has already
 			// returned.
-			if (n1 == check)
+			if (n1)
 			{
 				// The unboxing cast needs a boxed float exactly. A boxed double such as 0.3 or an
 				// int such as 1 throws InvalidCastException, and then neither Exit nor Error
@@ -999,8 +995,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// check is always true, and the later test just mirrors n1.
-			bool check = true;
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
@@ -1013,7 +1007,7 @@ Output parameters:
 				return;			
 			}
 			
-			if (n1 == check)
+			if (n1)
 			{
 				// farClipPlane is boxed as float, the same as the near plane getter.
 				farclipplaneOut.Value = _Projector.farClipPlane;

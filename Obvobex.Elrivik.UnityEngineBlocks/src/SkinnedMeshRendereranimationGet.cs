@@ -14,7 +14,6 @@ public class SkinnedMeshRendereranimationGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // The "as" cast sends null and wrong-type inputs alike to the Error path.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRendereranimationGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // An absent Animation yields null without firing Error.
          animationOut.Value = sKin.animation;
          ActivateTrigger();

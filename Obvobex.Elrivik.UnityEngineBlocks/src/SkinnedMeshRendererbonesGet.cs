@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             public void In()
             {
                 // err is true when the renderer exists; the else branch runs only in that case.
-                bool condition = true;
                 // A non-renderer input becomes null and is handled as missing.
                 SkinnedMeshRenderer skinnedmeshrenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
                 bool err = skinnedmeshrenderer != null;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					ActivateTrigger("Error");
 					return;
                 }
-                else if (err == condition)
+                else if (err)
                 {
 					// The array is written to the output exactly as the renderer returns it.
 					bonesOut.Value = skinnedmeshrenderer.bones;

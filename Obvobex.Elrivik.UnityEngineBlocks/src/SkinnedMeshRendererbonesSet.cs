@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    [EntryTrigger]
             public void In()
             {
-                bool condition = true;
                 // A non-renderer input becomes null and takes the Error exit.
                 SkinnedMeshRenderer skinnedmeshrenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
                 bool err = skinnedmeshrenderer != null;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					ActivateTrigger("Error");
 					return;
                 }
-                else if (err == condition)
+                else if (err)
                 {
 				// The input must hold a Transform[]; any other type makes the cast throw before
 				// assignment.

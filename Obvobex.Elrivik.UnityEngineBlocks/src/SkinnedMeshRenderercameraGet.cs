@@ -16,7 +16,6 @@ public class SkinnedMeshRenderercameraGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // The cast yields null for both a missing and a wrong-type input, and both fire Error.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -25,7 +24,7 @@ public class SkinnedMeshRenderercameraGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // A null camera result is not treated as an error; Exit still fires.
          cameraOut.Value = sKin.camera;
          ActivateTrigger();

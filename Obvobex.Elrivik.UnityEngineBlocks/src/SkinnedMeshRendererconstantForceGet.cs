@@ -14,7 +14,6 @@ public class SkinnedMeshRendererconstantForceGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // Missing and mismatched inputs both become null and take the Error exit.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRendererconstantForceGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // A null ConstantForce is passed through as output, and Exit still fires.
          constantforceOut.Value = sKin.constantForce;
          ActivateTrigger();

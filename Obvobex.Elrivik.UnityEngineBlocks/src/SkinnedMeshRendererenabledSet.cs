@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			bool flag2 = skinnedMeshRenderer != null;
 			if (!flag2)
@@ -28,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// Unboxing a null or non-bool input throws rather than firing Error.
 				skinnedMeshRenderer.enabled = (bool)this.enabledIn.Value;

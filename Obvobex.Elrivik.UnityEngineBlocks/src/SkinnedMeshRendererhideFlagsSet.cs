@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 [EntryTrigger]
                 public void In()
                 {
-            bool __trueValue = true;
 
             // The "as" cast yields null for an unset input or an object of another type, so both
             // take the Error path.
@@ -54,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (success == __trueValue)                
+            else if (success)                
             {
                 // The unboxing cast throws if the input holds anything other than a HideFlags
                 // value.

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// A null, wrong-typed or destroyed renderer all take the Error branch.
 			bool flag2 = skinnedMeshRenderer != null;
@@ -29,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				this.ispartofstaticbatchOut.Value = skinnedMeshRenderer.isPartOfStaticBatch;
 				base.ActivateTrigger();

@@ -14,7 +14,6 @@ public class SkinnedMeshRendererlightGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // A null or non-renderer input becomes null here and goes to the Error exit.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRendererlightGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The output is null when the object has no Light; the block still takes Exit.
          lightOut.Value = sKin.light;
          ActivateTrigger();

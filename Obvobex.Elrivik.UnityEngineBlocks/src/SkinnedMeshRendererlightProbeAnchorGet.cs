@@ -13,7 +13,6 @@ public class SkinnedMeshRendererlightProbeAnchorGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // A wrong component type yields null here, just as a missing one does, and is reported with
       // the same message.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
@@ -23,7 +22,7 @@ public class SkinnedMeshRendererlightProbeAnchorGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The output may be null when no anchor is assigned; that still counts as success and
          // leaves by Exit.
          lightprobeanchorOut.Value = sKin.lightProbeAnchor;

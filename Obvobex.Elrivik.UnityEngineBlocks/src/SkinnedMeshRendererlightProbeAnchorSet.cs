@@ -14,7 +14,6 @@ public class SkinnedMeshRendererlightProbeAnchorSet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // Anything that is not a SkinnedMeshRenderer becomes null here and goes to the Error exit.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRendererlightProbeAnchorSet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // A reference cast allows a null input, which clears the anchor; a non-Transform value
          // throws and fires no exit.
          sKin.lightProbeAnchor = (UnityEngine.Transform)lightProbeAnchorIn.Value;

@@ -18,7 +18,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			bool flag2 = skinnedMeshRenderer != null;
 			if (!flag2)
@@ -26,7 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				// The input is unboxed straight to SkinQuality; any other boxed type throws rather
 				// than firing Error.

@@ -13,7 +13,6 @@ public class SkinnedMeshRendererrigidbody2DGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // Missing and wrong-type inputs both arrive as null and fire Error.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -22,7 +21,7 @@ public class SkinnedMeshRendererrigidbody2DGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // A missing Rigidbody2D gives a null output but still takes the success exit.
          rigidbody2dOut.Value = sKin.rigidbody2D;
          ActivateTrigger();

@@ -14,7 +14,6 @@ public class SkinnedMeshRendererrigidbodyGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // The "as" cast maps both null and non-renderer inputs to the Error path.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRendererrigidbodyGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // A null result, meaning no such component, still leaves by Exit rather than Error.
          rigidbodyOut.Value = sKin.rigidbody;
          ActivateTrigger();

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    [EntryTrigger]
 			public void In()
 			{
-			bool condition = true;
                 SkinnedMeshRenderer skinnedmeshrenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
                 // err is true when the renderer exists, so the else branch covers every valid
                 // input.
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					ActivateTrigger("Error");
 					return;
                 }
-                else if (err == condition)
+                else if (err)
                 {
 					// A renderer without a root bone yields null on the output, still through the
 					// normal exit.

@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// Only the renderer is checked; an empty mesh slot is not an error.
 			bool flag2 = skinnedMeshRenderer != null;
@@ -28,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				this.sharedmeshOut.Value = skinnedMeshRenderer.sharedMesh;
 				base.ActivateTrigger();

@@ -13,7 +13,6 @@ public class SkinnedMeshRenderersortingLayerIDGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // Wrong-type and null inputs take the same Error branch because "as" gives null for both.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -22,7 +21,7 @@ public class SkinnedMeshRenderersortingLayerIDGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The int is boxed into the output Variable; consumers must unbox it as int.
          sortinglayeridOut.Value = sKin.sortingLayerID;
          ActivateTrigger();

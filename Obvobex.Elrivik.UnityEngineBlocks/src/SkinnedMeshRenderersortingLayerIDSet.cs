@@ -14,7 +14,6 @@ public class SkinnedMeshRenderersortingLayerIDSet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // A null result from the "as" cast covers both a missing and a wrong-type input.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRenderersortingLayerIDSet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The unbox needs an exact boxed int; a null or other numeric type such as long throws
          // here.
          sKin.sortingLayerID = (int)sortingLayerIDIn.Value;

@@ -13,7 +13,6 @@ public class SkinnedMeshRenderersortingLayerNameGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // Null and wrong-type inputs both become null through the cast and leave by the Error exit.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -22,7 +21,7 @@ public class SkinnedMeshRenderersortingLayerNameGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The name is read as Unity reports it; this block does no validation of the value.
          sortinglayernameOut.Value = sKin.sortingLayerName;
          ActivateTrigger();

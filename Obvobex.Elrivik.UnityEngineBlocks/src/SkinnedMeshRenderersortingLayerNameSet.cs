@@ -14,7 +14,6 @@ public class SkinnedMeshRenderersortingLayerNameSet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // The cast turns a missing or wrong-type input into null, which takes the Error path.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRenderersortingLayerNameSet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // A null input passes the reference cast unchanged; the renderer decides how it handles
          // the value.
          sKin.sortingLayerName = (string)sortingLayerNameIn.Value;

@@ -13,7 +13,6 @@ public class SkinnedMeshRenderersortingOrderGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // The "as" cast gives null for a missing or mismatched input, which routes to Error.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -22,7 +21,7 @@ public class SkinnedMeshRenderersortingOrderGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The value is stored boxed as an int, matching the declared output type.
          sortingorderOut.Value = sKin.sortingOrder;
          ActivateTrigger();

@@ -14,7 +14,6 @@ public class SkinnedMeshRenderersortingOrderSet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // A null or wrong-type renderer input becomes null here and goes to Error.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRenderersortingOrderSet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The unbox requires a boxed int; any other boxed type or null throws before an exit
          // fires.
          sKin.sortingOrder = (int)sortingOrderIn.Value;

@@ -14,7 +14,6 @@ public class SkinnedMeshRenderertransformGet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // A wrong-type input is reported as NULL as well, because the cast yields null.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
       bool ii = ( sKin != null );
@@ -23,7 +22,7 @@ public class SkinnedMeshRenderertransformGet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // This reads the transform of the renderer's GameObject through the Component accessor.
          transformOut.Value = sKin.transform;
          ActivateTrigger();

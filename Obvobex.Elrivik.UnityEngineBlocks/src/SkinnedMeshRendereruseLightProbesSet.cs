@@ -14,7 +14,6 @@ public class SkinnedMeshRendereruseLightProbesSet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      bool kptrue = true;
       // A null input or a value that is not a SkinnedMeshRenderer both make sKin null through the
       // "as" cast, so both take the Error exit.
       UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
@@ -24,7 +23,7 @@ public class SkinnedMeshRendereruseLightProbesSet : LogicBlock {
          ActivateTrigger("Error");
          return;
       }
-      if ( ii == kptrue ) {
+      if ( ii ) {
          // The unboxing cast throws if the input holds null or a non-bool value; in that case
          // neither exit fires.
          sKin.useLightProbes = (bool)useLightProbesIn.Value;

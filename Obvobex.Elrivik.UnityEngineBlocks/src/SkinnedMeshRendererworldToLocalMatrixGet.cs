@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// Only the renderer is checked; a matrix value cannot be null.
 			bool flag2 = skinnedMeshRenderer != null;
@@ -28,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (flag2)
 			{
 				this.worldtolocalmatrixOut.Value = skinnedMeshRenderer.worldToLocalMatrix;
 				base.ActivateTrigger();

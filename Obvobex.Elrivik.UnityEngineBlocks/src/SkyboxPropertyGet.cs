@@ -41,7 +41,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -59,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // Since the early return above handles the false case, this test is always true here,
             // so the success path runs for every Skybox that passed the null check.
-            if (nullTest == result)
+            if (nullTest)
             {
                 // The value is stored as the HideFlags enum itself; consumers must cast it back to
                 // HideFlags.
@@ -94,7 +93,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -107,7 +105,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // The hingeJoint accessor returns null when the object has no HingeJoint, and that
                 // null goes out on Exit rather than Error.
@@ -142,7 +140,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -155,7 +152,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // The name comes from the Unity object, so several Skybox components on one
                 // GameObject share the same name.
@@ -194,7 +191,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -207,7 +203,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // The unboxing cast throws InvalidCastException if the input holds anything other
                 // than a boxed HideFlags, and a null input throws NullReferenceException, before
@@ -473,7 +469,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -486,7 +481,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // particleEmitter belongs to Unity's legacy particle API and the shown code reads
                 // it unchanged; a null result goes out on Exit.
@@ -521,7 +516,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -534,7 +528,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // Every Component has a gameObject, so on success this output is never null for a
                 // live Skybox.
@@ -568,7 +562,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -581,7 +574,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // Returns null when the GameObject has no ParticleSystem; that null still goes out
                 // through Exit.
@@ -616,7 +609,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -629,7 +621,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // The tag is shared with the owning GameObject; reading it needs no validation.
                 tagOut.Value = skyboxRef.tag;
@@ -663,7 +655,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -676,7 +667,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // Unity throws when the tag is not defined in the project's tag list, so a bad
                 // string throws out of this method with neither trigger fired and SkyboxOut
@@ -713,7 +704,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool result = true;
 
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
@@ -726,7 +716,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (nullTest == result)
+            if (nullTest)
             {
                 // Setting the name renames the owning GameObject, which every other component on
                 // it shares.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool success = true;
                 
             UnityEngine.SpriteRenderer SpriteRenderer = SpriteRendererIn.Value as UnityEngine.SpriteRenderer;
             // UnityEngine.Object overloads !=, so a destroyed renderer also counts as null here
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             else
-            if (isNotNull == success)
+            if (isNotNull)
             {
                 this.colorOut.Value = SpriteRenderer.color;
                 this.ActivateTrigger();

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool success = true;
                 
             UnityEngine.SpriteRenderer SpriteRenderer = SpriteRendererIn.Value as UnityEngine.SpriteRenderer;
             bool isNotNull = (SpriteRenderer != null);
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             else
-            if (isNotNull == success)
+            if (isNotNull)
             {
                 // Color is a value type, so unboxing a null value throws NullReferenceException. A
                 // boxed value of another type throws InvalidCastException.

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool success = true;
                 
             // The "as" cast turns a missing input, or an input of the wrong type, into null, so it
             // takes the Error path.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             else
-            if (isNotNull == success)
+            if (isNotNull)
             {
                 this.enabledOut.Value = SpriteRenderer.enabled;
                 this.ActivateTrigger();

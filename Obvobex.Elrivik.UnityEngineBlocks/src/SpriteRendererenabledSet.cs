@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool success = true;
                 
             UnityEngine.SpriteRenderer SpriteRenderer = SpriteRendererIn.Value as UnityEngine.SpriteRenderer;
             bool isNotNull = (SpriteRenderer != null);
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             else
-            if (isNotNull == success)
+            if (isNotNull)
             {
                 // Unboxing to bool throws NullReferenceException when enabledIn holds null. It
                 // throws InvalidCastException for any type other than bool.

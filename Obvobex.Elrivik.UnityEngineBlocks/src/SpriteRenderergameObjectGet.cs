@@ -24,7 +24,7 @@ RegisterOutputTrigger("Error");
 
             [EntryTrigger()]
             public void In()
-            {	var _true = true;
+            {
             // A missing renderer and a value of another type both fail this cast.
             SpriteRenderer _SpriteRendererIn = SpriteRendererIn.Value as SpriteRenderer;
             if(_SpriteRendererIn == null){
@@ -33,7 +33,7 @@ RegisterOutputTrigger("Error");
                 return;
                 }
 			var cond0 = _SpriteRendererIn != null;
-			if(cond0 == _true)
+			if(cond0)
 			{{
 // Gives the object that owns this renderer.
 gameobjectOut.Value = _SpriteRendererIn.gameObject;

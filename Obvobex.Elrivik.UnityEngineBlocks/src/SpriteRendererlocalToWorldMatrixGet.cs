@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool success = true;
                 
             // The "as" cast turns a missing input, or an input of the wrong type, into null, so it
             // takes the Error path.
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             else
-            if (isNotNull == success)
+            if (isNotNull)
             {
                 this.localtoworldmatrixOut.Value = SpriteRenderer.localToWorldMatrix;
                 this.ActivateTrigger();

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool success = true;
                 
             UnityEngine.SpriteRenderer SpriteRenderer = SpriteRendererIn.Value as UnityEngine.SpriteRenderer;
             bool isNotNull = (SpriteRenderer != null);
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             else
-            if (isNotNull == success)
+            if (isNotNull)
             {
                 // A null value passes the reference cast unchanged. A value that is not a Material
                 // throws InvalidCastException.

@@ -25,7 +25,7 @@ RegisterOutputTrigger("Error");
 
             [EntryTrigger()]
             public void In()
-            {	var _true = true;
+            {
             // The "as" cast gives null for a missing value and for a value of another type, so
             // both take the Error path.
             SpriteRenderer _SpriteRendererIn = SpriteRendererIn.Value as SpriteRenderer;
@@ -35,7 +35,7 @@ RegisterOutputTrigger("Error");
                 return;
                 }
 			var cond0 = _SpriteRendererIn != null;
-			if(cond0 == _true)
+			if(cond0)
 			{{
 // The value is read at the moment the block runs, not cached.
 particleemitterOut.Value = _SpriteRendererIn.particleEmitter;

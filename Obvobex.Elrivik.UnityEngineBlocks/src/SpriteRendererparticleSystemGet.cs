@@ -23,7 +23,7 @@ RegisterOutputTrigger("Error");
 
             [EntryTrigger()]
             public void In()
-            {	var _true = true;
+            {
             // A missing renderer and a value of another type both end up null here.
             SpriteRenderer _SpriteRendererIn = SpriteRendererIn.Value as SpriteRenderer;
             if(_SpriteRendererIn == null){
@@ -32,7 +32,7 @@ RegisterOutputTrigger("Error");
                 return;
                 }
 			var cond0 = _SpriteRendererIn != null;
-			if(cond0 == _true)
+			if(cond0)
 			{{
 // The output holds the value read now; later changes are not reflected.
 particlesystemOut.Value = _SpriteRendererIn.particleSystem;

@@ -22,14 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool testNotNullObject = true;
             // The "as" cast gives null both for an unset input and for an object of another type,
             // so both take the Error path.
             var testObject = SpriteRendererIn.Value as SpriteRenderer;
             var isNotNullObject = (testObject != null);
 
             // Since the expected value is true, this is simply a check that testObject is null.
-            if (isNotNullObject != testNotNullObject)
+            if (!isNotNullObject)
             {
                 errorMessage.Value = "SpriteRenderer is NULL";
                 ActivateTrigger("Error");

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-			bool success = true;
                 
             // The "as" cast yields null for a missing value and for any object that is not a
             // SpriteRenderer, so both cases take the Error path.
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             else
-            if (isNotNull == success)
+            if (isNotNull)
             {
                 // The cast passes a null value through unchanged. A value of another type throws
                 // InvalidCastException here.

@@ -24,7 +24,7 @@ RegisterOutputTrigger("Error");
 
             [EntryTrigger()]
             public void In()
-            {	var _true = true;
+            {
             // Non-renderer inputs also become null and take the Error path.
             SpriteRenderer _SpriteRendererIn = SpriteRendererIn.Value as SpriteRenderer;
             if(_SpriteRendererIn == null){
@@ -33,7 +33,7 @@ RegisterOutputTrigger("Error");
                 return;
                 }
 			var cond0 = _SpriteRendererIn != null;
-			if(cond0 == _true)
+			if(cond0)
 			{{
 // The tag is read from the renderer at the moment the block runs.
 tagOut.Value = _SpriteRendererIn.tag;

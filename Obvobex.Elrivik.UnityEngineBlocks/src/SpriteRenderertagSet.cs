@@ -25,7 +25,7 @@ RegisterOutputTrigger("Error");
 
             [EntryTrigger()]
             public void In()
-            {	var _true = true;
+            {
             // A missing renderer and a value of another type both end up null here.
             SpriteRenderer _SpriteRendererIn = SpriteRendererIn.Value as SpriteRenderer;
             if(_SpriteRendererIn == null){
@@ -34,7 +34,7 @@ RegisterOutputTrigger("Error");
                 return;
                 }
 			var cond0 = _SpriteRendererIn != null;
-			if(cond0 == _true)
+			if(cond0)
 			{{
 // The string cast throws InvalidCastException for a non-string value, while a null value passes
 // through as null.

@@ -201,9 +201,6 @@ public class OcclusionAreacenterGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		// notNull is a constant true that later tests compare against. Because the null case
-		// returns early, every test of valid == notNull below always succeeds.
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -220,7 +217,7 @@ public class OcclusionAreacenterGet : LogicBlock
 		// Access the center variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// center is a Vector3 struct, so the output receives a copy, and later changes to
 				// the output do not move the area.
 				centerOut.Value = instance.center;
@@ -250,7 +247,6 @@ public class OcclusionAreacenterSet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -263,7 +259,7 @@ public class OcclusionAreacenterSet : LogicBlock
 		}
 		
 		
-		if(valid == notNull) {
+		if(valid) {
 			// Set the variable
 			instance.center = (UnityEngine.Vector3)centerIn.Value;
 			// The same instance is returned, not a copy, so blocks after this one see the updated
@@ -293,7 +289,6 @@ public class OcclusionAreasizeGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -308,7 +303,7 @@ public class OcclusionAreasizeGet : LogicBlock
 		// Access the size variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// size is returned as a Vector3 copy, like center. Writing to the output has no
 				// effect on the area.
 				sizeOut.Value = instance.size;
@@ -338,7 +333,6 @@ public class OcclusionAreasizeSet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -351,7 +345,7 @@ public class OcclusionAreasizeSet : LogicBlock
 		}
 		
 		
-		if(valid == notNull) {
+		if(valid) {
 			// Set the variable
 			instance.size = (UnityEngine.Vector3)sizeIn.Value;
 			// The instance is forwarded only after the assignment succeeds, so OcclusionAreaOut
@@ -382,7 +376,6 @@ public class OcclusionAreatransformGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -397,7 +390,7 @@ public class OcclusionAreatransformGet : LogicBlock
 		// Access the transform variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// transform is read through the component's GameObject. The output is that
 				// Transform reference, not a snapshot of position.
 				transformOut.Value = instance.transform;
@@ -428,7 +421,6 @@ public class OcclusionArearigidbodyGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -443,7 +435,7 @@ public class OcclusionArearigidbodyGet : LogicBlock
 		// Access the rigidbody variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// This reads a Component property inherited by OcclusionArea; the result depends
 				// on what is attached to the same GameObject, not on the area itself.
 				rigidbodyOut.Value = instance.rigidbody;
@@ -472,7 +464,6 @@ public class OcclusionArearigidbody2DGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -487,7 +478,7 @@ public class OcclusionArearigidbody2DGet : LogicBlock
 		// Access the rigidbody2D variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// The value comes from the owning GameObject, and Exit fires whether or not a
 				// Rigidbody2D is attached.
 				rigidbody2dOut.Value = instance.rigidbody2D;
@@ -519,7 +510,6 @@ public class OcclusionAreacameraGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -534,7 +524,7 @@ public class OcclusionAreacameraGet : LogicBlock
 		// Access the camera variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// Exit fires after the assignment regardless of whether a Camera is attached to
 				// the GameObject.
 				cameraOut.Value = instance.camera;
@@ -564,7 +554,6 @@ public class OcclusionArealightGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -579,7 +568,7 @@ public class OcclusionArealightGet : LogicBlock
 		// Access the light variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// As with the other inherited getters, only a null area goes to Error; the
 				// component value itself is never checked.
 				lightOut.Value = instance.light;
@@ -610,7 +599,6 @@ public class OcclusionAreaanimationGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -625,7 +613,7 @@ public class OcclusionAreaanimationGet : LogicBlock
 		// Access the animation variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// The Animation reference is passed through unchanged, so later blocks act on the
 				// live component.
 				animationOut.Value = instance.animation;
@@ -655,7 +643,6 @@ public class OcclusionAreaconstantForceGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -670,7 +657,7 @@ public class OcclusionAreaconstantForceGet : LogicBlock
 		// Access the constantForce variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// The value is read from the area's GameObject at the moment the block runs.
 				constantforceOut.Value = instance.constantForce;
 				ActivateTrigger();
@@ -700,7 +687,6 @@ public class OcclusionArearendererGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -715,7 +701,7 @@ public class OcclusionArearendererGet : LogicBlock
 		// Access the renderer variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// The Renderer is stored before Exit fires so that downstream blocks can read it
 				// immediately.
 				rendererOut.Value = instance.renderer;
@@ -745,7 +731,6 @@ public class OcclusionAreaaudioGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		bool notNull= true;
 		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
@@ -760,7 +745,7 @@ public class OcclusionAreaaudioGet : LogicBlock
 		// Access the audio variable
 		
 
-			if(valid == notNull) {
+			if(valid) {
 				// The output receives the AudioSource reference as returned. Only the area
 				// instance is tested for null.
 				audioOut.Value = instance.audio;

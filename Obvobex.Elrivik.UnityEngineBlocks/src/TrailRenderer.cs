@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
  		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			// The "as" cast yields null both when no value is wired in and when the value is some
 			// other type, so either case takes the Error path below.
 			UnityEngine.TrailRenderer TrailRendererInT = TrailRendererIn.Value as UnityEngine.TrailRenderer;
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 // and TrailRendererOut keeps its previous value.
 return;
 			}
-			else if (notNull == trueValue)
+			else if (notNull)
 			{
 // An input value that is not a string throws InvalidCastException here. A null input casts to a
 // null string without throwing.
@@ -81,7 +80,6 @@ TrailRendererOut.Value = TrailRendererInT;
  		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.TrailRenderer TrailRendererInT = TrailRendererIn.Value as UnityEngine.TrailRenderer;
 			bool notNull = (TrailRendererInT != null);
 			if(notNull == false)
@@ -90,7 +88,7 @@ TrailRendererOut.Value = TrailRendererInT;
 				ActivateTrigger("Error");
 return;
 			}
-			else if (notNull == trueValue)
+			else if (notNull)
 			{
 // The output is written only on success. After an error, nameOut keeps whatever value it held
 // before.
@@ -119,7 +117,6 @@ nameOut.Value = TrailRendererInT.name;
  		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.TrailRenderer TrailRendererInT = TrailRendererIn.Value as UnityEngine.TrailRenderer;
 			bool notNull = (TrailRendererInT != null);
 			if(notNull == false)
@@ -128,7 +125,7 @@ nameOut.Value = TrailRendererInT.name;
 				ActivateTrigger("Error");
 return;
 			}
-			else if (notNull == trueValue)
+			else if (notNull)
 			{
 // An input value that is not a string throws InvalidCastException. A null input casts to a null
 // string without throwing.
@@ -158,7 +155,6 @@ TrailRendererOut.Value = TrailRendererInT;
  		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.TrailRenderer TrailRendererInT = TrailRendererIn.Value as UnityEngine.TrailRenderer;
 			bool notNull = (TrailRendererInT != null);
 			if(notNull == false)
@@ -167,7 +163,7 @@ TrailRendererOut.Value = TrailRendererInT;
 				ActivateTrigger("Error");
 return;
 			}
-			else if (notNull == trueValue)
+			else if (notNull)
 			{
 // The cast only restates the property's declared type. The value is stored boxed in the output
 // Variable.
@@ -196,7 +192,6 @@ hideflagsOut.Value = TrailRendererInT.hideFlags;
  		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.TrailRenderer TrailRendererInT = TrailRendererIn.Value as UnityEngine.TrailRenderer;
 			bool notNull = (TrailRendererInT != null);
 			if(notNull == false)
@@ -205,7 +200,7 @@ hideflagsOut.Value = TrailRendererInT.hideFlags;
 				ActivateTrigger("Error");
 return;
 			}
-			else if (notNull == trueValue)
+			else if (notNull)
 			{
 // Unboxing to the enum throws if the input is null, and throws InvalidCastException if it holds
 // another boxed type, such as a plain int.

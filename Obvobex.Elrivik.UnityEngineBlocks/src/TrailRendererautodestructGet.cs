@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool _true = !( false );
             // The overloaded UnityEngine.Object equality treats a destroyed renderer as null here.
             bool _check = !( (TrailRendererIn.Value as UnityEngine.TrailRenderer) == null );
             if (_check != true)
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Reached only for a live renderer, because the guard above returns otherwise.
-            if (_check == _true)
+            if (_check)
             {
                 UnityEngine.TrailRenderer TrailRendererObj = TrailRendererIn.Value as UnityEngine.TrailRenderer;
                 

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool _true = !( false );
             // Unity's == overload makes a destroyed component count as null, so this check rejects
             // it.
             bool _check = !( (TrailRendererIn.Value as UnityEngine.TrailRenderer) == null );
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (_check == _true)
+            if (_check)
             {
                 UnityEngine.TrailRenderer TrailRendererObj = TrailRendererIn.Value as UnityEngine.TrailRenderer;
                 

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			const bool expectedBool = true;
 			TrailRenderer TrailRendererObj = TrailRendererIn.Value as TrailRenderer;
 			// Unity's overloaded != also sends destroyed renderers to the error branch.
 			bool checkForNull = TrailRendererObj != null;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			}
 
-			else if (checkForNull == expectedBool)
+			else if (checkForNull)
 			{
 
 				// The output is written before "Exit" fires, so downstream blocks see the new

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			const bool expectedBool = true;
 			TrailRenderer TrailRendererObj = TrailRendererIn.Value as TrailRenderer;
 			// The overloaded Unity comparison treats destroyed objects as null as well.
 			bool checkForNull = TrailRendererObj != null;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			}
 
-			else if (checkForNull == expectedBool)
+			else if (checkForNull)
 			{
 
 				// The flag is the component's own setting, read as a plain boolean.

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			const bool expectedBool = true;
 			TrailRenderer TrailRendererObj = TrailRendererIn.Value as TrailRenderer;
 			bool checkForNull = TrailRendererObj != null;
 
@@ -47,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			}
 
-			else if (checkForNull == expectedBool)
+			else if (checkForNull)
 			{
 
 				// The input is cast directly to bool, so the connected value must be a Boolean.

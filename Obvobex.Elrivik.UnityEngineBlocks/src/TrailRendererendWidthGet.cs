@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool _true = !( false );
             // The equality uses UnityEngine.Object's overload, so a destroyed renderer reads as
             // null.
             bool _check = !( (TrailRendererIn.Value as UnityEngine.TrailRenderer) == null );
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Always true after the guard, so every live renderer reaches this branch.
-            if (_check == _true)
+            if (_check)
             {
                 UnityEngine.TrailRenderer TrailRendererObj = TrailRendererIn.Value as UnityEngine.TrailRenderer;
                 

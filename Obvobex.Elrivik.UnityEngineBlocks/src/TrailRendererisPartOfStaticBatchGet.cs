@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			const bool expectedBool = true;
 			// The `as` cast gives null for any input that is not a TrailRenderer, so a wrong type
 			// goes down the same error path as a missing one.
 			TrailRenderer TrailRendererObj = TrailRendererIn.Value as TrailRenderer;
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			}
 
-			else if (checkForNull == expectedBool)
+			else if (checkForNull)
 			{
 
 				ispartofstaticbatchOut.Value = TrailRendererObj.isPartOfStaticBatch;

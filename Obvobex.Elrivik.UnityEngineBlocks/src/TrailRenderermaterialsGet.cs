@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			const bool expectedBool = true;
 			TrailRenderer TrailRendererObj = TrailRendererIn.Value as TrailRenderer;
 			// A null, destroyed or other-typed input all fail this check.
 			bool checkForNull = TrailRendererObj != null;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			}
 
-			else if (checkForNull == expectedBool)
+			else if (checkForNull)
 			{
 
 				// Unity's materials getter gives this renderer its own copies of its materials in

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			const bool expectedBool = true;
 			TrailRenderer TrailRendererObj = TrailRendererIn.Value as TrailRenderer;
 			// Unity's overloaded != folds destroyed objects into the null case.
 			bool checkForNull = TrailRendererObj != null;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			}
 
-			else if (checkForNull == expectedBool)
+			else if (checkForNull)
 			{
 
 				// No copy is made. The asset is shared, so editing it affects every renderer that

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool _true = !( false );
             // UnityEngine.Object equality makes a destroyed renderer compare equal to null.
             bool _check = !( (TrailRendererIn.Value as UnityEngine.TrailRenderer) == null );
             if (_check != true)
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
             // Reached only with a live renderer. The guard above has already returned otherwise.
-            if (_check == _true)
+            if (_check)
             {
                 UnityEngine.TrailRenderer TrailRendererObj = TrailRendererIn.Value as UnityEngine.TrailRenderer;
                 

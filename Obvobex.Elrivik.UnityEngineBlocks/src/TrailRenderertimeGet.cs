@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool _true = !( false );
             // The cast result is typed as TrailRenderer, so == uses UnityEngine.Object's
             // overloaded equality. That makes a destroyed renderer count as null.
             bool _check = !( (TrailRendererIn.Value as UnityEngine.TrailRenderer) == null );
@@ -48,7 +47,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // Always true once the guard above has passed, so this block runs for every valid
             // renderer.
-            if (_check == _true)
+            if (_check)
             {
                 UnityEngine.TrailRenderer TrailRendererObj = TrailRendererIn.Value as UnityEngine.TrailRenderer;
                 

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool _true = !( false );
             // Unity's overloaded == treats a destroyed renderer as null, so this check rejects it.
             bool _check = !( (TrailRendererIn.Value as UnityEngine.TrailRenderer) == null );
             if (_check != true)
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (_check == _true)
+            if (_check)
             {
                 UnityEngine.TrailRenderer TrailRendererObj = TrailRendererIn.Value as UnityEngine.TrailRenderer;
                 

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			const bool expectedBool = true;
 			TrailRenderer TrailRendererObj = TrailRendererIn.Value as TrailRenderer;
 			// UnityEngine.Object overloads !=, so a destroyed renderer also compares equal to null
 			// here and takes the error path.
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			}
 
-			else if (checkForNull == expectedBool)
+			else if (checkForNull)
 			{
 
 				// Matrix4x4 is a struct, so the output holds a snapshot. Later transform changes

@@ -32,9 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            // The check result is compared with this constant. Exactly one of the two branches
-            // below does work on each call.
-            const bool NOTNULL = true;
             
             // The "as" cast yields null both when nothing is connected and when the input holds
             // some other type, so either case takes the error path below rather than throwing.
@@ -45,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 // Only the error path writes this message. A successful run leaves whatever an
                 // earlier run stored here.
@@ -55,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // The renderer is read only after the null check. The cast to object boxes nothing
                 // here, because Renderer is a reference type.
@@ -88,7 +85,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             // A destroyed renderer or an input of the wrong type ends up on the error path, the
             // same as a missing one.
@@ -96,7 +92,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -104,7 +100,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // This is assigned only after the null check, so it never reads a property from a
                 // null renderer.
@@ -135,13 +131,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -149,7 +144,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 guitextOut.Value = SkinnedMeshRenderer.guiText;
                 
@@ -178,13 +173,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -192,7 +186,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 networkviewOut.Value = SkinnedMeshRenderer.networkView;
                 
@@ -221,13 +215,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -235,7 +228,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 guitextureOut.Value = SkinnedMeshRenderer.guiTexture;
                 
@@ -264,13 +257,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -278,7 +270,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 colliderOut.Value = SkinnedMeshRenderer.collider;
                 
@@ -306,13 +298,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -320,7 +311,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 collider2dOut.Value = SkinnedMeshRenderer.collider2D;
                 
@@ -349,13 +340,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -363,7 +353,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 hingejointOut.Value = SkinnedMeshRenderer.hingeJoint;
                 
@@ -392,13 +382,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -406,7 +395,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 particleemitterOut.Value = SkinnedMeshRenderer.particleEmitter;
                 
@@ -434,13 +423,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -448,7 +436,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 particlesystemOut.Value = SkinnedMeshRenderer.particleSystem;
                 
@@ -477,13 +465,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -491,7 +478,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 gameobjectOut.Value = SkinnedMeshRenderer.gameObject;
                 
@@ -520,13 +507,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -534,7 +520,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 tagOut.Value = SkinnedMeshRenderer.tag;
                 
@@ -571,13 +557,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -585,7 +570,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // A null input yields a null string, and a value that is not a string throws
                 // InvalidCastException. Unity also rejects tags that are not defined in the
@@ -620,13 +605,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -634,7 +618,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 nameOut.Value = SkinnedMeshRenderer.name;
                 
@@ -671,13 +655,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -685,7 +668,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // Because a component shares its game object's name, this renames the game object
                 // and every component on it. A value that is not a string throws
@@ -720,13 +703,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -734,7 +716,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // HideFlags is an enum, so the cast to object boxes the current value. Later
                 // changes to the renderer's flags do not update this output.

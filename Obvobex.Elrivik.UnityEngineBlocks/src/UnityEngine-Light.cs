@@ -35,7 +35,6 @@ public class LightnameSet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    bool constantValueForEqualsBlock_value = true;
     // The "as" cast turns anything that is not a Light into null, so a wrong-typed input takes the
     // same Error path as a missing one.
     UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
@@ -51,7 +50,7 @@ public class LightnameSet : LogicBlock
       errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid == constantValueForEqualsBlock_value)
+    else if (equalsBlock_valid)
     {
       // The cast needs nameIn to hold a string or null; any other object type throws
       // InvalidCastException.
@@ -86,7 +85,6 @@ public class LighthideFlagsGet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    bool constantValueForEqualsBlock_value = true;
     UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
     bool equalsBlock_valid = LightOut_value!=null;
     if(!equalsBlock_valid)
@@ -94,7 +92,7 @@ public class LighthideFlagsGet : LogicBlock
       errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid == constantValueForEqualsBlock_value)
+    else if (equalsBlock_valid)
     {
       // HideFlags is an enum, so the output holds a boxed copy. Later changes to the light do not
       // update it.
@@ -125,7 +123,6 @@ public class LighthideFlagsSet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    bool constantValueForEqualsBlock_value = true;
     UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
     bool equalsBlock_valid = LightOut_value!=null;
     if(!equalsBlock_valid)
@@ -133,7 +130,7 @@ public class LighthideFlagsSet : LogicBlock
       errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid == constantValueForEqualsBlock_value)
+    else if (equalsBlock_valid)
     {
       // Unboxing needs a boxed HideFlags, or the matching underlying int, in hideFlagsIn; null or
       // another type throws.

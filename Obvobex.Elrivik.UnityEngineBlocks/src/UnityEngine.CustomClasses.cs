@@ -459,7 +459,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _true = true;
             // With "as", a value of another type becomes null instead of throwing, so wrong input
             // types take the Error path too.
             var _price = RendererIn.Value as Renderer;
@@ -473,7 +472,7 @@ Output parameters:
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm == _true)
+            else if (confirm)
             {
                 ispartofstaticbatchOut.Value = _price.isPartOfStaticBatch;
                 ActivateTrigger();
@@ -503,7 +502,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _true = true;
             var _price = RendererIn.Value as Renderer;
             var confirm = _price != null;
             if (!confirm)
@@ -511,7 +509,7 @@ Output parameters:
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm == _true)
+            else if (confirm)
             {
                 worldtolocalmatrixOut.Value = _price.worldToLocalMatrix;
                 ActivateTrigger();
@@ -541,7 +539,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _true = true;
             var _price = RendererIn.Value as Renderer;
             var confirm = _price != null;
             if (!confirm)
@@ -549,7 +546,7 @@ Output parameters:
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm == _true)
+            else if (confirm)
             {
                 localtoworldmatrixOut.Value = _price.localToWorldMatrix;
                 ActivateTrigger();
@@ -579,7 +576,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _true = true;
             var _price = RendererIn.Value as Renderer;
             var confirm = _price != null;
             if (!confirm)
@@ -587,7 +583,7 @@ Output parameters:
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm == _true)
+            else if (confirm)
             {
                 enabledOut.Value = _price.enabled;
                 ActivateTrigger();
@@ -620,7 +616,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _true = true;
             var _price = RendererIn.Value as Renderer;
             var confirm = _price != null;
             if (!confirm)
@@ -628,7 +623,7 @@ Output parameters:
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm == _true)
+            else if (confirm)
             {
                 // Renderer is a reference type, so this changes the same component the input
                 // refers to. RendererOut returns that same instance and is not a copy.
@@ -661,7 +656,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _true = true;
             var _price = RendererIn.Value as Renderer;
             var confirm = _price != null;
             if (!confirm)
@@ -669,7 +663,7 @@ Output parameters:
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm == _true)
+            else if (confirm)
             {
                 castshadowsOut.Value = _price.castShadows;
                 ActivateTrigger();
@@ -702,7 +696,6 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _true = true;
             var _price = RendererIn.Value as Renderer;
             var confirm = _price != null;
             if (!confirm)
@@ -710,7 +703,7 @@ Output parameters:
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm == _true)
+            else if (confirm)
             {
                 // The change applies to the shared component, as in the enabled setter. Any other
                 // holder of this Renderer sees the new castShadows value.

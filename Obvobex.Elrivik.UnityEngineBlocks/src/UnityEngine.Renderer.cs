@@ -35,7 +35,6 @@ public class SpriteRenderersharedMaterialsSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         // The "as" cast also yields null when the input holds an object of some other type, so a
         // wrong type takes the same "SpriteRenderer is NULL" error path as a missing value.
@@ -47,16 +46,15 @@ bool b = true;
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 // The input value is cast as given. A non-null value that is not a Material[] throws
 // InvalidCastException here, before the output is set or any trigger fires, and null is passed to
 // the property as is.
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).sharedMaterials = (Material[])sharedMaterialsIn.Value;
+((Renderer)typedvalue_0).sharedMaterials = (Material[])sharedMaterialsIn.Value;
 // The output is set before the trigger fires, so blocks wired after this one read the renderer
 // that was just changed.
-SpriteRendererOut.Value = spriterendererin;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }
@@ -95,14 +93,13 @@ public class SpriteRenderermaterialsGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 // The output is assigned before the trigger fires. On the error branch materialsOut is not touched
 // and keeps whatever value it held before.
@@ -145,18 +142,16 @@ public class SpriteRenderermaterialsSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).materials = (Material[])materialsIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)typedvalue_0).materials = (Material[])materialsIn.Value;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }
@@ -193,14 +188,13 @@ public class SpriteRendererboundsGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 // boundsOut is filled only on the success path. The error branch sets just errorMessage.
 boundsOut.Value = ((Renderer)typedvalue_0).bounds;
@@ -240,14 +234,13 @@ public class SpriteRendererlightmapIndexGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 lightmapindexOut.Value = ((Renderer)typedvalue_0).lightmapIndex;
 ActivateTrigger();
@@ -287,18 +280,16 @@ public class SpriteRendererlightmapIndexSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).lightmapIndex = (int)lightmapIndexIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)typedvalue_0).lightmapIndex = (int)lightmapIndexIn.Value;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }
@@ -335,14 +326,13 @@ public class SpriteRendererlightmapTilingOffsetGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 lightmaptilingoffsetOut.Value = ((Renderer)typedvalue_0).lightmapTilingOffset;
 ActivateTrigger();
@@ -382,18 +372,16 @@ public class SpriteRendererlightmapTilingOffsetSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).lightmapTilingOffset = (Vector4)lightmapTilingOffsetIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)typedvalue_0).lightmapTilingOffset = (Vector4)lightmapTilingOffsetIn.Value;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }
@@ -430,14 +418,13 @@ public class SpriteRendererisVisibleGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 isvisibleOut.Value = ((Renderer)typedvalue_0).isVisible;
 ActivateTrigger();
@@ -476,14 +463,13 @@ public class SpriteRendereruseLightProbesGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 uselightprobesOut.Value = ((Renderer)typedvalue_0).useLightProbes;
 ActivateTrigger();
@@ -523,18 +509,16 @@ public class SpriteRendereruseLightProbesSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).useLightProbes = (bool)useLightProbesIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)typedvalue_0).useLightProbes = (bool)useLightProbesIn.Value;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }
@@ -572,14 +556,13 @@ public class SpriteRendererlightProbeAnchorGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 lightprobeanchorOut.Value = ((Renderer)typedvalue_0).lightProbeAnchor;
 ActivateTrigger();
@@ -620,18 +603,16 @@ public class SpriteRendererlightProbeAnchorSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).lightProbeAnchor = (Transform)lightProbeAnchorIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)typedvalue_0).lightProbeAnchor = (Transform)lightProbeAnchorIn.Value;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }
@@ -668,14 +649,13 @@ public class SpriteRenderersortingLayerNameGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 sortinglayernameOut.Value = ((Renderer)typedvalue_0).sortingLayerName;
 ActivateTrigger();
@@ -716,18 +696,16 @@ public class SpriteRenderersortingLayerNameSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).sortingLayerName = (string)sortingLayerNameIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)typedvalue_0).sortingLayerName = (string)sortingLayerNameIn.Value;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }
@@ -764,14 +742,13 @@ public class SpriteRenderersortingLayerIDGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
 sortinglayeridOut.Value = ((Renderer)typedvalue_0).sortingLayerID;
 ActivateTrigger();
@@ -812,18 +789,16 @@ public class SpriteRenderersortingLayerIDSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
         bool condition_0 = (typedvalue_0 != null);
         if (condition_0)
         {
         
-if (condition_0 == b)
+if (condition_0)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).sortingLayerID = (int)sortingLayerIDIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)typedvalue_0).sortingLayerID = (int)sortingLayerIDIn.Value;
+SpriteRendererOut.Value = typedvalue_0;
 ActivateTrigger();
 }
         }

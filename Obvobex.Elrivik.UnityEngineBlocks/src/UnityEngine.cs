@@ -171,7 +171,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			// `as` turns a missing input and a non-Light input into the same null. The Unity null
 			// check below also treats a destroyed Light as null.
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
@@ -186,7 +185,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// LightType is an enum, so it is boxed into the output as a value copy; later
 				// changes to the light do not alter it.
@@ -223,7 +222,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			// A destroyed Light compares equal to null through Unity's overloaded operator, so it
 			// takes the Error path too.
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
@@ -237,7 +235,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// Unboxing needs a boxed LightType or a boxed value of the same underlying type.
 				// Anything else, including null, throws before the light is touched.
@@ -276,7 +274,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			// A missing input, a wrong type and a destroyed Light all end up as null here.
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
@@ -287,7 +284,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// Color is a struct, so the output holds a snapshot of the value. Changing the
 				// light afterwards does not update it.
@@ -324,7 +321,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			// As in the other blocks, a destroyed Light counts as null through Unity's equality
 			// operator.
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
@@ -337,7 +333,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// The input must hold a boxed Color. Unboxing a null or a different struct throws,
 				// and the light keeps its old colour.
@@ -375,7 +371,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -384,7 +379,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// The value is boxed as a float snapshot taken at the moment the block runs.
 				intensityOut.Value = lightInLightRef.intensity;
@@ -420,7 +415,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			// Missing, wrong-typed and destroyed lights all go to Error with the same text.
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
@@ -431,7 +425,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// Unboxing requires exactly a boxed float. A boxed double or int throws
 				// InvalidCastException here even though the numbers would convert, for example a
@@ -469,7 +463,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -478,7 +471,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// The value is boxed as an enum snapshot of the current shadow mode.
 				shadowsOut.Value = lightInLightRef.shadows;
@@ -514,7 +507,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -524,7 +516,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// This needs a boxed LightShadows or a boxed value of the same underlying type. A
 				// null input throws and the light stays unchanged.
@@ -562,7 +554,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -571,7 +562,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// The value is boxed as a float snapshot taken when the block runs.
 				shadowstrengthOut.Value = lightInLightRef.shadowStrength;
@@ -607,7 +598,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -617,7 +607,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// The cast is a strict unbox to float, so only a boxed float is accepted. Other
 				// numeric boxes throw before the assignment.
@@ -655,7 +645,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -664,7 +653,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// The value is read at the moment the block runs and stored as a boxed float.
 				shadowbiasOut.Value = lightInLightRef.shadowBias;
@@ -700,7 +689,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -710,7 +698,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// The cast is a strict float unbox; a boxed double or int throws here.
 				lightInLightRef.shadowBias = (System.Single)this.shadowBiasIn.Value;
@@ -746,7 +734,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -755,7 +742,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// The output holds a float copy; it does not track later changes to the light.
 				shadowsoftnessOut.Value = lightInLightRef.shadowSoftness;
@@ -791,7 +778,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -801,7 +787,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// The cast is a strict float unbox. A null input throws and the property is not
 				// written.
@@ -838,7 +824,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -847,7 +832,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// The value is boxed as a float snapshot of the current fade setting.
 				shadowsoftnessfadeOut.Value = lightInLightRef.shadowSoftnessFade;
@@ -883,7 +868,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -893,7 +877,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// The cast is a strict float unbox; boxed integers or doubles throw here.
 				lightInLightRef.shadowSoftnessFade = (System.Single)this.shadowSoftnessFadeIn.Value;
@@ -929,7 +913,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -938,7 +921,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    base.ActivateTrigger ("Error");
 			    return;
 			}
-			else if(result == expected)
+			else if(result)
 			{
 				// The value is boxed as a float snapshot of the current range.
 				rangeOut.Value = lightInLightRef.range;
@@ -974,7 +957,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public void In()
 		{
-			const bool expected = true;
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
 			bool result = (lightInLightRef != null);
 			if(!result)
@@ -986,7 +968,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 			else
-			if(result == expected)
+			if(result)
 			{
 				// The cast is a strict float unbox. A boxed int such as 10 throws, while a boxed
 				// 10f is accepted.

@@ -34,7 +34,6 @@ public class ProjectorfarClipPlaneSet : LogicBlock {
 	public void In() {
 		// ProjectorIsValid is always true at this point, because the false case has already
 		// returned.
-		bool verTrue = true;
 		// `as` yields null both for a missing value and for an object that is not a Projector, so
 		// both cases take the Error path below. Because the static type is Projector, the `!=` on
 		// the next line uses Unity's overloaded equality, so a destroyed projector also counts as
@@ -48,7 +47,7 @@ public class ProjectorfarClipPlaneSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// Unboxing with (Single) needs the stored value to be exactly a boxed float. A boxed
 			// double or int throws InvalidCastException here, after the projector check has
 			// already passed.
@@ -85,7 +84,6 @@ public class ProjectorfieldOfViewGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -93,7 +91,7 @@ public class ProjectorfieldOfViewGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// The value is stored boxed as a float. Consumers must unbox it as Single, not as
 			// double.
 			this.fieldofviewOut.Value = Projector.fieldOfView;
@@ -127,7 +125,6 @@ public class ProjectorfieldOfViewSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -135,7 +132,7 @@ public class ProjectorfieldOfViewSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// The same exact-type unboxing rule applies: a value that was boxed as any other
 			// numeric type throws.
 			Projector.fieldOfView =(Single) fieldOfViewIn.Value;
@@ -169,7 +166,6 @@ public class ProjectoraspectRatioGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -177,7 +173,7 @@ public class ProjectoraspectRatioGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			this.aspectratioOut.Value = Projector.aspectRatio;
 			base.ActivateTrigger(); 
 		}
@@ -209,7 +205,6 @@ public class ProjectoraspectRatioSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -217,7 +212,7 @@ public class ProjectoraspectRatioSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// Only a boxed float is accepted here. The value is written as given, with no range
 			// check.
 			Projector.aspectRatio =(Single) aspectRatioIn.Value;
@@ -251,7 +246,6 @@ public class ProjectorisOrthoGraphicGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -259,7 +253,7 @@ public class ProjectorisOrthoGraphicGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			this.isorthographicOut.Value = Projector.isOrthoGraphic;
 			base.ActivateTrigger(); 
 		}
@@ -291,7 +285,6 @@ public class ProjectorisOrthoGraphicSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -299,7 +292,7 @@ public class ProjectorisOrthoGraphicSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// The value must be a boxed bool. A null input value makes the unboxing throw
 			// NullReferenceException.
 			Projector.isOrthoGraphic =(Boolean) isOrthoGraphicIn.Value;
@@ -333,7 +326,6 @@ public class ProjectororthographicGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -341,7 +333,7 @@ public class ProjectororthographicGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			this.orthographicOut.Value = Projector.orthographic;
 			base.ActivateTrigger(); 
 		}
@@ -373,7 +365,6 @@ public class ProjectororthographicSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -381,7 +372,7 @@ public class ProjectororthographicSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// Same boxed-bool rule: a null or non-bool input throws instead of reaching the Error
 			// trigger.
 			Projector.orthographic =(Boolean) orthographicIn.Value;
@@ -415,7 +406,6 @@ public class ProjectororthographicSizeGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -423,7 +413,7 @@ public class ProjectororthographicSizeGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			this.orthographicsizeOut.Value = Projector.orthographicSize;
 			base.ActivateTrigger(); 
 		}
@@ -455,7 +445,6 @@ public class ProjectororthographicSizeSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -463,7 +452,7 @@ public class ProjectororthographicSizeSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// Exact-type unboxing again: an integer literal wired in as a boxed int is rejected by
 			// this cast.
 			Projector.orthographicSize =(Single) orthographicSizeIn.Value;
@@ -497,7 +486,6 @@ public class ProjectororthoGraphicSizeGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -505,7 +493,7 @@ public class ProjectororthoGraphicSizeGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			this.orthographicsizeOut.Value = Projector.orthoGraphicSize;
 			base.ActivateTrigger(); 
 		}
@@ -537,7 +525,6 @@ public class ProjectororthoGraphicSizeSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -545,7 +532,7 @@ public class ProjectororthoGraphicSizeSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// The value must be a boxed float, in the same way as the orthographicSize setter.
 			Projector.orthoGraphicSize =(Single) orthoGraphicSizeIn.Value;
 			this.ProjectorOut.Value = Projector; 
@@ -582,7 +569,6 @@ public class ProjectorignoreLayersGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -590,7 +576,7 @@ public class ProjectorignoreLayersGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			this.ignorelayersOut.Value = Projector.ignoreLayers;
 			base.ActivateTrigger(); 
 		}
@@ -622,7 +608,6 @@ public class ProjectorignoreLayersSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -630,7 +615,7 @@ public class ProjectorignoreLayersSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// The input must be a boxed Int32 mask. A boxed uint or long throws, even when its
 			// value fits.
 			Projector.ignoreLayers =(Int32) ignoreLayersIn.Value;
@@ -665,7 +650,6 @@ public class ProjectormaterialGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -673,7 +657,7 @@ public class ProjectormaterialGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// This outputs whatever Material object the projector property returns. Null is passed
 			// on as-is and does not trigger Error.
 			this.materialOut.Value = Projector.material;
@@ -708,7 +692,6 @@ public class ProjectormaterialSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -716,7 +699,7 @@ public class ProjectormaterialSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// A reference cast, so a null input is accepted and assigned. Any non-Material object
 			// throws InvalidCastException.
 			Projector.material =(Material) materialIn.Value;
@@ -752,7 +735,6 @@ public class ProjectorenabledGet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -760,7 +742,7 @@ public class ProjectorenabledGet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// enabled comes from the Behaviour base of Projector, which is why the block is
 			// grouped under "[Inherited]".
 			this.enabledOut.Value = Projector.enabled;
@@ -796,7 +778,6 @@ public class ProjectorenabledSet : LogicBlock {
 
 	[EntryTrigger]
 	public void In() {
-		bool verTrue = true;
 		var Projector = ProjectorIn.Value as Projector;
 		var ProjectorIsValid = Projector != null;
 		if (!ProjectorIsValid) {
@@ -804,7 +785,7 @@ public class ProjectorenabledSet : LogicBlock {
 			base.ActivateTrigger("Error");
 			return;
 		}
-		if (ProjectorIsValid == verTrue) {
+		if (ProjectorIsValid) {
 			// The value must be a boxed bool. Setting it changes only this component's enabled
 			// flag, not the GameObject's active state.
 			Projector.enabled =(Boolean) enabledIn.Value;

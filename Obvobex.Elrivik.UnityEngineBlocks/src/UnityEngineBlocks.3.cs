@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // The "as" cast yields null both for a missing object and for a value of another type,
             // so either case goes to the Error trigger instead of throwing.
             LightProbes pLightProbes = LightProbesIn.Value as LightProbes;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // This test always holds after the early return above; the property is written only on
             // a non-null instance.
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 // LightProbes is a reference type, so this writes to the same object the input
                 // refers to. The output below passes on that same reference. A null input array
@@ -72,7 +71,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // A null or wrongly typed input goes to Error with the message below, and no count is
             // written.
             LightProbes pLightProbes = LightProbesIn.Value as LightProbes;
@@ -83,7 +81,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 // The count is read when the block runs; a later change to the probes does not
                 // update this output.
@@ -113,7 +111,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // As in the other LightProbes blocks, a null or wrongly typed input goes to the Error
             // trigger.
             LightProbes pLightProbes = LightProbesIn.Value as LightProbes;
@@ -124,7 +121,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 cellcountOut.Value = pLightProbes.cellCount;
                 ActivateTrigger();
@@ -154,7 +151,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // Unlike the "as" cast, a missing instance does not throw here; it sends "LightProbes
             // is NULL" to Error.
             LightProbes pLightProbes = LightProbesIn.Value as LightProbes;
@@ -165,7 +161,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 nameOut.Value = pLightProbes.name;
                 ActivateTrigger();
@@ -196,7 +192,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // A null or non-LightProbes input goes to Error before the name is read.
             LightProbes pLightProbes = LightProbesIn.Value as LightProbes;
             bool bConversionStatus = (pLightProbes != null);
@@ -206,7 +201,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 // A null name passes the string cast as null, and the engine receives it
                 // unchanged.
@@ -239,7 +234,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // The error message is written before the Error trigger fires, so blocks on Error can
             // read it.
             LightProbes pLightProbes = LightProbesIn.Value as LightProbes;
@@ -250,7 +244,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 hideflagsOut.Value = pLightProbes.hideFlags;
                 ActivateTrigger();
@@ -281,7 +275,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // A null or wrongly typed LightProbes input is reported on Error before the flags cast
             // is reached.
             LightProbes pLightProbes = LightProbesIn.Value as LightProbes;
@@ -292,7 +285,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 // Unboxing needs a boxed HideFlags. A boxed int or any other type throws
                 // InvalidCastException here, not through the Error trigger.
@@ -717,7 +710,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // "as" gives null for a missing object and for a wrong type, and both go to Error.
             Joint2D pJoint2D = Joint2DIn.Value as Joint2D;
             bool bConversionStatus = (pJoint2D != null);
@@ -727,7 +719,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 // A joint with no connected body writes null to the output and still fires Exit,
                 // not Error.
@@ -758,7 +750,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // The joint is a reference type, so the write below changes the same component the
             // input refers to.
             Joint2D pJoint2D = Joint2DIn.Value as Joint2D;
@@ -769,7 +760,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 // A null body passes the reference cast as null, so the joint's connected body is
                 // cleared. A value of another type throws InvalidCastException.
@@ -800,7 +791,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool bCheck = true;
             // A null or non-Joint2D input goes to Error before the property is read.
             Joint2D pJoint2D = Joint2DIn.Value as Joint2D;
             bool bConversionStatus = (pJoint2D != null);
@@ -810,7 +800,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (bConversionStatus == bCheck)
+            if (bConversionStatus)
             {
                 collideconnectedOut.Value = pJoint2D.collideConnected;
                 ActivateTrigger();

@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			// The "as" cast gives null both when no value is wired and when the value is not a
 			// MeshRenderer. Either case takes the Error path with the same "is NULL" message.
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// This is always true at this point, because the false case returned above. The setter
 			// body always runs once the guard passes.
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// A null input assigns null, which clears the anchor. A value of any type other
@@ -71,7 +70,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The guard is identical in every block: check the renderer, and on failure write the
 			// message, fire Error and return.
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -82,7 +80,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// This is read at the moment the block fires, so it reflects any Set block that
@@ -108,7 +106,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -119,7 +116,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// A null string casts without error and is handed straight to the renderer. Only a
@@ -146,7 +143,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -157,7 +153,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// The ID and the layer name describe the same sorting layer. Reading one after
@@ -183,7 +179,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -194,7 +189,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// Unboxing requires a boxed Int32 exactly. A null input throws
@@ -223,7 +218,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -234,7 +228,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				sortingorderOut.Value = MeshRenderer0.sortingOrder;
@@ -258,7 +252,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -269,7 +262,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// The same unboxing rule applies here: only a boxed Int32 is accepted. Null or any
@@ -301,7 +294,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -312,7 +304,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// Every component has a Transform, so this is non-null whenever the guard passed.
@@ -338,7 +330,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -349,7 +340,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// This yields null when the GameObject has no Rigidbody. That still counts as
@@ -375,7 +366,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -386,7 +376,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// A missing Rigidbody2D also gives null on the normal output. Only a missing
@@ -413,7 +403,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -424,7 +413,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// A null camera is passed out as a success value, the same as for the other
@@ -451,7 +440,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -462,7 +450,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// The result is null if no Light is attached. Callers downstream must check this
@@ -489,7 +477,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -500,7 +487,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// The result is null if no Animation is attached, and this is not reported on the
@@ -527,7 +514,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -538,7 +524,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// The result is null if no ConstantForce is attached, with the normal output
@@ -565,7 +551,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -576,7 +561,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// This returns a Renderer on the same GameObject, which can be this MeshRenderer
@@ -603,7 +588,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -614,7 +598,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// The result is null if no AudioSource is attached. The Error output is reserved
@@ -641,7 +625,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool showError = true;
 			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			var check_MeshRenderer = (MeshRenderer0 != null);
 			if(!check_MeshRenderer)
@@ -652,7 +635,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			if(check_MeshRenderer == showError)
+			if(check_MeshRenderer)
 			{
 				
 				// The result is null if no GUIText is attached, and the block still reports

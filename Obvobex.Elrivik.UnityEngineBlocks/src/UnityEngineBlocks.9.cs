@@ -39,7 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			// The "as" cast yields null both when nothing is wired in and when the input holds
 			// some other type, so either case takes the Error path below.
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// This unboxes to bool. The input must hold a boxed bool, or a cast exception is
 				// thrown and no trigger fires.
@@ -90,7 +89,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -98,7 +96,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// In UnityEngine, reading material gives this renderer its own material instance,
 				// so later edits to it do not reach other renderers that share the original.
@@ -128,7 +126,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -136,7 +133,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The input must hold a Material, or be null. A null reference cast succeeds, so a
 				// null input is assigned rather than sent to Error.
@@ -166,7 +163,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -174,7 +170,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// Reading sharedMaterial does not create an instance. Editing the returned
 				// material changes every renderer that uses it.
@@ -204,7 +200,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -212,7 +207,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// Assigning a shared material makes this renderer reference that asset directly,
 				// with no per-renderer copy.
@@ -242,7 +237,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -250,7 +244,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The array is handed on as returned by the renderer. Later changes to the
 				// property are not reflected in this output.
@@ -280,7 +274,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -288,7 +281,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The input must be a Material[] or null. Replacing the whole array is how the
 				// slot count changes; a cast failure throws before any assignment.
@@ -318,7 +311,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -326,7 +318,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// In UnityEngine, reading materials gives this renderer its own instance for each
 				// slot, just as reading material does for a single one.
@@ -356,7 +348,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -364,7 +355,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The elements are assigned as given. The renderer's slot count follows the length
 				// of the supplied array.
@@ -397,7 +388,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -405,7 +395,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// Bounds is a struct, so the output holds a boxed snapshot taken at this moment.
 				// It will not track later movement of the line.
@@ -434,7 +424,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -442,7 +431,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The index is reported exactly as the renderer stores it. This block applies no
 				// range check.
@@ -472,7 +461,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -480,7 +468,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The input must hold a boxed int. A long or float in the variable fails to unbox
 				// even when its value would fit.
@@ -510,7 +498,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -518,7 +505,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The Vector4 is boxed into the output. Changing it afterwards does not touch the
 				// renderer.
@@ -548,7 +535,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -556,7 +542,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// This needs a boxed Vector4. A Vector3 or Vector2 in the variable fails to unbox;
 				// no implicit conversion runs during an unboxing cast.
@@ -586,7 +572,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -594,7 +579,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The value reflects the renderer's current visibility state when the block runs.
 				// A Set block is not offered, since the code has only a Get for isVisible.
@@ -623,7 +608,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -631,7 +615,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// The value is read as-is. The input variable is not changed by this block.
 				uselightprobesOut.Value = value.useLightProbes;
@@ -660,7 +644,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
 			UnityEngine.LineRenderer value = LineRendererIn.Value as UnityEngine.LineRenderer;
 			bool compareValue = (value != null);
 			if(compareValue == false)
@@ -668,7 +651,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(compareValue == trueValue)
+			else if(compareValue)
 			{
 				// Like the other Set blocks, this needs a boxed bool in the input and forwards the
 				// same component instance, not a copy.

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: mainTextureOffset, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			// The "as" cast yields null both when no material is connected and when the input
 			// holds some other type, so both cases are reported as "is NULL" on the Error trigger.
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 			// Always true once the null check above has returned, so this block always runs; the
 			// Error path is taken only for a missing or non-Material input.
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				maintextureoffsetOut.Value = v1.mainTextureOffset;
 				ActivateTrigger();
 			}
@@ -63,14 +62,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				// Unboxing requires the input to hold exactly a boxed Vector2; a Vector3, a null
 				// input or any other type throws InvalidCastException instead of firing the Error
 				// trigger.
@@ -101,14 +99,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: mainTextureScale, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				maintexturescaleOut.Value = v1.mainTextureScale;
 				ActivateTrigger();
 			}
@@ -134,14 +131,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				v1.mainTextureScale = (Vector2)mainTextureScaleIn.Value;
 				MaterialOut.Value = v1;
 				ActivateTrigger();
@@ -167,14 +163,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: passCount, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				// Read-only property: there is no matching Set block for passCount.
 				passcountOut.Value = v1.passCount;
 				ActivateTrigger();
@@ -200,14 +195,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: renderQueue, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				renderqueueOut.Value = v1.renderQueue;
 				ActivateTrigger();
 			}
@@ -233,14 +227,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				// The unbox cast requires a boxed Int32 exactly; a boxed long, float or short
 				// throws InvalidCastException even when the number would fit.
 				v1.renderQueue = (Int32)renderQueueIn.Value;
@@ -268,14 +261,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: shaderKeywords, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				// The array is passed on as returned by the material; changes made to it
 				// downstream are not written back unless it goes through the Set block.
 				shaderkeywordsOut.Value = v1.shaderKeywords;
@@ -303,14 +295,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				// The array reference is assigned as given; a null or non-string[] input throws
 				// InvalidCastException here, after the Error path has already been ruled out, so
 				// no error message is written.
@@ -345,14 +336,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: name, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				nameOut.Value = v1.name;
 				ActivateTrigger();
 			}
@@ -380,14 +370,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				// A null input gives a null name here, since a reference cast of null does not
 				// throw.
 				v1.name = (String)nameIn.Value;
@@ -417,14 +406,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: hideFlags, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				hideflagsOut.Value = v1.hideFlags;
 				ActivateTrigger();
 			}
@@ -452,14 +440,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
 			if (v1 == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (v1 != null) {
 				// The unbox cast accepts a boxed HideFlags or, by CLR unboxing rules, a boxed
 				// Int32 of the same underlying type; anything else throws, and a null input throws
 				// NullReferenceException.

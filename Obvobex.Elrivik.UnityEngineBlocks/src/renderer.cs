@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             // The `as` cast yields a reference typed as SkinnedMeshRenderer, so this comparison
             // uses UnityEngine.Object's overloaded inequality. A renderer that has been destroyed
@@ -51,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer).receiveShadows = (bool)receiveShadowsIn.Value;
 
@@ -88,7 +87,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -98,7 +96,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // Reading material gives this renderer its own copy of the shared material the
                 // first time it is read. Later edits through the output affect only this renderer,
@@ -132,7 +130,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -142,7 +139,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer).material = (UnityEngine.Material)materialIn.Value;
 
@@ -175,7 +172,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -185,7 +181,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // sharedMaterial is the asset itself, so edits made through this output reach
                 // every renderer that uses the same material.
@@ -218,7 +214,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -228,7 +223,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer).sharedMaterial = (UnityEngine.Material)sharedMaterialIn.Value;
 
@@ -261,7 +256,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -271,7 +265,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // The returned array is a copy. Replacing its elements has no effect unless it is
                 // written back through the sharedMaterials Set block, but editing a material it
@@ -305,7 +299,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -315,7 +308,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer).sharedMaterials = (UnityEngine.Material[])sharedMaterialsIn.Value;
 
@@ -346,7 +339,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -356,7 +348,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // Reading materials copies every shared material on this renderer, just as
                 // material does. The returned array is itself a copy, so changing its elements
@@ -390,7 +382,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -400,7 +391,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer).materials = (UnityEngine.Material[])materialsIn.Value;
 
@@ -430,7 +421,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -440,7 +430,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // Bounds is a struct, so the output holds a boxed snapshot in world space. It does
                 // not follow the renderer as the animated mesh moves; read the block again to get
@@ -472,7 +462,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -482,7 +471,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // Unity uses -1 to mean that no lightmap is assigned, so callers should not treat
                 // the value as a valid array index without checking it.
@@ -515,7 +504,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -525,7 +513,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer).lightmapIndex = (int)lightmapIndexIn.Value;
 
@@ -556,7 +544,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -566,7 +553,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // The value is a boxed copy of the Vector4. Editing it does not change the
                 // renderer until it is passed to the matching Set block.
@@ -599,7 +586,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -609,7 +595,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer).lightmapTilingOffset = (UnityEngine.Vector4)lightmapTilingOffsetIn.Value;
 
@@ -640,7 +626,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -650,7 +635,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // isVisible is true when any camera renders this object, and the editor's scene
                 // view counts as a camera. The value can therefore differ between play in the
@@ -682,7 +667,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool trueConst = true;
 
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
@@ -692,7 +676,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if (c == trueConst)
+            if (c)
             {
                 // The value reflects the renderer's setting only. It does not show whether the
                 // scene contains any light probes to sample.
