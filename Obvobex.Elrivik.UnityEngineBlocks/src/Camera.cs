@@ -28,15 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A non-Camera input, null or a destroyed camera all fail the check below and report
 			// "Camera is NULL" instead of throwing.
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -116,15 +116,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Same guard pattern as the other camera getters. Missing camera goes to Error,
 			// otherwise Exit.
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -154,15 +154,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -199,15 +199,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -244,15 +244,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -284,15 +284,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -325,15 +325,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -383,15 +383,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -425,15 +425,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -466,15 +466,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -506,15 +506,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -548,15 +548,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (!flag2)
+				if (!isNotNull)
 				{
 					return;
 				}

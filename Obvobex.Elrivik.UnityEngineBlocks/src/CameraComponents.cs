@@ -42,9 +42,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The "as" cast gives null both for a missing value and for a value of another type,
             // so a wrongly typed input also takes the Error path. Unity's overloaded == treats a
             // destroyed Camera as null, so a destroyed camera is reported the same way.
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				// The message is written before the Error trigger fires so that blocks wired to
@@ -55,7 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){networkviewOut.Value = b.networkView;
+			if(notNull){networkviewOut.Value = camera.networkView;
 			ActivateTrigger();
 			}
 		}
@@ -88,9 +88,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -98,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){guitextureOut.Value = b.guiTexture;
+			if(notNull){guitextureOut.Value = camera.guiTexture;
 			ActivateTrigger();
 			}
 		}
@@ -131,9 +131,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -141,7 +141,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){colliderOut.Value = b.collider;
+			if(notNull){colliderOut.Value = camera.collider;
 			ActivateTrigger();
 			}
 		}
@@ -173,9 +173,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -183,7 +183,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){collider2dOut.Value = b.collider2D;
+			if(notNull){collider2dOut.Value = camera.collider2D;
 			ActivateTrigger();
 			}
 		}
@@ -216,9 +216,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -226,7 +226,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){hingejointOut.Value = b.hingeJoint;
+			if(notNull){hingejointOut.Value = camera.hingeJoint;
 			ActivateTrigger();
 			}
 		}
@@ -259,9 +259,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -269,7 +269,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){particleemitterOut.Value = b.particleEmitter;
+			if(notNull){particleemitterOut.Value = camera.particleEmitter;
 			ActivateTrigger();
 			}
 		}
@@ -301,9 +301,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -311,7 +311,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){particlesystemOut.Value = b.particleSystem;
+			if(notNull){particlesystemOut.Value = camera.particleSystem;
 			ActivateTrigger();
 			}
 		}
@@ -344,9 +344,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -354,7 +354,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){gameobjectOut.Value = b.gameObject;
+			if(notNull){gameobjectOut.Value = camera.gameObject;
 			ActivateTrigger();
 			}
 		}
@@ -387,9 +387,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -397,7 +397,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){tagOut.Value = b.tag;
+			if(notNull){tagOut.Value = camera.tag;
 			ActivateTrigger();
 			}
 		}
@@ -439,9 +439,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -452,11 +452,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// (string) is a reference cast: a null input is passed through to the tag setter
 			// unchanged, while a value of any other type throws InvalidCastException before the
 			// tag is touched.
-			if(notNull){b.tag = (string)tagIn.Value;
+			if(notNull){camera.tag = (string)tagIn.Value;
             // The same Camera instance is echoed out so that further Set blocks can be chained on
             // it. It is assigned only after the setter returns, so a throwing setter leaves
             // CameraOut untouched.
-            CameraOut.Value = b;
+            CameraOut.Value = camera;
 			ActivateTrigger();
 			}
 		}
@@ -489,9 +489,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -499,7 +499,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){nameOut.Value = b.name;
+			if(notNull){nameOut.Value = camera.name;
 			ActivateTrigger();
 			}
 		}
@@ -537,9 +537,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -549,8 +549,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// As with tag, a null input reaches the name setter unchanged. A non-string value
 			// throws here, before CameraOut is written or Exit fires.
-			if(notNull){b.name = (string)nameIn.Value;
-            CameraOut.Value = b;
+			if(notNull){camera.name = (string)nameIn.Value;
+            CameraOut.Value = camera;
 			ActivateTrigger();
 			}
 		}
@@ -583,9 +583,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -593,7 +593,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull){hideflagsOut.Value = b.hideFlags;
+			if(notNull){hideflagsOut.Value = camera.hideFlags;
 			ActivateTrigger();
 			}
 		}
@@ -632,9 +632,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -645,8 +645,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// This is an unboxing cast, so the boxed value must be exactly a HideFlags (or its
 			// underlying enum type). A null input or an int of another type throws here instead of
 			// going to the Error trigger.
-			if(notNull){b.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-            CameraOut.Value = b;
+			if(notNull){camera.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+            CameraOut.Value = camera;
 			ActivateTrigger();
 			}
 		}

@@ -69,13 +69,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     { 
 	 // The "as" cast yields null for any input that is not a TrailRenderer, so a wrong type takes
 	 // the same Error path as a missing one.
-	 UnityEngine.TrailRenderer inObject_19724 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
 	 // UnityEngine.Object overloads ==, so a renderer that has been destroyed also compares equal
 	 // to null here and is reported as NULL.
-	 if (inObject_19724 == null)
+	 if (trailRenderer == null)
 		{
 			 // The message is written before the trigger fires, so blocks wired to "Error" can
 			 // already read it.
@@ -88,7 +88,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
      // Bounds is a struct, so the output holds a copy; later changes to the renderer do not show
      // up in it.
-     boundsOut.Value = inObject_19724.bounds;
+     boundsOut.Value = trailRenderer.bounds;
 
 
      // The unnamed trigger is the success path; it is only reached once the output has been
@@ -160,12 +160,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_31320 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
 	 // Same null rule as the other blocks: a wrong type or a destroyed renderer both go to Error.
-	 if (inObject_31320 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -173,7 +173,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		} 
 
      // The int is boxed into the output variable as a copy of the current value.
-     lightmapindexOut.Value = inObject_31320.lightmapIndex;
+     lightmapindexOut.Value = trailRenderer.lightmapIndex;
 
 
      ActivateTrigger(); 
@@ -247,12 +247,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_23136 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		
 	 // The renderer is checked before the input value is read, so a missing renderer is reported
 	 // even when the value input is also bad.
-	 if (inObject_23136 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -262,11 +262,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		 // An unboxing cast: the input must hold a boxed int. A long, a float or null throws here
 		 // instead of going to Error.
 		 int captured_lightmapIndex = (int) lightmapIndexIn.Value;
-     inObject_23136.lightmapIndex = captured_lightmapIndex;
+     trailRenderer.lightmapIndex = captured_lightmapIndex;
     
     // The output is the same renderer instance, now changed, so later blocks can be chained onto
     // it.
-    TrailRendererOut.Value = inObject_23136;
+    TrailRendererOut.Value = trailRenderer;
 
      // Success only fires after the property is set, so no partial update is signalled.
      ActivateTrigger(); 
@@ -336,18 +336,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_26466 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
-	 if (inObject_26466 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
 			 return;
 		} 
 
-     lightmaptilingoffsetOut.Value = inObject_26466.lightmapTilingOffset;
+     lightmaptilingoffsetOut.Value = trailRenderer.lightmapTilingOffset;
 
 
      ActivateTrigger(); 
@@ -418,11 +418,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_37606 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		
 	 // The renderer check comes first, so a null renderer is never blamed on the offset input.
-	 if (inObject_37606 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -434,10 +434,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		 UnityEngine.Vector4 captured_lightmapTilingOffset = (UnityEngine.Vector4) lightmapTilingOffsetIn.Value;
      // Vector4 is a struct, so the renderer gets a copy; editing the source value later has no
      // effect on it.
-     inObject_37606.lightmapTilingOffset = captured_lightmapTilingOffset;
+     trailRenderer.lightmapTilingOffset = captured_lightmapTilingOffset;
     
     // The same renderer instance is passed on after the change, not a copy.
-    TrailRendererOut.Value = inObject_37606;
+    TrailRendererOut.Value = trailRenderer;
 
      ActivateTrigger(); 
 
@@ -506,11 +506,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_11361 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
-	 if (inObject_11361 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -518,7 +518,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		} 
 
      // Read when the block runs; the value is not kept up to date afterwards.
-     isvisibleOut.Value = inObject_11361.isVisible;
+     isvisibleOut.Value = trailRenderer.isVisible;
 
 
      ActivateTrigger(); 
@@ -588,18 +588,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_30353 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
-	 if (inObject_30353 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
 			 return;
 		} 
 
-     uselightprobesOut.Value = inObject_30353.useLightProbes;
+     uselightprobesOut.Value = trailRenderer.useLightProbes;
 
 
      ActivateTrigger(); 
@@ -670,10 +670,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_31760 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		
-	 if (inObject_31760 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -683,10 +683,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		 // An unboxing cast: null or any non-bool value throws here instead of taking the Error
 		 // path.
 		 bool captured_useLightProbes = (bool) useLightProbesIn.Value;
-     inObject_31760.useLightProbes = captured_useLightProbes;
+     trailRenderer.useLightProbes = captured_useLightProbes;
     
     // The output is the input renderer itself, so a downstream Set acts on the same object.
-    TrailRendererOut.Value = inObject_31760;
+    TrailRendererOut.Value = trailRenderer;
 
      ActivateTrigger(); 
 
@@ -755,11 +755,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_28021 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
-	 if (inObject_28021 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -768,7 +768,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
      // This may be null when no anchor is assigned. That is passed on as is and is not treated as
      // an error.
-     lightprobeanchorOut.Value = inObject_28021.lightProbeAnchor;
+     lightprobeanchorOut.Value = trailRenderer.lightProbeAnchor;
 
 
      ActivateTrigger(); 
@@ -839,10 +839,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_29313 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		
-	 if (inObject_29313 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -852,10 +852,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		 // A reference cast, so null is accepted and clears the anchor. An object of another type
 		 // throws.
 		 UnityEngine.Transform captured_lightProbeAnchor = (UnityEngine.Transform) lightProbeAnchorIn.Value;
-     inObject_29313.lightProbeAnchor = captured_lightProbeAnchor;
+     trailRenderer.lightProbeAnchor = captured_lightProbeAnchor;
     
     // The same instance is output, so later blocks in the chain see the new anchor.
-    TrailRendererOut.Value = inObject_29313;
+    TrailRendererOut.Value = trailRenderer;
 
      ActivateTrigger(); 
 
@@ -924,11 +924,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_26192 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
-	 if (inObject_26192 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -936,7 +936,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		} 
 
      // The string reference is passed on as is; no check is made for null or empty.
-     sortinglayernameOut.Value = inObject_26192.sortingLayerName;
+     sortinglayernameOut.Value = trailRenderer.sortingLayerName;
 
 
      ActivateTrigger(); 
@@ -1007,10 +1007,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_27356 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		
-	 if (inObject_27356 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -1021,10 +1021,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		 // throws.
 		 string captured_sortingLayerName = (string) sortingLayerNameIn.Value;
      // No check is made here that the name matches an existing sorting layer.
-     inObject_27356.sortingLayerName = captured_sortingLayerName;
+     trailRenderer.sortingLayerName = captured_sortingLayerName;
     
     // Passing on the same instance lets a following sortingOrder Set act on this renderer.
-    TrailRendererOut.Value = inObject_27356;
+    TrailRendererOut.Value = trailRenderer;
 
      ActivateTrigger(); 
 
@@ -1093,11 +1093,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_34647 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
-	 if (inObject_34647 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -1105,7 +1105,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		} 
 
      // Read when the block runs; a later change of layer is not reflected in this output.
-     sortinglayeridOut.Value = inObject_34647.sortingLayerID;
+     sortinglayeridOut.Value = trailRenderer.sortingLayerID;
 
 
      ActivateTrigger(); 
@@ -1176,10 +1176,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_17037 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		
-	 if (inObject_17037 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -1190,11 +1190,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		 int captured_sortingLayerID = (int) sortingLayerIDIn.Value;
      // The value is set unchecked; this block makes no test that the ID refers to an existing
      // layer.
-     inObject_17037.sortingLayerID = captured_sortingLayerID;
+     trailRenderer.sortingLayerID = captured_sortingLayerID;
     
     // The output is the same renderer, so this ID Set and a sortingLayerName Set act on one
     // object.
-    TrailRendererOut.Value = inObject_17037;
+    TrailRendererOut.Value = trailRenderer;
 
      ActivateTrigger(); 
 
@@ -1263,11 +1263,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_26909 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
-	 if (inObject_26909 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -1275,7 +1275,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		} 
 
      // The int is copied into the output at the moment the block runs.
-     sortingorderOut.Value = inObject_26909.sortingOrder;
+     sortingorderOut.Value = trailRenderer.sortingOrder;
 
 
      ActivateTrigger(); 
@@ -1346,10 +1346,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger] 
     public void In()
     { 
-	 UnityEngine.TrailRenderer inObject_27211 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		
-	 if (inObject_27211 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -1359,10 +1359,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		 // An unboxing cast: null or a non-int value throws here rather than reaching the Error
 		 // path.
 		 int captured_sortingOrder = (int) sortingOrderIn.Value;
-     inObject_27211.sortingOrder = captured_sortingOrder;
+     trailRenderer.sortingOrder = captured_sortingOrder;
     
     // The output is the same instance, now changed, so further Set blocks can follow.
-    TrailRendererOut.Value = inObject_27211;
+    TrailRendererOut.Value = trailRenderer;
 
      // Fired only after the property write succeeds.
      ActivateTrigger(); 
@@ -1437,12 +1437,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     { 
 	 // Same null rule as above: a destroyed or wrong-typed input fires Error.
-	 UnityEngine.TrailRenderer inObject_33554 = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
+	 UnityEngine.TrailRenderer trailRenderer = TrailRendererIn.Value as UnityEngine.TrailRenderer; 
 	 
 		 
 		
 	 // The check runs before reading transform, so a destroyed renderer is never accessed here.
-	 if (inObject_33554 == null)
+	 if (trailRenderer == null)
 		{
 			 errorMessage.Value = "TrailRenderer is NULL";
 			 ActivateTrigger("Error");
@@ -1451,7 +1451,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
      // The Transform reference is shared, not copied, so moving it through this output moves the
      // renderer's object.
-     transformOut.Value = inObject_33554.transform;
+     transformOut.Value = trailRenderer.transform;
 
 
      ActivateTrigger(); 

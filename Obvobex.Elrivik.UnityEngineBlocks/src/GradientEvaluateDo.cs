@@ -32,13 +32,13 @@ public
         [EntryTrigger]
         public void In()
         {
-            Gradient t_Gradient_0 = GradientIn.Value as Gradient;
+            Gradient gradient = GradientIn.Value as Gradient;
 
-            if (t_Gradient_0 != null)
+            if (gradient != null)
             {
                 // A direct cast to float, so the input must already hold a boxed float; a double
                 // or int throws instead of converting.
-                result.Value = t_Gradient_0.Evaluate((float) timeIn.Value);
+                result.Value = gradient.Evaluate((float) timeIn.Value);
                
                 // The time is passed through unchanged so later blocks can chain on it without
                 // rewiring the input.

@@ -36,19 +36,19 @@ public
         [EntryTrigger]
         public void In()
         {
-            Gradient t_Gradient_0 = GradientIn.Value as Gradient;
+            Gradient gradient = GradientIn.Value as Gradient;
 
-            if (t_Gradient_0 != null)
+            if (gradient != null)
             {
 	      // Both arrays are cast directly, so a wrongly typed input throws instead of taking the
 	      // Error trigger.
-	      t_Gradient_0.SetKeys((GradientColorKey[])colorKeysIn.Value,  (GradientAlphaKey[])alphaKeysIn.Value);                
+	      gradient.SetKeys((GradientColorKey[])colorKeysIn.Value,  (GradientAlphaKey[])alphaKeysIn.Value);                
 	      // Passes on the same input arrays, not the keys the gradient stores after the call.
 	      colorKeysOut.Value = colorKeysIn.Value; 
 	      alphaKeysOut.Value = alphaKeysIn.Value;                
 
               // The result is the same gradient instance, now changed, not a new copy.
-              result.Value = t_Gradient_0;
+              result.Value = gradient;
                
                 ActivateTrigger();
             }

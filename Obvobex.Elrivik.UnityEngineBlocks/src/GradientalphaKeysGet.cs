@@ -26,14 +26,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast yields null both when nothing is connected and when the input holds
             // another type, so both cases take the Error path.
-            Gradient t_Gradient_0 = GradientIn.Value as Gradient;
+            Gradient gradient = GradientIn.Value as Gradient;
     
-            if (t_Gradient_0 != null)
+            if (gradient != null)
             {
     
     		// Unity returns a copy of the keys, so editing this array downstream leaves the
     		// gradient unchanged.
-    		alphakeysOut.Value = t_Gradient_0.alphaKeys;
+    		alphakeysOut.Value = gradient.alphaKeys;
     		ActivateTrigger();
             }
             else

@@ -25,16 +25,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            Gradient t_Gradient_0 = GradientIn.Value as Gradient;
+            Gradient gradient = GradientIn.Value as Gradient;
     
-            if (t_Gradient_0 != null)
+            if (gradient != null)
             {
     
     		// A direct cast, so a non-array input throws here instead of reaching the Error
     		// trigger.
-    		t_Gradient_0.alphaKeys = (GradientAlphaKey[])alphaKeysIn.Value;
+    		gradient.alphaKeys = (GradientAlphaKey[])alphaKeysIn.Value;
                     // The same instance is passed on, so later blocks see the new keys.
-                    GradientOut.Value = t_Gradient_0;
+                    GradientOut.Value = gradient;
     
     		ActivateTrigger();
             }

@@ -26,20 +26,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // Missing and wrong-typed inputs both become null here.
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // The early return ensures Exit never follows Error.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // The output is written before Exit fires, so downstream blocks see the
                         // value.
-                        cameraOut.Value = LODGroupIn_valinvar.camera;
+                        cameraOut.Value = lodGroup.camera;
                         ActivateTrigger();
                 }
         }

@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // A missing input and a non-LODGroup input both become null through "as".
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // Returning here means only Error fires and the output stays untouched.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit so readers get the value.
-                        constantforceOut.Value = LODGroupIn_valinvar.constantForce;
+                        constantforceOut.Value = lodGroup.constantForce;
                         ActivateTrigger();
                 }
         }

@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
                 // The "as" cast gives null for a missing value and for a value of another type, so
                 // both take the Error path.
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // Returning here keeps Exit from firing when Error has fired.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // This is reached only with a non-null group, because the flag must be
                         // true after the early return.
-                        enabledOut.Value = LODGroupIn_valinvar.enabled;
+                        enabledOut.Value = lodGroup.enabled;
                         ActivateTrigger();
                 }
         }

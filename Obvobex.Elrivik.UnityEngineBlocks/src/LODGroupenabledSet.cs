@@ -28,22 +28,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // The "as" cast yields null for both a missing value and a value of another type.
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // Returning here leaves the group unchanged and fires only Error.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // The cast throws if enabledIn holds no Boolean, so Exit does not fire.
-                        LODGroupIn_valinvar.enabled = (Boolean)enabledIn.Value;
+                        lodGroup.enabled = (Boolean)enabledIn.Value;
                         // The output is set after the write, so readers downstream see the new
                         // state.
-                        LODGroupOut.Value = LODGroupIn_valinvar;
+                        LODGroupOut.Value = lodGroup;
                         ActivateTrigger();
                 }
         }

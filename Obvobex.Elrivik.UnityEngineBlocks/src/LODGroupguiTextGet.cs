@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // Missing and wrong-typed inputs both become null through "as".
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // The early return keeps Exit from firing on the Error path.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit so readers see it.
-                        guitextOut.Value = LODGroupIn_valinvar.guiText;
+                        guitextOut.Value = lodGroup.guiText;
                         ActivateTrigger();
                 }
         }

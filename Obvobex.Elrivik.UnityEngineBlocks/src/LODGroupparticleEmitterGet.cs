@@ -27,9 +27,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // Missing and wrong-typed inputs both become null through "as".
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
@@ -37,11 +37,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                         // was.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // This is reached only with a non-null group. The output is set before
                         // Exit so connected blocks read it.
-                        particleemitterOut.Value = LODGroupIn_valinvar.particleEmitter;
+                        particleemitterOut.Value = lodGroup.particleEmitter;
                         ActivateTrigger();
                 }
         }

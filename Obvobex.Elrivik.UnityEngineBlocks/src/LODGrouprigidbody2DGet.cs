@@ -25,20 +25,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // A wrong-typed or missing input both become null through "as".
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // Returning here means only Error fires for a bad input.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // This is reached only with a non-null group. Exit fires after the output
                         // is assigned.
-                        rigidbody2dOut.Value = LODGroupIn_valinvar.rigidbody2D;
+                        rigidbody2dOut.Value = lodGroup.rigidbody2D;
                         ActivateTrigger();
                 }
         }

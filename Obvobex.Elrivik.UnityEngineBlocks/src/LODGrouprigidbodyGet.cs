@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // A wrong-typed or missing input both end up as null through "as".
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // The early return keeps Exit from firing on the Error path.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // The output is set before Exit so that connected blocks read the current
                         // value.
-                        rigidbodyOut.Value = LODGroupIn_valinvar.rigidbody;
+                        rigidbodyOut.Value = lodGroup.rigidbody;
                         ActivateTrigger();
                 }
         }

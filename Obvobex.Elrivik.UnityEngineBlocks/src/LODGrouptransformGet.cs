@@ -27,20 +27,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
                 // A missing value and a non-LODGroup value both become null here.
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // The early return ensures that exactly one of Error or Exit fires.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest)
+                if(isNotNull)
                 {
                         // This is reached only with a non-null group. The output is written before
                         // Exit fires.
-                        transformOut.Value = LODGroupIn_valinvar.transform;
+                        transformOut.Value = lodGroup.transform;
                         ActivateTrigger();
                 }
         }

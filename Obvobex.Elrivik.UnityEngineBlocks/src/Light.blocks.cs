@@ -44,8 +44,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Unity overloads the equality operators for its objects, so a light that has been
 			// destroyed also counts as null here. Because of the "as" cast above, a value that is
 			// not a Light at all comes down this path too and reports the same message.
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				// The message is written only on this path. A successful run does not clear it,
 				// and on this path the property output keeps whatever it held from an earlier run.
@@ -55,7 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Whatever the property returns is stored as is, including null when it finds
 				// nothing to return.
@@ -89,15 +89,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// The value goes into cameraOut as is, with no conversion.
 				cameraOut.Value = Light.camera;
@@ -129,15 +129,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Read through the same inherited shortcut as the other getters, even though the
 				// input is already a Light.
@@ -170,15 +170,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// The value is written as an Animation component reference, matching the declared
 				// out type.
@@ -211,15 +211,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a ConstantForce reference, matching the declared out type.
 				constantforceOut.Value = Light.constantForce;
@@ -251,15 +251,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a Renderer reference, matching the declared out type.
 				rendererOut.Value = Light.renderer;
@@ -291,15 +291,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as an AudioSource reference, matching the declared out type.
 				audioOut.Value = Light.audio;
@@ -331,15 +331,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a GUIText reference, matching the declared out type.
 				guitextOut.Value = Light.guiText;
@@ -371,15 +371,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a NetworkView reference, matching the declared out type.
 				networkviewOut.Value = Light.networkView;
@@ -411,15 +411,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a GUITexture reference, matching the declared out type.
 				guitextureOut.Value = Light.guiTexture;
@@ -451,15 +451,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a Collider reference, matching the declared out type.
 				colliderOut.Value = Light.collider;
@@ -490,15 +490,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a Collider2D reference, matching the declared out type.
 				collider2dOut.Value = Light.collider2D;
@@ -530,15 +530,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a HingeJoint reference, matching the declared out type.
 				hingejointOut.Value = Light.hingeJoint;
@@ -570,15 +570,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a ParticleEmitter reference, matching the declared out type.
 				particleemitterOut.Value = Light.particleEmitter;
@@ -609,15 +609,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Written as a ParticleSystem reference, matching the declared out type.
 				particlesystemOut.Value = Light.particleSystem;
@@ -649,15 +649,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Returns the object the light is attached to; this is also where the tag and name
 				// blocks below read from.
@@ -690,15 +690,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Component.tag is the tag of the game object, so lights on the same object share
 				// it.
@@ -739,8 +739,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The incoming value is cast once and reused for both the setter and the passed-on
 			// output.
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				// Same message as the getters, so a graph cannot tell from it which block failed.
@@ -749,7 +749,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// As in the getters, this branch runs whenever the null check has passed.
-			if (enabled)
+			if (isNotNull)
 			{
 				// The tag setter writes to the game object the light sits on, so every component
 				// on that object sees the new tag. Unity throws if the string is not a tag defined
@@ -787,15 +787,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled)
+			if (isNotNull)
 			{
 				// Component.name is the game object's name, so this returns the same value as the
 				// name of any other component on that object.

@@ -28,10 +28,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
     public void In() {
       // The "as" cast gives null both when nothing is connected and when the input holds something
       // other than a Light, so either case goes to the Error branch. The value is not converted.
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
       // Unity overloads != for UnityEngine.Object, so a Light that has been destroyed but is still
       // referenced also compares equal to null here and is reported as "Light is NULL".
-      var parameterCheckValue = (i != null);
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         // On the error path spotangleOut is not written, so it keeps whatever value it held from
         // an earlier run.
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         ActivateTrigger("Error");
       }
       else if(parameterCheckValue) {
-        spotangleOut.Value = i.spotAngle;
+        spotangleOut.Value = light.spotAngle;
       	ActivateTrigger();
       }
     }
@@ -65,8 +65,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       // When the Light check fails, the input value is never read, so a badly typed spotAngleIn
       // causes no exception on this path.
       if(!parameterCheckValue) {
@@ -77,10 +77,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         // This is an unboxing cast, so spotAngleIn must hold a boxed float exactly. A boxed double
         // or int throws InvalidCastException, and an unset (null) value throws rather than writing
         // a default. The throw happens before LightOut is written and before any trigger fires.
-        i.spotAngle = (float)spotAngleIn.Value;
+        light.spotAngle = (float)spotAngleIn.Value;
         // The same Light reference is passed on, not a copy, so blocks downstream see the changed
         // spotAngle and can chain further setters on it.
-        LightOut.Value = i;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -104,14 +104,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
       else if(parameterCheckValue) {
-        cookiesizeOut.Value = i.cookieSize;
+        cookiesizeOut.Value = light.cookieSize;
       	ActivateTrigger();
       }
     }
@@ -136,8 +136,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -145,8 +145,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // As with spotAngle, this needs a boxed float. A null or differently typed boxed number
         // throws before the Light is passed on.
-        i.cookieSize = (float)cookieSizeIn.Value;
-        LightOut.Value = i;
+        light.cookieSize = (float)cookieSizeIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -170,8 +170,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -179,7 +179,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // This may be null when the light has no cookie assigned. Downstream blocks should expect
         // a null Texture even on the normal exit path.
-        cookieOut.Value = i.cookie;
+        cookieOut.Value = light.cookie;
       	ActivateTrigger();
       }
     }
@@ -204,8 +204,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -213,8 +213,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // This is a reference cast, so a null cookieIn is accepted and assigns a null cookie. A
         // non-Texture object throws InvalidCastException.
-        i.cookie = (Texture)cookieIn.Value;
-        LightOut.Value = i;
+        light.cookie = (Texture)cookieIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -238,8 +238,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -247,7 +247,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // This may be null when no flare is assigned, even though the block took its normal exit
         // path.
-        flareOut.Value = i.flare;
+        flareOut.Value = light.flare;
       	ActivateTrigger();
       }
     }
@@ -272,8 +272,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -281,8 +281,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // A null flareIn passes the cast and assigns a null flare. Any object that is not a Flare
         // throws.
-        i.flare = (Flare)flareIn.Value;
-        LightOut.Value = i;
+        light.flare = (Flare)flareIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -306,14 +306,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
       else if(parameterCheckValue) {
-        rendermodeOut.Value = i.renderMode;
+        rendermodeOut.Value = light.renderMode;
       	ActivateTrigger();
       }
     }
@@ -338,8 +338,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -347,8 +347,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // The enum unbox accepts a boxed LightRenderMode or a boxed int, the enum's underlying
         // type. A boxed int outside the defined members still gets through the cast unchecked.
-        i.renderMode = (LightRenderMode)renderModeIn.Value;
-        LightOut.Value = i;
+        light.renderMode = (LightRenderMode)renderModeIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -372,14 +372,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
       else if(parameterCheckValue) {
-        alreadylightmappedOut.Value = i.alreadyLightmapped;
+        alreadylightmappedOut.Value = light.alreadyLightmapped;
       	ActivateTrigger();
       }
     }
@@ -404,16 +404,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
       else if(parameterCheckValue) {
         // Needs a boxed bool. A null value throws instead of being treated as false.
-        i.alreadyLightmapped = (bool)alreadyLightmappedIn.Value;
-        LightOut.Value = i;
+        light.alreadyLightmapped = (bool)alreadyLightmappedIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -437,15 +437,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
       else if(parameterCheckValue) {
         // The output holds the raw mask int. Test a single layer n with (mask & (1 << n)) != 0.
-        cullingmaskOut.Value = i.cullingMask;
+        cullingmaskOut.Value = light.cullingMask;
       	ActivateTrigger();
       }
     }
@@ -470,8 +470,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -479,8 +479,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // Needs a boxed int, and its bits are taken as a layer mask. For example, 5 (binary 101)
         // selects layers 0 and 2, and -1 sets every bit and so selects all layers.
-        i.cullingMask = (int)cullingMaskIn.Value;
-        LightOut.Value = i;
+        light.cullingMask = (int)cullingMaskIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -504,8 +504,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -513,7 +513,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // The Vector2 is boxed into the output, so changing it downstream does not resize the
         // light. To change it, use the areaSize setter.
-        areasizeOut.Value = i.areaSize;
+        areasizeOut.Value = light.areaSize;
       	ActivateTrigger();
       }
     }
@@ -538,8 +538,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -547,8 +547,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // Vector2 is a struct, so this assigns a copy of the input. Later changes to the value
         // held in areaSizeIn do not reach the light until this block runs again.
-        i.areaSize = (Vector2)areaSizeIn.Value;
-        LightOut.Value = i;
+        light.areaSize = (Vector2)areaSizeIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -577,14 +577,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
       else if(parameterCheckValue) {
-        enabledOut.Value = i.enabled;
+        enabledOut.Value = light.enabled;
       	ActivateTrigger();
       }
     }
@@ -611,8 +611,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -620,8 +620,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // Needs a boxed bool. The Parameter attribute declares the bool type, but the cast itself
         // does no conversion.
-        i.enabled = (bool)enabledIn.Value;
-        LightOut.Value = i;
+        light.enabled = (bool)enabledIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -646,8 +646,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -655,7 +655,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // Every component shares its GameObject's Transform, so this is the Transform of the
         // object that carries the light.
-        transformOut.Value = i.transform;
+        transformOut.Value = light.transform;
       	ActivateTrigger();
       }
     }
@@ -680,8 +680,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
@@ -689,7 +689,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       else if(parameterCheckValue) {
         // The value comes straight from the Light's inherited rigidbody member and is passed on
         // unchanged. It may be null.
-        rigidbodyOut.Value = i.rigidbody;
+        rigidbodyOut.Value = light.rigidbody;
       	ActivateTrigger();
       }
     }

@@ -34,11 +34,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
 			// The `as` cast yields null both when no group is wired and when the input holds some
 			// other type, so either case takes the Error path with the same message.
-			if (!nominalTrue)
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -46,14 +46,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// nominalTrue is always true here because the false case returned above; this branch
+			// isNotNull is always true here because the false case returned above; this branch
 			// is the only success path, so "Exit" fires only after the output is written.
-			if (nominalTrue)
+			if (isNotNull)
 			{
 				
 				// The output is written before ActivateTrigger so blocks connected to "Exit" read
 				// the new name rather than a stale value.
-				nameOut.Value = nominal.name;
+				nameOut.Value = lightProbeGroup.name;
 				ActivateTrigger();
 			}
 		}
@@ -85,9 +85,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
-			if (!nominalTrue)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -95,15 +95,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue)
+			if (isNotNull)
 			{
 				
 				// The unboxing cast throws InvalidCastException if nameIn holds a non-string; a
 				// null input passes the cast and is assigned as the name.
-				nominal.name = (System.String)nameIn.Value;
+				lightProbeGroup.name = (System.String)nameIn.Value;
 				// The same instance is forwarded, not a copy, so blocks downstream of "Exit" see
 				// the renamed group.
-				LightProbeGroupOut.Value = nominal;
+				LightProbeGroupOut.Value = lightProbeGroup;
 				ActivateTrigger();
 			}
 		}
@@ -133,9 +133,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
-			if (!nominalTrue)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -143,10 +143,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue)
+			if (isNotNull)
 			{
 				
-				hideflagsOut.Value = nominal.hideFlags;
+				hideflagsOut.Value = lightProbeGroup.hideFlags;
 				ActivateTrigger();
 			}
 		}
@@ -177,9 +177,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
-			if (!nominalTrue)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -187,15 +187,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue)
+			if (isNotNull)
 			{
 				
 				// Unboxing to HideFlags needs the boxed value to be a HideFlags or its underlying
 				// int; any other boxed type throws before the flags change or any trigger fires.
-				nominal.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+				lightProbeGroup.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 				// Passing the group on after the change lets further Set blocks be chained on the
 				// same object.
-				LightProbeGroupOut.Value = nominal;
+				LightProbeGroupOut.Value = lightProbeGroup;
 				ActivateTrigger();
 			}
 		}
@@ -239,8 +239,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -251,7 +251,7 @@ Output parameters:
 			// GetComponent returns null when no matching component exists; that still fires "Exit"
 			// with a null result, so callers must test result rather than rely on the Error
 			// trigger.
-			result.Value = nominal.GetComponent((System.Type)typeIn.Value);
+			result.Value = lightProbeGroup.GetComponent((System.Type)typeIn.Value);
 			
 			// The echo is written only on success; after "Error" typeOut keeps whatever it held
 			// before.
@@ -299,8 +299,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -310,7 +310,7 @@ Output parameters:
 			
 			// A null or non-string typeIn fails here or inside GetComponent, and the exception
 			// escapes before any trigger fires.
-			result.Value = nominal.GetComponent((System.String)typeIn.Value);
+			result.Value = lightProbeGroup.GetComponent((System.String)typeIn.Value);
 			
 			typeOut.Value = typeIn.Value;
 			ActivateTrigger();
@@ -355,8 +355,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -365,7 +365,7 @@ Output parameters:
 			}
 			
 			// A null result here means no match was found; it is not routed to "Error".
-			result.Value = nominal.GetComponentInChildren((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentInChildren((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -411,8 +411,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -420,7 +420,7 @@ Output parameters:
 				return;
 			}
 			
-			result.Value = nominal.GetComponentsInChildren((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInChildren((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -472,8 +472,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -483,7 +483,7 @@ Output parameters:
 			
 			// Both inputs are unboxed; an unset includeInactiveIn (null) makes the Boolean
 			// unboxing throw, so the flag must always be wired or given a default.
-			result.Value = nominal.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 			
 			tOut.Value = tIn.Value;
 			// The flag is echoed unchanged along with t so downstream blocks receive the inputs
@@ -532,8 +532,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -542,7 +542,7 @@ Output parameters:
 			}
 			
 			// Reaching the root without a match gives a null result on "Exit", not "Error".
-			result.Value = nominal.GetComponentInParent((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentInParent((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -587,8 +587,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -596,7 +596,7 @@ Output parameters:
 				return;
 			}
 			
-			result.Value = nominal.GetComponentsInParent((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInParent((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -648,8 +648,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -659,7 +659,7 @@ Output parameters:
 			
 			// As in the children variant, includeInactiveIn must hold a boxed bool or the cast
 			// throws before any output is set.
-			result.Value = nominal.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 			
 			tOut.Value = tIn.Value;
 			includeInactiveOut.Value = includeInactiveIn.Value;
@@ -706,8 +706,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -717,7 +717,7 @@ Output parameters:
 			
 			// A non-Type value in typeIn throws at the cast; a type with no matches gives an empty
 			// array.
-			result.Value = nominal.GetComponents((System.Type)typeIn.Value);
+			result.Value = lightProbeGroup.GetComponents((System.Type)typeIn.Value);
 			
 			typeOut.Value = typeIn.Value;
 			ActivateTrigger();

@@ -20,18 +20,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			LightProbes p0 = LightProbesIn.Value as LightProbes;
-			bool p1 = p0 != null;
-			if (!p1)
+			LightProbes lightProbes = LightProbesIn.Value as LightProbes;
+			bool isNotNull = lightProbes != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "LightProbes is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (p1)
+			else if (isNotNull)
 			{
 				// The coefficients are read on every activation. Nothing from an earlier run is
 				// reused.
-				coefficientsOut.Value = p0.coefficients;
+				coefficientsOut.Value = lightProbes.coefficients;
 				ActivateTrigger();
 			}
 		}

@@ -20,20 +20,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// Because p1 is false only in the first branch, the else-if always holds, so exactly
+			// Because isNotNull is false only in the first branch, the else-if always holds, so exactly
 			// one trigger fires.
-			LightProbes p0 = LightProbesIn.Value as LightProbes;
-			bool p1 = p0 != null;
-			if (!p1)
+			LightProbes lightProbes = LightProbesIn.Value as LightProbes;
+			bool isNotNull = lightProbes != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "LightProbes is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (p1)
+			else if (isNotNull)
 			{
 				// The positions array is read each time the block runs. Nothing is cached between
 				// activations.
-				positionsOut.Value = p0.positions;
+				positionsOut.Value = lightProbes.positions;
 				ActivateTrigger();
 			}
 		}

@@ -32,16 +32,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// Both a null input and a wrong type give false here and are reported as NULL.
-			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
+			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// Returning here stops Exit from firing after Error.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "LightmapSettings is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
 			// This is always true here, because the false case returned earlier.
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				hideflagsOut.Value = (LightmapSettingsIn.Value as LightmapSettings).hideFlags;
 				ActivateTrigger();

@@ -34,15 +34,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// Input of another type is treated the same as null.
-			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
+			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// The early return keeps the setter from running on null.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "LightmapSettings is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				(LightmapSettingsIn.Value as LightmapSettings).hideFlags = (HideFlags)hideFlagsIn.Value;				
 				// The output refers to the input object itself, so the change shows through both.

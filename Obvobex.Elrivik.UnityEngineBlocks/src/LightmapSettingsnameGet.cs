@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The as-cast yields null for both a missing input and a wrong type, so both take the
 			// Error path.
-			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
+			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// Returning after Error keeps Exit from firing when there is no object.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "LightmapSettings is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
 			// This is always true here, since the false case has already returned.
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				nameOut.Value = (LightmapSettingsIn.Value as LightmapSettings).name;
 				ActivateTrigger();

@@ -33,16 +33,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 
 			// A null input and an input that is not LightmapSettings both become false here.
-			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
+			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// The return makes sure that Error and Exit never both fire on one call.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "LightmapSettings is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
 			// This always holds at this point, because the null case returned above.
-			if (truthvalue) {
+			if (isNotNull) {
 				
 				(LightmapSettingsIn.Value as LightmapSettings).name = (string)nameIn.Value;				
 				// The output is the same instance as the input, not a copy, so later blocks see

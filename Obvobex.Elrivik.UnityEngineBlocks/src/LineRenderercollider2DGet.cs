@@ -26,9 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 		    // Held as a Component, since collider2D is read through that base type.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
@@ -36,11 +36,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 		    // The check is always true at this point because the null case has already returned.
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // A missing Collider2D leaves this output null while the block still exits
 		        // normally.
-		        collider2dOut.Value = theParentComp.collider2D;
+		        collider2dOut.Value = lineRenderer.collider2D;
 		        
 		        ActivateTrigger();
 		    }

@@ -28,20 +28,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // The as-cast turns a wrong-typed input into null instead of throwing, so one check
 		    // covers both cases.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // A LineRenderer without an attached Collider gives a null here, and that is not
 		        // treated as an error.
-		        colliderOut.Value = theParentComp.collider;
+		        colliderOut.Value = lineRenderer.collider;
 		        
 		        // Error and Exit never both fire for one entry, because the null branch returns
 		        // first.

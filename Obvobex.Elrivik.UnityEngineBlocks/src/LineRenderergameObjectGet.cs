@@ -28,9 +28,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // Casting to LineRenderer rejects other components even though gameObject exists on
 		    // every Component.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				// On error the gameObject output is not cleared, so it may hold a stale value.
@@ -38,10 +38,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // A live component always belongs to a GameObject, so this value is not null here.
-		        gameobjectOut.Value = theParentComp.gameObject;
+		        gameobjectOut.Value = lineRenderer.gameObject;
 		        
 		        ActivateTrigger();
 		    }

@@ -28,20 +28,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // A null input or an object of another type both end up null here and are reported by
 		    // the same message.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // The value read may itself be null when no such part is attached, and it still
 		        // leaves through the normal exit.
-		        guitextureOut.Value = theParentComp.guiTexture;
+		        guitextureOut.Value = lineRenderer.guiTexture;
 		        
 		        // Exit fires only after the output has been written, so downstream blocks read the
 		        // new value.

@@ -27,9 +27,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 		    // Only a LineRenderer is accepted, and anything else becomes null and goes to Error.
-		    UnityEngine.Object theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Object lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
@@ -37,10 +37,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 		    // Always true at this point, because the null case has already returned.
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // This is the flags value of this component only, not of its GameObject.
-		        hideflagsOut.Value = theParentComp.hideFlags;
+		        hideflagsOut.Value = lineRenderer.hideFlags;
 		        
 		        ActivateTrigger();
 		    }

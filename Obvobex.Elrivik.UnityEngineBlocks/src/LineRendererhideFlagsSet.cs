@@ -31,9 +31,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // The hideFlags property is declared on UnityEngine.Object, so that base type is
 		    // enough here.
-		    UnityEngine.Object theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Object lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
@@ -41,13 +41,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // Unboxing needs the stored value to be a HideFlags or an int-backed boxed
 		        // HideFlags. Any other boxed type throws.
-		        theParentComp.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+		        lineRenderer.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 		        // The same LineRenderer goes out to allow chaining.
-		        LineRendererOut.Value = theParentComp;
+		        LineRendererOut.Value = lineRenderer;
 		        
 		        ActivateTrigger();
 		    }

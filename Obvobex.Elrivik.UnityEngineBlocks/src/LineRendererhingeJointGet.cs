@@ -27,9 +27,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 		    // Wrong-typed and null inputs both become null here and go to the Error trigger.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
@@ -37,11 +37,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 		    // Reached only with a live LineRenderer, because the branch above returns on null.
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // The result is null when no HingeJoint is attached, and the block still takes the
 		        // normal exit.
-		        hingejointOut.Value = theParentComp.hingeJoint;
+		        hingejointOut.Value = lineRenderer.hingeJoint;
 		        
 		        ActivateTrigger();
 		    }

@@ -26,9 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 		    // Held as UnityEngine.Object because name is declared on that base type.
-		    UnityEngine.Object theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Object lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
@@ -36,11 +36,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // Here name is the name of the owning GameObject, since Object.name on a component
 		        // gives its object's name.
-		        nameOut.Value = theParentComp.name;
+		        nameOut.Value = lineRenderer.name;
 		        
 		        ActivateTrigger();
 		    }

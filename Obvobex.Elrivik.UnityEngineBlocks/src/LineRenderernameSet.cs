@@ -31,23 +31,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // The name setter lives on UnityEngine.Object, so that base type is enough for the
 		    // write.
-		    UnityEngine.Object theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Object lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // A null input passes the string cast unchanged. Renaming the component renames
 		        // its GameObject.
-		        theParentComp.name = (String)nameIn.Value;
+		        lineRenderer.name = (String)nameIn.Value;
 		        // The same instance goes out unchanged so the node can be chained, and no copy is
 		        // made.
-		        LineRendererOut.Value = theParentComp;
+		        LineRendererOut.Value = lineRenderer;
 		        
 		        ActivateTrigger();
 		    }

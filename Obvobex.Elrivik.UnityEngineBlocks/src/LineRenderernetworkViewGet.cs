@@ -28,9 +28,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // Anything that is not a LineRenderer, including another component type, comes out of
 		    // the as-cast as null and takes the Error path.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				// Only "Error" fires on this path, so the networkView output keeps whatever value
@@ -39,9 +39,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
-		        networkviewOut.Value = theParentComp.networkView;
+		        networkviewOut.Value = lineRenderer.networkView;
 		        
 		        // The parameterless call fires the default output, which is expected to be the
 		        // "Exit" trigger registered above.

@@ -27,9 +27,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 		    // The cast result decides the path: null means Error and anything else means Exit.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
@@ -37,11 +37,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // A null value here means no ParticleEmitter is attached, and that is still passed
 		        // on through Exit.
-		        particleemitterOut.Value = theParentComp.particleEmitter;
+		        particleemitterOut.Value = lineRenderer.particleEmitter;
 		        
 		        ActivateTrigger();
 		    }

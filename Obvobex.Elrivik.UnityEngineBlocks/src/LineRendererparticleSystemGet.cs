@@ -26,9 +26,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // An input that is not a LineRenderer yields null and is reported as a missing
 		    // LineRenderer.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
@@ -36,11 +36,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 		    // Always true here, since a null component returned above.
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // This can be null if the object has no ParticleSystem, and it still goes out on
 		        // the success path.
-		        particlesystemOut.Value = theParentComp.particleSystem;
+		        particlesystemOut.Value = lineRenderer.particleSystem;
 		        
 		        ActivateTrigger();
 		    }

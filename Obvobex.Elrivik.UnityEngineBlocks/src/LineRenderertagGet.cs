@@ -28,19 +28,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // A null or wrong-typed input gives null here and sends the message through the Error
 		    // output.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // The cast to string has no effect, because tag is already a string.
-		        tagOut.Value = (string)theParentComp.tag;
+		        tagOut.Value = (string)lineRenderer.tag;
 		        
 		        // Exit fires only after the tag has been written to its output.
 		        ActivateTrigger();

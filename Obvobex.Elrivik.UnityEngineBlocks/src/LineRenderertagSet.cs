@@ -31,23 +31,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 		    // The object is checked before any write, so a null input changes nothing in the
 		    // scene.
-		    UnityEngine.Component theParentComp = LineRendererIn.Value as UnityEngine.LineRenderer;
+		    UnityEngine.Component lineRenderer = LineRendererIn.Value as UnityEngine.LineRenderer;
 			
-			if (theParentComp == null)
+			if (lineRenderer == null)
 			{
 				errorMessage.Value = "LineRenderer is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-		    if(theParentComp != null)
+		    if(lineRenderer != null)
 		    {
 		        // The tag is set on the GameObject that owns this component. A null tag input
 		        // passes the cast unchanged.
-		        theParentComp.tag = (String)tagIn.Value;
+		        lineRenderer.tag = (String)tagIn.Value;
 		        // The same instance is passed on so that further blocks can be chained after this
 		        // one.
-		        LineRendererOut.Value = theParentComp;
+		        LineRendererOut.Value = lineRenderer;
 		        
 		        ActivateTrigger();
 		    }

@@ -24,8 +24,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A non-Material value is treated the same as null here, because "as" yields null for
 			// it and the Error trigger fires.
-			UnityEngine.Material p0 = MaterialIn.Value as UnityEngine.Material;
-			if (p0 == null)
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null)
 			{
 				errorMessage.Value = "Material Instance is NULL";
 				ActivateTrigger("Error");
@@ -33,10 +33,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// An unchecked cast: a non-string keyword input throws here instead of reaching the
 			// Error trigger.
-			p0.DisableKeyword((String)keywordIn.Value);
+			material.DisableKeyword((String)keywordIn.Value);
 			keywordOut.Value = keywordIn.Value;
 			// The material itself is passed on so later blocks can chain on it.
-			result.Value = p0;
+			result.Value = material;
 			ActivateTrigger();
 		}
 	}

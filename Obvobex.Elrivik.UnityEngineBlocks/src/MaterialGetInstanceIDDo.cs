@@ -23,8 +23,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A non-Material input also lands in the Error branch, since "as" returns null for it.
-			UnityEngine.Material p0 = MaterialIn.Value as UnityEngine.Material;
-			if (p0 == null)
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null)
 			{
 				errorMessage.Value = "Material Instance is NULL";
 				ActivateTrigger("Error");
@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			// Ids differ between objects only within a running session, so they should not be
 			// stored across runs.
-			result.Value = p0.GetInstanceID();
+			result.Value = material.GetInstanceID();
 			ActivateTrigger();
 		}
 	}

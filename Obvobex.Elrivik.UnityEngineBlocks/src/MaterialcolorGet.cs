@@ -49,23 +49,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // A missing or wrong-typed input becomes null and goes to Error.
-            UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
+            UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (material != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "Material is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true after the early return.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // Color is a struct, so the output holds a boxed copy; changing it does not change
                 // the material.
-                colorOut.Value = obj0.color; 
+                colorOut.Value = material.color; 
 				
 				ActivateTrigger();
             }

@@ -53,25 +53,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // Null covers both a missing and a wrong-typed input.
-            UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
+            UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (material != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "Material is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp)
+            if (isNotNull)
             {
                  
                 // Unboxing needs a boxed Color; null or any other type throws and is not caught by
                 // this block.
-                obj0.color = (UnityEngine.Color)colorIn.Value; 
+                material.color = (UnityEngine.Color)colorIn.Value; 
                 
 				// The same material is forwarded for chaining.
-				MaterialOut.Value = obj0;
+				MaterialOut.Value = material;
                 ActivateTrigger();
             }
         }

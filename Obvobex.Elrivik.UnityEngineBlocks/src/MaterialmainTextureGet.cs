@@ -48,22 +48,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // A missing or wrong-typed input becomes null and goes to Error.
-            UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
+            UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (material != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "Material is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true after the early return.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // The output may be null when the material has no main texture; Exit still fires.
-                maintextureOut.Value = obj0.mainTexture; 
+                maintextureOut.Value = material.mainTexture; 
 				
 				ActivateTrigger();
             }

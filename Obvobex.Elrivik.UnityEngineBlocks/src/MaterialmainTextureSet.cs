@@ -52,25 +52,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // Null covers both a missing and a wrong-typed input.
-            UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
+            UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (material != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "Material is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true here, since the null case returned.
-            if (temp)
+            if (isNotNull)
             {
                  
                 // Any Texture subclass is accepted and null passes through; other types throw
                 // InvalidCastException.
-                obj0.mainTexture = (UnityEngine.Texture)mainTextureIn.Value; 
+                material.mainTexture = (UnityEngine.Texture)mainTextureIn.Value; 
                 
 				// The same material instance is forwarded for chaining.
-				MaterialOut.Value = obj0;
+				MaterialOut.Value = material;
                 ActivateTrigger();
             }
         }

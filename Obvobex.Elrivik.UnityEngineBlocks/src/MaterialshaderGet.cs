@@ -48,23 +48,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             // A missing or non-Material input becomes null and goes to Error.
-            UnityEngine.Material obj0 = MaterialIn.Value as UnityEngine.Material;
+            UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
 
-            var temp = (obj0 != null);
-            if (!temp)
+            var isNotNull = (material != null);
+            if (!isNotNull)
             {
                 errorMessage.Value = "Material is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Always true after the early return above.
-            if (temp)
+            if (isNotNull)
             {
                 
                  
                 // The shader is read at this moment; later changes to the material do not update
                 // this output.
-                shaderOut.Value = obj0.shader; 
+                shaderOut.Value = material.shader; 
 				
 				ActivateTrigger();
             }

@@ -58,18 +58,18 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// Returning here leaves parameterOut and the other outputs unchanged.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// The outputs are written only after the broadcast returns.
-    		f.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
+    		meshRenderer.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		parameterOut.Value = parameterIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

@@ -50,17 +50,17 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// Exiting here leaves methodNameOut and result as they were.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// A non-string methodName makes this cast throw before any output or trigger.
-    		f.BroadcastMessage((string)methodNameIn.Value);
+    		meshRenderer.BroadcastMessage((string)methodNameIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

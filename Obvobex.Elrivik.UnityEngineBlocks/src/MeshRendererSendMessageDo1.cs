@@ -58,19 +58,19 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// Returning here skips the pass-through, so outputs keep their earlier values.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// The outputs follow the call, so an exception from it leaves them unset and fires no
     		// trigger.
-    		f.SendMessage((string)methodNameIn.Value, valueIn.Value);
+    		meshRenderer.SendMessage((string)methodNameIn.Value, valueIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		valueOut.Value = valueIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

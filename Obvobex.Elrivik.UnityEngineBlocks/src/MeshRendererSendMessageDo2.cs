@@ -50,17 +50,17 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// Returning here leaves methodNameOut and result unchanged on the Error path.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// A non-string methodName makes this cast throw before any output or trigger.
-    		f.SendMessage((string)methodNameIn.Value);
+    		meshRenderer.SendMessage((string)methodNameIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

@@ -59,18 +59,18 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// Exiting early leaves optionsOut and the other outputs as they were.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// The outputs are written only after this call returns without throwing.
-    		f.SendMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+    		meshRenderer.SendMessage((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		optionsOut.Value = optionsIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

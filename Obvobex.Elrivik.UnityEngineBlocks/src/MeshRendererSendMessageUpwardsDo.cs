@@ -75,23 +75,23 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// This exits before any output is written, so on the Error path the pass-through
     		// outputs and result keep whatever they held before.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// The outputs are copied only after the call returns, so an exception from a cast or a
     		// receiver leaves them unset and fires no trigger.
-    		f.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
+    		meshRenderer.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		valueOut.Value = valueIn.Value;
     		optionsOut.Value = optionsIn.Value;
     		// The renderer is exposed so later nodes can chain from it without wiring the input
     		// again.
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

@@ -62,20 +62,20 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// This returns before the pass-through, so on the Error path the outputs keep their
     		// earlier values.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// The outputs are written only after the call succeeds, so an exception here leaves
     		// them unset and fires no trigger.
-    		f.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
+    		meshRenderer.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		valueOut.Value = valueIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

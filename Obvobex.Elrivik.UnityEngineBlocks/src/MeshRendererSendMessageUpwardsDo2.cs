@@ -50,19 +50,19 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// Returning here skips writing methodNameOut and result, so they keep their previous
     		// values.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// A non-string methodName makes this cast throw before any output is set or any
     		// trigger fires.
-    		f.SendMessageUpwards((string)methodNameIn.Value);
+    		meshRenderer.SendMessageUpwards((string)methodNameIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

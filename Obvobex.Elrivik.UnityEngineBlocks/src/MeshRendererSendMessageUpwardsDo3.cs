@@ -58,19 +58,19 @@ Output parameters:
         public void In()
         {
             // User source code
-    		 MeshRenderer f = MeshRendererIn.Value as MeshRenderer;
+    		 MeshRenderer meshRenderer = MeshRendererIn.Value as MeshRenderer;
     		// This returns before any outputs are written, so stale values stay on the Error path.
-    		if (f == null) {
+    		if (meshRenderer == null) {
     			errorMessage.Value = "MeshRenderer Instance is NULL";
     			ActivateTrigger("Error");
     			return;
     		}
     		// The outputs are set only after this returns, so an exception leaves them untouched
     		// and fires no trigger.
-    		f.SendMessageUpwards((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
+    		meshRenderer.SendMessageUpwards((string)methodNameIn.Value, (SendMessageOptions)optionsIn.Value);
     		methodNameOut.Value = methodNameIn.Value;
     		optionsOut.Value = optionsIn.Value;
-    		result.Value = f;
+    		result.Value = meshRenderer;
     		ActivateTrigger();
         }
     }

@@ -27,15 +27,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The as-cast turns a missing or wrongly typed input into null, and both cases go to
 			// Error.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
 
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				// Exit fires only after the output has been written.
 				collider2dOut.Value = ((MeshRenderer)MeshRendererIn.Value).collider2D;

@@ -28,15 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The as-cast turns both null and a wrong type into null, so both go to Error.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
 
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				// The output is only written on success, so after an Error it keeps its earlier
 				// value.

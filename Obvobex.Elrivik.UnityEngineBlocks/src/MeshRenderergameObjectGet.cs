@@ -28,15 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The as-cast yields null for a null input and for any non-renderer value.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
 
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				// The output is not written on the Error path, so it keeps its previous value.
 				gameobjectOut.Value = ((MeshRenderer)MeshRendererIn.Value).gameObject;

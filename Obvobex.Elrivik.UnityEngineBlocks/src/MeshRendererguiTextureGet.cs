@@ -29,16 +29,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A value of some other type gives null here and is reported the same as a missing
 			// renderer.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
 			// UnityEngine's == also treats a destroyed renderer as null, so it takes this branch.
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
 
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				guitextureOut.Value = ((MeshRenderer)MeshRendererIn.Value).guiTexture;
 				ActivateTrigger();

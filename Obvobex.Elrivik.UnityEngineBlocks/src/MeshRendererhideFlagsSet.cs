@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A missing or wrongly typed renderer makes the block leave through Error without
 			// changing anything.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				((MeshRenderer)MeshRendererIn.Value).hideFlags = (HideFlags)hideFlagsIn.Value;
 				// The renderer is forwarded only after the flags have been applied, so a chained

@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// When the renderer is missing, nothing is written and MeshRendererOut is left
 			// unchanged.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				((MeshRenderer)MeshRendererIn.Value).name = (string)nameIn.Value;
 				// The pass-through happens only after the name has been assigned, just before Exit

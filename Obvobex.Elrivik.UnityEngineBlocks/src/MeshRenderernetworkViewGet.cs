@@ -28,17 +28,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
 			// UnityEngine overloads == for its objects, so a destroyed renderer also takes this
 			// branch.
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
 
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				networkviewOut.Value = ((MeshRenderer)MeshRendererIn.Value).networkView;
 				ActivateTrigger();

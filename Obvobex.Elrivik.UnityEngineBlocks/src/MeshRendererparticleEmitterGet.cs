@@ -28,16 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The as-cast maps both a null input and a non-renderer input to null.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
 			// UnityEngine's overloaded == also counts a destroyed renderer as null here.
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
 
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				particleemitterOut.Value = ((MeshRenderer)MeshRendererIn.Value).particleEmitter;
 				ActivateTrigger();

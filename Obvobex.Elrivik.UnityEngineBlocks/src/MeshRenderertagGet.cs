@@ -28,15 +28,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Null and non-renderer inputs both become null here and are reported the same way.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
 
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				// On Error, tagOut is left unchanged.
 				tagOut.Value = ((MeshRenderer)MeshRendererIn.Value).tag;

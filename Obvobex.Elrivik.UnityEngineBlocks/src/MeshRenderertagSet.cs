@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Nothing is written when the renderer is missing, and MeshRendererOut is left
 			// unchanged too.
-			var nullCheck = MeshRendererIn.Value as MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as MeshRenderer;
 
-			if (nullCheck == null)
+			if (meshRenderer == null)
 			{
 				errorMessage.Value = "MeshRenderer is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (nullCheck is MeshRenderer)
+			else if (meshRenderer is MeshRenderer)
 			{
 				((MeshRenderer)MeshRendererIn.Value).tag = (string)tagIn.Value;
 				// The output is set only after the assignment has completed, just before Exit

@@ -78,15 +78,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				networkviewOut.Value = Instance.networkView;
 				ActivateTrigger();
@@ -114,15 +114,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				guitextureOut.Value = Instance.guiTexture;
 				ActivateTrigger();
@@ -150,15 +150,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				colliderOut.Value = Instance.collider;
 				ActivateTrigger();
@@ -186,15 +186,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				collider2dOut.Value = Instance.collider2D;
 				ActivateTrigger();
@@ -222,15 +222,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				hingejointOut.Value = Instance.hingeJoint;
 				ActivateTrigger();
@@ -258,15 +258,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				particleemitterOut.Value = Instance.particleEmitter;
 				ActivateTrigger();
@@ -294,15 +294,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				particlesystemOut.Value = Instance.particleSystem;
 				ActivateTrigger();
@@ -330,15 +330,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				gameobjectOut.Value = Instance.gameObject;
 				ActivateTrigger();
@@ -366,15 +366,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				tagOut.Value = Instance.tag;
 				ActivateTrigger();
@@ -411,15 +411,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				// The cast throws if tagIn holds a value of another type. A null input casts
 				// without error and is passed straight to the tag setter.
@@ -453,15 +453,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				nameOut.Value = Instance.name;
 				ActivateTrigger();
@@ -490,15 +490,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				// A null nameIn casts without error and is assigned as is. A value of another type
 				// throws on the cast before the name changes.
@@ -529,15 +529,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				hideflagsOut.Value = Instance.hideFlags;
 				ActivateTrigger();
@@ -566,15 +566,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil)
+			if (isNotNull)
 			{
 				// Unboxing to HideFlags throws on null or on a value boxed as another type,
 				// including a plain int. In both cases the flags stay unchanged and no trigger

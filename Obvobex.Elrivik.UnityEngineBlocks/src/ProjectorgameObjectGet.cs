@@ -30,19 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A value that is not a Projector, such as another component type, becomes null
             // through this cast and takes the Error path. Unity's overloaded != also treats a
             // destroyed Projector as null.
-            var projectorgameobjectget = this.ProjectorIn.Value as UnityEngine.Projector;
-            var entry = projectorgameobjectget != null;
+            var projector = this.ProjectorIn.Value as UnityEngine.Projector;
+            var isNotNull = projector != null;
 
-            if (!entry)
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "Projector is NULL"; // error Message
                 this.ActivateTrigger("Error");
             }
-            else if (entry)
+            else if (isNotNull)
             {
                 // A live component always belongs to a GameObject, so on this path Exit fires with
                 // a non-null value.
-                this.gameobjectOut.Value = projectorgameobjectget.gameObject;              /* OUT1 */
+                this.gameobjectOut.Value = projector.gameObject;              /* OUT1 */
                 this.ActivateTrigger();
             }
         }

@@ -30,19 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A value that is not a Projector, such as another component type, becomes null
             // through this cast and takes the Error path. Unity's overloaded != also treats a
             // destroyed Projector as null.
-            var projectorguitextget = this.ProjectorIn.Value as UnityEngine.Projector;
-            var entry = projectorguitextget != null;
+            var projector = this.ProjectorIn.Value as UnityEngine.Projector;
+            var isNotNull = projector != null;
 
-            if (!entry)
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "Projector is NULL"; // error Message
                 this.ActivateTrigger("Error");
             }
-            else if (entry)
+            else if (isNotNull)
             {
                 // This can be null when the GameObject has no GUIText. Exit still fires, and the
                 // null goes to the output.
-                this.guitextOut.Value = projectorguitextget.guiText;              /* OUT1 */
+                this.guitextOut.Value = projector.guiText;              /* OUT1 */
                 this.ActivateTrigger();
             }
         }

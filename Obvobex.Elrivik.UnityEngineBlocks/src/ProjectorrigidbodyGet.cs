@@ -30,19 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A value that is not a Projector, such as another component type, becomes null
             // through this cast and takes the Error path. Unity's overloaded != also treats a
             // destroyed Projector as null.
-            var projectorrigidbodyget = this.ProjectorIn.Value as UnityEngine.Projector;
-            var entry = projectorrigidbodyget != null;
+            var projector = this.ProjectorIn.Value as UnityEngine.Projector;
+            var isNotNull = projector != null;
 
-            if (!entry)
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "Projector is NULL"; // error Message
                 this.ActivateTrigger("Error");
             }
-            else if (entry)
+            else if (isNotNull)
             {
                 // This can be null when the GameObject has no matching component. Exit still
                 // fires, and the null goes to the output.
-                this.rigidbodyOut.Value = projectorrigidbodyget.rigidbody;              /* OUT1 */
+                this.rigidbodyOut.Value = projector.rigidbody;              /* OUT1 */
                 this.ActivateTrigger();
             }
         }

@@ -30,19 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A value that is not a Projector, such as another component type, becomes null
             // through this cast and takes the Error path. Unity's overloaded != also treats a
             // destroyed Projector as null.
-            var projectortransformget = this.ProjectorIn.Value as UnityEngine.Projector;
-            var entry = projectortransformget != null;
+            var projector = this.ProjectorIn.Value as UnityEngine.Projector;
+            var isNotNull = projector != null;
 
-            if (!entry)
+            if (!isNotNull)
             {
                 this.errorMessage.Value = "Projector is NULL"; // error Message
                 this.ActivateTrigger("Error");
             }
-            else if (entry)
+            else if (isNotNull)
             {
                 // A live component always has a transform, so on this path Exit fires with a
                 // non-null Transform.
-                this.transformOut.Value = projectortransformget.transform;              /* OUT1 */
+                this.transformOut.Value = projector.transform;              /* OUT1 */
                 this.ActivateTrigger();
             }
         }

@@ -30,17 +30,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null result covers both an unset input and a value that is not a RenderSettings.
-			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
+			var renderSettings = RenderSettingsIn.Value as UnityEngine.RenderSettings;
 			// The else-if below is the exact negation of this test, so each call fires exactly one
 			// of Exit or Error.
-			if (rendersettings_1 != null)
+			if (renderSettings != null)
 			{
-				rendersettings_1.name = (String)nameIn.Value;
+				renderSettings.name = (String)nameIn.Value;
 				// The same instance is passed on so later blocks can chain on the modified object.
-				RenderSettingsOut.Value = rendersettings_1;
+				RenderSettingsOut.Value = renderSettings;
 				ActivateTrigger();
 			}
-			else if(rendersettings_1 == null)
+			else if(renderSettings == null)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");
@@ -71,13 +71,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
-			if (rendersettings_1 != null)
+			var renderSettings = RenderSettingsIn.Value as UnityEngine.RenderSettings;
+			if (renderSettings != null)
 			{
-				hideflagsOut.Value = rendersettings_1.hideFlags;
+				hideflagsOut.Value = renderSettings.hideFlags;
 				ActivateTrigger();
 			}
-			else if(rendersettings_1 == null)
+			else if(renderSettings == null)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");
@@ -105,16 +105,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
-			if (rendersettings_1 != null)
+			var renderSettings = RenderSettingsIn.Value as UnityEngine.RenderSettings;
+			if (renderSettings != null)
 			{
 				// The cast throws if the input holds no HideFlags value; only a null object is
 				// routed to Error.
-				rendersettings_1.hideFlags = (HideFlags)hideFlagsIn.Value;
-				RenderSettingsOut.Value = rendersettings_1;
+				renderSettings.hideFlags = (HideFlags)hideFlagsIn.Value;
+				RenderSettingsOut.Value = renderSettings;
 				ActivateTrigger();
 			}
-			else if(rendersettings_1 == null)
+			else if(renderSettings == null)
 			{
 				errorMessage.Value = "RenderSettings is NULL";
 				ActivateTrigger("Error");
@@ -155,8 +155,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var rendersettings_1 = RenderSettingsIn.Value as UnityEngine.RenderSettings;
-			if(rendersettings_1 == null)
+			var renderSettings = RenderSettingsIn.Value as UnityEngine.RenderSettings;
+			if(renderSettings == null)
 			{
 				errorMessage.Value = "RenderSettings Instance is NULL";
 				ActivateTrigger("Error");
@@ -165,7 +165,7 @@ Output parameters:
 			{
 				// The ID is read only after the null check, so Error never leaves a stale value in
 				// result.
-				result.Value = rendersettings_1.GetInstanceID();
+				result.Value = renderSettings.GetInstanceID();
 				ActivateTrigger();
 			}
 		}

@@ -28,13 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// A null input and a value of another type both become null and go to Error.
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// The enum value is stored boxed in hideflagsOut, whose parameter type is
 				// HideFlags.

@@ -25,13 +25,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast makes a missing input and a non-Shader value both take the Error path.
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// issupportedOut has no Parameter attribute, unlike errorMessage.
 				issupportedOut.Value = shader.isSupported;

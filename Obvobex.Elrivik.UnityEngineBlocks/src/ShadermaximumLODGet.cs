@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A null input or a value of another type ends up as null here and takes the Error
 			// trigger.
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// The output is written before Exit fires, so blocks on Exit read the new value.
 				maximumlodOut.Value = shader.maximumLOD;

@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// The int is unboxed before the assignment, so a bad value throws before ShaderOut
 				// or Exit are set.

@@ -28,13 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast sends non-Shader values down the same Error path as null.
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// This reads the object name of the shader; no lookup by that name happens here.
 				nameOut.Value = shader.name;

@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// The string cast accepts null, so a null name is passed on without an error
 				// trigger.

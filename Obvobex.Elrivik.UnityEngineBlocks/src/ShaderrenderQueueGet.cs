@@ -25,13 +25,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Both a missing input and a non-Shader value become null and go to Error.
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// The value is read on each trigger, so it reflects the shader's state at that
 				// moment.

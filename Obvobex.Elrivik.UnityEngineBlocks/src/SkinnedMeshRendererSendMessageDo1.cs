@@ -869,9 +869,9 @@ Output parameters:
 			
 			// The "as" result is tested through Unity's null overload, so a destroyed projector
 			// also counts as null.
-			bool n1 = (_Projector != null);
+			bool isNotNull = (_Projector != null);
 			
-			if (n1 == false)
+			if (isNotNull == false)
 			{
 				// The message is written before Error fires so handlers can read it.
 				errorMessage.Value = "Projector is NULL";
@@ -879,9 +879,9 @@ Output parameters:
 				return;			
 			}
 			
-			// This is only reached when n1 is true, so it always runs once the null branch has
+			// This is only reached when isNotNull is true, so it always runs once the null branch has
 			// returned.
-			if (n1)
+			if (isNotNull)
 			{
 				// The float is boxed on assignment, so readers must unbox it as float, not double.
 				nearclipplaneOut.Value = _Projector.nearClipPlane;
@@ -934,9 +934,9 @@ Output parameters:
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
-			bool n1 = (_Projector != null);
+			bool isNotNull = (_Projector != null);
 			
-			if (n1 == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Projector is NULL";
 				ActivateTrigger("Error");
@@ -945,7 +945,7 @@ Output parameters:
 			
 			// This is reached only with a live projector, because the null case has already
 			// returned.
-			if (n1)
+			if (isNotNull)
 			{
 				// The unboxing cast needs a boxed float exactly. A boxed double such as 0.3 or an
 				// int such as 1 throws InvalidCastException, and then neither Exit nor Error
@@ -998,16 +998,16 @@ Output parameters:
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
-			bool n1 = (_Projector != null);
+			bool isNotNull = (_Projector != null);
 			
-			if (n1 == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Projector is NULL";
 				ActivateTrigger("Error");
 				return;			
 			}
 			
-			if (n1)
+			if (isNotNull)
 			{
 				// farClipPlane is boxed as float, the same as the near plane getter.
 				farclipplaneOut.Value = _Projector.farClipPlane;

@@ -15,16 +15,16 @@ public class SkinnedMeshRendereranimationGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // The "as" cast sends null and wrong-type inputs alike to the Error path.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // An absent Animation yields null without firing Error.
-         animationOut.Value = sKin.animation;
+         animationOut.Value = skinnedMeshRenderer.animation;
          ActivateTrigger();
          return;
       }

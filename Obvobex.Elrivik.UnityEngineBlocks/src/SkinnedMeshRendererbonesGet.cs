@@ -26,17 +26,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		    [EntryTrigger]
             public void In()
             {
-                // err is true when the renderer exists; the else branch runs only in that case.
+                // isNotNull is true when the renderer exists; the else branch runs only in that case.
                 // A non-renderer input becomes null and is handled as missing.
                 SkinnedMeshRenderer skinnedmeshrenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
-                bool err = skinnedmeshrenderer != null;
-                if (!err)
+                bool isNotNull = skinnedmeshrenderer != null;
+                if (!isNotNull)
                 {
 					errorMessage.Value = "SkinnedMeshRenderer is NULL";
 					ActivateTrigger("Error");
 					return;
                 }
-                else if (err)
+                else if (isNotNull)
                 {
 					// The array is written to the output exactly as the renderer returns it.
 					bonesOut.Value = skinnedmeshrenderer.bones;

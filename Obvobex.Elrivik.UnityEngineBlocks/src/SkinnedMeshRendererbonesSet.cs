@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // A non-renderer input becomes null and takes the Error exit.
                 SkinnedMeshRenderer skinnedmeshrenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
-                bool err = skinnedmeshrenderer != null;
-                if (!err)
+                bool isNotNull = skinnedmeshrenderer != null;
+                if (!isNotNull)
                 {
 					errorMessage.Value = "SkinnedMeshRenderer is NULL";
 					ActivateTrigger("Error");
 					return;
                 }
-                else if (err)
+                else if (isNotNull)
                 {
 				// The input must hold a Transform[]; any other type makes the cast throw before
 				// assignment.

@@ -17,16 +17,16 @@ public class SkinnedMeshRenderercameraGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // The cast yields null for both a missing and a wrong-type input, and both fire Error.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // A null camera result is not treated as an error; Exit still fires.
-         cameraOut.Value = sKin.camera;
+         cameraOut.Value = skinnedMeshRenderer.camera;
          ActivateTrigger();
          return;
       }

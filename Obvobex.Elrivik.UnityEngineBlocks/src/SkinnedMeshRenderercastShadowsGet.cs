@@ -22,13 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// Only the renderer is checked; a missing or wrong-typed input goes to Error.
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				this.castshadowsOut.Value = skinnedMeshRenderer.castShadows;
 				base.ActivateTrigger();

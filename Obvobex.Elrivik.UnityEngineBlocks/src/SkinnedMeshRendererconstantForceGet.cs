@@ -15,16 +15,16 @@ public class SkinnedMeshRendererconstantForceGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // Missing and mismatched inputs both become null and take the Error exit.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // A null ConstantForce is passed through as output, and Exit still fires.
-         constantforceOut.Value = sKin.constantForce;
+         constantforceOut.Value = skinnedMeshRenderer.constantForce;
          ActivateTrigger();
          return;
       }

@@ -21,13 +21,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// Unboxing a null or non-bool input throws rather than firing Error.
 				skinnedMeshRenderer.enabled = (bool)this.enabledIn.Value;

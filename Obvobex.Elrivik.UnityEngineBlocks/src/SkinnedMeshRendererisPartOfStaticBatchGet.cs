@@ -22,13 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// A null, wrong-typed or destroyed renderer all take the Error branch.
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				this.ispartofstaticbatchOut.Value = skinnedMeshRenderer.isPartOfStaticBatch;
 				base.ActivateTrigger();

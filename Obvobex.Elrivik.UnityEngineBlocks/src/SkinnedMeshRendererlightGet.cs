@@ -15,16 +15,16 @@ public class SkinnedMeshRendererlightGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // A null or non-renderer input becomes null here and goes to the Error exit.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The output is null when the object has no Light; the block still takes Exit.
-         lightOut.Value = sKin.light;
+         lightOut.Value = skinnedMeshRenderer.light;
          ActivateTrigger();
          return;
       }

@@ -15,17 +15,17 @@ public class SkinnedMeshRendererlightProbeAnchorGet : LogicBlock {
    public void In() {
       // A wrong component type yields null here, just as a missing one does, and is reported with
       // the same message.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The output may be null when no anchor is assigned; that still counts as success and
          // leaves by Exit.
-         lightprobeanchorOut.Value = sKin.lightProbeAnchor;
+         lightprobeanchorOut.Value = skinnedMeshRenderer.lightProbeAnchor;
          ActivateTrigger();
          return;
       }

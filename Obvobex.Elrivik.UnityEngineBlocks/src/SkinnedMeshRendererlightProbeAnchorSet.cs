@@ -15,20 +15,20 @@ public class SkinnedMeshRendererlightProbeAnchorSet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // Anything that is not a SkinnedMeshRenderer becomes null here and goes to the Error exit.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // A reference cast allows a null input, which clears the anchor; a non-Transform value
          // throws and fires no exit.
-         sKin.lightProbeAnchor = (UnityEngine.Transform)lightProbeAnchorIn.Value;
+         skinnedMeshRenderer.lightProbeAnchor = (UnityEngine.Transform)lightProbeAnchorIn.Value;
          // The renderer is forwarded only after the write, so downstream blocks see the new
          // anchor.
-         SkinnedMeshRendererOut.Value = sKin;
+         SkinnedMeshRendererOut.Value = skinnedMeshRenderer;
          ActivateTrigger();
          return;
       }

@@ -21,13 +21,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// Only the renderer is checked; a matrix value cannot be null.
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				this.localtoworldmatrixOut.Value = skinnedMeshRenderer.localToWorldMatrix;
 				base.ActivateTrigger();

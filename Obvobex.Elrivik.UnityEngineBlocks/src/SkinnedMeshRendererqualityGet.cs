@@ -21,15 +21,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// "!=" on a Unity object is also false for a destroyed renderer, so that case reports
 			// an error too.
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				// The message is written before the trigger fires, so the Error branch can read it
 				// at once.
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				this.qualityOut.Value = skinnedMeshRenderer.quality;
 				base.ActivateTrigger();

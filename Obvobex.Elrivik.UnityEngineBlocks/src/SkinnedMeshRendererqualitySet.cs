@@ -19,13 +19,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// The input is unboxed straight to SkinQuality; any other boxed type throws rather
 				// than firing Error.

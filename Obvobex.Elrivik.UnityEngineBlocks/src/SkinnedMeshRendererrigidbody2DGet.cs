@@ -14,16 +14,16 @@ public class SkinnedMeshRendererrigidbody2DGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // Missing and wrong-type inputs both arrive as null and fire Error.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // A missing Rigidbody2D gives a null output but still takes the success exit.
-         rigidbody2dOut.Value = sKin.rigidbody2D;
+         rigidbody2dOut.Value = skinnedMeshRenderer.rigidbody2D;
          ActivateTrigger();
          return;
       }

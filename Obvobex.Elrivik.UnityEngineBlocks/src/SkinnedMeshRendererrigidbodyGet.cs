@@ -15,16 +15,16 @@ public class SkinnedMeshRendererrigidbodyGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // The "as" cast maps both null and non-renderer inputs to the Error path.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // A null result, meaning no such component, still leaves by Exit rather than Error.
-         rigidbodyOut.Value = sKin.rigidbody;
+         rigidbodyOut.Value = skinnedMeshRenderer.rigidbody;
          ActivateTrigger();
          return;
       }

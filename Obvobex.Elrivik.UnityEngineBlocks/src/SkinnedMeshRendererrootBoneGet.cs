@@ -27,16 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			public void In()
 			{
                 SkinnedMeshRenderer skinnedmeshrenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
-                // err is true when the renderer exists, so the else branch covers every valid
+                // isNotNull is true when the renderer exists, so the else branch covers every valid
                 // input.
-                bool err = skinnedmeshrenderer != null;
-                if (!err)
+                bool isNotNull = skinnedmeshrenderer != null;
+                if (!isNotNull)
                 {
 					errorMessage.Value = "SkinnedMeshRenderer is NULL";
 					ActivateTrigger("Error");
 					return;
                 }
-                else if (err)
+                else if (isNotNull)
                 {
 					// A renderer without a root bone yields null on the output, still through the
 					// normal exit.

@@ -22,13 +22,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A missing input or a value of another type both become null through "as", so both
 			// take the Error path.
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2)
+			else if (isNotNull)
 			{
 				// A direct cast, so an input holding something other than a Transform throws here
 				// instead of reaching Error.

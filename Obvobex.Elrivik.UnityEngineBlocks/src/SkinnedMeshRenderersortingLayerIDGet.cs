@@ -14,16 +14,16 @@ public class SkinnedMeshRenderersortingLayerIDGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // Wrong-type and null inputs take the same Error branch because "as" gives null for both.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The int is boxed into the output Variable; consumers must unbox it as int.
-         sortinglayeridOut.Value = sKin.sortingLayerID;
+         sortinglayeridOut.Value = skinnedMeshRenderer.sortingLayerID;
          ActivateTrigger();
          return;
       }

@@ -15,19 +15,19 @@ public class SkinnedMeshRenderersortingLayerIDSet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // A null result from the "as" cast covers both a missing and a wrong-type input.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The unbox needs an exact boxed int; a null or other numeric type such as long throws
          // here.
-         sKin.sortingLayerID = (int)sortingLayerIDIn.Value;
+         skinnedMeshRenderer.sortingLayerID = (int)sortingLayerIDIn.Value;
          // The renderer is passed on after the write so the chain continues on it.
-         SkinnedMeshRendererOut.Value = sKin;
+         SkinnedMeshRendererOut.Value = skinnedMeshRenderer;
          ActivateTrigger();
          return;
       }

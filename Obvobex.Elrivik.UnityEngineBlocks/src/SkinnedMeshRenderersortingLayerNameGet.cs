@@ -14,16 +14,16 @@ public class SkinnedMeshRenderersortingLayerNameGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // Null and wrong-type inputs both become null through the cast and leave by the Error exit.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The name is read as Unity reports it; this block does no validation of the value.
-         sortinglayernameOut.Value = sKin.sortingLayerName;
+         sortinglayernameOut.Value = skinnedMeshRenderer.sortingLayerName;
          ActivateTrigger();
          return;
       }

@@ -15,19 +15,19 @@ public class SkinnedMeshRenderersortingLayerNameSet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // The cast turns a missing or wrong-type input into null, which takes the Error path.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // A null input passes the reference cast unchanged; the renderer decides how it handles
          // the value.
-         sKin.sortingLayerName = (string)sortingLayerNameIn.Value;
+         skinnedMeshRenderer.sortingLayerName = (string)sortingLayerNameIn.Value;
          // The renderer is forwarded after the set so later blocks can read the updated layer.
-         SkinnedMeshRendererOut.Value = sKin;
+         SkinnedMeshRendererOut.Value = skinnedMeshRenderer;
          ActivateTrigger();
          return;
       }

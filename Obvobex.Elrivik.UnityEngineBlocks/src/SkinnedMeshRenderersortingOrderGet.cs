@@ -14,16 +14,16 @@ public class SkinnedMeshRenderersortingOrderGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // The "as" cast gives null for a missing or mismatched input, which routes to Error.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The value is stored boxed as an int, matching the declared output type.
-         sortingorderOut.Value = sKin.sortingOrder;
+         sortingorderOut.Value = skinnedMeshRenderer.sortingOrder;
          ActivateTrigger();
          return;
       }

@@ -15,19 +15,19 @@ public class SkinnedMeshRenderersortingOrderSet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // A null or wrong-type renderer input becomes null here and goes to Error.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The unbox requires a boxed int; any other boxed type or null throws before an exit
          // fires.
-         sKin.sortingOrder = (int)sortingOrderIn.Value;
+         skinnedMeshRenderer.sortingOrder = (int)sortingOrderIn.Value;
          // The renderer is forwarded only after a successful write.
-         SkinnedMeshRendererOut.Value = sKin;
+         SkinnedMeshRendererOut.Value = skinnedMeshRenderer;
          ActivateTrigger();
          return;
       }

@@ -15,16 +15,16 @@ public class SkinnedMeshRenderertransformGet : LogicBlock {
    [EntryTrigger]
    public void In() {
       // A wrong-type input is reported as NULL as well, because the cast yields null.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // This reads the transform of the renderer's GameObject through the Component accessor.
-         transformOut.Value = sKin.transform;
+         transformOut.Value = skinnedMeshRenderer.transform;
          ActivateTrigger();
          return;
       }

@@ -14,21 +14,21 @@ public class SkinnedMeshRendereruseLightProbesSet : LogicBlock {
 
    [EntryTrigger]
    public void In() {
-      // A null input or a value that is not a SkinnedMeshRenderer both make sKin null through the
+      // A null input or a value that is not a SkinnedMeshRenderer both make skinnedMeshRenderer null through the
       // "as" cast, so both take the Error exit.
-      UnityEngine.SkinnedMeshRenderer sKin = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
-      bool ii = ( sKin != null );
-      if ( !ii ) {
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;
+      bool isNotNull = ( skinnedMeshRenderer != null );
+      if ( !isNotNull ) {
          errorMessage.Value = "SkinnedMeshRenderer is NULL";
          ActivateTrigger("Error");
          return;
       }
-      if ( ii ) {
+      if ( isNotNull ) {
          // The unboxing cast throws if the input holds null or a non-bool value; in that case
          // neither exit fires.
-         sKin.useLightProbes = (bool)useLightProbesIn.Value;
+         skinnedMeshRenderer.useLightProbes = (bool)useLightProbesIn.Value;
          // The same renderer is passed on so that later blocks can chain further sets on it.
-         SkinnedMeshRendererOut.Value = sKin;
+         SkinnedMeshRendererOut.Value = skinnedMeshRenderer;
          ActivateTrigger();
          return;
       }

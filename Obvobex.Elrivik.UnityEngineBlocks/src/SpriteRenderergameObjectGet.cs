@@ -32,8 +32,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // Gives the object that owns this renderer.
 gameobjectOut.Value = _SpriteRendererIn.gameObject;

@@ -33,8 +33,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // Unboxing to HideFlags throws for null and for a value boxed as another type, such as a plain
 // int.

@@ -33,8 +33,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // The string cast throws for a non-string value, while null passes through unchanged.
 _SpriteRendererIn.name = (String)nameIn.Value;

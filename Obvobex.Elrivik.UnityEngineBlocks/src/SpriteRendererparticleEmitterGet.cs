@@ -34,8 +34,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // The value is read at the moment the block runs, not cached.
 particleemitterOut.Value = _SpriteRendererIn.particleEmitter;

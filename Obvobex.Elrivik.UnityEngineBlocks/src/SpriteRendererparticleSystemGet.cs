@@ -31,8 +31,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // The output holds the value read now; later changes are not reflected.
 particlesystemOut.Value = _SpriteRendererIn.particleSystem;

@@ -32,8 +32,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // The tag is read from the renderer at the moment the block runs.
 tagOut.Value = _SpriteRendererIn.tag;

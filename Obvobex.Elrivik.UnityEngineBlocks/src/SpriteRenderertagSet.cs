@@ -33,8 +33,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // The string cast throws InvalidCastException for a non-string value, while a null value passes
 // through as null.

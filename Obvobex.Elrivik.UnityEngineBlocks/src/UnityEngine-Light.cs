@@ -37,27 +37,27 @@ public class LightnameSet : LogicBlock
   {
     // The "as" cast turns anything that is not a Light into null, so a wrong-typed input takes the
     // same Error path as a missing one.
-    UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
+    UnityEngine.Light light  = (LightIn.Value as UnityEngine.Light);
     // On UnityEngine.Object this != uses Unity's overloaded operator, so a destroyed Light also
     // counts as null here.
-    bool equalsBlock_valid = LightOut_value!=null;
+    bool isNotNull = light!=null;
     // Exactly one of the two branches runs. The else-if branch runs whenever the light is
     // non-null, because the flag is compared with a constant true.
-    if(!equalsBlock_valid)
+    if(!isNotNull)
     {
       // On the Error path LightOut is left untouched and Exit never fires; only the message and
       // the Error trigger are set.
       errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid)
+    else if (isNotNull)
     {
       // The cast needs nameIn to hold a string or null; any other object type throws
       // InvalidCastException.
-      LightOut_value.name = (System.String)(nameIn.Value);
+      light.name = (System.String)(nameIn.Value);
       // The same Light reference is passed on, so later blocks can keep working on the renamed
       // light.
-      LightOut.Value = LightOut_value;
+      LightOut.Value = light;
       // Outputs are written before the trigger fires, so blocks reached through Exit see the new
       // values.
       ActivateTrigger();
@@ -85,18 +85,18 @@ public class LighthideFlagsGet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
-    bool equalsBlock_valid = LightOut_value!=null;
-    if(!equalsBlock_valid)
+    UnityEngine.Light light  = (LightIn.Value as UnityEngine.Light);
+    bool isNotNull = light!=null;
+    if(!isNotNull)
     {
       errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid)
+    else if (isNotNull)
     {
       // HideFlags is an enum, so the output holds a boxed copy. Later changes to the light do not
       // update it.
-      hideflagsOut.Value = LightOut_value.hideFlags;
+      hideflagsOut.Value = light.hideFlags;
       ActivateTrigger();
     }
   }
@@ -123,21 +123,21 @@ public class LighthideFlagsSet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightOut_value  = (LightIn.Value as UnityEngine.Light);
-    bool equalsBlock_valid = LightOut_value!=null;
-    if(!equalsBlock_valid)
+    UnityEngine.Light light  = (LightIn.Value as UnityEngine.Light);
+    bool isNotNull = light!=null;
+    if(!isNotNull)
     {
       errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid)
+    else if (isNotNull)
     {
       // Unboxing needs a boxed HideFlags, or the matching underlying int, in hideFlagsIn; null or
       // another type throws.
-      LightOut_value.hideFlags = (UnityEngine.HideFlags)(hideFlagsIn.Value);
+      light.hideFlags = (UnityEngine.HideFlags)(hideFlagsIn.Value);
       // LightOut is written only after the flags are applied, so downstream blocks never get the
       // light without its new flags.
-      LightOut.Value = LightOut_value;
+      LightOut.Value = light;
       ActivateTrigger();
     }
   }

@@ -461,20 +461,20 @@ Output parameters:
         {
             // With "as", a value of another type becomes null instead of throwing, so wrong input
             // types take the Error path too.
-            var _price = RendererIn.Value as Renderer;
+            var renderer = RendererIn.Value as Renderer;
             // UnityEngine.Object overloads !=, so a Renderer that has been destroyed but is still
             // referenced also compares equal to null here.
-            var confirm = _price != null;
-            if (!confirm)
+            var isNotNull = renderer != null;
+            if (!isNotNull)
             {
                 // Only the Error path writes this message. A successful run leaves any earlier
                 // text in place.
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm)
+            else if (isNotNull)
             {
-                ispartofstaticbatchOut.Value = _price.isPartOfStaticBatch;
+                ispartofstaticbatchOut.Value = renderer.isPartOfStaticBatch;
                 ActivateTrigger();
             }
         }
@@ -502,16 +502,16 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _price = RendererIn.Value as Renderer;
-            var confirm = _price != null;
-            if (!confirm)
+            var renderer = RendererIn.Value as Renderer;
+            var isNotNull = renderer != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm)
+            else if (isNotNull)
             {
-                worldtolocalmatrixOut.Value = _price.worldToLocalMatrix;
+                worldtolocalmatrixOut.Value = renderer.worldToLocalMatrix;
                 ActivateTrigger();
             }
         }
@@ -539,16 +539,16 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _price = RendererIn.Value as Renderer;
-            var confirm = _price != null;
-            if (!confirm)
+            var renderer = RendererIn.Value as Renderer;
+            var isNotNull = renderer != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm)
+            else if (isNotNull)
             {
-                localtoworldmatrixOut.Value = _price.localToWorldMatrix;
+                localtoworldmatrixOut.Value = renderer.localToWorldMatrix;
                 ActivateTrigger();
             }
         }
@@ -576,16 +576,16 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _price = RendererIn.Value as Renderer;
-            var confirm = _price != null;
-            if (!confirm)
+            var renderer = RendererIn.Value as Renderer;
+            var isNotNull = renderer != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm)
+            else if (isNotNull)
             {
-                enabledOut.Value = _price.enabled;
+                enabledOut.Value = renderer.enabled;
                 ActivateTrigger();
             }
         }
@@ -616,19 +616,19 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _price = RendererIn.Value as Renderer;
-            var confirm = _price != null;
-            if (!confirm)
+            var renderer = RendererIn.Value as Renderer;
+            var isNotNull = renderer != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm)
+            else if (isNotNull)
             {
                 // Renderer is a reference type, so this changes the same component the input
                 // refers to. RendererOut returns that same instance and is not a copy.
-                _price.enabled = (bool) enabledIn.Value;
-                RendererOut.Value = _price;
+                renderer.enabled = (bool) enabledIn.Value;
+                RendererOut.Value = renderer;
                 ActivateTrigger();
             }
         }
@@ -656,16 +656,16 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _price = RendererIn.Value as Renderer;
-            var confirm = _price != null;
-            if (!confirm)
+            var renderer = RendererIn.Value as Renderer;
+            var isNotNull = renderer != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm)
+            else if (isNotNull)
             {
-                castshadowsOut.Value = _price.castShadows;
+                castshadowsOut.Value = renderer.castShadows;
                 ActivateTrigger();
             }
         }
@@ -696,19 +696,19 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            var _price = RendererIn.Value as Renderer;
-            var confirm = _price != null;
-            if (!confirm)
+            var renderer = RendererIn.Value as Renderer;
+            var isNotNull = renderer != null;
+            if (!isNotNull)
             {
                 errorMessage.Value = "Renderer is NULL";
                 ActivateTrigger("Error");
             }
-            else if (confirm)
+            else if (isNotNull)
             {
                 // The change applies to the shared component, as in the enabled setter. Any other
                 // holder of this Renderer sees the new castShadows value.
-                _price.castShadows = (bool) castShadowsIn.Value;
-                RendererOut.Value = _price;
+                renderer.castShadows = (bool) castShadowsIn.Value;
+                RendererOut.Value = renderer;
                 ActivateTrigger();
             }
         }

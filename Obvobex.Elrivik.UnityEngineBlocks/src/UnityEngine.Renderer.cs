@@ -38,23 +38,23 @@ public class SpriteRenderersharedMaterialsSet : LogicBlock
 
         // The "as" cast also yields null when the input holds an object of some other type, so a
         // wrong type takes the same "SpriteRenderer is NULL" error path as a missing value.
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        // typedvalue_0 is typed as SpriteRenderer, so this uses UnityEngine.Object's overloaded
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        // spriteRenderer is typed as SpriteRenderer, so this uses UnityEngine.Object's overloaded
         // inequality. A renderer whose native object has been destroyed also compares equal to
         // null and goes to the error branch.
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
 // The input value is cast as given. A non-null value that is not a Material[] throws
 // InvalidCastException here, before the output is set or any trigger fires, and null is passed to
 // the property as is.
-((Renderer)typedvalue_0).sharedMaterials = (Material[])sharedMaterialsIn.Value;
+((Renderer)spriteRenderer).sharedMaterials = (Material[])sharedMaterialsIn.Value;
 // The output is set before the trigger fires, so blocks wired after this one read the renderer
 // that was just changed.
-SpriteRendererOut.Value = typedvalue_0;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -94,16 +94,16 @@ public class SpriteRenderermaterialsGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
 // The output is assigned before the trigger fires. On the error branch materialsOut is not touched
 // and keeps whatever value it held before.
-materialsOut.Value = ((Renderer)typedvalue_0).materials;
+materialsOut.Value = ((Renderer)spriteRenderer).materials;
 ActivateTrigger();
 }
         }
@@ -143,15 +143,15 @@ public class SpriteRenderermaterialsSet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-((Renderer)typedvalue_0).materials = (Material[])materialsIn.Value;
-SpriteRendererOut.Value = typedvalue_0;
+((Renderer)spriteRenderer).materials = (Material[])materialsIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -189,15 +189,15 @@ public class SpriteRendererboundsGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
 // boundsOut is filled only on the success path. The error branch sets just errorMessage.
-boundsOut.Value = ((Renderer)typedvalue_0).bounds;
+boundsOut.Value = ((Renderer)spriteRenderer).bounds;
 ActivateTrigger();
 }
         }
@@ -235,14 +235,14 @@ public class SpriteRendererlightmapIndexGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-lightmapindexOut.Value = ((Renderer)typedvalue_0).lightmapIndex;
+lightmapindexOut.Value = ((Renderer)spriteRenderer).lightmapIndex;
 ActivateTrigger();
 }
         }
@@ -281,15 +281,15 @@ public class SpriteRendererlightmapIndexSet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-((Renderer)typedvalue_0).lightmapIndex = (int)lightmapIndexIn.Value;
-SpriteRendererOut.Value = typedvalue_0;
+((Renderer)spriteRenderer).lightmapIndex = (int)lightmapIndexIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -327,14 +327,14 @@ public class SpriteRendererlightmapTilingOffsetGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-lightmaptilingoffsetOut.Value = ((Renderer)typedvalue_0).lightmapTilingOffset;
+lightmaptilingoffsetOut.Value = ((Renderer)spriteRenderer).lightmapTilingOffset;
 ActivateTrigger();
 }
         }
@@ -373,15 +373,15 @@ public class SpriteRendererlightmapTilingOffsetSet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-((Renderer)typedvalue_0).lightmapTilingOffset = (Vector4)lightmapTilingOffsetIn.Value;
-SpriteRendererOut.Value = typedvalue_0;
+((Renderer)spriteRenderer).lightmapTilingOffset = (Vector4)lightmapTilingOffsetIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -419,14 +419,14 @@ public class SpriteRendererisVisibleGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-isvisibleOut.Value = ((Renderer)typedvalue_0).isVisible;
+isvisibleOut.Value = ((Renderer)spriteRenderer).isVisible;
 ActivateTrigger();
 }
         }
@@ -464,14 +464,14 @@ public class SpriteRendereruseLightProbesGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-uselightprobesOut.Value = ((Renderer)typedvalue_0).useLightProbes;
+uselightprobesOut.Value = ((Renderer)spriteRenderer).useLightProbes;
 ActivateTrigger();
 }
         }
@@ -510,15 +510,15 @@ public class SpriteRendereruseLightProbesSet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-((Renderer)typedvalue_0).useLightProbes = (bool)useLightProbesIn.Value;
-SpriteRendererOut.Value = typedvalue_0;
+((Renderer)spriteRenderer).useLightProbes = (bool)useLightProbesIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -557,14 +557,14 @@ public class SpriteRendererlightProbeAnchorGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-lightprobeanchorOut.Value = ((Renderer)typedvalue_0).lightProbeAnchor;
+lightprobeanchorOut.Value = ((Renderer)spriteRenderer).lightProbeAnchor;
 ActivateTrigger();
 }
         }
@@ -604,15 +604,15 @@ public class SpriteRendererlightProbeAnchorSet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-((Renderer)typedvalue_0).lightProbeAnchor = (Transform)lightProbeAnchorIn.Value;
-SpriteRendererOut.Value = typedvalue_0;
+((Renderer)spriteRenderer).lightProbeAnchor = (Transform)lightProbeAnchorIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -650,14 +650,14 @@ public class SpriteRenderersortingLayerNameGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-sortinglayernameOut.Value = ((Renderer)typedvalue_0).sortingLayerName;
+sortinglayernameOut.Value = ((Renderer)spriteRenderer).sortingLayerName;
 ActivateTrigger();
 }
         }
@@ -697,15 +697,15 @@ public class SpriteRenderersortingLayerNameSet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-((Renderer)typedvalue_0).sortingLayerName = (string)sortingLayerNameIn.Value;
-SpriteRendererOut.Value = typedvalue_0;
+((Renderer)spriteRenderer).sortingLayerName = (string)sortingLayerNameIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -743,14 +743,14 @@ public class SpriteRenderersortingLayerIDGet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-sortinglayeridOut.Value = ((Renderer)typedvalue_0).sortingLayerID;
+sortinglayeridOut.Value = ((Renderer)spriteRenderer).sortingLayerID;
 ActivateTrigger();
 }
         }
@@ -790,15 +790,15 @@ public class SpriteRenderersortingLayerIDSet : LogicBlock
     {
         
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0)
+if (isNotNull)
 {
-((Renderer)typedvalue_0).sortingLayerID = (int)sortingLayerIDIn.Value;
-SpriteRendererOut.Value = typedvalue_0;
+((Renderer)spriteRenderer).sortingLayerID = (int)sortingLayerIDIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }

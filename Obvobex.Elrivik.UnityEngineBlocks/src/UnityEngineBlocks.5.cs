@@ -21,11 +21,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast gives null both when no value is wired and when the value is not a
 			// MeshRenderer. Either case takes the Error path with the same "is NULL" message.
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
 			// This comparison uses UnityEngine.Object's overloaded inequality. A renderer that has
 			// been destroyed but is still referenced counts as null here and is routed to Error,
 			// not to the property access.
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -44,10 +44,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// A null input assigns null, which clears the anchor. A value of any type other
 				// than Transform makes the cast throw InvalidCastException before anything is
 				// changed, so neither output trigger fires.
-				MeshRenderer0.lightProbeAnchor = ((UnityEngine.Transform)lightProbeAnchorIn.Value);
+				meshRenderer.lightProbeAnchor = ((UnityEngine.Transform)lightProbeAnchorIn.Value);
 				// The same renderer is passed on so that a further Set block can be chained
 				// without re-reading the input.
-				MeshRendererOut.Value = MeshRenderer0;
+				MeshRendererOut.Value = meshRenderer;
 				ActivateTrigger();
 				return;
 			}
@@ -70,8 +70,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The guard is identical in every block: check the renderer, and on failure write the
 			// message, fire Error and return.
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -85,7 +85,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// This is read at the moment the block fires, so it reflects any Set block that
 				// ran earlier in the same chain.
-				sortinglayernameOut.Value = MeshRenderer0.sortingLayerName;
+				sortinglayernameOut.Value = meshRenderer.sortingLayerName;
 				ActivateTrigger();
 				return;
 			}
@@ -106,8 +106,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -121,8 +121,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// A null string casts without error and is handed straight to the renderer. Only a
 				// non-string value throws here.
-				MeshRenderer0.sortingLayerName = ((System.String)sortingLayerNameIn.Value);
-				MeshRendererOut.Value = MeshRenderer0;
+				meshRenderer.sortingLayerName = ((System.String)sortingLayerNameIn.Value);
+				MeshRendererOut.Value = meshRenderer;
 				ActivateTrigger();
 				return;
 			}
@@ -143,8 +143,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -158,7 +158,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// The ID and the layer name describe the same sorting layer. Reading one after
 				// setting the other returns the matching value.
-				sortinglayeridOut.Value = MeshRenderer0.sortingLayerID;
+				sortinglayeridOut.Value = meshRenderer.sortingLayerID;
 				ActivateTrigger();
 				return;
 			}
@@ -179,8 +179,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -196,8 +196,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// NullReferenceException, and a boxed long, short or float throws
 				// InvalidCastException. In each case the renderer is left unchanged and no trigger
 				// fires.
-				MeshRenderer0.sortingLayerID = ((System.Int32)sortingLayerIDIn.Value);
-				MeshRendererOut.Value = MeshRenderer0;
+				meshRenderer.sortingLayerID = ((System.Int32)sortingLayerIDIn.Value);
+				MeshRendererOut.Value = meshRenderer;
 				ActivateTrigger();
 				return;
 			}
@@ -218,8 +218,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -231,7 +231,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if(check_MeshRenderer)
 			{
 				
-				sortingorderOut.Value = MeshRenderer0.sortingOrder;
+				sortingorderOut.Value = meshRenderer.sortingOrder;
 				ActivateTrigger();
 				return;
 			}
@@ -252,8 +252,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -267,8 +267,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// The same unboxing rule applies here: only a boxed Int32 is accepted. Null or any
 				// other numeric type throws before the assignment.
-				MeshRenderer0.sortingOrder = ((System.Int32)sortingOrderIn.Value);
-				MeshRendererOut.Value = MeshRenderer0;
+				meshRenderer.sortingOrder = ((System.Int32)sortingOrderIn.Value);
+				MeshRendererOut.Value = meshRenderer;
 				ActivateTrigger();
 				return;
 			}
@@ -294,8 +294,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -308,7 +308,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				
 				// Every component has a Transform, so this is non-null whenever the guard passed.
-				transformOut.Value = MeshRenderer0.transform;
+				transformOut.Value = meshRenderer.transform;
 				ActivateTrigger();
 				return;
 			}
@@ -330,8 +330,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -345,7 +345,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// This yields null when the GameObject has no Rigidbody. That still counts as
 				// success and fires the normal output, not Error.
-				rigidbodyOut.Value = MeshRenderer0.rigidbody;
+				rigidbodyOut.Value = meshRenderer.rigidbody;
 				ActivateTrigger();
 				return;
 			}
@@ -366,8 +366,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -381,7 +381,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// A missing Rigidbody2D also gives null on the normal output. Only a missing
 				// renderer is treated as an error.
-				rigidbody2dOut.Value = MeshRenderer0.rigidbody2D;
+				rigidbody2dOut.Value = meshRenderer.rigidbody2D;
 				ActivateTrigger();
 				return;
 			}
@@ -403,8 +403,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -418,7 +418,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// A null camera is passed out as a success value, the same as for the other
 				// component Get blocks.
-				cameraOut.Value = MeshRenderer0.camera;
+				cameraOut.Value = meshRenderer.camera;
 				ActivateTrigger();
 				return;
 			}
@@ -440,8 +440,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -455,7 +455,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// The result is null if no Light is attached. Callers downstream must check this
 				// themselves.
-				lightOut.Value = MeshRenderer0.light;
+				lightOut.Value = meshRenderer.light;
 				ActivateTrigger();
 				return;
 			}
@@ -477,8 +477,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -492,7 +492,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// The result is null if no Animation is attached, and this is not reported on the
 				// Error output.
-				animationOut.Value = MeshRenderer0.animation;
+				animationOut.Value = meshRenderer.animation;
 				ActivateTrigger();
 				return;
 			}
@@ -514,8 +514,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -529,7 +529,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// The result is null if no ConstantForce is attached, with the normal output
 				// firing.
-				constantforceOut.Value = MeshRenderer0.constantForce;
+				constantforceOut.Value = meshRenderer.constantForce;
 				ActivateTrigger();
 				return;
 			}
@@ -551,8 +551,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -566,7 +566,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// This returns a Renderer on the same GameObject, which can be this MeshRenderer
 				// itself.
-				rendererOut.Value = MeshRenderer0.renderer;
+				rendererOut.Value = meshRenderer.renderer;
 				ActivateTrigger();
 				return;
 			}
@@ -588,8 +588,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -603,7 +603,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// The result is null if no AudioSource is attached. The Error output is reserved
 				// for a missing renderer.
-				audioOut.Value = MeshRenderer0.audio;
+				audioOut.Value = meshRenderer.audio;
 				ActivateTrigger();
 				return;
 			}
@@ -625,8 +625,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var MeshRenderer0 = MeshRendererIn.Value as UnityEngine.MeshRenderer;
-			var check_MeshRenderer = (MeshRenderer0 != null);
+			var meshRenderer = MeshRendererIn.Value as UnityEngine.MeshRenderer;
+			var check_MeshRenderer = (meshRenderer != null);
 			if(!check_MeshRenderer)
 			{
 				
@@ -640,7 +640,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// The result is null if no GUIText is attached, and the block still reports
 				// success.
-				guitextOut.Value = MeshRenderer0.guiText;
+				guitextOut.Value = meshRenderer.guiText;
 				ActivateTrigger();
 				return;
 			}

@@ -28,16 +28,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In() {
 			// The "as" cast yields null both when no material is connected and when the input
 			// holds some other type, so both cases are reported as "is NULL" on the Error trigger.
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 			// Always true once the null check above has returned, so this block always runs; the
 			// Error path is taken only for a missing or non-Material input.
-			if (v1 != null) {
-				maintextureoffsetOut.Value = v1.mainTextureOffset;
+			if (material != null) {
+				maintextureoffsetOut.Value = material.mainTextureOffset;
 				ActivateTrigger();
 			}
 		}
@@ -62,20 +62,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
+			if (material != null) {
 				// Unboxing requires the input to hold exactly a boxed Vector2; a Vector3, a null
 				// input or any other type throws InvalidCastException instead of firing the Error
 				// trigger.
-				v1.mainTextureOffset = (Vector2)mainTextureOffsetIn.Value;
+				material.mainTextureOffset = (Vector2)mainTextureOffsetIn.Value;
 				// MaterialOut is written only after the assignment succeeds, so a downstream block
 				// never sees the material before its property has changed.
-				MaterialOut.Value = v1;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -99,14 +99,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: mainTextureScale, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
-				maintexturescaleOut.Value = v1.mainTextureScale;
+			if (material != null) {
+				maintexturescaleOut.Value = material.mainTextureScale;
 				ActivateTrigger();
 			}
 		}
@@ -131,15 +131,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
-				v1.mainTextureScale = (Vector2)mainTextureScaleIn.Value;
-				MaterialOut.Value = v1;
+			if (material != null) {
+				material.mainTextureScale = (Vector2)mainTextureScaleIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -163,15 +163,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: passCount, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
+			if (material != null) {
 				// Read-only property: there is no matching Set block for passCount.
-				passcountOut.Value = v1.passCount;
+				passcountOut.Value = material.passCount;
 				ActivateTrigger();
 			}
 		}
@@ -195,14 +195,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: renderQueue, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
-				renderqueueOut.Value = v1.renderQueue;
+			if (material != null) {
+				renderqueueOut.Value = material.renderQueue;
 				ActivateTrigger();
 			}
 		}
@@ -227,17 +227,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
+			if (material != null) {
 				// The unbox cast requires a boxed Int32 exactly; a boxed long, float or short
 				// throws InvalidCastException even when the number would fit.
-				v1.renderQueue = (Int32)renderQueueIn.Value;
-				MaterialOut.Value = v1;
+				material.renderQueue = (Int32)renderQueueIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -261,16 +261,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: shaderKeywords, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
+			if (material != null) {
 				// The array is passed on as returned by the material; changes made to it
 				// downstream are not written back unless it goes through the Set block.
-				shaderkeywordsOut.Value = v1.shaderKeywords;
+				shaderkeywordsOut.Value = material.shaderKeywords;
 				ActivateTrigger();
 			}
 		}
@@ -295,18 +295,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
+			if (material != null) {
 				// The array reference is assigned as given; a null or non-string[] input throws
 				// InvalidCastException here, after the Error path has already been ruled out, so
 				// no error message is written.
-				v1.shaderKeywords = (String[])shaderKeywordsIn.Value;
-				MaterialOut.Value = v1;
+				material.shaderKeywords = (String[])shaderKeywordsIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -336,14 +336,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: name, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
-				nameOut.Value = v1.name;
+			if (material != null) {
+				nameOut.Value = material.name;
 				ActivateTrigger();
 			}
 		}
@@ -370,17 +370,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
+			if (material != null) {
 				// A null input gives a null name here, since a reference cast of null does not
 				// throw.
-				v1.name = (String)nameIn.Value;
-				MaterialOut.Value = v1;
+				material.name = (String)nameIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -406,14 +406,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: hideFlags, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
-				hideflagsOut.Value = v1.hideFlags;
+			if (material != null) {
+				hideflagsOut.Value = material.hideFlags;
 				ActivateTrigger();
 			}
 		}
@@ -440,18 +440,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if (v1 != null) {
+			if (material != null) {
 				// The unbox cast accepts a boxed HideFlags or, by CLR unboxing rules, a boxed
 				// Int32 of the same underlying type; anything else throws, and a null input throws
 				// NullReferenceException.
-				v1.hideFlags = (HideFlags)hideFlagsIn.Value;
-				MaterialOut.Value = v1;
+				material.hideFlags = (HideFlags)hideFlagsIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
