@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// missing object and takes the Error trigger instead of throwing.
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			// Despite its name, nil is true when an instance was found. After the early return
-			// below it is always true, so the later nil == c test always passes.
+			// below it is always true, so the later nil test always passes.
 			bool nil= Instance != null;
 			if (!nil)
 			{

@@ -174,7 +174,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// `as` turns a missing input and a non-Light input into the same null. The Unity null
 			// check below also treats a destroyed Light as null.
 			UnityEngine.Light lightInLightRef = LightIn.Value as UnityEngine.Light;
-			// When the reference is non-null, `result` equals `expected`, so the else-if branch is
+			// When the reference is non-null, `result` is true, so the else-if branch is
 			// always taken and the block always ends with exactly one trigger.
 			bool result = (lightInLightRef != null);
 			if(!result)
