@@ -25,19 +25,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The flag pattern leaves this block on exactly one trigger: Error when the camera is
 			// missing, Exit otherwise.
-			bool flag = false || true;
 			// A non-Camera input, null or a destroyed camera all fail the check below and report
 			// "Camera is NULL" instead of throwing.
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -116,17 +115,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Same guard pattern as the other camera getters. Missing camera goes to Error,
 			// otherwise Exit.
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -155,17 +153,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -201,17 +198,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -247,17 +243,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -288,17 +283,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -330,17 +324,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -389,17 +382,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -432,17 +424,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -474,17 +465,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -515,17 +505,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}
@@ -558,17 +547,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = false || true;
 			Camera camera = CameraIn.Value as Camera;
-			bool flag2 = camera != null;
-			if (!flag2)
+			bool isNotNull = camera != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Camera is NULL";
 				ActivateTrigger("Error");
 			}
 			else
 			{
-				if (flag2 != flag)
+				if (!isNotNull)
 				{
 					return;
 				}

@@ -38,14 +38,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
             // The "as" cast gives null both for a missing value and for a value of another type,
             // so a wrongly typed input also takes the Error path. Unity's overloaded == treats a
             // destroyed Camera as null, so a destroyed camera is reported the same way.
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				// The message is written before the Error trigger fires so that blocks wired to
@@ -56,9 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// success is never changed after being set to true, so this branch runs whenever the
-			// camera passed the null check above.
-			if(notNull == success){networkviewOut.Value = b.networkView;
+			if(notNull){networkviewOut.Value = camera.networkView;
 			ActivateTrigger();
 			}
 		}
@@ -90,11 +87,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -102,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){guitextureOut.Value = b.guiTexture;
+			if(notNull){guitextureOut.Value = camera.guiTexture;
 			ActivateTrigger();
 			}
 		}
@@ -134,11 +130,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -146,7 +141,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){colliderOut.Value = b.collider;
+			if(notNull){colliderOut.Value = camera.collider;
 			ActivateTrigger();
 			}
 		}
@@ -177,11 +172,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -189,7 +183,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){collider2dOut.Value = b.collider2D;
+			if(notNull){collider2dOut.Value = camera.collider2D;
 			ActivateTrigger();
 			}
 		}
@@ -221,11 +215,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -233,7 +226,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){hingejointOut.Value = b.hingeJoint;
+			if(notNull){hingejointOut.Value = camera.hingeJoint;
 			ActivateTrigger();
 			}
 		}
@@ -265,11 +258,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -277,7 +269,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){particleemitterOut.Value = b.particleEmitter;
+			if(notNull){particleemitterOut.Value = camera.particleEmitter;
 			ActivateTrigger();
 			}
 		}
@@ -308,11 +300,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -320,7 +311,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){particlesystemOut.Value = b.particleSystem;
+			if(notNull){particlesystemOut.Value = camera.particleSystem;
 			ActivateTrigger();
 			}
 		}
@@ -352,11 +343,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -364,7 +354,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){gameobjectOut.Value = b.gameObject;
+			if(notNull){gameobjectOut.Value = camera.gameObject;
 			ActivateTrigger();
 			}
 		}
@@ -396,11 +386,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -408,7 +397,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){tagOut.Value = b.tag;
+			if(notNull){tagOut.Value = camera.tag;
 			ActivateTrigger();
 			}
 		}
@@ -449,11 +438,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -464,11 +452,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// (string) is a reference cast: a null input is passed through to the tag setter
 			// unchanged, while a value of any other type throws InvalidCastException before the
 			// tag is touched.
-			if(notNull == success){b.tag = (string)tagIn.Value;
+			if(notNull){camera.tag = (string)tagIn.Value;
             // The same Camera instance is echoed out so that further Set blocks can be chained on
             // it. It is assigned only after the setter returns, so a throwing setter leaves
             // CameraOut untouched.
-            CameraOut.Value = b;
+            CameraOut.Value = camera;
 			ActivateTrigger();
 			}
 		}
@@ -500,11 +488,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -512,7 +499,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){nameOut.Value = b.name;
+			if(notNull){nameOut.Value = camera.name;
 			ActivateTrigger();
 			}
 		}
@@ -549,11 +536,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -563,8 +549,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// As with tag, a null input reaches the name setter unchanged. A non-string value
 			// throws here, before CameraOut is written or Exit fires.
-			if(notNull == success){b.name = (string)nameIn.Value;
-            CameraOut.Value = b;
+			if(notNull){camera.name = (string)nameIn.Value;
+            CameraOut.Value = camera;
 			ActivateTrigger();
 			}
 		}
@@ -596,11 +582,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -608,7 +593,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(notNull == success){hideflagsOut.Value = b.hideFlags;
+			if(notNull){hideflagsOut.Value = camera.hideFlags;
 			ActivateTrigger();
 			}
 		}
@@ -646,11 +631,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool success = true;
 
-            UnityEngine.Camera b = CameraIn.Value as UnityEngine.Camera;
+            UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
-			bool notNull = b!= null;
+			bool notNull = camera!= null;
 			if(!notNull)
 			{
 				errorMessage.Value = "Camera is NULL";
@@ -661,8 +645,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// This is an unboxing cast, so the boxed value must be exactly a HideFlags (or its
 			// underlying enum type). A null input or an int of another type throws here instead of
 			// going to the Error trigger.
-			if(notNull == success){b.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-            CameraOut.Value = b;
+			if(notNull){camera.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+            CameraOut.Value = camera;
 			ActivateTrigger();
 			}
 		}

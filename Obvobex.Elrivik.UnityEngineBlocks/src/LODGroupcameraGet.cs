@@ -25,22 +25,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-                bool betweenBrackets2 = true;
                 // Missing and wrong-typed inputs both become null here.
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // The early return ensures Exit never follows Error.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                if(isNotNull)
                 {
                         // The output is written before Exit fires, so downstream blocks see the
                         // value.
-                        cameraOut.Value = (UnityEngine.Camera)LODGroupIn_valinvar.camera;
+                        cameraOut.Value = lodGroup.camera;
                         ActivateTrigger();
                 }
         }

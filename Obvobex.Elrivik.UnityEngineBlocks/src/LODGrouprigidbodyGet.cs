@@ -26,22 +26,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-                bool betweenBrackets2 = true;
                 // A wrong-typed or missing input both end up as null through "as".
-                UnityEngine.LODGroup LODGroupIn_valinvar = LODGroupIn.Value as UnityEngine.LODGroup;
-                bool valinvarLODGroupIn_valinvar_nulltest = LODGroupIn_valinvar != null;
-                if(!valinvarLODGroupIn_valinvar_nulltest)
+                UnityEngine.LODGroup lodGroup = LODGroupIn.Value as UnityEngine.LODGroup;
+                bool isNotNull = lodGroup != null;
+                if(!isNotNull)
                 {
                         errorMessage.Value = "LODGroup is NULL";
                         ActivateTrigger("Error");
                         // The early return keeps Exit from firing on the Error path.
                         return;
                 }
-                if(valinvarLODGroupIn_valinvar_nulltest == betweenBrackets2)
+                if(isNotNull)
                 {
                         // The output is set before Exit so that connected blocks read the current
                         // value.
-                        rigidbodyOut.Value = (UnityEngine.Rigidbody)LODGroupIn_valinvar.rigidbody;
+                        rigidbodyOut.Value = lodGroup.rigidbody;
                         ActivateTrigger();
                 }
         }

@@ -39,14 +39,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			// Any value that is not a Light becomes null here rather than throwing.
 			var Light = LightIn.Value as UnityEngine.Light;
 			// Unity overloads the equality operators for its objects, so a light that has been
 			// destroyed also counts as null here. Because of the "as" cast above, a value that is
 			// not a Light at all comes down this path too and reports the same message.
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				// The message is written only on this path. A successful run does not clear it,
 				// and on this path the property output keeps whatever it held from an earlier run.
@@ -56,9 +55,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// enableComparison is always true, so this branch runs whenever the null check has
-			// passed.
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Whatever the property returns is stored as is, including null when it finds
 				// nothing to return.
@@ -91,17 +88,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// The value goes into cameraOut as is, with no conversion.
 				cameraOut.Value = Light.camera;
@@ -132,17 +128,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Read through the same inherited shortcut as the other getters, even though the
 				// input is already a Light.
@@ -174,17 +169,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// The value is written as an Animation component reference, matching the declared
 				// out type.
@@ -216,17 +210,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a ConstantForce reference, matching the declared out type.
 				constantforceOut.Value = Light.constantForce;
@@ -257,17 +250,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a Renderer reference, matching the declared out type.
 				rendererOut.Value = Light.renderer;
@@ -298,17 +290,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as an AudioSource reference, matching the declared out type.
 				audioOut.Value = Light.audio;
@@ -339,17 +330,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a GUIText reference, matching the declared out type.
 				guitextOut.Value = Light.guiText;
@@ -380,17 +370,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a NetworkView reference, matching the declared out type.
 				networkviewOut.Value = Light.networkView;
@@ -421,17 +410,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a GUITexture reference, matching the declared out type.
 				guitextureOut.Value = Light.guiTexture;
@@ -462,17 +450,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a Collider reference, matching the declared out type.
 				colliderOut.Value = Light.collider;
@@ -502,17 +489,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a Collider2D reference, matching the declared out type.
 				collider2dOut.Value = Light.collider2D;
@@ -543,17 +529,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a HingeJoint reference, matching the declared out type.
 				hingejointOut.Value = Light.hingeJoint;
@@ -584,17 +569,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a ParticleEmitter reference, matching the declared out type.
 				particleemitterOut.Value = Light.particleEmitter;
@@ -624,17 +608,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Written as a ParticleSystem reference, matching the declared out type.
 				particlesystemOut.Value = Light.particleSystem;
@@ -665,17 +648,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Returns the object the light is attached to; this is also where the tag and name
 				// blocks below read from.
@@ -707,17 +689,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Component.tag is the tag of the game object, so lights on the same object share
 				// it.
@@ -755,12 +736,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			// The incoming value is cast once and reused for both the setter and the passed-on
 			// output.
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				// Same message as the getters, so a graph cannot tell from it which block failed.
@@ -769,7 +749,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			
 			// As in the getters, this branch runs whenever the null check has passed.
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// The tag setter writes to the game object the light sits on, so every component
 				// on that object sees the new tag. Unity throws if the string is not a tag defined
@@ -806,17 +786,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var enableComparison = true;
 			var Light = LightIn.Value as UnityEngine.Light;
-			var enabled = Light != null;
-			if (enabled == false)
+			var isNotNull = Light != null;
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Light is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (enabled == enableComparison)
+			if (isNotNull)
 			{
 				// Component.name is the game object's name, so this returns the same value as the
 				// name of any other component on that object.

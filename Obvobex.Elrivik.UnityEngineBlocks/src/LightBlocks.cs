@@ -26,23 +26,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      // expectValue is always true, so the two branches below reduce to "Light missing" and "Light
-      // present". Only one of them runs, and each fires exactly one trigger.
-      bool expectValue = true;
       // The "as" cast gives null both when nothing is connected and when the input holds something
       // other than a Light, so either case goes to the Error branch. The value is not converted.
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
       // Unity overloads != for UnityEngine.Object, so a Light that has been destroyed but is still
       // referenced also compares equal to null here and is reported as "Light is NULL".
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         // On the error path spotangleOut is not written, so it keeps whatever value it held from
         // an earlier run.
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
-        spotangleOut.Value = i.spotAngle;
+      else if(parameterCheckValue) {
+        spotangleOut.Value = light.spotAngle;
       	ActivateTrigger();
       }
     }
@@ -68,23 +65,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
       // When the Light check fails, the input value is never read, so a badly typed spotAngleIn
       // causes no exception on this path.
-      if(parameterCheckValue != expectValue) {
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This is an unboxing cast, so spotAngleIn must hold a boxed float exactly. A boxed double
         // or int throws InvalidCastException, and an unset (null) value throws rather than writing
         // a default. The throw happens before LightOut is written and before any trigger fires.
-        i.spotAngle = (float)spotAngleIn.Value;
+        light.spotAngle = (float)spotAngleIn.Value;
         // The same Light reference is passed on, not a copy, so blocks downstream see the changed
         // spotAngle and can chain further setters on it.
-        LightOut.Value = i;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -108,15 +104,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
-        cookiesizeOut.Value = i.cookieSize;
+      else if(parameterCheckValue) {
+        cookiesizeOut.Value = light.cookieSize;
       	ActivateTrigger();
       }
     }
@@ -141,18 +136,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // As with spotAngle, this needs a boxed float. A null or differently typed boxed number
         // throws before the Light is passed on.
-        i.cookieSize = (float)cookieSizeIn.Value;
-        LightOut.Value = i;
+        light.cookieSize = (float)cookieSizeIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -176,17 +170,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This may be null when the light has no cookie assigned. Downstream blocks should expect
         // a null Texture even on the normal exit path.
-        cookieOut.Value = i.cookie;
+        cookieOut.Value = light.cookie;
       	ActivateTrigger();
       }
     }
@@ -211,18 +204,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This is a reference cast, so a null cookieIn is accepted and assigns a null cookie. A
         // non-Texture object throws InvalidCastException.
-        i.cookie = (Texture)cookieIn.Value;
-        LightOut.Value = i;
+        light.cookie = (Texture)cookieIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -246,17 +238,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // This may be null when no flare is assigned, even though the block took its normal exit
         // path.
-        flareOut.Value = i.flare;
+        flareOut.Value = light.flare;
       	ActivateTrigger();
       }
     }
@@ -281,18 +272,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // A null flareIn passes the cast and assigns a null flare. Any object that is not a Flare
         // throws.
-        i.flare = (Flare)flareIn.Value;
-        LightOut.Value = i;
+        light.flare = (Flare)flareIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -316,15 +306,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
-        rendermodeOut.Value = i.renderMode;
+      else if(parameterCheckValue) {
+        rendermodeOut.Value = light.renderMode;
       	ActivateTrigger();
       }
     }
@@ -349,18 +338,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The enum unbox accepts a boxed LightRenderMode or a boxed int, the enum's underlying
         // type. A boxed int outside the defined members still gets through the cast unchecked.
-        i.renderMode = (LightRenderMode)renderModeIn.Value;
-        LightOut.Value = i;
+        light.renderMode = (LightRenderMode)renderModeIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -384,15 +372,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
-        alreadylightmappedOut.Value = i.alreadyLightmapped;
+      else if(parameterCheckValue) {
+        alreadylightmappedOut.Value = light.alreadyLightmapped;
       	ActivateTrigger();
       }
     }
@@ -417,17 +404,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Needs a boxed bool. A null value throws instead of being treated as false.
-        i.alreadyLightmapped = (bool)alreadyLightmappedIn.Value;
-        LightOut.Value = i;
+        light.alreadyLightmapped = (bool)alreadyLightmappedIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -451,16 +437,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The output holds the raw mask int. Test a single layer n with (mask & (1 << n)) != 0.
-        cullingmaskOut.Value = i.cullingMask;
+        cullingmaskOut.Value = light.cullingMask;
       	ActivateTrigger();
       }
     }
@@ -485,18 +470,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Needs a boxed int, and its bits are taken as a layer mask. For example, 5 (binary 101)
         // selects layers 0 and 2, and -1 sets every bit and so selects all layers.
-        i.cullingMask = (int)cullingMaskIn.Value;
-        LightOut.Value = i;
+        light.cullingMask = (int)cullingMaskIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -520,17 +504,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The Vector2 is boxed into the output, so changing it downstream does not resize the
         // light. To change it, use the areaSize setter.
-        areasizeOut.Value = i.areaSize;
+        areasizeOut.Value = light.areaSize;
       	ActivateTrigger();
       }
     }
@@ -555,18 +538,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Vector2 is a struct, so this assigns a copy of the input. Later changes to the value
         // held in areaSizeIn do not reach the light until this block runs again.
-        i.areaSize = (Vector2)areaSizeIn.Value;
-        LightOut.Value = i;
+        light.areaSize = (Vector2)areaSizeIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -595,15 +577,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
-        enabledOut.Value = i.enabled;
+      else if(parameterCheckValue) {
+        enabledOut.Value = light.enabled;
       	ActivateTrigger();
       }
     }
@@ -630,18 +611,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Needs a boxed bool. The Parameter attribute declares the bool type, but the cast itself
         // does no conversion.
-        i.enabled = (bool)enabledIn.Value;
-        LightOut.Value = i;
+        light.enabled = (bool)enabledIn.Value;
+        LightOut.Value = light;
       	ActivateTrigger();
       }
     }
@@ -666,17 +646,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // Every component shares its GameObject's Transform, so this is the Transform of the
         // object that carries the light.
-        transformOut.Value = i.transform;
+        transformOut.Value = light.transform;
       	ActivateTrigger();
       }
     }
@@ -701,17 +680,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger]
     public void In() {
-      bool expectValue = true;
-      UnityEngine.Light i = LightIn.Value as UnityEngine.Light;
-      var parameterCheckValue = (i != null);
-      if(parameterCheckValue != expectValue) {
+      UnityEngine.Light light = LightIn.Value as UnityEngine.Light;
+      var parameterCheckValue = (light != null);
+      if(!parameterCheckValue) {
         errorMessage.Value = "Light is NULL";
         ActivateTrigger("Error");
       }
-      else if(parameterCheckValue == expectValue) {
+      else if(parameterCheckValue) {
         // The value comes straight from the Light's inherited rigidbody member and is passed on
         // unchanged. It may be null.
-        rigidbodyOut.Value = i.rigidbody;
+        rigidbodyOut.Value = light.rigidbody;
       	ActivateTrigger();
       }
     }

@@ -33,13 +33,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
 			// The `as` cast yields null both when no group is wired and when the input holds some
 			// other type, so either case takes the Error path with the same message.
-			if (!nominalTrue)
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -47,14 +46,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			// nominalTrue is always true here because the false case returned above; this branch
+			// isNotNull is always true here because the false case returned above; this branch
 			// is the only success path, so "Exit" fires only after the output is written.
-			if (nominalTrue == constantTrue)
+			if (isNotNull)
 			{
 				
 				// The output is written before ActivateTrigger so blocks connected to "Exit" read
 				// the new name rather than a stale value.
-				nameOut.Value = nominal.name;
+				nameOut.Value = lightProbeGroup.name;
 				ActivateTrigger();
 			}
 		}
@@ -85,11 +84,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
-			if (!nominalTrue)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -97,15 +95,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue == constantTrue)
+			if (isNotNull)
 			{
 				
 				// The unboxing cast throws InvalidCastException if nameIn holds a non-string; a
 				// null input passes the cast and is assigned as the name.
-				nominal.name = (System.String)nameIn.Value;
+				lightProbeGroup.name = (System.String)nameIn.Value;
 				// The same instance is forwarded, not a copy, so blocks downstream of "Exit" see
 				// the renamed group.
-				LightProbeGroupOut.Value = nominal;
+				LightProbeGroupOut.Value = lightProbeGroup;
 				ActivateTrigger();
 			}
 		}
@@ -134,11 +132,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
-			if (!nominalTrue)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -146,10 +143,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue == constantTrue)
+			if (isNotNull)
 			{
 				
-				hideflagsOut.Value = nominal.hideFlags;
+				hideflagsOut.Value = lightProbeGroup.hideFlags;
 				ActivateTrigger();
 			}
 		}
@@ -179,11 +176,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool constantTrue = true;
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			bool nominalTrue = nominal != null;
-			if (!nominalTrue)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			bool isNotNull = lightProbeGroup != null;
+			if (!isNotNull)
 			{
 				
 				errorMessage.Value = "LightProbeGroup is NULL";
@@ -191,15 +187,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nominalTrue == constantTrue)
+			if (isNotNull)
 			{
 				
 				// Unboxing to HideFlags needs the boxed value to be a HideFlags or its underlying
 				// int; any other boxed type throws before the flags change or any trigger fires.
-				nominal.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+				lightProbeGroup.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 				// Passing the group on after the change lets further Set blocks be chained on the
 				// same object.
-				LightProbeGroupOut.Value = nominal;
+				LightProbeGroupOut.Value = lightProbeGroup;
 				ActivateTrigger();
 			}
 		}
@@ -243,8 +239,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -255,7 +251,7 @@ Output parameters:
 			// GetComponent returns null when no matching component exists; that still fires "Exit"
 			// with a null result, so callers must test result rather than rely on the Error
 			// trigger.
-			result.Value = nominal.GetComponent((System.Type)typeIn.Value);
+			result.Value = lightProbeGroup.GetComponent((System.Type)typeIn.Value);
 			
 			// The echo is written only on success; after "Error" typeOut keeps whatever it held
 			// before.
@@ -303,8 +299,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -314,7 +310,7 @@ Output parameters:
 			
 			// A null or non-string typeIn fails here or inside GetComponent, and the exception
 			// escapes before any trigger fires.
-			result.Value = nominal.GetComponent((System.String)typeIn.Value);
+			result.Value = lightProbeGroup.GetComponent((System.String)typeIn.Value);
 			
 			typeOut.Value = typeIn.Value;
 			ActivateTrigger();
@@ -359,8 +355,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -369,7 +365,7 @@ Output parameters:
 			}
 			
 			// A null result here means no match was found; it is not routed to "Error".
-			result.Value = nominal.GetComponentInChildren((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentInChildren((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -415,8 +411,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -424,7 +420,7 @@ Output parameters:
 				return;
 			}
 			
-			result.Value = nominal.GetComponentsInChildren((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInChildren((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -476,8 +472,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -487,7 +483,7 @@ Output parameters:
 			
 			// Both inputs are unboxed; an unset includeInactiveIn (null) makes the Boolean
 			// unboxing throw, so the flag must always be wired or given a default.
-			result.Value = nominal.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 			
 			tOut.Value = tIn.Value;
 			// The flag is echoed unchanged along with t so downstream blocks receive the inputs
@@ -536,8 +532,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -546,7 +542,7 @@ Output parameters:
 			}
 			
 			// Reaching the root without a match gives a null result on "Exit", not "Error".
-			result.Value = nominal.GetComponentInParent((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentInParent((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -591,8 +587,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -600,7 +596,7 @@ Output parameters:
 				return;
 			}
 			
-			result.Value = nominal.GetComponentsInParent((System.Type)tIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInParent((System.Type)tIn.Value);
 			
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
@@ -652,8 +648,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -663,7 +659,7 @@ Output parameters:
 			
 			// As in the children variant, includeInactiveIn must hold a boxed bool or the cast
 			// throws before any output is set.
-			result.Value = nominal.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+			result.Value = lightProbeGroup.GetComponentsInParent((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 			
 			tOut.Value = tIn.Value;
 			includeInactiveOut.Value = includeInactiveIn.Value;
@@ -710,8 +706,8 @@ Output parameters:
 		public void In()
 		{
 			
-			LightProbeGroup nominal = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
-			if (nominal == null)
+			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
+			if (lightProbeGroup == null)
 			{
 				
 				errorMessage.Value = "LightProbeGroup Instance is NULL";
@@ -721,7 +717,7 @@ Output parameters:
 			
 			// A non-Type value in typeIn throws at the cast; a type with no matches gives an empty
 			// array.
-			result.Value = nominal.GetComponents((System.Type)typeIn.Value);
+			result.Value = lightProbeGroup.GetComponents((System.Type)typeIn.Value);
 			
 			typeOut.Value = typeIn.Value;
 			ActivateTrigger();

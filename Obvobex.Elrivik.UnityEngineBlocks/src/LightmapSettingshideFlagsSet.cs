@@ -32,18 +32,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
 
 			// Input of another type is treated the same as null.
-			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
+			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// The early return keeps the setter from running on null.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "LightmapSettings is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
-			if (truthvalue == expectedValue) {
+			if (isNotNull) {
 				
 				(LightmapSettingsIn.Value as LightmapSettings).hideFlags = (HideFlags)hideFlagsIn.Value;				
 				// The output refers to the input object itself, so the change shows through both.

@@ -30,20 +30,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool expectedValue = true;
 
 			// The as-cast yields null for both a missing input and a wrong type, so both take the
 			// Error path.
-			var truthvalue = (LightmapSettingsIn.Value as LightmapSettings != null);
+			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// Returning after Error keeps Exit from firing when there is no object.
-			if (!truthvalue) {
+			if (!isNotNull) {
 			errorMessage.Value = "LightmapSettings is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
 
 			// This is always true here, since the false case has already returned.
-			if (truthvalue == expectedValue) {
+			if (isNotNull) {
 				
 				nameOut.Value = (LightmapSettingsIn.Value as LightmapSettings).name;
 				ActivateTrigger();

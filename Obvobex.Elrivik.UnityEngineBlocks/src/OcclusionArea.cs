@@ -33,12 +33,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			// The input is read with "as", so a value of any other type is treated exactly like a
 			// missing object and takes the Error trigger instead of throwing.
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
 			// Despite its name, nil is true when an instance was found. After the early return
-			// below it is always true, so the later nil == c test always passes.
+			// below it is always true, so the later nil test always passes.
 			bool nil= Instance != null;
 			if (!nil)
 			{
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (nil == c)
+			if (nil)
 			{
 				guitextOut.Value = Instance.guiText;
 				// The parameterless call fires the default exit. The block assumes that is the
@@ -78,17 +77,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				networkviewOut.Value = Instance.networkView;
 				ActivateTrigger();
@@ -115,17 +113,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				guitextureOut.Value = Instance.guiTexture;
 				ActivateTrigger();
@@ -152,17 +149,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				colliderOut.Value = Instance.collider;
 				ActivateTrigger();
@@ -189,17 +185,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				collider2dOut.Value = Instance.collider2D;
 				ActivateTrigger();
@@ -226,17 +221,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				hingejointOut.Value = Instance.hingeJoint;
 				ActivateTrigger();
@@ -263,17 +257,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				particleemitterOut.Value = Instance.particleEmitter;
 				ActivateTrigger();
@@ -300,17 +293,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				particlesystemOut.Value = Instance.particleSystem;
 				ActivateTrigger();
@@ -337,17 +329,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				gameobjectOut.Value = Instance.gameObject;
 				ActivateTrigger();
@@ -374,17 +365,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				tagOut.Value = Instance.tag;
 				ActivateTrigger();
@@ -420,17 +410,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				// The cast throws if tagIn holds a value of another type. A null input casts
 				// without error and is passed straight to the tag setter.
@@ -463,17 +452,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				nameOut.Value = Instance.name;
 				ActivateTrigger();
@@ -501,17 +489,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				// A null nameIn casts without error and is assigned as is. A value of another type
 				// throws on the cast before the name changes.
@@ -541,17 +528,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				hideflagsOut.Value = Instance.hideFlags;
 				ActivateTrigger();
@@ -579,17 +565,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool c = true;
 			OcclusionArea Instance = OcclusionAreaIn.Value as OcclusionArea;
-			bool nil= Instance != null;
-			if (!nil)
+			bool isNotNull= Instance != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "OcclusionArea is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if (nil == c)
+			if (isNotNull)
 			{
 				// Unboxing to HideFlags throws on null or on a value boxed as another type,
 				// including a plain int. In both cases the flags stay unchanged and no trigger

@@ -23,18 +23,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// flag is constant true, so the second branch is simply the non-null case.
-			bool flag = true;
 			// A null input or a value of another type ends up as null here and takes the Error
 			// trigger.
 			Shader shader = ShaderIn.Value as Shader;
-			bool flag2 = shader != null;
-			if (!flag2)
+			bool isNotNull = shader != null;
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Shader is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (isNotNull)
 			{
 				// The output is written before Exit fires, so blocks on Exit read the new value.
 				maximumlodOut.Value = shader.maximumLOD;

@@ -87,7 +87,7 @@ Output parameters:
 				
 				// The method name is cast with (string), so a null name passes the cast and a
 				// non-string throws. The value goes through as an object untouched.
-				_SkinnedMeshRenderer.SendMessage((string) methodNameIn.Value, (object) valueIn.Value);
+				_SkinnedMeshRenderer.SendMessage((string) methodNameIn.Value, valueIn.Value);
 			
 				// Outputs are copied only after SendMessage returns. If the call throws, they keep
 				// whatever the previous run left.
@@ -337,7 +337,7 @@ Output parameters:
 				
 				// This is the one overload here that takes all three arguments. Every cast is done
 				// before the broadcast, so any bad input throws with nothing sent.
-				_SkinnedMeshRenderer.BroadcastMessage((string) methodNameIn.Value, (object) parameterIn.Value, (SendMessageOptions) optionsIn.Value);
+				_SkinnedMeshRenderer.BroadcastMessage((string) methodNameIn.Value, parameterIn.Value, (SendMessageOptions) optionsIn.Value);
 			
 				methodNameOut.Value = methodNameIn.Value;
 				// The parameter is passed through as given, so downstream blocks see the same
@@ -864,16 +864,14 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// check is always true, so the second test below amounts to "projector is not null".
-			bool check = true;
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
 			// The "as" result is tested through Unity's null overload, so a destroyed projector
 			// also counts as null.
-			bool n1 = (_Projector != null);
+			bool isNotNull = (_Projector != null);
 			
-			if (n1 == false)
+			if (isNotNull == false)
 			{
 				// The message is written before Error fires so handlers can read it.
 				errorMessage.Value = "Projector is NULL";
@@ -881,9 +879,9 @@ Output parameters:
 				return;			
 			}
 			
-			// This is only reached when n1 is true, so it always runs once the null branch has
+			// This is only reached when isNotNull is true, so it always runs once the null branch has
 			// returned.
-			if (n1 == check)
+			if (isNotNull)
 			{
 				// The float is boxed on assignment, so readers must unbox it as float, not double.
 				nearclipplaneOut.Value = _Projector.nearClipPlane;
@@ -933,14 +931,12 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// check is always true, so the second test only repeats the non-null check.
-			bool check = true;
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
-			bool n1 = (_Projector != null);
+			bool isNotNull = (_Projector != null);
 			
-			if (n1 == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Projector is NULL";
 				ActivateTrigger("Error");
@@ -949,7 +945,7 @@ Output parameters:
 			
 			// This is reached only with a live projector, because the null case has already
 			// returned.
-			if (n1 == check)
+			if (isNotNull)
 			{
 				// The unboxing cast needs a boxed float exactly. A boxed double such as 0.3 or an
 				// int such as 1 throws InvalidCastException, and then neither Exit nor Error
@@ -999,21 +995,19 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			// check is always true, and the later test just mirrors n1.
-			bool check = true;
  
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
-			bool n1 = (_Projector != null);
+			bool isNotNull = (_Projector != null);
 			
-			if (n1 == false)
+			if (isNotNull == false)
 			{
 				errorMessage.Value = "Projector is NULL";
 				ActivateTrigger("Error");
 				return;			
 			}
 			
-			if (n1 == check)
+			if (isNotNull)
 			{
 				// farClipPlane is boxed as float, the same as the near plane getter.
 				farclipplaneOut.Value = _Projector.farClipPlane;

@@ -20,15 +20,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (isNotNull)
 			{
 				// Unboxing a null or non-bool input throws rather than firing Error.
 				skinnedMeshRenderer.enabled = (bool)this.enabledIn.Value;

@@ -19,16 +19,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool flag = true;
 			SkinnedMeshRenderer skinnedMeshRenderer = this.SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
 			// Only the renderer is checked; a matrix value cannot be null.
-			bool flag2 = skinnedMeshRenderer != null;
-			if (!flag2)
+			bool isNotNull = skinnedMeshRenderer != null;
+			if (!isNotNull)
 			{
 				this.errorMessage.Value = "SkinnedMeshRenderer is NULL";
 				base.ActivateTrigger("Error");
 			}
-			else if (flag2 == flag)
+			else if (isNotNull)
 			{
 				this.localtoworldmatrixOut.Value = skinnedMeshRenderer.localToWorldMatrix;
 				base.ActivateTrigger();

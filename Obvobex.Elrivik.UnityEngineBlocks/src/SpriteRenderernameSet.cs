@@ -25,7 +25,7 @@ RegisterOutputTrigger("Error");
 
             [EntryTrigger()]
             public void In()
-            {	var _true = true;
+            {
             // A missing renderer and a value of another type both end up null here.
             SpriteRenderer _SpriteRendererIn = SpriteRendererIn.Value as SpriteRenderer;
             if(_SpriteRendererIn == null){
@@ -33,8 +33,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0 == _true)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // The string cast throws for a non-string value, while null passes through unchanged.
 _SpriteRendererIn.name = (String)nameIn.Value;

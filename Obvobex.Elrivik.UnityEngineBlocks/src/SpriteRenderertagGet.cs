@@ -24,7 +24,7 @@ RegisterOutputTrigger("Error");
 
             [EntryTrigger()]
             public void In()
-            {	var _true = true;
+            {
             // Non-renderer inputs also become null and take the Error path.
             SpriteRenderer _SpriteRendererIn = SpriteRendererIn.Value as SpriteRenderer;
             if(_SpriteRendererIn == null){
@@ -32,8 +32,8 @@ RegisterOutputTrigger("Error");
                 ActivateTrigger("Error");
                 return;
                 }
-			var cond0 = _SpriteRendererIn != null;
-			if(cond0 == _true)
+			var isNotNull = _SpriteRendererIn != null;
+			if(isNotNull)
 			{{
 // The tag is read from the renderer at the moment the block runs.
 tagOut.Value = _SpriteRendererIn.tag;

@@ -32,9 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            // The check result is compared with this constant. Exactly one of the two branches
-            // below does work on each call.
-            const bool NOTNULL = true;
             
             // The "as" cast yields null both when nothing is connected and when the input holds
             // some other type, so either case takes the error path below rather than throwing.
@@ -45,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 // Only the error path writes this message. A successful run leaves whatever an
                 // earlier run stored here.
@@ -55,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // The renderer is read only after the null check. The cast to object boxes nothing
                 // here, because Renderer is a reference type.
@@ -88,7 +85,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             // A destroyed renderer or an input of the wrong type ends up on the error path, the
             // same as a missing one.
@@ -96,7 +92,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -104,11 +100,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // This is assigned only after the null check, so it never reads a property from a
                 // null renderer.
-                audioOut.Value = (object)SkinnedMeshRenderer.audio;
+                audioOut.Value = SkinnedMeshRenderer.audio;
                 
                 ActivateTrigger();
             }
@@ -135,13 +131,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -149,9 +144,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                guitextOut.Value = (object)SkinnedMeshRenderer.guiText;
+                guitextOut.Value = SkinnedMeshRenderer.guiText;
                 
                 ActivateTrigger();
             }
@@ -178,13 +173,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -192,9 +186,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                networkviewOut.Value = (object)SkinnedMeshRenderer.networkView;
+                networkviewOut.Value = SkinnedMeshRenderer.networkView;
                 
                 ActivateTrigger();
             }
@@ -221,13 +215,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -235,9 +228,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                guitextureOut.Value = (object)SkinnedMeshRenderer.guiTexture;
+                guitextureOut.Value = SkinnedMeshRenderer.guiTexture;
                 
                 ActivateTrigger();
             }
@@ -264,13 +257,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -278,9 +270,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                colliderOut.Value = (object)SkinnedMeshRenderer.collider;
+                colliderOut.Value = SkinnedMeshRenderer.collider;
                 
                 ActivateTrigger();
             }
@@ -306,13 +298,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -320,9 +311,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                collider2dOut.Value = (object)SkinnedMeshRenderer.collider2D;
+                collider2dOut.Value = SkinnedMeshRenderer.collider2D;
                 
                 ActivateTrigger();
             }
@@ -349,13 +340,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -363,9 +353,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                hingejointOut.Value = (object)SkinnedMeshRenderer.hingeJoint;
+                hingejointOut.Value = SkinnedMeshRenderer.hingeJoint;
                 
                 ActivateTrigger();
             }
@@ -392,13 +382,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -406,9 +395,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                particleemitterOut.Value = (object)SkinnedMeshRenderer.particleEmitter;
+                particleemitterOut.Value = SkinnedMeshRenderer.particleEmitter;
                 
                 ActivateTrigger();
             }
@@ -434,13 +423,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -448,9 +436,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                particlesystemOut.Value = (object)SkinnedMeshRenderer.particleSystem;
+                particlesystemOut.Value = SkinnedMeshRenderer.particleSystem;
                 
                 ActivateTrigger();
             }
@@ -477,13 +465,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -491,9 +478,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                gameobjectOut.Value = (object)SkinnedMeshRenderer.gameObject;
+                gameobjectOut.Value = SkinnedMeshRenderer.gameObject;
                 
                 ActivateTrigger();
             }
@@ -520,13 +507,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -534,9 +520,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                tagOut.Value = (object)SkinnedMeshRenderer.tag;
+                tagOut.Value = SkinnedMeshRenderer.tag;
                 
                 ActivateTrigger();
             }
@@ -571,13 +557,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -585,7 +570,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // A null input yields a null string, and a value that is not a string throws
                 // InvalidCastException. Unity also rejects tags that are not defined in the
@@ -594,7 +579,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 // The output is set only after the write succeeds. If the assignment above throws,
                 // neither the output nor a trigger is produced.
-                SkinnedMeshRendererOut.Value = (object)SkinnedMeshRenderer;
+                SkinnedMeshRendererOut.Value = SkinnedMeshRenderer;
                 ActivateTrigger();
             }
         }
@@ -620,13 +605,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -634,9 +618,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
-                nameOut.Value = (object)SkinnedMeshRenderer.name;
+                nameOut.Value = SkinnedMeshRenderer.name;
                 
                 ActivateTrigger();
             }
@@ -671,13 +655,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -685,7 +668,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // Because a component shares its game object's name, this renames the game object
                 // and every component on it. A value that is not a string throws
@@ -694,7 +677,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 // The renderer reference is passed through unchanged, so a later block sees the
                 // renamed object.
-                SkinnedMeshRendererOut.Value = (object)SkinnedMeshRenderer;
+                SkinnedMeshRendererOut.Value = SkinnedMeshRenderer;
                 ActivateTrigger();
             }
         }
@@ -720,13 +703,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            const bool NOTNULL = true;
             
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
             //Check !NULL
-            if( check != NOTNULL )
+            if( !check )
             {
                 errorMessage.Value = "SkinnedMeshRenderer is NULL";
                 ActivateTrigger("Error");
@@ -734,7 +716,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             
             //Check !NULL
-            if( check == NOTNULL )
+            if( check )
             {
                 // HideFlags is an enum, so the cast to object boxes the current value. Later
                 // changes to the renderer's flags do not update this output.

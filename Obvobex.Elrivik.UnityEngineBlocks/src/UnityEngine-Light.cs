@@ -35,30 +35,29 @@ public class LightnameSet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    bool constantValueForEqualsBlock_value = true;
     // The "as" cast turns anything that is not a Light into null, so a wrong-typed input takes the
     // same Error path as a missing one.
-    UnityEngine.Light LightOut_value  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light light  = (LightIn.Value as UnityEngine.Light);
     // On UnityEngine.Object this != uses Unity's overloaded operator, so a destroyed Light also
     // counts as null here.
-    bool equalsBlock_valid = LightOut_value!=null;
+    bool isNotNull = light!=null;
     // Exactly one of the two branches runs. The else-if branch runs whenever the light is
     // non-null, because the flag is compared with a constant true.
-    if(!equalsBlock_valid)
+    if(!isNotNull)
     {
       // On the Error path LightOut is left untouched and Exit never fires; only the message and
       // the Error trigger are set.
-      errorMessage.Value = (object)("Light is NULL");
+      errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid == constantValueForEqualsBlock_value)
+    else if (isNotNull)
     {
       // The cast needs nameIn to hold a string or null; any other object type throws
       // InvalidCastException.
-      LightOut_value.name = (System.String)(nameIn.Value);
+      light.name = (System.String)(nameIn.Value);
       // The same Light reference is passed on, so later blocks can keep working on the renamed
       // light.
-      LightOut.Value = LightOut_value;
+      LightOut.Value = light;
       // Outputs are written before the trigger fires, so blocks reached through Exit see the new
       // values.
       ActivateTrigger();
@@ -86,19 +85,18 @@ public class LighthideFlagsGet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    bool constantValueForEqualsBlock_value = true;
-    UnityEngine.Light LightOut_value  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
-    bool equalsBlock_valid = LightOut_value!=null;
-    if(!equalsBlock_valid)
+    UnityEngine.Light light  = (LightIn.Value as UnityEngine.Light);
+    bool isNotNull = light!=null;
+    if(!isNotNull)
     {
-      errorMessage.Value = (object)("Light is NULL");
+      errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid == constantValueForEqualsBlock_value)
+    else if (isNotNull)
     {
       // HideFlags is an enum, so the output holds a boxed copy. Later changes to the light do not
       // update it.
-      hideflagsOut.Value = LightOut_value.hideFlags;
+      hideflagsOut.Value = light.hideFlags;
       ActivateTrigger();
     }
   }
@@ -125,22 +123,21 @@ public class LighthideFlagsSet : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    bool constantValueForEqualsBlock_value = true;
-    UnityEngine.Light LightOut_value  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
-    bool equalsBlock_valid = LightOut_value!=null;
-    if(!equalsBlock_valid)
+    UnityEngine.Light light  = (LightIn.Value as UnityEngine.Light);
+    bool isNotNull = light!=null;
+    if(!isNotNull)
     {
-      errorMessage.Value = (object)("Light is NULL");
+      errorMessage.Value = "Light is NULL";
       ActivateTrigger("Error");
     }
-    else if (equalsBlock_valid == constantValueForEqualsBlock_value)
+    else if (isNotNull)
     {
       // Unboxing needs a boxed HideFlags, or the matching underlying int, in hideFlagsIn; null or
       // another type throws.
-      LightOut_value.hideFlags = (UnityEngine.HideFlags)(hideFlagsIn.Value);
+      light.hideFlags = (UnityEngine.HideFlags)(hideFlagsIn.Value);
       // LightOut is written only after the flags are applied, so downstream blocks never get the
       // light without its new flags.
-      LightOut.Value = LightOut_value;
+      LightOut.Value = light;
       ActivateTrigger();
     }
   }
@@ -233,10 +230,10 @@ public class LightGetComponentDo : LogicBlock
   {
     // The error text here says "Light Instance" rather than "Light", so graphs matching on the
     // message must tell the two block families apart.
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -283,10 +280,10 @@ public class LightGetComponentDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -330,10 +327,10 @@ public class LightGetComponentInChildrenDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -377,10 +374,10 @@ public class LightGetComponentsInChildrenDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -431,10 +428,10 @@ public class LightGetComponentsInChildrenDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -482,10 +479,10 @@ public class LightGetComponentInParentDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -529,10 +526,10 @@ public class LightGetComponentsInParentDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -581,10 +578,10 @@ public class LightGetComponentsInParentDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -629,10 +626,10 @@ public class LightGetComponentsDo : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }
@@ -680,10 +677,10 @@ public class LightGetComponentsDo1 : LogicBlock
   [EntryTrigger]
   public void In()
   {
-    UnityEngine.Light LightInstance  = (UnityEngine.Light)((LightIn.Value as UnityEngine.Light));
+    UnityEngine.Light LightInstance  = (LightIn.Value as UnityEngine.Light);
     if (LightInstance == null)
     {
-      errorMessage.Value = (object)("Light Instance is NULL");
+      errorMessage.Value = "Light Instance is NULL";
       ActivateTrigger("Error");
       return;
     }

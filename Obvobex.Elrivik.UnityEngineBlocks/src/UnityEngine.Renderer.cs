@@ -35,28 +35,26 @@ public class SpriteRenderersharedMaterialsSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
         // The "as" cast also yields null when the input holds an object of some other type, so a
         // wrong type takes the same "SpriteRenderer is NULL" error path as a missing value.
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        // typedvalue_0 is typed as SpriteRenderer, so this uses UnityEngine.Object's overloaded
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        // spriteRenderer is typed as SpriteRenderer, so this uses UnityEngine.Object's overloaded
         // inequality. A renderer whose native object has been destroyed also compares equal to
         // null and goes to the error branch.
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
 // The input value is cast as given. A non-null value that is not a Material[] throws
 // InvalidCastException here, before the output is set or any trigger fires, and null is passed to
 // the property as is.
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).sharedMaterials = (Material[])sharedMaterialsIn.Value;
+((Renderer)spriteRenderer).sharedMaterials = (Material[])sharedMaterialsIn.Value;
 // The output is set before the trigger fires, so blocks wired after this one read the renderer
 // that was just changed.
-SpriteRendererOut.Value = spriterendererin;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
@@ -64,7 +62,7 @@ ActivateTrigger();
         {
         
 // The message is written before the "Error" trigger fires, so blocks on that path can read it.
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -95,25 +93,24 @@ public class SpriteRenderermaterialsGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
 // The output is assigned before the trigger fires. On the error branch materialsOut is not touched
 // and keeps whatever value it held before.
-materialsOut.Value = (Material[])((Renderer)typedvalue_0).materials;
+materialsOut.Value = ((Renderer)spriteRenderer).materials;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -145,25 +142,23 @@ public class SpriteRenderermaterialsSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).materials = (Material[])materialsIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)spriteRenderer).materials = (Material[])materialsIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -193,24 +188,23 @@ public class SpriteRendererboundsGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
 // boundsOut is filled only on the success path. The error branch sets just errorMessage.
-boundsOut.Value = (Bounds)((Renderer)typedvalue_0).bounds;
+boundsOut.Value = ((Renderer)spriteRenderer).bounds;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -240,23 +234,22 @@ public class SpriteRendererlightmapIndexGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-lightmapindexOut.Value = (int)((Renderer)typedvalue_0).lightmapIndex;
+lightmapindexOut.Value = ((Renderer)spriteRenderer).lightmapIndex;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -287,25 +280,23 @@ public class SpriteRendererlightmapIndexSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).lightmapIndex = (int)lightmapIndexIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)spriteRenderer).lightmapIndex = (int)lightmapIndexIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -335,23 +326,22 @@ public class SpriteRendererlightmapTilingOffsetGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-lightmaptilingoffsetOut.Value = (Vector4)((Renderer)typedvalue_0).lightmapTilingOffset;
+lightmaptilingoffsetOut.Value = ((Renderer)spriteRenderer).lightmapTilingOffset;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -382,25 +372,23 @@ public class SpriteRendererlightmapTilingOffsetSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).lightmapTilingOffset = (Vector4)lightmapTilingOffsetIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)spriteRenderer).lightmapTilingOffset = (Vector4)lightmapTilingOffsetIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -430,23 +418,22 @@ public class SpriteRendererisVisibleGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-isvisibleOut.Value = (bool)((Renderer)typedvalue_0).isVisible;
+isvisibleOut.Value = ((Renderer)spriteRenderer).isVisible;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -476,23 +463,22 @@ public class SpriteRendereruseLightProbesGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-uselightprobesOut.Value = (bool)((Renderer)typedvalue_0).useLightProbes;
+uselightprobesOut.Value = ((Renderer)spriteRenderer).useLightProbes;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -523,25 +509,23 @@ public class SpriteRendereruseLightProbesSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).useLightProbes = (bool)useLightProbesIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)spriteRenderer).useLightProbes = (bool)useLightProbesIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -572,23 +556,22 @@ public class SpriteRendererlightProbeAnchorGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-lightprobeanchorOut.Value = (Transform)((Renderer)typedvalue_0).lightProbeAnchor;
+lightprobeanchorOut.Value = ((Renderer)spriteRenderer).lightProbeAnchor;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -620,25 +603,23 @@ public class SpriteRendererlightProbeAnchorSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).lightProbeAnchor = (Transform)lightProbeAnchorIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)spriteRenderer).lightProbeAnchor = (Transform)lightProbeAnchorIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -668,23 +649,22 @@ public class SpriteRenderersortingLayerNameGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-sortinglayernameOut.Value = (string)((Renderer)typedvalue_0).sortingLayerName;
+sortinglayernameOut.Value = ((Renderer)spriteRenderer).sortingLayerName;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -716,25 +696,23 @@ public class SpriteRenderersortingLayerNameSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).sortingLayerName = (string)sortingLayerNameIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)spriteRenderer).sortingLayerName = (string)sortingLayerNameIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -764,23 +742,22 @@ public class SpriteRenderersortingLayerIDGet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-sortinglayeridOut.Value = (int)((Renderer)typedvalue_0).sortingLayerID;
+sortinglayeridOut.Value = ((Renderer)spriteRenderer).sortingLayerID;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }
@@ -812,25 +789,23 @@ public class SpriteRenderersortingLayerIDSet : LogicBlock
     public void In()
     {
         
-bool b = true;
 
-        var typedvalue_0 = SpriteRendererIn.Value as SpriteRenderer;
-        bool condition_0 = (typedvalue_0 != null);
-        if (condition_0)
+        var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
+        bool isNotNull = (spriteRenderer != null);
+        if (isNotNull)
         {
         
-if (condition_0 == b)
+if (isNotNull)
 {
-var spriterendererin = typedvalue_0;
-((Renderer)spriterendererin).sortingLayerID = (int)sortingLayerIDIn.Value;
-SpriteRendererOut.Value = spriterendererin;
+((Renderer)spriteRenderer).sortingLayerID = (int)sortingLayerIDIn.Value;
+SpriteRendererOut.Value = spriteRenderer;
 ActivateTrigger();
 }
         }
         else
         {
         
-errorMessage.Value = (object)"SpriteRenderer is NULL";
+errorMessage.Value = "SpriteRenderer is NULL";
 ActivateTrigger("Error");
         }
     }

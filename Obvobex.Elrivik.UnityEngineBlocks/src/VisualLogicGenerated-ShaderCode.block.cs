@@ -26,19 +26,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: mainTextureOffset, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
 			// The "as" cast yields null both when no material is connected and when the input
 			// holds some other type, so both cases are reported as "is NULL" on the Error trigger.
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 			// Always true once the null check above has returned, so this block always runs; the
 			// Error path is taken only for a missing or non-Material input.
-			if ((v1 != null) == check) {
-				maintextureoffsetOut.Value = v1.mainTextureOffset;
+			if (material != null) {
+				maintextureoffsetOut.Value = material.mainTextureOffset;
 				ActivateTrigger();
 			}
 		}
@@ -63,21 +62,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (material != null) {
 				// Unboxing requires the input to hold exactly a boxed Vector2; a Vector3, a null
 				// input or any other type throws InvalidCastException instead of firing the Error
 				// trigger.
-				v1.mainTextureOffset = (Vector2)mainTextureOffsetIn.Value;
+				material.mainTextureOffset = (Vector2)mainTextureOffsetIn.Value;
 				// MaterialOut is written only after the assignment succeeds, so a downstream block
 				// never sees the material before its property has changed.
-				MaterialOut.Value = (object) v1;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -101,15 +99,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: mainTextureScale, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
-				maintexturescaleOut.Value = v1.mainTextureScale;
+			if (material != null) {
+				maintexturescaleOut.Value = material.mainTextureScale;
 				ActivateTrigger();
 			}
 		}
@@ -134,16 +131,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
-				v1.mainTextureScale = (Vector2)mainTextureScaleIn.Value;
-				MaterialOut.Value = (object) v1;
+			if (material != null) {
+				material.mainTextureScale = (Vector2)mainTextureScaleIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -167,16 +163,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: passCount, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (material != null) {
 				// Read-only property: there is no matching Set block for passCount.
-				passcountOut.Value = v1.passCount;
+				passcountOut.Value = material.passCount;
 				ActivateTrigger();
 			}
 		}
@@ -200,15 +195,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: renderQueue, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
-				renderqueueOut.Value = v1.renderQueue;
+			if (material != null) {
+				renderqueueOut.Value = material.renderQueue;
 				ActivateTrigger();
 			}
 		}
@@ -233,18 +227,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (material != null) {
 				// The unbox cast requires a boxed Int32 exactly; a boxed long, float or short
 				// throws InvalidCastException even when the number would fit.
-				v1.renderQueue = (Int32)renderQueueIn.Value;
-				MaterialOut.Value = (object) v1;
+				material.renderQueue = (Int32)renderQueueIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -268,17 +261,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: shaderKeywords, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (material != null) {
 				// The array is passed on as returned by the material; changes made to it
 				// downstream are not written back unless it goes through the Set block.
-				shaderkeywordsOut.Value = v1.shaderKeywords;
+				shaderkeywordsOut.Value = material.shaderKeywords;
 				ActivateTrigger();
 			}
 		}
@@ -303,19 +295,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (material != null) {
 				// The array reference is assigned as given; a null or non-string[] input throws
 				// InvalidCastException here, after the Error path has already been ruled out, so
 				// no error message is written.
-				v1.shaderKeywords = (String[])shaderKeywordsIn.Value;
-				MaterialOut.Value = (object) v1;
+				material.shaderKeywords = (String[])shaderKeywordsIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -345,15 +336,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: name, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
-				nameOut.Value = v1.name;
+			if (material != null) {
+				nameOut.Value = material.name;
 				ActivateTrigger();
 			}
 		}
@@ -380,18 +370,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (material != null) {
 				// A null input gives a null name here, since a reference cast of null does not
 				// throw.
-				v1.name = (String)nameIn.Value;
-				MaterialOut.Value = (object) v1;
+				material.name = (String)nameIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -417,15 +406,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: hideFlags, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
-				hideflagsOut.Value = v1.hideFlags;
+			if (material != null) {
+				hideflagsOut.Value = material.hideFlags;
 				ActivateTrigger();
 			}
 		}
@@ -452,19 +440,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		// Out Args: Material, Error message, 
 		[EntryTrigger()]
 		public void In() {
-			bool check = true;
-			UnityEngine.Material v1 = MaterialIn.Value as UnityEngine.Material;
-			if (v1 == null) {
+			UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
+			if (material == null) {
                 errorMessage.Value = "Material" + " is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-			if ((v1 != null) == check) {
+			if (material != null) {
 				// The unbox cast accepts a boxed HideFlags or, by CLR unboxing rules, a boxed
 				// Int32 of the same underlying type; anything else throws, and a null input throws
 				// NullReferenceException.
-				v1.hideFlags = (HideFlags)hideFlagsIn.Value;
-				MaterialOut.Value = (object) v1;
+				material.hideFlags = (HideFlags)hideFlagsIn.Value;
+				MaterialOut.Value = material;
 				ActivateTrigger();
 			}
 		}
@@ -521,7 +508,7 @@ Output parameters:
 			this.colorOut.Value = this.colorIn.Value;
 			// result carries the material itself, not a colour, so Set blocks can be chained just
 			// as with MaterialOut in the property blocks.
-			result.Value = (object) target;
+			result.Value = target;
 			ActivateTrigger();
 		}
 	} // class
@@ -571,7 +558,7 @@ Output parameters:
 			target.SetColor((Int32)this.nameIDIn.Value, (Color)this.colorIn.Value);
 			this.nameIDOut.Value = this.nameIDIn.Value;
 			this.colorOut.Value = this.colorIn.Value;
-			result.Value = (object) target;
+			result.Value = target;
 			ActivateTrigger();
 		}
 	} // class
@@ -708,7 +695,7 @@ Output parameters:
 			this.propertyNameOut.Value = this.propertyNameIn.Value;
 			// Echoes the original boxed vector, not a copy read back from the material.
 			this.vectorOut.Value = this.vectorIn.Value;
-			result.Value = (object) target;
+			result.Value = target;
 			ActivateTrigger();
 		}
 	} // class
