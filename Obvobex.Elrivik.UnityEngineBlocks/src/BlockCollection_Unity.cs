@@ -37,7 +37,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			// The as-cast yields null both when nothing is connected and when the input holds a
 			// value that is not a Collider2D, so both cases take the Error path.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
@@ -57,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// The property read is not checked. When the game object lacks the component, the
 				// output holds null and the success exit still fires.
@@ -89,7 +88,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			// Same contract as the transform block: a missing or mistyped input fires Error with a
 			// message, and otherwise the output is written before the exit fires.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
@@ -102,7 +100,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// The output is assigned before ActivateTrigger so that blocks downstream of the
 				// exit see the new value.
@@ -133,7 +131,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			// A null or non-Collider2D input sends this block to Error, and only a live collider
 			// reaches the read below.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
@@ -146,7 +143,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// A collider with no attached body leaves null in the output without raising
 				// Error.
@@ -180,7 +177,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -191,7 +187,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// The output keeps its previous value when the run ends on Error, because this
 				// assignment is skipped.
@@ -223,7 +219,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -234,7 +229,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// A null result means no such component was found, not a failure, so Exit still
 				// fires.
@@ -266,7 +261,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -277,7 +271,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// The output is written before the exit fires, so downstream blocks see the
 				// current value.
@@ -309,7 +303,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -320,7 +313,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				constantforceOut.Value = collider2DInTemp.constantForce;
 				ActivateTrigger();
@@ -350,7 +343,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -361,7 +353,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// Null here only means the object has no such component; the Error exit is
 				// reserved for a missing input collider.
@@ -393,7 +385,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -404,7 +395,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				audioOut.Value = collider2DInTemp.audio;
 				ActivateTrigger();
@@ -434,7 +425,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -445,7 +435,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				guitextOut.Value = collider2DInTemp.guiText;
 				ActivateTrigger();
@@ -475,7 +465,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -486,7 +475,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				networkviewOut.Value = collider2DInTemp.networkView;
 				ActivateTrigger();
@@ -516,7 +505,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -527,7 +515,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				guitextureOut.Value = collider2DInTemp.guiTexture;
 				ActivateTrigger();
@@ -557,7 +545,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -568,7 +555,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				colliderOut.Value = collider2DInTemp.collider;
 				ActivateTrigger();
@@ -601,7 +588,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -612,7 +598,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// On a valid collider this reads the collider2D property of the same object, which
 				// can be null when no such component is found; Exit still fires.
@@ -644,7 +630,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -655,7 +640,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				hingejointOut.Value = collider2DInTemp.hingeJoint;
 				ActivateTrigger();
@@ -685,7 +670,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -696,7 +680,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				particleemitterOut.Value = collider2DInTemp.particleEmitter;
 				ActivateTrigger();
@@ -729,7 +713,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -740,7 +723,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				// The value is passed through unchecked; a null particle system still leads to
 				// Exit.
@@ -786,7 +769,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			var isSuccess = collider2DInTemp != null;
@@ -802,7 +784,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The unboxing cast throws if enabledIn holds null or any non-bool value, such as an
 			// int. That exception escapes the block instead of firing Error, and the collider is
 			// left unchanged.
-			if(isSuccess == isTrueTemp)
+			if(isSuccess)
 			{
 				(collider2DInTemp as UnityEngine.Collider2D).enabled = (System.Boolean)enabledIn.Value;
 				// The collider is forwarded only after the flag has been applied, so downstream

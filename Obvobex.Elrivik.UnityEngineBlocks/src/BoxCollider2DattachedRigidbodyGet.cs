@@ -27,7 +27,6 @@ public class BoxCollider2DattachedRigidbodyGet : LogicBlock
     [EntryTrigger()]
 	public void In()
 	{
-	     bool expected = true;
 	     // Unity's overloaded equality also treats a destroyed collider as null, so that takes the
 	     // Error path too.
 	     BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -39,7 +38,7 @@ public class BoxCollider2DattachedRigidbodyGet : LogicBlock
                return;
           }
      
-          else if(hasCollider == expected)  {   
+          else if(hasCollider)  {   
                // A null rigidbody here is a normal result and does not fire Error, so downstream
                // blocks must check it themselves.
                attachedrigidbodyOut.Value =boxCollider.attachedRigidbody;

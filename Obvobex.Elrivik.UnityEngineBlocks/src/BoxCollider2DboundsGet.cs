@@ -26,7 +26,6 @@ public class BoxCollider2DboundsGet : LogicBlock
     [EntryTrigger()]
 	public void In()
 	{
-	     bool expected = true;
 	     // Unity's overloaded equality also treats a destroyed collider as null, so that takes the
 	     // Error path too.
 	     BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -38,7 +37,7 @@ public class BoxCollider2DboundsGet : LogicBlock
                return;
           }
      
-          else if(hasCollider == expected)  {   
+          else if(hasCollider)  {   
                // A boxed copy is stored, so it does not follow later movement of the collider.
                boundsOut.Value =boxCollider.bounds;
                 ActivateTrigger();

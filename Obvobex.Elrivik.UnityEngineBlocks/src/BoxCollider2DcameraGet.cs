@@ -38,7 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // The `as` cast folds wrong types into the null case, so they share the "BoxCollider2D
             // is NULL" message.
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -49,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The output is written before the trigger fires, and whatever the property
                 // returns is passed through, null included.

@@ -26,7 +26,6 @@ public class BoxCollider2DcenterGet : LogicBlock
     [EntryTrigger()]
 	public void In()
 	{
-	     bool expected = true;
 	     // Unity's overloaded equality also treats a destroyed collider as null, so that takes the
 	     // Error path too.
 	     BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -38,7 +37,7 @@ public class BoxCollider2DcenterGet : LogicBlock
                return;
           }
      
-          else if(hasCollider == expected)  {   
+          else if(hasCollider)  {   
                // The Vector2 is stored boxed, so later changes to the collider do not alter this
                // output.
                centerOut.Value =boxCollider.center;

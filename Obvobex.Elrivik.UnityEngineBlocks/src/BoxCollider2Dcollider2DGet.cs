@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // The "as" cast gives null both when nothing is wired in and when the input holds some
         // other type, so both cases take the Error path below.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         }
 
         // Always true at this point, since the false case has already returned.
-        if (statement == expectedValue)
+        if (statement)
         {
           collider2dOut.Value = inValue.collider2D;
           ActivateTrigger();

@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A missing input, a non-collider value and a destroyed collider all end on the Error
             // path.
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The bool is boxed into Value, matching the typeof(bool) declared for the output
                 // parameter.

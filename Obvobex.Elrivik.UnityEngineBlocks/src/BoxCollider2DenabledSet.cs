@@ -44,7 +44,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A wrong type, null or destroyed collider is reported through errorMessage, and
             // nothing is assigned.
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -55,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // Unboxing throws if enabledIn holds null or a non-bool. In that case neither the
                 // output nor the trigger is reached.

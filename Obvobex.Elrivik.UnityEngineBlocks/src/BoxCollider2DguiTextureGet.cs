@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Wrong-typed, destroyed and missing inputs all report "BoxCollider2D is NULL".
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
             bool isValid = (boxCollider != null);
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The output is written before the trigger. A null result does not take the Error
                 // path.

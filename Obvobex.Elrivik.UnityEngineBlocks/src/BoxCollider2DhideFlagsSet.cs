@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // A wrong type and a missing input both become null here, so nothing is written.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
         
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (statement)
         {
             // Unboxing throws unless hideFlagsIn holds a HideFlags value; a null there throws too.
             inValue.hideFlags = (global::UnityEngine.HideFlags)hideFlagsIn.Value;

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // A wrong input type also becomes null here and is reported as NULL rather than as a type
         // mismatch.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (statement)
         {
           // This may be null when the object has no such component, and that still leaves by Exit,
           // not Error.

@@ -28,7 +28,6 @@ public class BoxCollider2DisTriggerSet : LogicBlock
     [EntryTrigger()]
 	public void In()
 	{
-	     bool expected = true;
 	     // Unity's overloaded equality also treats a destroyed collider as null, so that takes the
 	     // Error path too.
 	     BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -40,7 +39,7 @@ public class BoxCollider2DisTriggerSet : LogicBlock
                return;
           }
      
-          else if(hasCollider == expected)  {   
+          else if(hasCollider)  {   
                // An unset input holds null, and unboxing it throws, so the flag stays unchanged
                // and Exit is not reached.
                boxCollider.isTrigger = (Boolean) isTriggerIn.Value;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // A wrong type and a missing input both end up as null here and skip the write.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
         
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (statement)
         {
             // The direct cast throws if nameIn holds something other than a string; a null value
             // passes the cast.

@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A null, destroyed or wrong-typed input sets errorMessage and fires "Error".
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
             bool isValid = (boxCollider != null);
@@ -52,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The result is stored as returned, and a null result still fires the normal
                 // trigger.

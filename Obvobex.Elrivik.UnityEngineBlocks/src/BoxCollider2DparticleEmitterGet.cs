@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // The "as" cast turns both a missing input and a wrong type into null.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (statement)
         {
           // A null result here still fires Exit; only a missing collider counts as an error.
           particleemitterOut.Value = inValue.particleEmitter;

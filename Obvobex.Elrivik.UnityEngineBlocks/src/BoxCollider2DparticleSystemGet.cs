@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // Both a missing input and a wrong type end up as null here.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (statement)
         {
           // When no particle system is found this is null, yet the block still leaves by Exit.
           particlesystemOut.Value = inValue.particleSystem;

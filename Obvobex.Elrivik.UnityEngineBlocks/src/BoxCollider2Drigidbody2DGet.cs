@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A null, destroyed or wrong-typed input sets errorMessage and fires "Error".
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
             bool isValid = (boxCollider != null);
@@ -50,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // A null result still fires the normal trigger. The Error path covers only the
                 // input collider.

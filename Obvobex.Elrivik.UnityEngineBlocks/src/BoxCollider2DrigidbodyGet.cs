@@ -43,7 +43,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A null, destroyed or wrong-typed input sets errorMessage and fires "Error" instead
             // of the default trigger.
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -54,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The property's result is stored as returned. A null result still fires the
                 // normal trigger, not "Error".

@@ -39,7 +39,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // The `as` cast yields null for any value that is not a BoxCollider2D, so a wrong type
             // also ends on the Error path.
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -50,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The output is written before the trigger fires, so downstream blocks read the
                 // new value.

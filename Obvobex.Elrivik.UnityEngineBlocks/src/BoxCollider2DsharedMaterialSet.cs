@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // A destroyed collider compares equal to null through Unity's overloaded operator, so
             // it takes the Error path too.
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // A null material passes this cast. A value of any other type throws
                 // InvalidCastException before the output or trigger is touched.

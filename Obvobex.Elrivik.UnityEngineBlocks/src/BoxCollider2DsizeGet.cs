@@ -26,7 +26,6 @@ public class BoxCollider2DsizeGet : LogicBlock
     [EntryTrigger()]
 	public void In()
 	{
-	     bool expected = true;
 	     // Unity's overloaded equality also treats a destroyed collider as null, so that takes the
 	     // Error path too.
 	     BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -38,7 +37,7 @@ public class BoxCollider2DsizeGet : LogicBlock
                return;
           }
      
-          else if(hasCollider == expected)  {   
+          else if(hasCollider)  {   
                // Stored boxed. For example, size (2,1) on an unscaled, unrotated object gives
                // bounds extents of (1,0.5).
                sizeOut.Value =boxCollider.size;

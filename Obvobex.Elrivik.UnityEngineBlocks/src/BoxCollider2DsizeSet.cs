@@ -27,7 +27,6 @@ public class BoxCollider2DsizeSet : LogicBlock
     [EntryTrigger()]
 	public void In()
 	{
-	     bool expected = true;
 	     // Unity's overloaded equality also treats a destroyed collider as null, so that takes the
 	     // Error path too.
 	     BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -39,7 +38,7 @@ public class BoxCollider2DsizeSet : LogicBlock
                return;
           }
      
-          else if(hasCollider == expected)  {   
+          else if(hasCollider)  {   
                // The unbox needs an exact Vector2. A boxed Vector3 or a null value throws before
                // the output is set.
                boxCollider.size = (UnityEngine.Vector2) sizeIn.Value;

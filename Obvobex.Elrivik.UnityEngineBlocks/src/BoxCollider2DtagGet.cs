@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // A missing input or one of another type both become null here.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (statement)
         {
           // The tag string is copied out as it stands, with no check on its content.
           tagOut.Value = inValue.tag;

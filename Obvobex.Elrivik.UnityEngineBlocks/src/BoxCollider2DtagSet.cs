@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // A wrong type or a missing input both become null here, so the set is skipped.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
         
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (statement)
         {
             // The direct cast throws if tagIn holds a value that is not a string; a null string
             // passes the cast.

@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool expected = true;
             // Because of the `as` cast, a value of another type is reported as "BoxCollider2D is
             // NULL", the same as a missing one.
             BoxCollider2D boxCollider = BoxCollider2DIn.Value as BoxCollider2D;
@@ -53,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (isValid == expected)
+            if (isValid)
             {
                 // The output is written before the trigger, so blocks connected to it see the
                 // transform.

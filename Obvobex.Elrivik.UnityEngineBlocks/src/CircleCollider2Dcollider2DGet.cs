@@ -23,11 +23,10 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-bool flag = true;
 UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
 // Null check on the cast result. Error exit and return leave collider2dOut holding whatever it had
 // before.
-if ((__instance == null) == flag)
+if (__instance == null)
 {
 errorMessage.Value = "CircleCollider2D is NULL";
 ActivateTrigger("Error");

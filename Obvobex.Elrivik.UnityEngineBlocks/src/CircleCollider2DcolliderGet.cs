@@ -26,11 +26,10 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-bool flag = true;
 UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
 // A null collider sets the message, fires "Error" and returns before the property read.
 // colliderOut is then left unchanged.
-if ((__instance == null) == flag)
+if (__instance == null)
 {
 errorMessage.Value = "CircleCollider2D is NULL";
 ActivateTrigger("Error");

@@ -26,11 +26,10 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-bool flag = true;
 UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
 // On null the block reports through errorMessage and the "Error" trigger and returns.
 // hingejointOut is not written on this path.
-if ((__instance == null) == flag)
+if (__instance == null)
 {
 errorMessage.Value = "CircleCollider2D is NULL";
 ActivateTrigger("Error");

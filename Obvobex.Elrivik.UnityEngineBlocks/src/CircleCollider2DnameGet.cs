@@ -25,10 +25,9 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-bool flag = true;
 UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
 // Null guard. It returns after "Error", so nameOut keeps its previous value.
-if ((__instance == null) == flag)
+if (__instance == null)
 {
 errorMessage.Value = "CircleCollider2D is NULL";
 ActivateTrigger("Error");

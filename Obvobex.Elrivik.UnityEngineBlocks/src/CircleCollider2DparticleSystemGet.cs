@@ -24,11 +24,10 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-bool flag = true;
 UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
 // Null guard. The message and "Error" are set, then return skips the read, so particlesystemOut is
 // not updated.
-if ((__instance == null) == flag)
+if (__instance == null)
 {
 errorMessage.Value = "CircleCollider2D is NULL";
 ActivateTrigger("Error");

@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// Always true, so the else-if below is taken whenever the collider is present.
-			var checkNull = true;
 			// The "as" cast yields null for a value of any other type, so wrong input reaches the
 			// Error exit rather than throwing.
 			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
@@ -47,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// The GameObject is read only after the null check, because reading it from a
 				// destroyed component throws.
@@ -80,7 +78,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
 			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
 			var isValid = valueVariable != null;
 			if (!isValid)
@@ -89,7 +86,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				tagOut.Value = valueVariable.tag;
 				ActivateTrigger();
@@ -121,7 +118,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
 			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
 			var isValid = valueVariable != null;
 			if (!isValid)
@@ -130,7 +126,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// Unity throws if the tag is not defined in the project's tag list. A null input
 				// stays null through the string cast.
@@ -166,7 +162,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
 			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
 			var isValid = valueVariable != null;
 			if (!isValid)
@@ -175,7 +170,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				nameOut.Value = valueVariable.name;
 				ActivateTrigger();
@@ -208,7 +203,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
 			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
 			var isValid = valueVariable != null;
 			if (!isValid)
@@ -217,7 +211,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// A null input passes through the string cast as null.
 				valueVariable.name = (System.String)nameIn.Value;
@@ -250,7 +244,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
 			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
 			var isValid = valueVariable != null;
 			if (!isValid)
@@ -259,7 +252,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				hideflagsOut.Value = valueVariable.hideFlags;
 				ActivateTrigger();
@@ -291,7 +284,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
 			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
 			var isValid = valueVariable != null;
 			if (!isValid)
@@ -300,7 +292,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// Unboxing needs a boxed HideFlags value; an empty input throws here before
 				// anything is changed.

@@ -21,7 +21,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		bool __unity_refTest = true;
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
 		// The comparison uses the engine's overloaded null test, so a destroyed collider also
 		// counts as missing.
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull == __unity_refTest)
+		else if (loc_unityNull)
 		{
 			istriggerOut.Value = loc_Collider2D.isTrigger;
 			ActivateTrigger();

@@ -21,7 +21,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		bool __unity_refTest = true;
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
 		// A destroyed collider compares equal to null under the engine's overload, so it also
 		// reaches Error.
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull == __unity_refTest)
+		else if (loc_unityNull)
 		{
 			shapecountOut.Value = loc_Collider2D.shapeCount;
 			ActivateTrigger();

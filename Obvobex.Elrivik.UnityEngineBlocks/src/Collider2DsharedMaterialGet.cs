@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		bool __unity_refTest = true;
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
 		var loc_unityNull = loc_Collider2D != null;
 		if (!loc_unityNull)
@@ -29,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull == __unity_refTest)
+		else if (loc_unityNull)
 		{
 			// The output can be null when no material is assigned; that still takes the Exit path.
 			sharedmaterialOut.Value = loc_Collider2D.sharedMaterial;

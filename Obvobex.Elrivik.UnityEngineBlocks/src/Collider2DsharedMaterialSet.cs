@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		bool __unity_refTest = true;
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
 		var loc_unityNull = loc_Collider2D != null;
 		if (!loc_unityNull)
@@ -31,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull == __unity_refTest)
+		else if (loc_unityNull)
 		{
 			// A direct cast, so a null input clears the material while a value of another type
 			// throws.

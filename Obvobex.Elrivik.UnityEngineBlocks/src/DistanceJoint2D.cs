@@ -35,9 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            // umsg is the constant true, so the second branch runs exactly when valid is true.
             // Every call leaves through one of the two triggers.
-            const bool umsg = true;
             
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             // This comparison uses Unity's overloaded operator, so a joint that has been destroyed
@@ -53,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 var _networkviewOut = rawobj.networkView;
                 
@@ -89,8 +87,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -101,7 +97,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 var _guitextureOut = rawobj.guiTexture;
                 
@@ -135,8 +131,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -147,7 +141,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // A missing component gives a null output and still fires Exit. Only a missing
                 // joint counts as an error here.
@@ -182,8 +176,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -194,7 +186,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // A missing Collider2D is reported as a null output on the Exit path, not as an
                 // error.
@@ -230,8 +222,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -242,7 +232,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 var _hingejointOut = rawobj.hingeJoint;
                 
@@ -276,8 +266,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -288,7 +276,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 var _particleemitterOut = rawobj.particleEmitter;
                 
@@ -321,8 +309,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -333,7 +319,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // A null result goes out through Exit. The caller has to check the output itself
                 // if it needs a system.
@@ -369,8 +355,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -381,7 +365,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // A live joint always has a GameObject, so this output is non-null whenever Exit
                 // fires.
@@ -417,8 +401,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -429,7 +411,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // Reading the tag needs a live joint. That is guaranteed by the validity check
                 // above.
@@ -474,8 +456,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             // This comparison uses Unity's overloaded operator, so a destroyed joint reaches the
             // Error branch before the setter can touch it.
@@ -488,7 +468,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // A direct cast is used, so a null input passes through as a null tag. A
                 // non-string value throws InvalidCastException before anything is assigned.
@@ -527,8 +507,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -539,7 +517,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 var _nameOut = rawobj.name;
                 
@@ -574,8 +552,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -586,7 +562,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // A direct cast is used, so a null input passes through as a null name. A
                 // non-string value throws InvalidCastException before the name changes.
@@ -625,8 +601,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -637,7 +611,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // The enum is boxed into the output variable, so readers must unbox it as
                 // HideFlags.
@@ -674,8 +648,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool umsg = true;
-            
             UnityEngine.DistanceJoint2D rawobj = DistanceJoint2DIn.Value as UnityEngine.DistanceJoint2D;
             bool valid = rawobj != null;
             
@@ -686,7 +658,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 
                 ActivateTrigger("Error");
                 return;
-            } else if (valid == umsg) {
+            } else if (valid) {
                 
                 // Unboxing to the enum needs a boxed HideFlags or a value of its underlying type.
                 // Other types throw before the flags change.

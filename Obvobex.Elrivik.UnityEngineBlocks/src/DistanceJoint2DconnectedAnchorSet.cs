@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   // A direct cast, so an empty or non-Vector2 input throws here instead of taking the
 			   // Error exit.
 			   DistanceJoint2D.connectedAnchor = (Vector2) connectedAnchorIn.Value;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   // connectedBody may be null when the joint is anchored to a world point, and that
 			   // still counts as success.
 			   connectedbodyOut.Value = DistanceJoint2D.connectedBody;
@@ -68,7 +67,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -78,7 +76,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   // The cast lets a null body through, which detaches the joint from any body; a
 			   // value of another type throws instead of taking the Error exit.
 			   DistanceJoint2D.connectedBody = (Rigidbody2D) connectedBodyIn.Value;
@@ -109,7 +107,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -119,7 +116,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   collideconnectedOut.Value = DistanceJoint2D.collideConnected;
 			   ActivateTrigger();
 			}
@@ -148,7 +145,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -158,7 +154,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   // Unboxing to bool throws on a null or non-bool input, so no Error exit fires for a
 			   // bad value, only for a missing joint.
 			   DistanceJoint2D.collideConnected = (bool) collideConnectedIn.Value;

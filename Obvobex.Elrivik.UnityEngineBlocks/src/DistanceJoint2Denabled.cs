@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// This check and early return repeat in every block: a missing or wrongly typed joint
 			// sets the message and fires "Error" only, never "Exit", and no output is written.
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   enabledOut.Value = DistanceJoint2D.enabled;
 			   ActivateTrigger();
 			}
@@ -76,7 +75,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -86,7 +84,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   // Unboxing to bool throws when the input is null or not a bool, so the graph gets
 			   // an exception rather than the Error exit.
 			   DistanceJoint2D.enabled = (bool) enabledIn.Value;
@@ -120,7 +118,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -130,7 +127,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   transformOut.Value = DistanceJoint2D.transform;
 			   ActivateTrigger();
 			}
@@ -161,7 +158,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -171,7 +167,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   // Whatever the legacy property yields is passed on unchecked, and "Exit" fires
 			   // either way.
 			   rigidbodyOut.Value = DistanceJoint2D.rigidbody;
@@ -203,7 +199,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -213,7 +208,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   // Whatever value rigidbody2D yields is passed on unchecked, and the normal exit
 			   // fires either way.
 			   rigidbody2dOut.Value = DistanceJoint2D.rigidbody2D;
@@ -245,7 +240,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -255,7 +249,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   cameraOut.Value = DistanceJoint2D.camera;
 			   ActivateTrigger();
 			}
@@ -285,7 +279,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -295,7 +288,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   lightOut.Value = DistanceJoint2D.light;
 			   ActivateTrigger();
 			}
@@ -326,7 +319,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -336,7 +328,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   animationOut.Value = DistanceJoint2D.animation;
 			   ActivateTrigger();
 			}
@@ -366,7 +358,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -376,7 +367,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   constantforceOut.Value = DistanceJoint2D.constantForce;
 			   ActivateTrigger();
 			}
@@ -406,7 +397,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -416,7 +406,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   rendererOut.Value = DistanceJoint2D.renderer;
 			   ActivateTrigger();
 			}
@@ -446,7 +436,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -456,7 +445,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   audioOut.Value = DistanceJoint2D.audio;
 			   ActivateTrigger();
 			}
@@ -486,7 +475,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var correct    = true;
 			var DistanceJoint2D  = DistanceJoint2DIn.Value as DistanceJoint2D;
 			var isOk = DistanceJoint2D != null;
 
@@ -496,7 +484,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			   return;
 			}
 
-			if (isOk == correct) {
+			if (isOk) {
 			   guitextOut.Value = DistanceJoint2D.guiText;
 			   ActivateTrigger();
 			}

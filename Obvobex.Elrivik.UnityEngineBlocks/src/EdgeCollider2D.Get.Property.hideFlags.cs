@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger()]
         public void In() {
 
-            bool check = true;
             // Для всех параметров типа UnityEngine.Object используем явное приведение
             // внутренних типов вместо использования имплицитного приведения типов к UnityEngine.Object
             UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
                 errorMessage.Value = @"EdgeCollider2D is NULL";
                 ActivateTrigger(@"Error");
                 return;
-            } else if (auto_EdgeCollider2DIn_1_notnull == check) {
+            } else if (auto_EdgeCollider2DIn_1_notnull) {
 
                 // The enum value is stored boxed and matches the HideFlags type declared on the
                 // output.

@@ -47,8 +47,6 @@ public class EdgeCollider2DtransformGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         // The "as" cast yields null both when nothing is connected and when the connected value is
         // not an EdgeCollider2D, so both cases take the Error path below.
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
@@ -67,7 +65,7 @@ public class EdgeCollider2DtransformGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // Runs only for a live collider, so reading the property cannot fail on a null
             // reference.
@@ -103,8 +101,6 @@ public class EdgeCollider2DrigidbodyGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         // Same check as in the transform block: a wrong type, nothing connected, or a destroyed
         // collider all lead to Error.
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
@@ -117,7 +113,7 @@ public class EdgeCollider2DrigidbodyGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // This is the 3D Rigidbody shortcut on the collider's game object. It may be null even
             // when the collider exists, and that still counts as success.
@@ -150,8 +146,6 @@ public class EdgeCollider2Drigidbody2DGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         // Same check as the other blocks: anything that is not a live EdgeCollider2D goes to
         // Error.
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
@@ -164,7 +158,7 @@ public class EdgeCollider2Drigidbody2DGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value is null when no Rigidbody2D is attached to the game object. That is still
             // sent out through the success trigger, not through Error.
@@ -197,8 +191,6 @@ public class EdgeCollider2DcameraGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -209,7 +201,7 @@ public class EdgeCollider2DcameraGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no Camera is attached to the game object. A null value is
             // still a success, not an error.
@@ -243,8 +235,6 @@ public class EdgeCollider2DlightGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -255,7 +245,7 @@ public class EdgeCollider2DlightGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when the game object has no Light. Downstream blocks must
             // handle that themselves.
@@ -289,8 +279,6 @@ public class EdgeCollider2DanimationGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -301,7 +289,7 @@ public class EdgeCollider2DanimationGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no Animation component is attached. That is still a
             // success.
@@ -335,8 +323,6 @@ public class EdgeCollider2DconstantForceGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -347,7 +333,7 @@ public class EdgeCollider2DconstantForceGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no ConstantForce component is attached.
             constantforceOut.Value = edgeCollider2DObj.constantForce;
@@ -380,8 +366,6 @@ public class EdgeCollider2DrendererGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -392,7 +376,7 @@ public class EdgeCollider2DrendererGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no Renderer is attached to the game object.
             rendererOut.Value = edgeCollider2DObj.renderer;
@@ -425,8 +409,6 @@ public class EdgeCollider2DaudioGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -437,7 +419,7 @@ public class EdgeCollider2DaudioGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no AudioSource is attached to the game object.
             audioOut.Value = edgeCollider2DObj.audio;
@@ -470,8 +452,6 @@ public class EdgeCollider2DguiTextGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -482,7 +462,7 @@ public class EdgeCollider2DguiTextGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no GUIText is attached to the game object.
             guitextOut.Value = edgeCollider2DObj.guiText;
@@ -515,8 +495,6 @@ public class EdgeCollider2DnetworkViewGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -527,7 +505,7 @@ public class EdgeCollider2DnetworkViewGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no NetworkView is attached to the game object.
             networkviewOut.Value = edgeCollider2DObj.networkView;
@@ -560,8 +538,6 @@ public class EdgeCollider2DguiTextureGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -572,7 +548,7 @@ public class EdgeCollider2DguiTextureGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no GUITexture is attached to the game object.
             guitextureOut.Value = edgeCollider2DObj.guiTexture;
@@ -605,8 +581,6 @@ public class EdgeCollider2DcolliderGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -617,7 +591,7 @@ public class EdgeCollider2DcolliderGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // This reads the 3D Collider shortcut. An object that only has 2D colliders gives null
             // here.
@@ -650,8 +624,6 @@ public class EdgeCollider2Dcollider2DGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         // Same check as the other blocks: anything that is not a live EdgeCollider2D goes to
         // Error.
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
@@ -665,7 +637,7 @@ public class EdgeCollider2Dcollider2DGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value is the Collider2D attached to the same game object. With one collider this
             // is usually the input itself, but if the object has several, a different one may be
@@ -700,8 +672,6 @@ public class EdgeCollider2DhingeJointGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -712,7 +682,7 @@ public class EdgeCollider2DhingeJointGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no HingeJoint is attached to the game object.
             hingejointOut.Value = edgeCollider2DObj.hingeJoint;
@@ -745,8 +715,6 @@ public class EdgeCollider2DparticleEmitterGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         bool isExist = edgeCollider2DObj != null;
 
@@ -757,7 +725,7 @@ public class EdgeCollider2DparticleEmitterGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no ParticleEmitter is attached to the game object.
             particleemitterOut.Value = edgeCollider2DObj.particleEmitter;
@@ -789,8 +757,6 @@ public class EdgeCollider2DparticleSystemGet : LogicBlock
     [EntryTrigger]
     public void In() 
     { 
-        bool YES = true;
-
         UnityEngine.EdgeCollider2D edgeCollider2DObj = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
         // Unity's overloaded comparison makes a destroyed collider count as missing here too.
         bool isExist = edgeCollider2DObj != null;
@@ -804,7 +770,7 @@ public class EdgeCollider2DparticleSystemGet : LogicBlock
             return;
         }
 
-        if(isExist==YES)
+        if(isExist)
         {            
             // The value can be null when no ParticleSystem is attached to the game object. That is
             // still a success.

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-    		bool t_bExitFlag = true;
-    
             // Null or a value of another type both fail the "as" cast and end on the Error
             // trigger.
             EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         	}
       
         	// Always true once the early return is passed, so Exit fires for every valid collider.
-        	if (b_0 == t_bExitFlag)
+        	if (b_0)
         	{
     
     		edgecountOut.Value = t_EdgeCollider2D_0.edgeCount;

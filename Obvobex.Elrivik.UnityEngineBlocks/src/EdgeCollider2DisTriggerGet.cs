@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-    		bool t_bExitFlag = true;
-    
             // An input of another type also gives null and takes the Error trigger.
             EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
     	bool b_0 = (t_EdgeCollider2D_0 != null);
@@ -37,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         		return;
         	}
       
-        	if (b_0 == t_bExitFlag)
+        	if (b_0)
         	{
     
     		// Read from the inherited Collider2D property.

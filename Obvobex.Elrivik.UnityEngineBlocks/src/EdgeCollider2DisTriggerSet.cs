@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-    		bool t_bExitFlag = true;
-    
             // An input of another type also gives null and takes the Error trigger.
             EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
     	bool b_0 = (t_EdgeCollider2D_0 != null);
@@ -39,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         		return;
         	}
       
-        	if (b_0 == t_bExitFlag)
+        	if (b_0)
         	{
     
     		// Unboxing cast, so the input must hold a bool; a null or other type throws instead of

@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-    		bool t_bExitFlag = true;
-    
             // Null or a non-EdgeCollider2D input makes this null and ends on the Error trigger.
             EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
     	bool b_0 = (t_EdgeCollider2D_0 != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         	}
       
         	// Always true here, because a false flag has already returned above.
-        	if (b_0 == t_bExitFlag)
+        	if (b_0)
         	{
     
     		pointcountOut.Value = t_EdgeCollider2D_0.pointCount;

@@ -25,8 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-    		bool t_bExitFlag = true;
-    
             // An input of another type also gives null here and is reported as NULL.
             EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
     	bool b_0 = (t_EdgeCollider2D_0 != null);
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         		return;
         	}
       
-        	if (b_0 == t_bExitFlag)
+        	if (b_0)
         	{
     
     		// A direct cast, so a non-array input throws instead of reaching the Error trigger.

@@ -29,8 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
-
 			// The "as" cast turns any value that is not a HingeJoint2D into null, so a wrong type
 			// also takes the Error path.
 			HingeJoint2D hingeJoint2DInLocal = (HingeJoint2DIn.Value as HingeJoint2D);
@@ -46,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(isNotNull == trueValue)
+			if(isNotNull)
 			{
 				collider2dOut.Value = hingeJoint2DInLocal.collider2D;
 				ActivateTrigger();

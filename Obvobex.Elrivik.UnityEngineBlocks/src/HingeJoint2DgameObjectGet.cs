@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
-
 			// A value that is not a HingeJoint2D turns into null here and takes the Error branch.
 			HingeJoint2D hingeJoint2DInLocal = (HingeJoint2DIn.Value as HingeJoint2D);
 
@@ -45,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(isNotNull == trueValue)
+			if(isNotNull)
 			{
 				// The output is written before ActivateTrigger so blocks downstream of Exit read
 				// the current value.

@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
-
 			// A wrongly typed input becomes null here and is reported as a null joint.
 			HingeJoint2D hingeJoint2DInLocal = (HingeJoint2DIn.Value as HingeJoint2D);
 
@@ -45,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(isNotNull == trueValue)
+			if(isNotNull)
 			{
 				// The output is set before Exit fires so downstream blocks read the current flags.
 				hideflagsOut.Value = hingeJoint2DInLocal.hideFlags;

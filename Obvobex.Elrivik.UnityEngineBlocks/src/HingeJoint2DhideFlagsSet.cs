@@ -33,8 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
-
 			HingeJoint2D hingeJoint2DInLocal = (HingeJoint2DIn.Value as HingeJoint2D);
 
 			bool isNotNull = (hingeJoint2DInLocal != null);
@@ -46,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(isNotNull == trueValue)
+			if(isNotNull)
 			{
 				// Unboxing to HideFlags throws if hideFlagsIn is null or holds a boxed value of
 				// another type.

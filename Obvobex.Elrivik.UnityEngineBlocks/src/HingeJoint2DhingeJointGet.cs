@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool trueValue = true;
-
 			// A value of another type becomes null here and is reported as a null joint.
 			HingeJoint2D hingeJoint2DInLocal = (HingeJoint2DIn.Value as HingeJoint2D);
 
@@ -45,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 
-			if(isNotNull == trueValue)
+			if(isNotNull)
 			{
 				// Only reached when the joint is present; Exit fires after the output is written.
 				hingejointOut.Value = hingeJoint2DInLocal.hingeJoint;

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var constTrue = true;
 			// Null inputs and inputs of another type both become null and take the Error path.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
             bool bHingeJoint2D = (HingeJoint2D != null);
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D == constTrue) 
+            else if (bHingeJoint2D) 
             {
                 
                 // The value is sampled once per trigger. The output keeps its old value on the

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var constTrue = true;
 			// Null inputs and inputs of the wrong type both become null and take the Error path.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
             bool bHingeJoint2D = (HingeJoint2D != null);
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D == constTrue) 
+            else if (bHingeJoint2D) 
             {
                 
                 // This is the joint's current limit state, read at the moment the block runs.

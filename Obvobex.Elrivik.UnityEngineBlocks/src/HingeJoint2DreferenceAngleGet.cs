@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var constTrue = true;
 			// The 'as' cast maps empty and non-HingeJoint2D inputs to null, and both go to Error.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
             bool bHingeJoint2D = (HingeJoint2D != null);
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D == constTrue) 
+            else if (bHingeJoint2D) 
             {
                 
                 // The float is boxed into the output, which stays untouched when the Error path is

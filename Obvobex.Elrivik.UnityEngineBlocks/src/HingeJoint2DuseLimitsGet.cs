@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var constTrue = true;
 			// The 'as' cast turns both null and other object types into null, and both go to
 			// Error.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
@@ -40,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D == constTrue) 
+            else if (bHingeJoint2D) 
             {
                 
                 // The output is only written when the joint exists, so on Error it keeps its

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var constTrue = true;
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
             bool bHingeJoint2D = (HingeJoint2D != null);
 
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D == constTrue)
+            else if (bHingeJoint2D)
             {
 
                 // Unboxing throws if useLimitsIn is empty or not a bool. The exception bypasses

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var constTrue = true;
 			// The 'as' cast yields null both for an empty input and for a non-HingeJoint2D object,
 			// so both go to Error.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
@@ -41,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D == constTrue) 
+            else if (bHingeJoint2D) 
             {
                 
                 // The output is left untouched on the Error path.

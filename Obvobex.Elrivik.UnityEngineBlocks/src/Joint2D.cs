@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 					joint2D.collideConnected = (System.Boolean)collideConnectedIn.Value;		
 					Joint2DOut.Value = joint2D;
@@ -71,8 +69,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -85,7 +81,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				enabledOut.Value = joint2D.enabled;
 				ActivateTrigger();	
@@ -119,8 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -133,7 +127,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 					joint2D.enabled = (System.Boolean)enabledIn.Value;		
 					Joint2DOut.Value = joint2D;
@@ -164,8 +158,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -178,7 +170,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				transformOut.Value = joint2D.transform;
 				ActivateTrigger();	
@@ -208,8 +200,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -222,7 +212,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				rigidbodyOut.Value = joint2D.rigidbody;
 				ActivateTrigger();	
@@ -251,8 +241,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -265,7 +253,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				rigidbody2dOut.Value = joint2D.rigidbody2D;
 				ActivateTrigger();	
@@ -292,8 +280,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -306,7 +292,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				cameraOut.Value = joint2D.camera;
 				ActivateTrigger();	
@@ -336,8 +322,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -350,7 +334,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				lightOut.Value = joint2D.light;
 				ActivateTrigger();	
@@ -380,8 +364,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -394,7 +376,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				animationOut.Value = joint2D.animation;
 				ActivateTrigger();	
@@ -424,8 +406,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -438,7 +418,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				constantforceOut.Value = joint2D.constantForce;
 				ActivateTrigger();	
@@ -468,8 +448,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -482,7 +460,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				rendererOut.Value = joint2D.renderer;
 				ActivateTrigger();	
@@ -512,8 +490,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -526,7 +502,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				audioOut.Value = joint2D.audio;
 				ActivateTrigger();	
@@ -556,8 +532,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -570,7 +544,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				guitextOut.Value = joint2D.guiText;
 				ActivateTrigger();	
@@ -600,8 +574,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -614,7 +586,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				networkviewOut.Value = joint2D.networkView;
 				ActivateTrigger();	
@@ -644,8 +616,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -658,7 +628,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				guitextureOut.Value = joint2D.guiTexture;
 				ActivateTrigger();	
@@ -688,8 +658,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -702,7 +670,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				colliderOut.Value = joint2D.collider;
 				ActivateTrigger();	
@@ -731,8 +699,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -745,7 +711,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				collider2dOut.Value = joint2D.collider2D;
 				ActivateTrigger();	
@@ -775,8 +741,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
 			bool result = ( joint2D != null );
@@ -789,7 +753,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( result)
 			{
 				hingejointOut.Value = joint2D.hingeJoint;
 				ActivateTrigger();	

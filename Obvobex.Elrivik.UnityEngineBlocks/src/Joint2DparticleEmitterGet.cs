@@ -33,8 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				// "as" gives null both when no value is connected and when the value is
         				// some other type. Both cases go out on the Error trigger with the same
         				// "NULL" message.
@@ -55,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             			// Past the early return conditionCheck is always true, so this branch
             			// always runs.
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 					// The output is set before ActivateTrigger. Downstream blocks read it as soon
 					// as the trigger fires.
@@ -85,8 +83,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -97,7 +93,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 					// Unity returns null here when the game object has no ParticleSystem. Null is
 					// passed through as a valid result, not routed to Error.
@@ -128,8 +124,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -140,7 +134,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 					// Every component on a game object reports the same gameObject, so this
 					// returns the owner of the joint.
@@ -171,8 +165,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -183,7 +175,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 					// A component's tag is its game object's tag, so this reads the shared value.
 					this.tagOut.Value = joint2DTypedVariable.tag;								this.ActivateTrigger();
@@ -214,8 +206,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -226,7 +216,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 				// The tag is stored on the game object, so this changes it for every component on
 				// that object. Unity throws if the string is not a tag defined in the project, and
@@ -263,8 +253,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -275,7 +263,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 					this.nameOut.Value = joint2DTypedVariable.name;								this.ActivateTrigger();
 												}
@@ -305,8 +293,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -317,7 +303,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 				// Setting a component's name renames its game object. A null input comes out of
 				// the string cast as null, and Unity decides how to handle it.
@@ -350,8 +336,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -362,7 +346,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 					// hideFlags belongs to this component, not to its game object, so it can
 					// differ from the flags of sibling components.
@@ -394,8 +378,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        		bool successConditionCheck = true;
-				
         				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
         			
             			bool conditionCheck = joint2DTypedVariable != null;
@@ -406,7 +388,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			if(conditionCheck == successConditionCheck)
+            			if(conditionCheck)
             			{
 				// Unboxing to HideFlags throws NullReferenceException when nothing is connected
 				// and InvalidCastException for any other boxed type. Either way neither trigger

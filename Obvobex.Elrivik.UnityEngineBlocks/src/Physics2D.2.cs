@@ -550,7 +550,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // The as cast gives null for any value that is not a ParticleSystemRenderer, so a wrong
       // input type also goes to the Error trigger instead of throwing.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
@@ -567,7 +566,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // The enum is boxed to object; readers of rendermodeOut must unbox it as
         // ParticleSystemRenderMode.
@@ -600,7 +599,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -613,7 +611,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // Unboxing requires renderModeIn to hold a boxed ParticleSystemRenderMode (or its exact
         // underlying type); any other boxed type throws before the renderer is changed.
@@ -648,7 +646,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -661,7 +658,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         this.lengthscaleOut.Value = (object) particleSystemRenderer.lengthScale;
         this.ActivateTrigger();
@@ -692,7 +689,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -705,7 +701,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // Unboxing to float needs a boxed Single exactly; a boxed double or int throws
         // InvalidCastException, and null throws, before lengthScale is set.
@@ -739,7 +735,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -752,7 +747,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         this.velocityscaleOut.Value = (object) particleSystemRenderer.velocityScale;
         this.ActivateTrigger();
@@ -783,7 +778,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -796,7 +790,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // Unboxing to float needs a boxed Single exactly; a boxed double or int throws, and null
         // throws, before velocityScale is set.
@@ -830,7 +824,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -843,7 +836,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         this.cameravelocityscaleOut.Value = (object) particleSystemRenderer.cameraVelocityScale;
         this.ActivateTrigger();

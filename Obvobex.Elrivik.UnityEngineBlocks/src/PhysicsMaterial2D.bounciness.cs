@@ -25,8 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// This flag is always true, so the inner check repeats the null test.
-			bool boolPhysicsMaterial2DIn99 = true;
 			// A wrong type becomes null through as, so it goes to the Error output rather than
 			// throwing.
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn99 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
@@ -42,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn99 == boolPhysicsMaterial2DIn99)
+				if(cond1PhysicsMaterial2DIn99)
 				{
 					// Runs only for a live material.
 					bouncinessOut.Value = instancePhysicsMaterial2DIn99.bounciness;

@@ -26,9 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// This flag is always true, so the inner check below always passes once the null test
-			// has.
-			bool boolPhysicsMaterial2DIn99 = true;
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn99 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// The Unity equality operator treats a destroyed material as null too.
 			bool cond1PhysicsMaterial2DIn99 = (UnityEngine.Object)instancePhysicsMaterial2DIn99 != (UnityEngine.Object)null;
@@ -41,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn99 == boolPhysicsMaterial2DIn99)
+				if(cond1PhysicsMaterial2DIn99)
 				{
 					// Needs an exact boxed float; any other boxed type throws, and no trigger
 					// fires.

@@ -23,8 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// This flag is always true, so the inner check only repeats the null test.
-			bool boolPhysicsMaterial2DIn81 = true;
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn81 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Unity's overloaded equality catches destroyed materials as well as real nulls and
 			// wrong types.
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn81 == boolPhysicsMaterial2DIn81)
+				if(cond1PhysicsMaterial2DIn81)
 				{
 					// Reached only when the material is live.
 					frictionOut.Value = instancePhysicsMaterial2DIn81.friction;

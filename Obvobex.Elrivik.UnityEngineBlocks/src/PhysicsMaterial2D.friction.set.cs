@@ -24,8 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// Always true, so the nested check adds nothing beyond the null test.
-			bool boolPhysicsMaterial2DIn81 = true;
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn81 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Also catches wrong types, turned into null by as, and destroyed objects.
 			bool cond1PhysicsMaterial2DIn81 = (UnityEngine.Object)instancePhysicsMaterial2DIn81 != (UnityEngine.Object)null;
@@ -38,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn81 == boolPhysicsMaterial2DIn81)
+				if(cond1PhysicsMaterial2DIn81)
 				{
 					// An input that is not a boxed float throws here, outside any catch.
 					instancePhysicsMaterial2DIn81.friction = (float) frictionIn.Value;

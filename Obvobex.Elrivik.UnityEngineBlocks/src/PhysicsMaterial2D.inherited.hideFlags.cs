@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// Always true, so the nested test repeats the null check.
-			bool boolPhysicsMaterial2DIn68 = true;
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn68 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Unity's equality catches destroyed objects as well as null and wrong types.
 			bool cond1PhysicsMaterial2DIn68 = (UnityEngine.Object)instancePhysicsMaterial2DIn68 != (UnityEngine.Object)null;
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn68 == boolPhysicsMaterial2DIn68)
+				if(cond1PhysicsMaterial2DIn68)
 				{
 					// The enum value is boxed into the output.
 					hideflagsOut.Value = instancePhysicsMaterial2DIn68.hideFlags;

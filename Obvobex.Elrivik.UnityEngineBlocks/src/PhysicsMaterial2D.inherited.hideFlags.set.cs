@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// Always true, so the nested check matches the null test.
-			bool boolPhysicsMaterial2DIn68 = true;
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn68 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// A wrong type or a destroyed material goes to Error.
 			bool cond1PhysicsMaterial2DIn68 = (UnityEngine.Object)instancePhysicsMaterial2DIn68 != (UnityEngine.Object)null;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn68 == boolPhysicsMaterial2DIn68)
+				if(cond1PhysicsMaterial2DIn68)
 				{
 					// Needs a boxed HideFlags; other boxed types throw here, outside any catch.
 					instancePhysicsMaterial2DIn68.hideFlags = (HideFlags) hideFlagsIn.Value;

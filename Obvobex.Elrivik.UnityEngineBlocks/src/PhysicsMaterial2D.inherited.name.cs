@@ -26,8 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// Always true, so the nested test just repeats the null check.
-			bool boolPhysicsMaterial2DIn48 = true;
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn48 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Unity's equality treats destroyed objects as null, so they are reported as NULL as
 			// well.
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn48 == boolPhysicsMaterial2DIn48)
+				if(cond1PhysicsMaterial2DIn48)
 				{
 					// Runs only for a live material of the right type.
 					nameOut.Value = instancePhysicsMaterial2DIn48.name;

@@ -27,8 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			// Always true, so the inner check passes whenever the null check does.
-			bool boolPhysicsMaterial2DIn48 = true;
 			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn48 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// A wrong type or a destroyed material leads to the Error output.
 			bool cond1PhysicsMaterial2DIn48 = (UnityEngine.Object)instancePhysicsMaterial2DIn48 != (UnityEngine.Object)null;
@@ -41,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn48 == boolPhysicsMaterial2DIn48)
+				if(cond1PhysicsMaterial2DIn48)
 				{
 					// The cast accepts null, but any other non-string input throws here.
 					instancePhysicsMaterial2DIn48.name = (string) nameIn.Value;

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
 			bool n = (o != null);
 			// The error message is only written on this path. A success leaves any earlier message
@@ -31,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				// This output is written only after the null check, so it is never read from a
 				// missing collider.
 				attachedrigidbodyOut.Value = o.attachedRigidbody; 

@@ -23,14 +23,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// A destroyed or wrong-type input falls into the Error branch.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
 			bool n = (o != null);
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				boundsOut.Value = o.bounds; 
 				ActivateTrigger();
 			}

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// A wrong-type input gives null here and is reported as NULL.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
 			bool n = (o != null);
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				// Reports only the component's own flag, not whether its GameObject is active.
 				enabledOut.Value = o.enabled; 
 				ActivateTrigger();

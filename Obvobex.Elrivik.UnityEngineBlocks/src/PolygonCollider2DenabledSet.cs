@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// The null check comes first, so the input value is never read when the collider is
 			// missing.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				// Unboxing requires the input to hold a bool. Any other content throws.
 				o.enabled = (bool)enabledIn.Value; 
 				// Returns the same instance so the graph can chain further changes.

@@ -33,12 +33,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	
 		[EntryTrigger]
 		public void In()
-		{bool Check = true;
+		{
 			UnityEngine.PolygonCollider2D co = PolygonCollider2DIn.Value as UnityEngine.PolygonCollider2D;
 			bool IsLinked = (co!=null);
 			// A null or wrong-typed input fires only Error, and istriggerOut is not updated.
 			if(!IsLinked){ errorMessage.Value = "PolygonCollider2D is NULL";   ActivateTrigger("Error"); }
-			if(IsLinked==Check){
+			if(IsLinked){
 		
 			// The flag is read at run time. Later changes on the collider are not reflected until
 			// the block runs again.

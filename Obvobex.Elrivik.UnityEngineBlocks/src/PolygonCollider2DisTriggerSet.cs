@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// The "as" cast gives null when the input is empty or holds some other type, so both
 			// cases take the Error path.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				o.isTrigger = (bool)isTriggerIn.Value; 
 				PolygonCollider2DOut.Value = o;
 				ActivateTrigger();

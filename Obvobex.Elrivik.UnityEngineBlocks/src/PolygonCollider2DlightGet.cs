@@ -24,14 +24,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// The "as" cast makes a missing or wrong-type input take the same Error path.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
 			bool n = (o != null);
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				// The value is stored as returned. Only the collider itself is checked for null.
 				lightOut.Value = o.light; 
 				ActivateTrigger();

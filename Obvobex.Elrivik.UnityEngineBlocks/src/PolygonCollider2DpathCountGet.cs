@@ -28,13 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	
 		[EntryTrigger]
 		public void In()
-		{bool Check = true;
+		{
 			UnityEngine.PolygonCollider2D co = PolygonCollider2DIn.Value as UnityEngine.PolygonCollider2D;
 			bool IsLinked = (co!=null);
 			// A missing collider fires Error alone. The output is not written, so it keeps its
 			// previous count.
 			if(!IsLinked){ errorMessage.Value = "PolygonCollider2D is NULL";   ActivateTrigger("Error"); }
-			if(IsLinked==Check){
+			if(IsLinked){
 		
 			// The count is read at the moment the block runs.
 			pathcountOut.Value = co.pathCount;

@@ -29,12 +29,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	
 		[EntryTrigger]
 		public void In()
-		{bool Check = true;
+		{
 			UnityEngine.PolygonCollider2D co = PolygonCollider2DIn.Value as UnityEngine.PolygonCollider2D;
 			bool IsLinked = (co!=null);
 			// When the collider is null, Error fires and the block does nothing else.
 			if(!IsLinked){ errorMessage.Value = "PolygonCollider2D is NULL";   ActivateTrigger("Error"); }
-			if(IsLinked==Check){
+			if(IsLinked){
 		
 			// Unboxing throws unless the input holds an Int32. A value of another numeric type
 			// still fails.

@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	
 		[EntryTrigger]
 		public void In()
-		{bool Check = true;
+		{
 			// A null or wrong-typed input gives null here, and the block then fires only Error.
 			UnityEngine.PolygonCollider2D co = PolygonCollider2DIn.Value as UnityEngine.PolygonCollider2D;
 			bool IsLinked = (co!=null);
 			// Error and Exit are mutually exclusive: when the collider is missing, the branch
 			// below is skipped.
 			if(!IsLinked){ errorMessage.Value = "PolygonCollider2D is NULL";   ActivateTrigger("Error"); }
-			if(IsLinked==Check){
+			if(IsLinked){
 		
 			// The engine's points property returns an array, which is stored in the output as is.
 			pointsOut.Value = co.points;

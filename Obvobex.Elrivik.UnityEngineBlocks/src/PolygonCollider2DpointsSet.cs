@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		[EntryTrigger]
 		public void In()
-		{bool Check = true;
+		{
 			UnityEngine.PolygonCollider2D co = PolygonCollider2DIn.Value as UnityEngine.PolygonCollider2D;
 			bool IsLinked = (co!=null);
 			// On a missing collider only Error fires. Nothing is assigned, and
 			// PolygonCollider2DOut keeps its old value.
 			if(!IsLinked){ errorMessage.Value = "PolygonCollider2D is NULL";   ActivateTrigger("Error"); }
-			if(IsLinked==Check){
+			if(IsLinked){
 		
 			// The cast throws if the input is not a Vector2 array. It then throws before the
 			// output is written and before Exit fires.

@@ -25,14 +25,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// A wrong-type input gives null here and is reported as NULL.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
 			bool n = (o != null);
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				// The value is stored as returned, and the block leaves through the normal exit
 				// even if it is null.
 				rigidbodyOut.Value = o.rigidbody; 

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// The collider is checked before the material input is read, so a missing collider
 			// never touches that input.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
@@ -31,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			if (n == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (n) { 
 				// The input must hold a PhysicsMaterial2D or null. Any other type makes the
 				// explicit cast throw.
 				o.sharedMaterial = (PhysicsMaterial2D)sharedMaterialIn.Value; 

@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var bValue = true; // Very bad hack because VS2011 VCAP shows VS2012 error
             UnityEngine.Rigidbody2D Rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // With no body, gameobjectOut stays unchanged. The message is written first so it is
             // ready when the "Error" branch runs.
@@ -43,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (Rigidbody2D != null == bValue)
+            if (Rigidbody2D != null)
             {                gameobjectOut.Value = Rigidbody2D.gameObject;
             ActivateTrigger();
             }

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var bValue = true; // Very bad hack because VS2011 VCAP shows VS2012 error
             UnityEngine.Rigidbody2D Rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, hideflagsOut keeps its previous value. Only the message and
             // "Error" tell the graph what happened.
@@ -42,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (Rigidbody2D != null == bValue)
+            if (Rigidbody2D != null)
             {                hideflagsOut.Value = Rigidbody2D.hideFlags;
             ActivateTrigger();
             }

@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var bValue = true; // Very bad hack because VS2011 VCAP shows VS2012 error
             UnityEngine.Rigidbody2D Component = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, no rename happens and Rigidbody2DOut is left untouched.
             if (Component == null)
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (Component != null == bValue)
+            if (Component != null)
             {                Component.name = (string)nameIn.Value;
             Rigidbody2DOut.Value = Component;
             ActivateTrigger();

@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var bValue = true; // Very bad hack because VS2011 VCAP shows VS2012 error
             UnityEngine.Rigidbody2D Rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, tagOut is left as it was. The block reports the problem
             // through the message and "Error".
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (Rigidbody2D != null == bValue)
+            if (Rigidbody2D != null)
             {                tagOut.Value = Rigidbody2D.tag;
             ActivateTrigger();
             }

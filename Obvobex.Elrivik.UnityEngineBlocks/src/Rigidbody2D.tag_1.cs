@@ -35,7 +35,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var bValue = true; // Very bad hack because VS2011 VCAP shows VS2012 error
             UnityEngine.Rigidbody2D Component = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, nothing is changed, and both Rigidbody2DOut and the tag stay
             // as they were.
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (Component != null == bValue)
+            if (Component != null)
             {                Component.tag = (string)tagIn.Value;
             Rigidbody2DOut.Value = Component;
             ActivateTrigger();

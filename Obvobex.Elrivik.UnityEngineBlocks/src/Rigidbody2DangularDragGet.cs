@@ -22,18 +22,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// A null or destroyed body, or an input of another type, fires Error. The message is
 			// set before the trigger fires.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// A snapshot of the value at run time, boxed as float.
 			angulardragOut.Value = node.angularDrag;

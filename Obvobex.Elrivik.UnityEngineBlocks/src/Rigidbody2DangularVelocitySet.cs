@@ -23,19 +23,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// Unity overloads != for its objects, so a destroyed body counts as null here. The
 			// `as` cast also gives null when the input holds some other type. Either way the block
 			// takes the Error path.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// Unboxing with a cast needs a boxed float exactly. A boxed int or double throws here
 			// instead of converting.

@@ -22,18 +22,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// Unity's null check also catches destroyed bodies. The `as` cast turns any
 			// non-Rigidbody2D input into null.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// The unboxing cast needs a boxed Vector2. Any other boxed type, including Vector3,
 			// throws here.

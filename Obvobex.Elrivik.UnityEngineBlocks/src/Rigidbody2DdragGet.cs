@@ -22,18 +22,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// A missing, destroyed or non-Rigidbody2D input sets the message and fires Error. The
 			// output keeps its previous value.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// The float is boxed into the output. Readers must unbox it as float.
 			dragOut.Value = node.drag;

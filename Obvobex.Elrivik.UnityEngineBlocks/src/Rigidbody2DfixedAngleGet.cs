@@ -22,18 +22,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// A missing, destroyed or wrongly typed body sets the message and fires Error. The
 			// output is left unwritten.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// The bool is boxed into the output as a snapshot taken at this moment.
 			fixedangleOut.Value = node.fixedAngle;

@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var bValue = true; // Very bad hack becauseVS2011 VCAP shows VS2012 error
             UnityEngine.Rigidbody2D Rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // On a missing body the output stays unwritten, only the message is set, and execution
             // leaves through "Error".
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (Rigidbody2D != null == bValue)
+            if (Rigidbody2D != null)
             {                guitextureOut.Value = Rigidbody2D.guiTexture;
             ActivateTrigger();
             }

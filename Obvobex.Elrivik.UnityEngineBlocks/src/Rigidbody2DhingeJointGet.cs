@@ -34,7 +34,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var bValue = true; // Very bad hack because VS2011 VCAP shows VS2012 error
             UnityEngine.Rigidbody2D Rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, hingejointOut is not written. The graph only receives the
             // message and the "Error" trigger.
@@ -44,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            if (Rigidbody2D != null == bValue)
+            if (Rigidbody2D != null)
             {                hingejointOut.Value = Rigidbody2D.hingeJoint;
             ActivateTrigger();
             }

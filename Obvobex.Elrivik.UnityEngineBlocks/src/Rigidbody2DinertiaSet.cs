@@ -23,17 +23,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// On a null or destroyed body nothing is written and only Error fires.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// Unboxing needs a boxed float exactly. An int or double input throws here instead of
 			// being converted.

@@ -24,18 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// Returning here means the body is left untouched and the normal output never fires on
 			// a null input.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// The boxed input must be a float exactly. Unboxing an int or double with this cast
 			// throws rather than converting.

@@ -22,18 +22,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var assertionChk = true;
 			var node = Rigidbody2DIn.Value as Rigidbody2D;
 			var check = node != null;
 			// Unity's null check counts a destroyed body as null. The `as` cast rejects inputs of
 			// other types. Both cases fire Error with the message set.
-			if (check == !assertionChk)
+			if (!check)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check == assertionChk)
+			else if (check)
 			{
 			// The bool is boxed into the output as a snapshot taken when the block runs.
 			simulatedOut.Value = node.simulated;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Unity overloads != for its objects, so a destroyed joint also counts as null and
             // takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             }
             // Returning early on error means the output port and the normal trigger are never
             // touched then.
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 audioOut.Value=c.audio;
                 ActivateTrigger();
             }

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // The cast gives null for any non-joint input, so a wrong wire reads as a missing
             // joint.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Assigned before the trigger fires, so the following blocks get the current
                 // collider.
                 collider2dOut.Value=c.collider2D;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Each call reads the input anew, so a joint wired in later or destroyed in between is
             // handled at that call.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // On the Error path this port is not written and keeps its earlier value.
                 colliderOut.Value=c.collider;
                 ActivateTrigger();

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // The "as" cast gives null both for an empty input and for an object of another type,
             // so both end on the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Written only after the null check, so on error this port keeps whatever value it
                 // held before.
                 constantforceOut.Value=c.constantForce;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // A destroyed joint compares equal to null in Unity, so it is reported as missing, not
             // read.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Set before firing so the blocks that run next get this joint's object.
                 gameobjectOut.Value=c.gameObject;
                 ActivateTrigger();

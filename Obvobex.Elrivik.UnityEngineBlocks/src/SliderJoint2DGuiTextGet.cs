@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Anything that is not a SliderJoint2D, including null, yields null and leads to
             // Error.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // The port keeps its old value when In ends on Error, since it is set only on this
                 // path.
                 guitextOut.Value=c.guiText;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // A null, destroyed or wrongly typed input all end here as null and take the Error
             // path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -37,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Only reached with a live joint, so this property read has a non-null target.
                 guitextureOut.Value=c.guiTexture;
                 // The value is stored before firing, so the next blocks see the result.

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Any non-joint input, null included, becomes null and takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             var isActiveSlider = c != null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Set only on success; after an error the port keeps its previous value.
                 hideflagsOut.Value=c.hideFlags;
                 ActivateTrigger();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Unity's null comparison also treats a destroyed joint as null, sending it to Error.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             var isActiveSlider = c != null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Written only on success; after an error the port still holds the previous value.
                 hingejointOut.Value=c.hingeJoint;
                 ActivateTrigger();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Null, destroyed or wrongly typed input all become null here and lead to Error.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             var isActiveSlider = c != null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Set only on success, so an error leaves the port's previous name in place.
                 nameOut.Value=c.name;
                 ActivateTrigger();

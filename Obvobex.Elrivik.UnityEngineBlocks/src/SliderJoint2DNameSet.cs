@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // The joint is checked first, so the name input is never read when the joint is
             // missing.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // The cast throws InvalidCastException for a non-string input; a null input passes
                 // as null.
                 c.name=(string)nameIn.Value;

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // A wrong input type is not reported separately; it gives the same "SliderJoint2D is
             // NULL" message as an empty input.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Set before the trigger fires, so the blocks that run next see the fresh value.
                 networkviewOut.Value=c.networkView;
                 ActivateTrigger();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Null, destroyed and wrongly typed inputs all turn into null here and share one
             // message.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 return;
             }
             // Reached only with a live joint, since the null case returned above.
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Stored before the trigger fires, so downstream blocks see this call's value.
                 particleemitterOut.Value=c.particleEmitter;
                 ActivateTrigger();

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // A value of any other type becomes null here and is reported with the same message as
             // a missing joint.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 rendererOut.Value=c.renderer;
                 ActivateTrigger();
             }

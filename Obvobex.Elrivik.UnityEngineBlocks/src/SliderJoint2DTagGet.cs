@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // A wrong input type gives null and the same "SliderJoint2D is NULL" message.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             var isActiveSlider = c != null;
@@ -36,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Written only on success; an error leaves the previous tag on the port.
                 tagOut.Value=c.tag;
                 ActivateTrigger();

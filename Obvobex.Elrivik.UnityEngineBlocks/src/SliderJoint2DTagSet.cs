@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // The joint is checked before the tag is read, so a missing joint never reaches the
             // write.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
@@ -38,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // The cast throws InvalidCastException if the input holds a non-string; a null
                 // input passes as null.
                 c.tag=(string)tagIn.Value;

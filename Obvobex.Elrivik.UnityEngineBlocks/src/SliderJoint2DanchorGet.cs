@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// A wrong input type fails the cast and is reported with the same message as null.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
 			if (!notNull)
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				// Copies the value at trigger time; rerun the node to see later changes.
 				anchorOut.Value = (SliderJoint2DIn.Value as SliderJoint2D).anchor;

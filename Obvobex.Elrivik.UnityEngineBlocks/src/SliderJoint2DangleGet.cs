@@ -32,9 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            // Flag__0 is always true, so the else-if runs whenever the joint is present.
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             // Flag__1 is false both for a null input and for a value that is not a SliderJoint2D.
@@ -47,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 angleOut.Value = VisualScriptingModule__0.angle;
                 ActivateTrigger();
@@ -81,8 +78,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             Boolean Flag__1 = (VisualScriptingModule__0) != null;
@@ -93,7 +88,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 // The cast unboxes the input and needs a float. A boxed double or int throws here.
                 VisualScriptingModule__0.angle = (System.Single) angleIn.Value;

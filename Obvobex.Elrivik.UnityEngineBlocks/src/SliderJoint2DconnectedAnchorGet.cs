@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// Both a null input and a non-joint input fail this cast and fire Error.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
 			if (!notNull)
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				// Read only after the cast has succeeded.
 				connectedanchorOut.Value = (SliderJoint2DIn.Value as SliderJoint2D).connectedAnchor;

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// The joint is checked for null, but the anchor input is not checked, so only the
 			// joint can send flow to Error.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				(SliderJoint2DIn.Value as SliderJoint2D).connectedAnchor = (Vector2)connectedAnchorIn.Value;
 				// The output is the same joint object that was modified, so it is not a copy.

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// A failed cast is reported as NULL even when some other object type was supplied.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
 			if (!notNull)
@@ -31,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				// The connected body may be null here and is passed through unchecked.
 				connectedbodyOut.Value = (SliderJoint2DIn.Value as SliderJoint2D).connectedBody;

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// Only the joint is validated; a body input of the wrong type throws on the cast
 			// below.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
@@ -33,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				(SliderJoint2DIn.Value as SliderJoint2D).connectedBody = (Rigidbody2D)connectedBodyIn.Value;
 				// The output is set after the assignment, so downstream nodes see the joint with

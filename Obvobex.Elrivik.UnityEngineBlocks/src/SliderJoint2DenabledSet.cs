@@ -25,14 +25,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In ()
 		{
 			// The null guard stops the write to enabled from throwing on a missing joint.
-			bool fetectNull = true;
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
 			if (!notNull)
 			{
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				(SliderJoint2DIn.Value as SliderJoint2D).enabled = (bool)enabledIn.Value;
 				// The output is assigned only after a successful write.

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		    bool trueValue = true;
 		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
 		    var bTypeNotNull = bTypeObj != null;
@@ -46,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		    // This test always holds once the null check has passed; the joint is passed through
 		    // only after hideFlags has been written.
-		    if (bTypeNotNull == trueValue)
+		    if (bTypeNotNull)
 		    {
 				// The unboxing cast throws if the input holds no HideFlags value, so a null or
 				// mismatched wire fails here rather than taking the Error trigger.

@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// Non-joint values fail the cast and are reported with the same NULL message as an
 			// empty input.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				// The value is read only after the null check has passed.
 				jointspeedOut.Value = (SliderJoint2DIn.Value as SliderJoint2D).jointSpeed;

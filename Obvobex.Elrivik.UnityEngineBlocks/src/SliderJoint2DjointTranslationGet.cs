@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// An "as" cast yields null for a missing joint and for any other type, so both take
 			// the error path.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				// Reached only when the cast succeeded, so the second cast cannot yield null here.
 				jointtranslationOut.Value = (SliderJoint2DIn.Value as SliderJoint2D).jointTranslation;

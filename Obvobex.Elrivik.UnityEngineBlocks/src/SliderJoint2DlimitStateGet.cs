@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
@@ -43,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 // The enum value is boxed into limitstateOut.
                 limitstateOut.Value = VisualScriptingModule__0.limitState;

@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
@@ -43,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 // Changes to this copy do not reach the joint unless they go through the Set
                 // block.
@@ -76,8 +74,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             Boolean Flag__1 = (VisualScriptingModule__0) != null;
@@ -88,7 +84,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 // The input must hold a boxed JointTranslationLimits2D. Null throws on unboxing.
                 VisualScriptingModule__0.limits = (UnityEngine.JointTranslationLimits2D) limitsIn.Value;

@@ -31,8 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
@@ -44,7 +42,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 // Changing the boxed copy later does not affect the joint. Use the Set block to
                 // apply changes.
@@ -77,8 +75,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             Boolean Flag__1 = (VisualScriptingModule__0) != null;
@@ -89,7 +85,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 // The input must hold a boxed JointMotor2D. Null throws on unboxing.
                 VisualScriptingModule__0.motor = (UnityEngine.JointMotor2D) motorIn.Value;

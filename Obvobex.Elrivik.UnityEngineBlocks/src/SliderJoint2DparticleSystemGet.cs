@@ -23,7 +23,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Any value that is not a SliderJoint2D becomes null and takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             var isActiveSlider = c != null;
@@ -32,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isActiveSlider){
                 // Only written on success, so after an error the port keeps its last value.
                 particlesystemOut.Value=c.particleSystem;
                 ActivateTrigger();

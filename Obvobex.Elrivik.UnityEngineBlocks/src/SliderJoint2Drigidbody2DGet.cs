@@ -22,7 +22,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In ()
 		{
-			bool fetectNull = true;
 			// The cast-and-compare step treats a wrong type the same as null.
 			bool notNull = SliderJoint2DIn.Value as SliderJoint2D != null;
 			if (!notNull)
@@ -30,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				errorMessage.Value = "SliderJoint2D is NULL";
 				ActivateTrigger("Error");
 			}
-			else if (notNull == fetectNull)
+			else if (notNull)
 			{
 				// The result may be null if no Rigidbody2D is found; it is passed on as is.
 				rigidbody2dOut.Value = (SliderJoint2DIn.Value as SliderJoint2D).rigidbody2D;

@@ -30,8 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
@@ -43,9 +41,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
-                // The else-if condition always holds here, because Flag__0 is true.
                 usemotorOut.Value = VisualScriptingModule__0.useMotor;
                 ActivateTrigger();
             }
@@ -75,8 +72,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            Boolean Flag__0 = true;
-
             var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
 
             Boolean Flag__1 = (VisualScriptingModule__0) != null;
@@ -87,7 +82,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1.Equals(Flag__0))
+            else if (Flag__1)
             {
                 // The input must hold a boxed bool. Null or another type throws before
                 // SliderJoint2DOut is set.

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			// The "as" cast turns both a missing input and an object of another type into null, so
 			// either one takes the Error path below with the same message.
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool actual = instance != null;
 			// On failure only errorMessage is written and "Error" fired. The joint and
 			// SpringJoint2DOut keep whatever they held before.
-			if(actual != expected)
+			if(!actual)
 			{
 				// Blocks downstream of "Error" can read this text. It is written only on this
 				// path, so after a success the message from an earlier failure can remain.
@@ -54,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 // The value is unboxed straight to bool. A null or non-bool input throws here
                 // before the joint is changed, so the Error output does not cover a bad enabledIn.
@@ -95,17 +94,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 // Reads the flag as it is at this moment. A later Set in the same graph does not
                 // update this output.
@@ -141,17 +139,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 cameraOut.Value = instance.camera;
 			
@@ -186,17 +183,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 lightOut.Value = instance.light;
 			
@@ -232,17 +228,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 animationOut.Value = instance.animation;
 			
@@ -278,17 +273,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 constantforceOut.Value = instance.constantForce;
 			
@@ -324,17 +318,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 rendererOut.Value = instance.renderer;
 			
@@ -369,17 +362,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 audioOut.Value = instance.audio;
 			
@@ -415,17 +407,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 guitextOut.Value = instance.guiText;
 			
@@ -461,17 +452,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 networkviewOut.Value = instance.networkView;
 			
@@ -507,17 +497,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 guitextureOut.Value = instance.guiTexture;
 			
@@ -553,17 +542,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 transformOut.Value = instance.transform;
 			
@@ -600,17 +588,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 rigidbodyOut.Value = instance.rigidbody;
 			
@@ -645,17 +632,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 // Holds null when the joint's object has no Rigidbody2D. Success is still reported
                 // through the normal output.
@@ -692,17 +678,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 // This is a reference cast, so a null input goes through and clears the connected
                 // body. A value of any other type throws InvalidCastException before the joint
@@ -740,17 +725,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 // Reads the current flag only. The output is not refreshed by later writes to the
                 // joint.
@@ -787,17 +771,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			
-			const bool expected = true;
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			bool actual = instance != null;
-			if(actual != expected)
+			if(!actual)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual == expected)
+			if(actual)
             {
                 // The value is unboxed straight to bool. A null or non-bool input throws here
                 // instead of firing "Error", and the joint keeps its old flag.
