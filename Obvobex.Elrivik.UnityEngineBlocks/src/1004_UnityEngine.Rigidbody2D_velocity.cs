@@ -24,15 +24,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			var cond1 = (componentInstance != null);
+			var isNotNull = (componentInstance != null);
 			var cond2 = true;
-			if (!cond1)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((cond1) && cond2)
+			if ((isNotNull) && cond2)
 			{
 				velocityOut.Value = componentInstance.velocity;
 				ActivateTrigger();
@@ -63,15 +63,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			var cond1 = (componentInstance != null);
+			var isNotNull = (componentInstance != null);
 			var cond2 = true;
-			if (!cond1)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((cond1) && cond2)
+			if ((isNotNull) && cond2)
 			{
 				// Needs a boxed Vector2. A null value or another type throws here, and in that
 				// case neither the Exit trigger nor the Error trigger fires.

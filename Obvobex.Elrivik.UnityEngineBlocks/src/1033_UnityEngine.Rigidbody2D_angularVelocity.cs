@@ -26,15 +26,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			var cond1 = (componentInstance != null);
+			var isNotNull = (componentInstance != null);
 			var cond2 = true;
-			if (!cond1)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((cond1) && cond2)
+			if ((isNotNull) && cond2)
 			{
 				angularvelocityOut.Value = componentInstance.angularVelocity;
 				ActivateTrigger();

@@ -24,17 +24,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			// cond2 is always true, so the second check reduces to cond1, which the early return
+			// cond2 is always true, so the second check reduces to isNotNull, which the early return
 			// has already guaranteed.
-			var cond1 = (componentInstance != null);
+			var isNotNull = (componentInstance != null);
 			var cond2 = true;
-			if (!cond1)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((cond1) && cond2)
+			if ((isNotNull) && cond2)
 			{
 				positionOut.Value = componentInstance.position;
 				ActivateTrigger();
@@ -65,15 +65,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			var cond1 = (componentInstance != null);
+			var isNotNull = (componentInstance != null);
 			var cond2 = true;
-			if (!cond1)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((cond1) && cond2)
+			if ((isNotNull) && cond2)
 			{
 				// positionIn must hold a boxed Vector2. A null value or another vector type throws
 				// here, before the output is set or a trigger fires.

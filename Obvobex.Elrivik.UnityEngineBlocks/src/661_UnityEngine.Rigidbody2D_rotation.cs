@@ -25,15 +25,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			var cond1 = (componentInstance != null);
+			var isNotNull = (componentInstance != null);
 			var cond2 = true;
-			if (!cond1)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((cond1) && cond2)
+			if ((isNotNull) && cond2)
 			{
 				rotationOut.Value = componentInstance.rotation;
 				ActivateTrigger();
@@ -64,15 +64,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			var cond1 = (componentInstance != null);
+			var isNotNull = (componentInstance != null);
 			var cond2 = true;
-			if (!cond1)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((cond1) && cond2)
+			if ((isNotNull) && cond2)
 			{
 				// This is an unboxing cast, so the value must be boxed as exactly float. A boxed
 				// int or double throws InvalidCastException even though the number itself would

@@ -43,8 +43,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			
 			// Because Collider2D is a UnityEngine.Object, this comparison uses Unity's overloaded
 			// equality, so a destroyed collider also counts as null here.
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				// The message is written before the trigger fires so that blocks reached through
 				// Error can read it. On success it is not cleared, so it keeps whatever an earlier
@@ -56,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// The property read is not checked. When the game object lacks the component, the
 				// output holds null and the success exit still fires.
@@ -92,15 +92,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// message, and otherwise the output is written before the exit fires.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// The output is assigned before ActivateTrigger so that blocks downstream of the
 				// exit see the new value.
@@ -135,15 +135,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// reaches the read below.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// A collider with no attached body leaves null in the output without raising
 				// Error.
@@ -179,15 +179,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// The output keeps its previous value when the run ends on Error, because this
 				// assignment is skipped.
@@ -221,15 +221,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// A null result means no such component was found, not a failure, so Exit still
 				// fires.
@@ -263,15 +263,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// The output is written before the exit fires, so downstream blocks see the
 				// current value.
@@ -305,15 +305,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				constantforceOut.Value = collider2DInTemp.constantForce;
 				ActivateTrigger();
@@ -345,15 +345,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// Null here only means the object has no such component; the Error exit is
 				// reserved for a missing input collider.
@@ -387,15 +387,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				audioOut.Value = collider2DInTemp.audio;
 				ActivateTrigger();
@@ -427,15 +427,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				guitextOut.Value = collider2DInTemp.guiText;
 				ActivateTrigger();
@@ -467,15 +467,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				networkviewOut.Value = collider2DInTemp.networkView;
 				ActivateTrigger();
@@ -507,15 +507,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				guitextureOut.Value = collider2DInTemp.guiTexture;
 				ActivateTrigger();
@@ -547,15 +547,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				colliderOut.Value = collider2DInTemp.collider;
 				ActivateTrigger();
@@ -590,15 +590,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// On a valid collider this reads the collider2D property of the same object, which
 				// can be null when no such component is found; Exit still fires.
@@ -632,15 +632,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				hingejointOut.Value = collider2DInTemp.hingeJoint;
 				ActivateTrigger();
@@ -672,15 +672,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				particleemitterOut.Value = collider2DInTemp.particleEmitter;
 				ActivateTrigger();
@@ -715,15 +715,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess)
+			if(isNotNull)
 			{
 				// The value is passed through unchecked; a null particle system still leads to
 				// Exit.
@@ -771,10 +771,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
+			var isNotNull = collider2DInTemp != null;
 			// A null or mistyped collider stops here, before enabledIn is read, so in that case
 			// its value does not matter.
-			if(!isSuccess)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
@@ -784,7 +784,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The unboxing cast throws if enabledIn holds null or any non-bool value, such as an
 			// int. That exception escapes the block instead of firing Error, and the collider is
 			// left unchanged.
-			if(isSuccess)
+			if(isNotNull)
 			{
 				(collider2DInTemp as UnityEngine.Collider2D).enabled = (System.Boolean)enabledIn.Value;
 				// The collider is forwarded only after the flag has been applied, so downstream

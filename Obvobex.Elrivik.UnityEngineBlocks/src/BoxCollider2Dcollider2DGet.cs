@@ -27,10 +27,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // other type, so both cases take the Error path below.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
+        var isNotNull = inValue != null;
         // Error leaves collider2dOut untouched, so downstream blocks may still see a value from an
         // earlier run.
-        if (!statement)
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           ActivateTrigger("Error");
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         }
 
         // Always true at this point, since the false case has already returned.
-        if (statement)
+        if (isNotNull)
         {
           collider2dOut.Value = inValue.collider2D;
           ActivateTrigger();

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // Both a missing input and a wrong type give null here and take the Error path.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           // gameobjectOut is not cleared on error, so any old value stays visible downstream.
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
           // The default trigger fires as soon as the value is copied out.
           gameobjectOut.Value = inValue.gameObject;

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // Both a missing input and a wrong type become null here.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           // hideflagsOut is not cleared on error.
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
           // The flags enum is boxed into the output variable, and combined flags pass through
           // unchanged.

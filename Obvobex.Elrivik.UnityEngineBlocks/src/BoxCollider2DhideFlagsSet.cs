@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // A wrong type and a missing input both become null here, so nothing is written.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
         
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           // On error the flags are left as they were and BoxCollider2DOut is not set.
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
             // Unboxing throws unless hideFlagsIn holds a HideFlags value; a null there throws too.
             inValue.hideFlags = (global::UnityEngine.HideFlags)hideFlagsIn.Value;

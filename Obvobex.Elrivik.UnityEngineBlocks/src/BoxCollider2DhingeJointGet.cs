@@ -28,17 +28,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // mismatch.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
+        var isNotNull = inValue != null;
         // On error only errorMessage is written; hingejointOut keeps whatever value it held from
         // an earlier run.
-        if (!statement)
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           ActivateTrigger("Error");
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
           // This may be null when the object has no such component, and that still leaves by Exit,
           // not Error.

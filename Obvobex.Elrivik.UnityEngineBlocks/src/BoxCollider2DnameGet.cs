@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // Both a missing input and a wrong type give null here.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           // nameOut keeps any value from an earlier run when this path is taken.
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
           // The default trigger then fires even if the name is empty.
           nameOut.Value = inValue.name;

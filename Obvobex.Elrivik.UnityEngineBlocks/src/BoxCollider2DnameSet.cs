@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // A wrong type and a missing input both end up as null here and skip the write.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
         
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           // No write happens on this path, and BoxCollider2DOut stays unset.
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
             // The direct cast throws if nameIn holds something other than a string; a null value
             // passes the cast.

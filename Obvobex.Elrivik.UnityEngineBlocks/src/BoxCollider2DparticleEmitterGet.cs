@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // The "as" cast turns both a missing input and a wrong type into null.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             // The message says NULL even when the input was a different type.
             errorMessage.Value = "BoxCollider2D is NULL";
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
           // A null result here still fires Exit; only a missing collider counts as an error.
           particleemitterOut.Value = inValue.particleEmitter;

@@ -25,8 +25,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // Both a missing input and a wrong type end up as null here.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             // On error, particlesystemOut is left as it was from any earlier run.
             errorMessage.Value = "BoxCollider2D is NULL";
@@ -34,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
           // When no particle system is found this is null, yet the block still leaves by Exit.
           particlesystemOut.Value = inValue.particleSystem;

@@ -27,8 +27,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // A missing input or one of another type both become null here.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           // Error only writes the message; tagOut is not reset.
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
           // The tag string is copied out as it stands, with no check on its content.
           tagOut.Value = inValue.tag;

@@ -29,8 +29,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // A wrong type or a missing input both become null here, so the set is skipped.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
         
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           // Nothing is written to the collider on this path, and BoxCollider2DOut is not set
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement)
+        if (isNotNull)
         {
             // The direct cast throws if tagIn holds a value that is not a string; a null string
             // passes the cast.

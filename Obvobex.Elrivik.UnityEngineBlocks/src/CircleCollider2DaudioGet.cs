@@ -21,15 +21,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // Local variables:
-      UnityEngine.CircleCollider2D objectVariable;
-      bool comparisonExpressionBrick;
+      UnityEngine.CircleCollider2D circleCollider2D;
+      bool isNotNull;
 
-      // Node 1 - comparisonExpressionBrick: 
-      objectVariable = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
+      // Node 1 - isNotNull: 
+      circleCollider2D = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
       // An input that is not a CircleCollider2D fails the cast and reports the same NULL message.
-      comparisonExpressionBrick = objectVariable != null;
+      isNotNull = circleCollider2D != null;
       // End Node 1
-      if (!comparisonExpressionBrick)
+      if (!isNotNull)
       {
         // Node 6 - IsNotNullFalse: 
         errorMessage.Value = "CircleCollider2D is NULL";
@@ -38,10 +38,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // End Node 6
         return;
       }
-      if (comparisonExpressionBrick == true)
+      if (isNotNull == true)
       {
         // Node 4 - audioOut: 
-        audioOut.Value = ((UnityEngine.Component)objectVariable).audio;
+        audioOut.Value = ((UnityEngine.Component)circleCollider2D).audio;
         // End Node 4
         ActivateTrigger();
         // Exit fires after audioOut is set, including when no audio source is found and the value

@@ -20,15 +20,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // Local variables:
-      UnityEngine.CircleCollider2D objectVariable;
-      bool comparisonExpressionBrick;
+      UnityEngine.CircleCollider2D circleCollider2D;
+      bool isNotNull;
 
-      // Node 1 - comparisonExpressionBrick: 
-      objectVariable = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
+      // Node 1 - isNotNull: 
+      circleCollider2D = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
       // An input of the wrong type or a destroyed collider both count as missing here.
-      comparisonExpressionBrick = objectVariable != null;
+      isNotNull = circleCollider2D != null;
       // End Node 1
-      if (!comparisonExpressionBrick)
+      if (!isNotNull)
       {
         // Node 6 - IsNotNullFalse: 
         errorMessage.Value = "CircleCollider2D is NULL";
@@ -37,10 +37,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // End Node 6
         return;
       }
-      if (comparisonExpressionBrick == true)
+      if (isNotNull == true)
       {
         // Node 4 - cameraOut: 
-        cameraOut.Value = ((UnityEngine.Component)objectVariable).camera;
+        cameraOut.Value = ((UnityEngine.Component)circleCollider2D).camera;
         // End Node 4
         ActivateTrigger();
         // Exit can fire with a null cameraOut, because the value read is never checked.

@@ -21,16 +21,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // Local variables:
-      UnityEngine.CircleCollider2D objectVariable;
-      bool comparisonExpressionBrick;
+      UnityEngine.CircleCollider2D circleCollider2D;
+      bool isNotNull;
 
-      // Node 1 - comparisonExpressionBrick: 
-      objectVariable = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
+      // Node 1 - isNotNull: 
+      circleCollider2D = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
       // Unity's overloaded != also treats a destroyed collider as null, so no read is made on a
       // destroyed object.
-      comparisonExpressionBrick = objectVariable != null;
+      isNotNull = circleCollider2D != null;
       // End Node 1
-      if (!comparisonExpressionBrick)
+      if (!isNotNull)
       {
         // Node 6 - IsNotNullFalse: 
         errorMessage.Value = "CircleCollider2D is NULL";
@@ -39,10 +39,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // End Node 6
         return;
       }
-      if (comparisonExpressionBrick == true)
+      if (isNotNull == true)
       {
         // Node 4 - enabledOut: 
-        enabledOut.Value = ((UnityEngine.Behaviour)objectVariable).enabled;
+        enabledOut.Value = ((UnityEngine.Behaviour)circleCollider2D).enabled;
         // End Node 4
         ActivateTrigger();
         // Exit fires only after enabledOut has been written.

@@ -22,16 +22,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // Local variables:
-      UnityEngine.CircleCollider2D objectVariable;
-      bool comparisonExpressionBrick;
+      UnityEngine.CircleCollider2D circleCollider2D;
+      bool isNotNull;
 
-      // Node 1 - comparisonExpressionBrick: 
-      objectVariable = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
+      // Node 1 - isNotNull: 
+      circleCollider2D = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
       // The collider is checked before enabledIn is read, so a missing collider fires Error
       // without reading the flag.
-      comparisonExpressionBrick = objectVariable != null;
+      isNotNull = circleCollider2D != null;
       // End Node 1
-      if (!comparisonExpressionBrick)
+      if (!isNotNull)
       {
         // Node 6 - IsNotNullFalse: 
         errorMessage.Value = "CircleCollider2D is NULL";
@@ -39,12 +39,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // End Node 6
         return;
       }
-      if (comparisonExpressionBrick == true)
+      if (isNotNull == true)
       {
         // Node 2 - VariableSet: 
-        ((UnityEngine.Behaviour)objectVariable).enabled = (bool) enabledIn.Value;
+        ((UnityEngine.Behaviour)circleCollider2D).enabled = (bool) enabledIn.Value;
         // The value is unboxed with (bool), so enabledIn must hold a bool.
-        CircleCollider2DOut.Value = objectVariable;
+        CircleCollider2DOut.Value = circleCollider2D;
         // End Node 2
         ActivateTrigger();
         // The collider passed on is the same object that was changed, not a copy.

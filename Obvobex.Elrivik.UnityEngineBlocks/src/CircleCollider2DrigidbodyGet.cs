@@ -21,16 +21,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // Local variables:
-      UnityEngine.CircleCollider2D objectVariable;
-      bool comparisonExpressionBrick;
+      UnityEngine.CircleCollider2D circleCollider2D;
+      bool isNotNull;
 
-      // Node 1 - comparisonExpressionBrick: 
-      objectVariable = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
+      // Node 1 - isNotNull: 
+      circleCollider2D = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
       // Unity's overloaded != also treats a destroyed collider as null, so it takes the Error
       // path.
-      comparisonExpressionBrick = objectVariable != null;
+      isNotNull = circleCollider2D != null;
       // End Node 1
-      if (!comparisonExpressionBrick)
+      if (!isNotNull)
       {
         // Node 6 - IsNotNullFalse: 
         errorMessage.Value = "CircleCollider2D is NULL";
@@ -39,10 +39,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // End Node 6
         return;
       }
-      if (comparisonExpressionBrick == true)
+      if (isNotNull == true)
       {
         // Node 4 - rigidbodyOut: 
-        rigidbodyOut.Value = ((UnityEngine.Component)objectVariable).rigidbody;
+        rigidbodyOut.Value = ((UnityEngine.Component)circleCollider2D).rigidbody;
         // End Node 4
         ActivateTrigger();
         // Exit can fire with a null output, because only the collider is checked, not the value

@@ -18,15 +18,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // Local variables:
-      UnityEngine.CircleCollider2D objectVariable;
-      bool comparisonExpressionBrick;
+      UnityEngine.CircleCollider2D circleCollider2D;
+      bool isNotNull;
 
-      // Node 1 - comparisonExpressionBrick: 
-      objectVariable = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
+      // Node 1 - isNotNull: 
+      circleCollider2D = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
       // An input of the wrong type fails the `as` cast and is reported with the same NULL message.
-      comparisonExpressionBrick = objectVariable != null;
+      isNotNull = circleCollider2D != null;
       // End Node 1
-      if (!comparisonExpressionBrick)
+      if (!isNotNull)
       {
         // Node 6 - IsNotNullFalse: 
         errorMessage.Value = "CircleCollider2D is NULL";
@@ -34,10 +34,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // End Node 6
         return;
       }
-      if (comparisonExpressionBrick == true)
+      if (isNotNull == true)
       {
         // Node 4 - sharedmaterialOut: 
-        sharedmaterialOut.Value = ((UnityEngine.Collider2D)objectVariable).sharedMaterial;
+        sharedmaterialOut.Value = ((UnityEngine.Collider2D)circleCollider2D).sharedMaterial;
         // End Node 4
         ActivateTrigger();
         // Exit can fire with a null sharedmaterialOut, because a collider with no shared material

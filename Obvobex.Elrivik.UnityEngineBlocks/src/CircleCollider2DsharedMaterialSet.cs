@@ -19,16 +19,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public void In()
     {
       // Local variables:
-      UnityEngine.CircleCollider2D objectVariable;
-      bool comparisonExpressionBrick;
+      UnityEngine.CircleCollider2D circleCollider2D;
+      bool isNotNull;
 
-      // Node 1 - comparisonExpressionBrick: 
-      objectVariable = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
+      // Node 1 - isNotNull: 
+      circleCollider2D = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
       // Nothing is assigned unless a collider is present. On Error the collider keeps its current
       // material.
-      comparisonExpressionBrick = objectVariable != null;
+      isNotNull = circleCollider2D != null;
       // End Node 1
-      if (!comparisonExpressionBrick)
+      if (!isNotNull)
       {
         // Node 6 - IsNotNullFalse: 
         errorMessage.Value = "CircleCollider2D is NULL";
@@ -36,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // End Node 6
         return;
       }
-      if (comparisonExpressionBrick == true)
+      if (isNotNull == true)
       {
         // Node 2 - VariableSet: 
-        ((UnityEngine.Collider2D)objectVariable).sharedMaterial = (UnityEngine.PhysicsMaterial2D) sharedMaterialIn.Value;
+        ((UnityEngine.Collider2D)circleCollider2D).sharedMaterial = (UnityEngine.PhysicsMaterial2D) sharedMaterialIn.Value;
         // The output is set only after the material is assigned, so chained blocks see the updated
         // collider.
-        CircleCollider2DOut.Value = objectVariable;
+        CircleCollider2DOut.Value = circleCollider2D;
         // End Node 2
         ActivateTrigger();
         // A null sharedMaterialIn casts to null and is assigned as-is rather than being rejected.

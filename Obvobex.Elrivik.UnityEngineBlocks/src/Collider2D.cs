@@ -33,10 +33,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast yields null for a value of any other type, so wrong input reaches the
 			// Error exit rather than throwing.
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
 			// Collider2D uses Unity's overloaded equality, so a destroyed collider also counts as
 			// null here.
-			var isValid = valueVariable != null;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				// The message is written before the trigger fires so that blocks on the Error exit
@@ -49,7 +49,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The GameObject is read only after the null check, because reading it from a
 				// destroyed component throws.
-				gameobjectOut.Value = valueVariable.gameObject;
+				gameobjectOut.Value = collider2D.gameObject;
 				ActivateTrigger();
 				return;
 			}
@@ -78,8 +78,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
@@ -88,7 +88,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isValid)
 			{
-				tagOut.Value = valueVariable.tag;
+				tagOut.Value = collider2D.tag;
 				ActivateTrigger();
 				return;
 			}
@@ -118,8 +118,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
@@ -130,10 +130,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// Unity throws if the tag is not defined in the project's tag list. A null input
 				// stays null through the string cast.
-				valueVariable.tag = (System.String)tagIn.Value;
+				collider2D.tag = (System.String)tagIn.Value;
 				// The same instance is passed on unchanged, so later blocks can keep working on
 				// it.
-				Collider2DOut.Value = valueVariable;
+				Collider2DOut.Value = collider2D;
 				ActivateTrigger();
 				return;
 			}
@@ -162,8 +162,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
@@ -172,7 +172,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isValid)
 			{
-				nameOut.Value = valueVariable.name;
+				nameOut.Value = collider2D.name;
 				ActivateTrigger();
 				return;
 			}
@@ -203,8 +203,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
@@ -214,8 +214,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			else if (isValid)
 			{
 				// A null input passes through the string cast as null.
-				valueVariable.name = (System.String)nameIn.Value;
-				Collider2DOut.Value = valueVariable;
+				collider2D.name = (System.String)nameIn.Value;
+				Collider2DOut.Value = collider2D;
 				ActivateTrigger();
 				return;
 			}
@@ -244,8 +244,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
@@ -254,7 +254,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if (isValid)
 			{
-				hideflagsOut.Value = valueVariable.hideFlags;
+				hideflagsOut.Value = collider2D.hideFlags;
 				ActivateTrigger();
 				return;
 			}
@@ -284,8 +284,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
@@ -296,8 +296,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// Unboxing needs a boxed HideFlags value; an empty input throws here before
 				// anything is changed.
-				valueVariable.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-				Collider2DOut.Value = valueVariable;
+				collider2D.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+				Collider2DOut.Value = collider2D;
 				ActivateTrigger();
 				return;
 			}
@@ -338,10 +338,10 @@ Output parameters:
 		{
 			// A direct cast rather than "as", so a value of the wrong type throws
 			// InvalidCastException at this point.
-			var valueVariable = (UnityEngine.Collider2D)Collider2DIn.Value;
+			var collider2D = (UnityEngine.Collider2D)Collider2DIn.Value;
 			// Unboxing needs a boxed Vector2; a boxed Vector3 throws InvalidCastException even
 			// though Unity converts between the two in typed code.
-			result.Value = valueVariable.OverlapPoint((UnityEngine.Vector2)pointIn.Value);
+			result.Value = collider2D.OverlapPoint((UnityEngine.Vector2)pointIn.Value);
 			// The input point is copied to the output so blocks further on can reuse it without
 			// another connection.
 			pointOut.Value = pointIn.Value;
@@ -393,8 +393,8 @@ Output parameters:
 		{
 			// Here the check reports null, destroyed and wrongly typed inputs all as a missing
 			// instance.
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -402,7 +402,7 @@ Output parameters:
 			}	
 			// Finding no component is not an error: result becomes null and the flow still
 			// continues.
-			result.Value = valueVariable.GetComponent((System.Type)typeIn.Value);
+			result.Value = collider2D.GetComponent((System.Type)typeIn.Value);
 			// The requested type is copied through so later blocks can reuse it.
 			typeOut.Value = typeIn.Value;
 			this.ActivateTrigger();
@@ -444,15 +444,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// An unknown name gives a null result rather than the Error exit.
-			result.Value = valueVariable.GetComponent((System.String)typeIn.Value);
+			result.Value = collider2D.GetComponent((System.String)typeIn.Value);
 			typeOut.Value = typeIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -493,15 +493,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Only active children are searched; a match on this GameObject is returned first.
-			result.Value = valueVariable.GetComponentInChildren((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -542,15 +542,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// An empty array, not null, comes back when nothing matches.
-			result.Value = valueVariable.GetComponentsInChildren((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentsInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -597,15 +597,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Unboxing includeInactive needs a boxed bool; an empty input throws here.
-			result.Value = valueVariable.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+			result.Value = collider2D.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 			tOut.Value = tIn.Value;
 			// Both inputs are copied through so that later blocks see the exact arguments of this
 			// search.
@@ -650,15 +650,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Finding nothing leaves result null and still continues on the normal exit.
-			result.Value = valueVariable.GetComponentInParent((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentInParent((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -699,15 +699,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Inactive parents are skipped in this overload.
-			result.Value = valueVariable.GetComponentsInParent((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentsInParent((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In

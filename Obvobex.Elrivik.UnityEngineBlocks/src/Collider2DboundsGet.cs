@@ -21,14 +21,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	public void In()
 	{
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
-		var loc_unityNull = loc_Collider2D != null;
-		if (!loc_unityNull)
+		var isNotNull = loc_Collider2D != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "Collider2D is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull)
+		else if (isNotNull)
 		{
 			// Bounds is a struct, so the output holds a boxed copy that later collider changes do
 			// not alter.

@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
 		// The comparison uses the engine's overloaded null test, so a destroyed collider also
 		// counts as missing.
-		var loc_unityNull = loc_Collider2D != null;
-		if (!loc_unityNull)
+		var isNotNull = loc_Collider2D != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "Collider2D is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull)
+		else if (isNotNull)
 		{
 			istriggerOut.Value = loc_Collider2D.isTrigger;
 			ActivateTrigger();

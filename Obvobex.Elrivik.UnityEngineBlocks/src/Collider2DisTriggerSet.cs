@@ -24,14 +24,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	public void In()
 	{
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
-		var loc_unityNull = loc_Collider2D != null;
-		if (!loc_unityNull)
+		var isNotNull = loc_Collider2D != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "Collider2D is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull)
+		else if (isNotNull)
 		{
 			// Unboxing throws if isTriggerIn holds no bool, after the null check has already
 			// passed.

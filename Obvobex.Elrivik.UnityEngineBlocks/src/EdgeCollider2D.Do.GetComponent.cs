@@ -57,9 +57,9 @@ Output parameters:
         [EntryTrigger()]
         public void In() {
 
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // Only the collider is checked here; typeIn is cast and passed on unchecked.
-            if ((auto_EdgeCollider2DIn_1 == null)) {
+            if ((edgeCollider2D == null)) {
 
                 errorMessage.Value = @"EdgeCollider2D Instance is NULL";
                 ActivateTrigger(@"Error");
@@ -68,7 +68,7 @@ Output parameters:
 
             // The lookup searches only the collider's own GameObject. Unity returns null when no
             // component matches, and that null goes out through Exit, not Error.
-            result.Value = ((UnityEngine.Component)auto_EdgeCollider2DIn_1).GetComponent((Type)typeIn.Value);
+            result.Value = ((UnityEngine.Component)edgeCollider2D).GetComponent((Type)typeIn.Value);
             // The type is echoed after the lookup so that later blocks can reuse the same input.
             typeOut.Value = typeIn.Value;
             ActivateTrigger();

@@ -56,9 +56,9 @@ Output parameters:
         [EntryTrigger()]
         public void In() {
 
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // A null, wrongly typed or destroyed collider goes to Error before the string is read.
-            if ((auto_EdgeCollider2DIn_1 == null)) {
+            if ((edgeCollider2D == null)) {
 
                 errorMessage.Value = @"EdgeCollider2D Instance is NULL";
                 ActivateTrigger(@"Error");
@@ -67,7 +67,7 @@ Output parameters:
 
             // The lookup is by string name on the collider's own GameObject. When no component
             // matches, result is null and the block still exits normally.
-            result.Value = ((UnityEngine.Component)auto_EdgeCollider2DIn_1).GetComponent((string)typeIn.Value);
+            result.Value = ((UnityEngine.Component)edgeCollider2D).GetComponent((string)typeIn.Value);
             // The string is echoed so it can be wired to another block without reading the input
             // twice.
             typeOut.Value = typeIn.Value;

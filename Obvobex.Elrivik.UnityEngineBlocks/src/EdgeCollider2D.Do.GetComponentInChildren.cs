@@ -55,9 +55,9 @@ Output parameters:
         [EntryTrigger()]
         public void In() {
 
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // Only the collider is checked; tIn goes to the lookup without any test.
-            if ((auto_EdgeCollider2DIn_1 == null)) {
+            if ((edgeCollider2D == null)) {
 
                 errorMessage.Value = @"EdgeCollider2D Instance is NULL";
                 ActivateTrigger(@"Error");
@@ -66,7 +66,7 @@ Output parameters:
 
             // Unity searches the object itself first and then its children. With the one-argument
             // overload, inactive children are skipped, and no match gives null on the Exit branch.
-            result.Value = ((UnityEngine.Component)auto_EdgeCollider2DIn_1).GetComponentInChildren((Type)tIn.Value);
+            result.Value = ((UnityEngine.Component)edgeCollider2D).GetComponentInChildren((Type)tIn.Value);
             // The type is echoed after the lookup for use downstream.
             tOut.Value = tIn.Value;
             ActivateTrigger();

@@ -56,10 +56,10 @@ Output parameters:
         [EntryTrigger()]
         public void In() {
 
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // A null, wrongly typed or destroyed collider goes to Error and leaves result as it
             // was.
-            if ((auto_EdgeCollider2DIn_1 == null)) {
+            if ((edgeCollider2D == null)) {
 
                 errorMessage.Value = @"EdgeCollider2D Instance is NULL";
                 ActivateTrigger(@"Error");
@@ -68,7 +68,7 @@ Output parameters:
 
             // This overload leaves out inactive children. When nothing matches, Unity returns an
             // empty array rather than null.
-            result.Value = ((UnityEngine.Component)auto_EdgeCollider2DIn_1).GetComponentsInChildren((Type)tIn.Value);
+            result.Value = ((UnityEngine.Component)edgeCollider2D).GetComponentsInChildren((Type)tIn.Value);
             // The type is echoed after the lookup so later blocks can reuse it.
             tOut.Value = tIn.Value;
             ActivateTrigger();

@@ -67,10 +67,10 @@ Output parameters:
         [EntryTrigger()]
         public void In() {
 
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // The collider is checked before tIn and includeInactiveIn are unboxed, so a missing
             // collider never reaches those casts.
-            if ((auto_EdgeCollider2DIn_1 == null)) {
+            if ((edgeCollider2D == null)) {
 
                 errorMessage.Value = @"EdgeCollider2D Instance is NULL";
                 ActivateTrigger(@"Error");
@@ -80,7 +80,7 @@ Output parameters:
             // When includeInactiveIn is true, components on inactive children are included as
             // well. When it is false, the block behaves like the one-argument overload and may
             // return an empty array.
-            result.Value = ((UnityEngine.Component)auto_EdgeCollider2DIn_1).GetComponentsInChildren((Type)tIn.Value, (bool)includeInactiveIn.Value);
+            result.Value = ((UnityEngine.Component)edgeCollider2D).GetComponentsInChildren((Type)tIn.Value, (bool)includeInactiveIn.Value);
             // Both inputs are echoed after the lookup, in the same order they are passed to the
             // call.
             tOut.Value = tIn.Value;

@@ -51,8 +51,8 @@ Output parameters:
         public void In() {
 
             // A direct cast throws on a value of another type instead of leaving a null.
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = ((UnityEngine.EdgeCollider2D)(EdgeCollider2DIn.Value));
-            result.Value = auto_EdgeCollider2DIn_1.OverlapPoint((Vector2)pointIn.Value);
+            UnityEngine.EdgeCollider2D edgeCollider2D = ((UnityEngine.EdgeCollider2D)(EdgeCollider2DIn.Value));
+            result.Value = edgeCollider2D.OverlapPoint((Vector2)pointIn.Value);
             // The point is echoed to its output so the same value can be reused downstream.
             pointOut.Value = pointIn.Value;
             // The branch is chosen from result, which was set just above, so result always matches

@@ -38,19 +38,19 @@ Input parameters:
         [EntryTrigger()]
         public void In() {
 
-            EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as EdgeCollider2D;
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
             // The test uses the equality of UnityEngine objects, so a destroyed collider also
             // takes the Error branch.
-            if ((auto_EdgeCollider2DIn_1 == null)) {
+            if ((edgeCollider2D == null)) {
 
                 errorMessage.Value = @"EdgeCollider2D Instance is NULL";
                 ActivateTrigger(@"Error");
                 return;
             }
 
-            auto_EdgeCollider2DIn_1.Reset();
+            edgeCollider2D.Reset();
             // The collider is passed out through result so it can be chained after the reset.
-            result.Value = auto_EdgeCollider2DIn_1;
+            result.Value = edgeCollider2D;
             ActivateTrigger();
         }
     }

@@ -37,21 +37,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // Для всех параметров типа UnityEngine.Object используем явное приведение
             // внутренних типов вместо использования имплицитного приведения типов к UnityEngine.Object
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // The "as" cast gives null for a missing value or a value of another type, so both
             // cases go to the Error branch. The result is typed as a UnityEngine object, so a
             // destroyed collider also compares equal to null.
-            bool auto_EdgeCollider2DIn_1_notnull = (auto_EdgeCollider2DIn_1 != null);
-            if (!(auto_EdgeCollider2DIn_1_notnull)) {
+            bool isNotNull = (edgeCollider2D != null);
+            if (!(isNotNull)) {
 
                 errorMessage.Value = @"EdgeCollider2D is NULL";
                 ActivateTrigger(@"Error");
                 return;
-            } else if (auto_EdgeCollider2DIn_1_notnull) {
+            } else if (isNotNull) {
 
                 // The output is written only on success, so after an Error it keeps whatever value
                 // an earlier run left in it.
-                gameobjectOut.Value = ((UnityEngine.Component)auto_EdgeCollider2DIn_1).gameObject;
+                gameobjectOut.Value = ((UnityEngine.Component)edgeCollider2D).gameObject;
                 ActivateTrigger();
                 return;
             }

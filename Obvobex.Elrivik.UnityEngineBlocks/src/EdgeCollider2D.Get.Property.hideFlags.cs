@@ -34,20 +34,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // Для всех параметров типа UnityEngine.Object используем явное приведение
             // внутренних типов вместо использования имплицитного приведения типов к UnityEngine.Object
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // A null, wrongly typed or destroyed collider fails this test, and hideflagsOut keeps
             // any earlier value.
-            bool auto_EdgeCollider2DIn_1_notnull = (auto_EdgeCollider2DIn_1 != null);
-            if (!(auto_EdgeCollider2DIn_1_notnull)) {
+            bool isNotNull = (edgeCollider2D != null);
+            if (!(isNotNull)) {
 
                 errorMessage.Value = @"EdgeCollider2D is NULL";
                 ActivateTrigger(@"Error");
                 return;
-            } else if (auto_EdgeCollider2DIn_1_notnull) {
+            } else if (isNotNull) {
 
                 // The enum value is stored boxed and matches the HideFlags type declared on the
                 // output.
-                hideflagsOut.Value = ((UnityEngine.Object)auto_EdgeCollider2DIn_1).hideFlags;
+                hideflagsOut.Value = ((UnityEngine.Object)edgeCollider2D).hideFlags;
                 ActivateTrigger();
                 return;
             }

@@ -34,20 +34,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // Для всех параметров типа UnityEngine.Object используем явное приведение
             // внутренних типов вместо использования имплицитного приведения типов к UnityEngine.Object
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // A null, wrongly typed or destroyed collider sends the block to Error, and nameOut is
             // left untouched.
-            bool auto_EdgeCollider2DIn_1_notnull = (auto_EdgeCollider2DIn_1 != null);
-            if (!(auto_EdgeCollider2DIn_1_notnull)) {
+            bool isNotNull = (edgeCollider2D != null);
+            if (!(isNotNull)) {
 
                 errorMessage.Value = @"EdgeCollider2D is NULL";
                 ActivateTrigger(@"Error");
                 return;
-            } else if (auto_EdgeCollider2DIn_1_notnull) {
+            } else if (isNotNull) {
 
                 // Reading the name through UnityEngine.Object gives the same name that its owning
                 // GameObject reports.
-                nameOut.Value = ((UnityEngine.Object)auto_EdgeCollider2DIn_1).name;
+                nameOut.Value = ((UnityEngine.Object)edgeCollider2D).name;
                 ActivateTrigger();
                 return;
             }

@@ -37,20 +37,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // Для всех параметров типа UnityEngine.Object используем явное приведение
             // внутренних типов вместо использования имплицитного приведения типов к UnityEngine.Object
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // A missing input, an input of another type and a destroyed collider all fail this
             // test and take the Error branch.
-            bool auto_EdgeCollider2DIn_1_notnull = (auto_EdgeCollider2DIn_1 != null);
-            if (!(auto_EdgeCollider2DIn_1_notnull)) {
+            bool isNotNull = (edgeCollider2D != null);
+            if (!(isNotNull)) {
 
                 errorMessage.Value = @"EdgeCollider2D is NULL";
                 ActivateTrigger(@"Error");
                 return;
-            } else if (auto_EdgeCollider2DIn_1_notnull) {
+            } else if (isNotNull) {
 
                 // The tag belongs to the owning GameObject, so every component on that object
                 // reports the same value.
-                tagOut.Value = ((UnityEngine.Component)auto_EdgeCollider2DIn_1).tag;
+                tagOut.Value = ((UnityEngine.Component)edgeCollider2D).tag;
                 ActivateTrigger();
                 return;
             }

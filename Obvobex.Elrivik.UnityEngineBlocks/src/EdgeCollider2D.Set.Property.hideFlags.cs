@@ -36,20 +36,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // Для всех параметров типа UnityEngine.Object используем явное приведение
             // внутренних типов вместо использования имплицитного приведения типов к UnityEngine.Object
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
-            bool auto_EdgeCollider2DIn_1_notnull = (auto_EdgeCollider2DIn_1 != null);
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            bool isNotNull = (edgeCollider2D != null);
             // The collider is checked before the flags are unboxed, so a missing collider never
             // reaches the cast.
-            if (!(auto_EdgeCollider2DIn_1_notnull)) {
+            if (!(isNotNull)) {
 
                 errorMessage.Value = @"EdgeCollider2D is NULL";
                 ActivateTrigger(@"Error");
                 return;
-            } else if (auto_EdgeCollider2DIn_1_notnull) {
+            } else if (isNotNull) {
 
-                ((UnityEngine.Object)auto_EdgeCollider2DIn_1).hideFlags = (HideFlags)hideFlagsIn.Value;
+                ((UnityEngine.Object)edgeCollider2D).hideFlags = (HideFlags)hideFlagsIn.Value;
                 // The pass-through is set only after the flags are assigned.
-                EdgeCollider2DOut.Value = auto_EdgeCollider2DIn_1;
+                EdgeCollider2DOut.Value = edgeCollider2D;
                 ActivateTrigger();
                 return;
             }

@@ -38,20 +38,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // Для всех параметров типа UnityEngine.Object используем явное приведение
             // внутренних типов вместо использования имплицитного приведения типов к UnityEngine.Object
-            UnityEngine.EdgeCollider2D auto_EdgeCollider2DIn_1 = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
+            UnityEngine.EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as UnityEngine.EdgeCollider2D;
             // A null, wrongly typed or destroyed collider fails here, before tagIn is read.
-            bool auto_EdgeCollider2DIn_1_notnull = (auto_EdgeCollider2DIn_1 != null);
-            if (!(auto_EdgeCollider2DIn_1_notnull)) {
+            bool isNotNull = (edgeCollider2D != null);
+            if (!(isNotNull)) {
 
                 errorMessage.Value = @"EdgeCollider2D is NULL";
                 ActivateTrigger(@"Error");
                 return;
-            } else if (auto_EdgeCollider2DIn_1_notnull) {
+            } else if (isNotNull) {
 
-                ((UnityEngine.Component)auto_EdgeCollider2DIn_1).tag = (string)tagIn.Value;
+                ((UnityEngine.Component)edgeCollider2D).tag = (string)tagIn.Value;
                 // The output is set only after the tag assignment returns. If that assignment
                 // throws, Exit does not fire and the output is left unchanged.
-                EdgeCollider2DOut.Value = auto_EdgeCollider2DIn_1;
+                EdgeCollider2DOut.Value = edgeCollider2D;
                 ActivateTrigger();
                 return;
             }

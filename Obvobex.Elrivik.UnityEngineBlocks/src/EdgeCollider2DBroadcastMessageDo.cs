@@ -52,8 +52,8 @@ Output parameters:
 		public void In()
 		{
 			// A missing input and a value of the wrong type both become null here and go to Error.
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				errorMessage.Value = "EdgeCollider2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -62,14 +62,14 @@ Output parameters:
 
 			// The options value must be a boxed SendMessageOptions; a null input cannot be unboxed
 			// and throws.
-			variableValue.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 
 			// Outputs are written only after the broadcast returns, so an exception inside it
 			// skips them.
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = variableValue;
+			result.Value = edgeCollider2D;
 			// Fires the default "Exit" trigger.
 			ActivateTrigger();
 		}
@@ -116,8 +116,8 @@ Output parameters:
 		public void In()
 		{
 			// Null and non-EdgeCollider2D inputs both route to Error.
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				errorMessage.Value = "EdgeCollider2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -126,11 +126,11 @@ Output parameters:
 
 			// The argument is passed as an object without checking what the receiving method
 			// expects.
-			variableValue.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
-			result.Value = variableValue;
+			result.Value = edgeCollider2D;
 			ActivateTrigger();
 		}
 	}
@@ -170,18 +170,18 @@ Output parameters:
 		public void In()
 		{
 			// Null and wrongly typed inputs both route to Error.
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				errorMessage.Value = "EdgeCollider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			variableValue.BroadcastMessage((System.String)methodNameIn.Value);
+			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = variableValue;
+			result.Value = edgeCollider2D;
 			ActivateTrigger();
 		}
 	}
@@ -226,8 +226,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				errorMessage.Value = "EdgeCollider2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -235,11 +235,11 @@ Output parameters:
 			}
 
 			// A null options input cannot be unboxed and throws here.
-			variableValue.BroadcastMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = variableValue;
+			result.Value = edgeCollider2D;
 			ActivateTrigger();
 		}
 	}

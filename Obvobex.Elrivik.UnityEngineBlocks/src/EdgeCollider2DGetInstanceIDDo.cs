@@ -36,8 +36,8 @@ Output parameters:
 		public void In()
 		{
 			// Null and wrongly typed inputs both route to Error, and result is left as it was.
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				errorMessage.Value = "EdgeCollider2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -45,7 +45,7 @@ Output parameters:
 			}
 
 			// Fires "Exit" only after result is set.
-			result.Value = variableValue.GetInstanceID();
+			result.Value = edgeCollider2D.GetInstanceID();
 			ActivateTrigger();
 		}
 	}

@@ -47,8 +47,8 @@ Output parameters:
 		{
 			// The "as" cast turns a missing input or a value of another type into null, so both
 			// take the Error path instead of throwing.
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				// Only the Error trigger fires here; no outputs are written, so they keep whatever
 				// they held from an earlier run.
@@ -59,13 +59,13 @@ Output parameters:
 
 			// A methodName that is not a string makes this cast throw before any output is written
 			// or a trigger fires.
-			variableValue.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+			edgeCollider2D.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
 
 			// Inputs are echoed to outputs so later blocks can reuse them without wiring the
 			// source again.
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
-			result.Value = variableValue;
+			result.Value = edgeCollider2D;
 			// The parameterless call fires the default "Exit" trigger, registered first in
 			// OnInitializeDefaultData.
 			ActivateTrigger();
@@ -106,18 +106,18 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				errorMessage.Value = "EdgeCollider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			variableValue.SendMessage((System.String)methodNameIn.Value);
+			edgeCollider2D.SendMessage((System.String)methodNameIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = variableValue;
+			result.Value = edgeCollider2D;
 			ActivateTrigger();
 		}
 	}
@@ -162,8 +162,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var variableValue = EdgeCollider2DIn.Value as EdgeCollider2D;
-			if (variableValue == null)
+			var edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+			if (edgeCollider2D == null)
 			{
 				errorMessage.Value = "EdgeCollider2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -172,11 +172,11 @@ Output parameters:
 
 			// The unboxing cast needs an actual SendMessageOptions value; a null or differently
 			// typed input throws here.
-			variableValue.SendMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			edgeCollider2D.SendMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = variableValue;
+			result.Value = edgeCollider2D;
 			ActivateTrigger();
 		}
 	}

@@ -25,22 +25,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // An input of another type also gives null and takes the Error trigger.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
         		return;
         	}
       
-        	if (b_0)
+        	if (isNotNull)
         	{
     
     		// This value may be null when no body is attached; it is still sent out through Exit,
     		// not Error.
-    		attachedrigidbodyOut.Value = t_EdgeCollider2D_0.attachedRigidbody;
+    		attachedrigidbodyOut.Value = edgeCollider2D.attachedRigidbody;
     		ActivateTrigger();
     	}
         }

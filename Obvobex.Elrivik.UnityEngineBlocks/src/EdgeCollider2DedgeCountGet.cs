@@ -26,10 +26,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // Null or a value of another type both fail the "as" cast and end on the Error
             // trigger.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
@@ -37,10 +37,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         	}
       
         	// Always true once the early return is passed, so Exit fires for every valid collider.
-        	if (b_0)
+        	if (isNotNull)
         	{
     
-    		edgecountOut.Value = t_EdgeCollider2D_0.edgeCount;
+    		edgecountOut.Value = edgeCollider2D.edgeCount;
     		ActivateTrigger();
     	}
         }

@@ -27,24 +27,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // An input of another type also gives null and takes the Error trigger.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
         		return;
         	}
       
-        	if (b_0)
+        	if (isNotNull)
         	{
     
     		// Unboxing cast, so the input must hold a bool; a null or other type throws instead of
     		// reaching the Error trigger.
-    		t_EdgeCollider2D_0.isTrigger = (bool)isTriggerIn.Value;
+    		edgeCollider2D.isTrigger = (bool)isTriggerIn.Value;
                 // The same collider is passed on with its flag changed.
-                EdgeCollider2DOut.Value = t_EdgeCollider2D_0;
+                EdgeCollider2DOut.Value = edgeCollider2D;
     
     		ActivateTrigger();
     	}

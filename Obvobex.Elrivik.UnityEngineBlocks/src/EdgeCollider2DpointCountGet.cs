@@ -25,10 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Null or a non-EdgeCollider2D input makes this null and ends on the Error trigger.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
@@ -36,10 +36,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         	}
       
         	// Always true here, because a false flag has already returned above.
-        	if (b_0)
+        	if (isNotNull)
         	{
     
-    		pointcountOut.Value = t_EdgeCollider2D_0.pointCount;
+    		pointcountOut.Value = edgeCollider2D.pointCount;
     		ActivateTrigger();
     	}
         }

@@ -25,22 +25,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // An input of another type also gives null here and is reported as NULL.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
         		return;
         	}
       
-        	if (b_0)
+        	if (isNotNull)
         	{
     
     		// Unity returns a copy of the points, so editing this array downstream leaves the
     		// collider unchanged.
-    		pointsOut.Value = t_EdgeCollider2D_0.points;
+    		pointsOut.Value = edgeCollider2D.points;
     		ActivateTrigger();
     	}
         }

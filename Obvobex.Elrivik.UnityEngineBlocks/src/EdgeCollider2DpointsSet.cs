@@ -26,23 +26,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // An input of another type also gives null here and is reported as NULL.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
         		return;
         	}
       
-        	if (b_0)
+        	if (isNotNull)
         	{
     
     		// A direct cast, so a non-array input throws instead of reaching the Error trigger.
-    		t_EdgeCollider2D_0.points = (Vector2[])pointsIn.Value;
+    		edgeCollider2D.points = (Vector2[])pointsIn.Value;
                 // The same collider is passed on, so later blocks see the new points.
-                EdgeCollider2DOut.Value = t_EdgeCollider2D_0;
+                EdgeCollider2DOut.Value = edgeCollider2D;
     
     		ActivateTrigger();
     	}

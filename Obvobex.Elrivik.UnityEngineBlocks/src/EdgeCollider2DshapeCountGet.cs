@@ -25,10 +25,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // An input of another type also gives null and takes the Error trigger.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
@@ -36,10 +36,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         	}
       
         	// Always true after the early return, so Exit fires for every valid collider.
-        	if (b_0)
+        	if (isNotNull)
         	{
     
-    		shapecountOut.Value = t_EdgeCollider2D_0.shapeCount;
+    		shapecountOut.Value = edgeCollider2D.shapeCount;
     		ActivateTrigger();
     	}
         }

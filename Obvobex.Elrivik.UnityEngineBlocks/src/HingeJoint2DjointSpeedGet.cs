@@ -32,14 +32,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Null inputs and inputs of another type both become null and take the Error path.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
-            bool bHingeJoint2D = (HingeJoint2D != null);
+            bool isNotNull = (HingeJoint2D != null);
 
-			if (!bHingeJoint2D) 
+			if (!isNotNull) 
             {
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D) 
+            else if (isNotNull) 
             {
                 
                 // The value is sampled once per trigger. The output keeps its old value on the

@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Null inputs and inputs of the wrong type both become null and take the Error path.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
-            bool bHingeJoint2D = (HingeJoint2D != null);
+            bool isNotNull = (HingeJoint2D != null);
 
-			if (!bHingeJoint2D) 
+			if (!isNotNull) 
             {
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D) 
+            else if (isNotNull) 
             {
                 
                 // This is the joint's current limit state, read at the moment the block runs.

@@ -32,15 +32,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
-            bool bHingeJoint2D = (HingeJoint2D != null);
+            bool isNotNull = (HingeJoint2D != null);
 
 			// With no usable joint, nothing is assigned and only Error fires.
-			if (!bHingeJoint2D)
+			if (!isNotNull)
             {
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D)
+            else if (isNotNull)
             {
 
                 // Unboxing throws if limitsIn is empty or not a JointAngleLimits2D. That exception

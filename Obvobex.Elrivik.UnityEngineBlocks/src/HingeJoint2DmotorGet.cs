@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Null inputs and non-HingeJoint2D inputs both become null here and go to Error.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
-            bool bHingeJoint2D = (HingeJoint2D != null);
+            bool isNotNull = (HingeJoint2D != null);
 
-			if (!bHingeJoint2D) 
+			if (!isNotNull) 
             {
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D) 
+            else if (isNotNull) 
             {
                 
                 // JointMotor2D is a struct, so this is a copy. Editing it does not change the

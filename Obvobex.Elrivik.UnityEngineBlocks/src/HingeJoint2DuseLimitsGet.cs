@@ -32,14 +32,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The 'as' cast turns both null and other object types into null, and both go to
 			// Error.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
-            bool bHingeJoint2D = (HingeJoint2D != null);
+            bool isNotNull = (HingeJoint2D != null);
 
-			if (!bHingeJoint2D) 
+			if (!isNotNull) 
             {
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D) 
+            else if (isNotNull) 
             {
                 
                 // The output is only written when the joint exists, so on Error it keeps its

@@ -33,14 +33,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The 'as' cast yields null both for an empty input and for a non-HingeJoint2D object,
 			// so both go to Error.
 			var HingeJoint2D = HingeJoint2DIn.Value as UnityEngine.HingeJoint2D;
-            bool bHingeJoint2D = (HingeJoint2D != null);
+            bool isNotNull = (HingeJoint2D != null);
 
-			if (!bHingeJoint2D) 
+			if (!isNotNull) 
             {
 				this.errorMessage.Value = "HingeJoint2D is NULL";
 				this.ActivateTrigger("Error");
 			} 
-            else if (bHingeJoint2D) 
+            else if (isNotNull) 
             {
                 
                 // The output is left untouched on the Error path.

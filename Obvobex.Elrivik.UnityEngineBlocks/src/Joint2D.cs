@@ -28,9 +28,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 					joint2D.collideConnected = (System.Boolean)collideConnectedIn.Value;		
 					Joint2DOut.Value = joint2D;
@@ -71,9 +71,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -81,7 +81,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				enabledOut.Value = joint2D.enabled;
 				ActivateTrigger();	
@@ -117,9 +117,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -127,7 +127,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 					joint2D.enabled = (System.Boolean)enabledIn.Value;		
 					Joint2DOut.Value = joint2D;
@@ -160,9 +160,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -170,7 +170,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				transformOut.Value = joint2D.transform;
 				ActivateTrigger();	
@@ -202,9 +202,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -212,7 +212,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				rigidbodyOut.Value = joint2D.rigidbody;
 				ActivateTrigger();	
@@ -243,9 +243,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -253,7 +253,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				rigidbody2dOut.Value = joint2D.rigidbody2D;
 				ActivateTrigger();	
@@ -282,9 +282,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -292,7 +292,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				cameraOut.Value = joint2D.camera;
 				ActivateTrigger();	
@@ -324,9 +324,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -334,7 +334,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				lightOut.Value = joint2D.light;
 				ActivateTrigger();	
@@ -366,9 +366,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -376,7 +376,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				animationOut.Value = joint2D.animation;
 				ActivateTrigger();	
@@ -408,9 +408,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -418,7 +418,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				constantforceOut.Value = joint2D.constantForce;
 				ActivateTrigger();	
@@ -450,9 +450,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -460,7 +460,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				rendererOut.Value = joint2D.renderer;
 				ActivateTrigger();	
@@ -492,9 +492,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -502,7 +502,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				audioOut.Value = joint2D.audio;
 				ActivateTrigger();	
@@ -534,9 +534,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -544,7 +544,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				guitextOut.Value = joint2D.guiText;
 				ActivateTrigger();	
@@ -576,9 +576,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -586,7 +586,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				networkviewOut.Value = joint2D.networkView;
 				ActivateTrigger();	
@@ -618,9 +618,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -628,7 +628,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				guitextureOut.Value = joint2D.guiTexture;
 				ActivateTrigger();	
@@ -660,9 +660,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -670,7 +670,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				colliderOut.Value = joint2D.collider;
 				ActivateTrigger();	
@@ -701,9 +701,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -711,7 +711,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				collider2dOut.Value = joint2D.collider2D;
 				ActivateTrigger();	
@@ -743,9 +743,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -753,7 +753,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result)
+			if( isNotNull)
 			{
 				hingejointOut.Value = joint2D.hingeJoint;
 				ActivateTrigger();	

@@ -36,12 +36,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         				// "as" gives null both when no value is connected and when the value is
         				// some other type. Both cases go out on the Error trigger with the same
         				// "NULL" message.
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
             			// The cast to Joint2D is checked here and only here. Code past the early
-            			// return below can dereference joint2DTypedVariable without another check.
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			// return below can dereference joint2D without another check.
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				// The message is written before the trigger fires, so whatever runs on
             				// the Error path can already read it. On success it is not cleared and
@@ -51,13 +51,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 							return;
             			}
 
-            			// Past the early return conditionCheck is always true, so this branch
+            			// Past the early return isNotNull is always true, so this branch
             			// always runs.
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 					// The output is set before ActivateTrigger. Downstream blocks read it as soon
 					// as the trigger fires.
-					this.particleemitterOut.Value = joint2DTypedVariable.particleEmitter;								this.ActivateTrigger();
+					this.particleemitterOut.Value = joint2D.particleEmitter;								this.ActivateTrigger();
 												}
 				}
     }
@@ -83,21 +83,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 					// Unity returns null here when the game object has no ParticleSystem. Null is
 					// passed through as a valid result, not routed to Error.
-					this.particlesystemOut.Value = joint2DTypedVariable.particleSystem;								this.ActivateTrigger();
+					this.particlesystemOut.Value = joint2D.particleSystem;								this.ActivateTrigger();
 												}
 				}
     }
@@ -124,21 +124,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 					// Every component on a game object reports the same gameObject, so this
 					// returns the owner of the joint.
-					this.gameobjectOut.Value = joint2DTypedVariable.gameObject;								this.ActivateTrigger();
+					this.gameobjectOut.Value = joint2D.gameObject;								this.ActivateTrigger();
 												}
 				}
     }
@@ -165,20 +165,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 					// A component's tag is its game object's tag, so this reads the shared value.
-					this.tagOut.Value = joint2DTypedVariable.tag;								this.ActivateTrigger();
+					this.tagOut.Value = joint2D.tag;								this.ActivateTrigger();
 												}
 				}
     }
@@ -206,26 +206,26 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 				// The tag is stored on the game object, so this changes it for every component on
 				// that object. Unity throws if the string is not a tag defined in the project, and
 				// then no trigger fires.
-				joint2DTypedVariable.tag = (string)this.tagIn.Value;				
+				joint2D.tag = (string)this.tagIn.Value;				
 																																// Joint2DOut is set only after the assignment
 																																// succeeds, so the next block receives the modified
 																																// joint.
-																																this.Joint2DOut.Value = joint2DTypedVariable;
+																																this.Joint2DOut.Value = joint2D;
 																													this.ActivateTrigger();
 																													}
 				}
@@ -253,19 +253,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
-					this.nameOut.Value = joint2DTypedVariable.name;								this.ActivateTrigger();
+					this.nameOut.Value = joint2D.name;								this.ActivateTrigger();
 												}
 				}
     }
@@ -293,22 +293,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 				// Setting a component's name renames its game object. A null input comes out of
 				// the string cast as null, and Unity decides how to handle it.
-				joint2DTypedVariable.name = (string)this.nameIn.Value;				
-																																this.Joint2DOut.Value = joint2DTypedVariable;
+				joint2D.name = (string)this.nameIn.Value;				
+																																this.Joint2DOut.Value = joint2D;
 																													this.ActivateTrigger();
 																													}
 				}
@@ -336,21 +336,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 					// hideFlags belongs to this component, not to its game object, so it can
 					// differ from the flags of sibling components.
-					this.hideflagsOut.Value = joint2DTypedVariable.hideFlags;								this.ActivateTrigger();
+					this.hideflagsOut.Value = joint2D.hideFlags;								this.ActivateTrigger();
 												}
 				}
     }
@@ -378,25 +378,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         { 
         		
-        				Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
+        				Joint2D joint2D = Joint2DIn.Value as Joint2D;
         			
-            			bool conditionCheck = joint2DTypedVariable != null;
-            			if(!conditionCheck)
+            			bool isNotNull = joint2D != null;
+            			if(!isNotNull)
             			{
             				errorMessage.Value = "Joint2D is NULL";
 							this.ActivateTrigger("Error");
 							return;
             			}
 
-            			if(conditionCheck)
+            			if(isNotNull)
             			{
 				// Unboxing to HideFlags throws NullReferenceException when nothing is connected
 				// and InvalidCastException for any other boxed type. Either way neither trigger
 				// fires.
-				joint2DTypedVariable.hideFlags = (HideFlags)this.hideFlagsIn.Value;				
+				joint2D.hideFlags = (HideFlags)this.hideFlagsIn.Value;				
 																																// The same instance goes to the output, so chained
 																																// Set blocks keep working on one joint.
-																																this.Joint2DOut.Value = joint2DTypedVariable;
+																																this.Joint2DOut.Value = joint2D;
 																													this.ActivateTrigger();
 																													}
 				}
@@ -443,8 +443,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
-			if(joint2DTypedVariable == null)
+			Joint2D joint2D = Joint2DIn.Value as Joint2D;
+			if(joint2D == null)
 			{
 				// This family of blocks reports "Joint2D Instance is NULL", while the property
 				// blocks above report "Joint2D is NULL". Any logic that matches on the text has to
@@ -456,7 +456,7 @@ Output parameters:
 
         // The cast to Type throws when the input holds any other type. A missing component gives a
         // null result and still fires the normal trigger.
-        this.result.Value = joint2DTypedVariable.GetComponent((Type)typeIn.Value);
+        this.result.Value = joint2D.GetComponent((Type)typeIn.Value);
         // The type is echoed only after the lookup succeeds, so typeOut is never set when the call
         // throws.
         this.typeOut.Value = this.typeIn.Value;
@@ -505,8 +505,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
-			if(joint2DTypedVariable == null)
+			Joint2D joint2D = Joint2DIn.Value as Joint2D;
+			if(joint2D == null)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -515,7 +515,7 @@ Output parameters:
 
         // The lookup is by type name string. A name that matches no component on the object gives
         // null, not an error.
-        this.result.Value = joint2DTypedVariable.GetComponent((string)typeIn.Value);
+        this.result.Value = joint2D.GetComponent((string)typeIn.Value);
         this.typeOut.Value = this.typeIn.Value;
 
         this.ActivateTrigger();
@@ -562,8 +562,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
-			if(joint2DTypedVariable == null)
+			Joint2D joint2D = Joint2DIn.Value as Joint2D;
+			if(joint2D == null)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -572,7 +572,7 @@ Output parameters:
 
         // Unity checks the joint's own game object first and then its children. By default
         // inactive objects are skipped.
-        this.result.Value = joint2DTypedVariable.GetComponentInChildren((Type)tIn.Value);
+        this.result.Value = joint2D.GetComponentInChildren((Type)tIn.Value);
         this.tOut.Value = this.tIn.Value;
 
         this.ActivateTrigger();
@@ -619,8 +619,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
-			if(joint2DTypedVariable == null)
+			Joint2D joint2D = Joint2DIn.Value as Joint2D;
+			if(joint2D == null)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -629,7 +629,7 @@ Output parameters:
 
         // The array can hold components from the joint's own game object as well as its children.
         // It is empty, not null, when nothing matches.
-        this.result.Value = joint2DTypedVariable.GetComponentsInChildren((Type)tIn.Value);
+        this.result.Value = joint2D.GetComponentsInChildren((Type)tIn.Value);
         this.tOut.Value = this.tIn.Value;
 
         this.ActivateTrigger();
@@ -682,8 +682,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
-			if(joint2DTypedVariable == null)
+			Joint2D joint2D = Joint2DIn.Value as Joint2D;
+			if(joint2D == null)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -692,7 +692,7 @@ Output parameters:
 
         // Unboxing to bool throws when includeInactive is unconnected, so this input must always
         // be set. When it is true, components on inactive children are included.
-        this.result.Value = joint2DTypedVariable.GetComponentsInChildren((Type)tIn.Value, (bool)includeInactiveIn.Value);
+        this.result.Value = joint2D.GetComponentsInChildren((Type)tIn.Value, (bool)includeInactiveIn.Value);
         this.tOut.Value = this.tIn.Value;
         // Both inputs are copied to their outputs after the call, in the same order they are
         // passed in.
@@ -742,8 +742,8 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-			Joint2D joint2DTypedVariable = Joint2DIn.Value as Joint2D;
-			if(joint2DTypedVariable == null)
+			Joint2D joint2D = Joint2DIn.Value as Joint2D;
+			if(joint2D == null)
 			{
 				errorMessage.Value = "Joint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -752,7 +752,7 @@ Output parameters:
 
         // Unity searches the joint's own game object first and then walks up through its
         // ancestors. It returns the first match, or null when there is none.
-        this.result.Value = joint2DTypedVariable.GetComponentInParent((Type)tIn.Value);
+        this.result.Value = joint2D.GetComponentInParent((Type)tIn.Value);
         // As in the other lookups, the input type is passed through so that it can feed further
         // blocks.
         this.tOut.Value = this.tIn.Value;

@@ -32,9 +32,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // An empty input throws on unboxing, because a struct cannot be null.
-            JointTranslationLimits2D limitsd = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
+            JointTranslationLimits2D jointTranslationLimits2D = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
             // The value is read from a copy, so the input is never affected.
-            this.maxOut.Value = limitsd.max;
+            this.maxOut.Value = jointTranslationLimits2D.max;
             base.ActivateTrigger();
             base.ActivateCustomTriggers();
         }

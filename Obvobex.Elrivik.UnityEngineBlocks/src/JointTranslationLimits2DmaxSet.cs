@@ -34,11 +34,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // This unbox yields an independent copy of the input struct.
-            JointTranslationLimits2D limitsd = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
+            JointTranslationLimits2D jointTranslationLimits2D = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
             // No check is made against min, so max may end up below min.
-            limitsd.max = (float)this.maxIn.Value;
+            jointTranslationLimits2D.max = (float)this.maxIn.Value;
             // Writing the copy to the output is the only way the new max reaches later blocks.
-            this.JointTranslationLimits2DOut.Value = limitsd;
+            this.JointTranslationLimits2DOut.Value = jointTranslationLimits2D;
             base.ActivateTrigger();
             base.ActivateCustomTriggers();
         }

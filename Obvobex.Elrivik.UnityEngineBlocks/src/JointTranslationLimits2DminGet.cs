@@ -33,8 +33,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Unboxing a struct requires a value to be present; an empty input throws here.
-            JointTranslationLimits2D limitsd = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
-            this.minOut.Value = limitsd.min;
+            JointTranslationLimits2D jointTranslationLimits2D = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
+            this.minOut.Value = jointTranslationLimits2D.min;
             base.ActivateTrigger();
             // Custom triggers fire after the default one, so they run after the Exit branch.
             base.ActivateCustomTriggers();

@@ -34,11 +34,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
             // Unboxing produces a local copy; the boxed input value itself is never modified.
-            JointTranslationLimits2D limitsd = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
+            JointTranslationLimits2D jointTranslationLimits2D = (JointTranslationLimits2D)this.JointTranslationLimits2DIn.Value;
             // No check is made against max here, so min may end up larger than max.
-            limitsd.min = (float)this.minIn.Value;
+            jointTranslationLimits2D.min = (float)this.minIn.Value;
             // The changed copy must be written back to the output, or the edit would be lost.
-            this.JointTranslationLimits2DOut.Value = limitsd;
+            this.JointTranslationLimits2DOut.Value = jointTranslationLimits2D;
             base.ActivateTrigger();
             base.ActivateCustomTriggers();
         }

@@ -27,12 +27,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// A wrong type becomes null through as, so it goes to the Error output rather than
 			// throwing.
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn99 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Comparing as UnityEngine.Object uses Unity's equality, which also treats destroyed
 			// objects as null.
-			bool cond1PhysicsMaterial2DIn99 = (UnityEngine.Object)instancePhysicsMaterial2DIn99 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn99)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -40,10 +40,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn99)
+				if(isNotNull)
 				{
 					// Runs only for a live material.
-					bouncinessOut.Value = instancePhysicsMaterial2DIn99.bounciness;
+					bouncinessOut.Value = physicsMaterial2D.bounciness;
 
 					ActivateTrigger();
 				}

@@ -26,11 +26,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn99 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// The Unity equality operator treats a destroyed material as null too.
-			bool cond1PhysicsMaterial2DIn99 = (UnityEngine.Object)instancePhysicsMaterial2DIn99 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn99)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -38,14 +38,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn99)
+				if(isNotNull)
 				{
 					// Needs an exact boxed float; any other boxed type throws, and no trigger
 					// fires.
-					instancePhysicsMaterial2DIn99.bounciness = (float) bouncinessIn.Value;
+					physicsMaterial2D.bounciness = (float) bouncinessIn.Value;
 
 					// The same material object is passed on, so later blocks see the change.
-					PhysicsMaterial2DOut.Value = instancePhysicsMaterial2DIn99;
+					PhysicsMaterial2DOut.Value = physicsMaterial2D;
 
 					ActivateTrigger();
 				}

@@ -23,12 +23,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn81 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Unity's overloaded equality catches destroyed materials as well as real nulls and
 			// wrong types.
-			bool cond1PhysicsMaterial2DIn81 = (UnityEngine.Object)instancePhysicsMaterial2DIn81 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn81)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -36,10 +36,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn81)
+				if(isNotNull)
 				{
 					// Reached only when the material is live.
-					frictionOut.Value = instancePhysicsMaterial2DIn81.friction;
+					frictionOut.Value = physicsMaterial2D.friction;
 
 					ActivateTrigger();
 				}

@@ -24,11 +24,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn81 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Also catches wrong types, turned into null by as, and destroyed objects.
-			bool cond1PhysicsMaterial2DIn81 = (UnityEngine.Object)instancePhysicsMaterial2DIn81 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn81)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -36,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn81)
+				if(isNotNull)
 				{
 					// An input that is not a boxed float throws here, outside any catch.
-					instancePhysicsMaterial2DIn81.friction = (float) frictionIn.Value;
+					physicsMaterial2D.friction = (float) frictionIn.Value;
 
 					// The output holds the same material that was changed, not a copy.
-					PhysicsMaterial2DOut.Value = instancePhysicsMaterial2DIn81;
+					PhysicsMaterial2DOut.Value = physicsMaterial2D;
 
 					ActivateTrigger();
 				}

@@ -26,11 +26,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn68 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Unity's equality catches destroyed objects as well as null and wrong types.
-			bool cond1PhysicsMaterial2DIn68 = (UnityEngine.Object)instancePhysicsMaterial2DIn68 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn68)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -38,10 +38,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn68)
+				if(isNotNull)
 				{
 					// The enum value is boxed into the output.
-					hideflagsOut.Value = instancePhysicsMaterial2DIn68.hideFlags;
+					hideflagsOut.Value = physicsMaterial2D.hideFlags;
 
 					ActivateTrigger();
 				}

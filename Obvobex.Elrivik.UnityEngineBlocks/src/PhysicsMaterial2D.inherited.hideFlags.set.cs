@@ -27,11 +27,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn68 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// A wrong type or a destroyed material goes to Error.
-			bool cond1PhysicsMaterial2DIn68 = (UnityEngine.Object)instancePhysicsMaterial2DIn68 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn68)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -39,13 +39,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn68)
+				if(isNotNull)
 				{
 					// Needs a boxed HideFlags; other boxed types throw here, outside any catch.
-					instancePhysicsMaterial2DIn68.hideFlags = (HideFlags) hideFlagsIn.Value;
+					physicsMaterial2D.hideFlags = (HideFlags) hideFlagsIn.Value;
 
 					// The same changed material flows on.
-					PhysicsMaterial2DOut.Value = instancePhysicsMaterial2DIn68;
+					PhysicsMaterial2DOut.Value = physicsMaterial2D;
 
 					ActivateTrigger();
 				}

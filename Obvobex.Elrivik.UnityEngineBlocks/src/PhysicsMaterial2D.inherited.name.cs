@@ -26,12 +26,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn48 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// Unity's equality treats destroyed objects as null, so they are reported as NULL as
 			// well.
-			bool cond1PhysicsMaterial2DIn48 = (UnityEngine.Object)instancePhysicsMaterial2DIn48 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn48)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -39,10 +39,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn48)
+				if(isNotNull)
 				{
 					// Runs only for a live material of the right type.
-					nameOut.Value = instancePhysicsMaterial2DIn48.name;
+					nameOut.Value = physicsMaterial2D.name;
 
 					ActivateTrigger();
 				}

@@ -27,11 +27,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 
-			UnityEngine.PhysicsMaterial2D instancePhysicsMaterial2DIn48 = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
+			UnityEngine.PhysicsMaterial2D physicsMaterial2D = (PhysicsMaterial2DIn.Value as UnityEngine.PhysicsMaterial2D);
 			// A wrong type or a destroyed material leads to the Error output.
-			bool cond1PhysicsMaterial2DIn48 = (UnityEngine.Object)instancePhysicsMaterial2DIn48 != (UnityEngine.Object)null;
+			bool isNotNull = (UnityEngine.Object)physicsMaterial2D != (UnityEngine.Object)null;
 			
-			if (!cond1PhysicsMaterial2DIn48)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "PhysicsMaterial2D is NULL";
 				ActivateTrigger("Error");
@@ -39,13 +39,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else
 			{
-				if(cond1PhysicsMaterial2DIn48)
+				if(isNotNull)
 				{
 					// The cast accepts null, but any other non-string input throws here.
-					instancePhysicsMaterial2DIn48.name = (string) nameIn.Value;
+					physicsMaterial2D.name = (string) nameIn.Value;
 
 					// The changed material is passed on so later blocks can keep using it.
-					PhysicsMaterial2DOut.Value = instancePhysicsMaterial2DIn48;
+					PhysicsMaterial2DOut.Value = physicsMaterial2D;
 
 					ActivateTrigger();
 				}

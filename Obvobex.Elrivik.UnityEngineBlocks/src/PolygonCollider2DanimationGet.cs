@@ -27,11 +27,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In() {
 			// A wrong-type input gives null here and is reported as NULL.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
-			if (n == false) { 
+			bool isNotNull = (o != null);
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				// The value is stored as returned. Only the collider itself is checked for null.
 				animationOut.Value = o.animation; 
 				ActivateTrigger();

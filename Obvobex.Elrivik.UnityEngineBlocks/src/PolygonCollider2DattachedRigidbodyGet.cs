@@ -24,13 +24,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
 		public void In() {
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
+			bool isNotNull = (o != null);
 			// The error message is only written on this path. A success leaves any earlier message
 			// in place.
-			if (n == false) { 
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				// This output is written only after the null check, so it is never read from a
 				// missing collider.
 				attachedrigidbodyOut.Value = o.attachedRigidbody; 

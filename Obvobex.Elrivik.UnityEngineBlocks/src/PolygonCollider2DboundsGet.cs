@@ -25,11 +25,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In() {
 			// A destroyed or wrong-type input falls into the Error branch.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
-			if (n == false) { 
+			bool isNotNull = (o != null);
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				boundsOut.Value = o.bounds; 
 				ActivateTrigger();
 			}

@@ -26,12 +26,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In() {
 			// A wrong-type input gives null here and is reported as NULL.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
+			bool isNotNull = (o != null);
 			// On failure, enabledOut is left as it was.
-			if (n == false) { 
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				// Reports only the component's own flag, not whether its GameObject is active.
 				enabledOut.Value = o.enabled; 
 				ActivateTrigger();

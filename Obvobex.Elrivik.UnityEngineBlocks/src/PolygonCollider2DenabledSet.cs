@@ -28,11 +28,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// The null check comes first, so the input value is never read when the collider is
 			// missing.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
-			if (n == false) { 
+			bool isNotNull = (o != null);
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				// Unboxing requires the input to hold a bool. Any other content throws.
 				o.enabled = (bool)enabledIn.Value; 
 				// Returns the same instance so the graph can chain further changes.

@@ -33,11 +33,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// cases take the Error path.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
 			// UnityEngine.Object overloads != so a destroyed collider also compares as null here.
-			bool n = (o != null);
-			if (n == false) { 
+			bool isNotNull = (o != null);
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				o.isTrigger = (bool)isTriggerIn.Value; 
 				PolygonCollider2DOut.Value = o;
 				ActivateTrigger();

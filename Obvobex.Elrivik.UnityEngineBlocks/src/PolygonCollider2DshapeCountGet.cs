@@ -24,12 +24,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In() {
 			// An input of the wrong type is reported with the same message as a null one.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
+			bool isNotNull = (o != null);
 			// On failure the count output is not written, so it keeps its previous value.
-			if (n == false) { 
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				shapecountOut.Value = o.shapeCount; 
 				ActivateTrigger();
 			}

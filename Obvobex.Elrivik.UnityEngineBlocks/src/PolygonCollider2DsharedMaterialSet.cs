@@ -26,11 +26,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 			// The collider is checked before the material input is read, so a missing collider
 			// never touches that input.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
-			if (n == false) { 
+			bool isNotNull = (o != null);
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				// The input must hold a PhysicsMaterial2D or null. Any other type makes the
 				// explicit cast throw.
 				o.sharedMaterial = (PhysicsMaterial2D)sharedMaterialIn.Value; 

@@ -26,11 +26,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public void In() {
 			// The "as" cast makes a missing or wrong-type input take the same Error path.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
-			bool n = (o != null);
-			if (n == false) { 
+			bool isNotNull = (o != null);
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n) { 
+			} else if (isNotNull) { 
 				// Gives the Transform of the collider's GameObject, so it is shared with every
 				// component on that object.
 				transformOut.Value = o.transform; 

@@ -35,17 +35,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.Rigidbody2D Component = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
+            UnityEngine.Rigidbody2D rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, no flags change and Rigidbody2DOut is not written.
-            if (Component == null)
+            if (rigidbody2D == null)
             {
                 errorMessage.Value = "Rigidbody2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (Component != null)
-            {                Component.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-            Rigidbody2DOut.Value = Component;
+            if (rigidbody2D != null)
+            {                rigidbody2D.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+            Rigidbody2DOut.Value = rigidbody2D;
             ActivateTrigger();
             }
         }

@@ -35,17 +35,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.Rigidbody2D Component = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
+            UnityEngine.Rigidbody2D rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, no rename happens and Rigidbody2DOut is left untouched.
-            if (Component == null)
+            if (rigidbody2D == null)
             {
                 errorMessage.Value = "Rigidbody2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (Component != null)
-            {                Component.name = (string)nameIn.Value;
-            Rigidbody2DOut.Value = Component;
+            if (rigidbody2D != null)
+            {                rigidbody2D.name = (string)nameIn.Value;
+            Rigidbody2DOut.Value = rigidbody2D;
             ActivateTrigger();
             }
         }

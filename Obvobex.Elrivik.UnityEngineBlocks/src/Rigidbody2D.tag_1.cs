@@ -35,18 +35,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.Rigidbody2D Component = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
+            UnityEngine.Rigidbody2D rigidbody2D = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
             // If no body is supplied, nothing is changed, and both Rigidbody2DOut and the tag stay
             // as they were.
-            if (Component == null)
+            if (rigidbody2D == null)
             {
                 errorMessage.Value = "Rigidbody2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (Component != null)
-            {                Component.tag = (string)tagIn.Value;
-            Rigidbody2DOut.Value = Component;
+            if (rigidbody2D != null)
+            {                rigidbody2D.tag = (string)tagIn.Value;
+            Rigidbody2DOut.Value = rigidbody2D;
             ActivateTrigger();
             }
         }

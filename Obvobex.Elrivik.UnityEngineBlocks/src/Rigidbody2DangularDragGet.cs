@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// A null or destroyed body, or an input of another type, fires Error. The message is
 			// set before the trigger fires.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// A snapshot of the value at run time, boxed as float.
-			angulardragOut.Value = node.angularDrag;
+			angulardragOut.Value = rigidbody2D.angularDrag;
 			ActivateTrigger();
 			}
 		}

@@ -23,25 +23,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// Unity overloads != for its objects, so a destroyed body counts as null here. The
 			// `as` cast also gives null when the input holds some other type. Either way the block
 			// takes the Error path.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// Unboxing with a cast needs a boxed float exactly. A boxed int or double throws here
 			// instead of converting.
-			node.angularVelocity = (float)angularVelocityIn.Value;
+			rigidbody2D.angularVelocity = (float)angularVelocityIn.Value;
 			// The same body instance is passed on, so later blocks can keep working on the body
 			// that was just changed.
-			Rigidbody2DOut.Value = node;
+			Rigidbody2DOut.Value = rigidbody2D;
 			ActivateTrigger();
 			}
 		}

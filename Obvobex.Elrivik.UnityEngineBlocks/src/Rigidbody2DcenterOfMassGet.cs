@@ -21,21 +21,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// If the body is null or destroyed, the Error trigger fires and the output variable
 			// keeps whatever it held before.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// Vector2 is a struct, so the output holds a copy. Changing it later does not move the
 			// body's center of mass.
-			centerofmassOut.Value = node.centerOfMass;
+			centerofmassOut.Value = rigidbody2D.centerOfMass;
 			ActivateTrigger();
 			}
 		}

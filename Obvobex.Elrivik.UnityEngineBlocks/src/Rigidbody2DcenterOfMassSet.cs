@@ -22,23 +22,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// Unity's null check also catches destroyed bodies. The `as` cast turns any
 			// non-Rigidbody2D input into null.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The unboxing cast needs a boxed Vector2. Any other boxed type, including Vector3,
 			// throws here.
-			node.centerOfMass = (Vector2)centerOfMassIn.Value;
+			rigidbody2D.centerOfMass = (Vector2)centerOfMassIn.Value;
 			// The same body is forwarded so further set blocks can act on it.
-			Rigidbody2DOut.Value = node;
+			Rigidbody2DOut.Value = rigidbody2D;
 			ActivateTrigger();
 			}
 		}

@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// A missing, destroyed or non-Rigidbody2D input sets the message and fires Error. The
 			// output keeps its previous value.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The float is boxed into the output. Readers must unbox it as float.
-			dragOut.Value = node.drag;
+			dragOut.Value = rigidbody2D.drag;
 			ActivateTrigger();
 			}
 		}

@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// A missing, destroyed or wrongly typed body sets the message and fires Error. The
 			// output is left unwritten.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The bool is boxed into the output as a snapshot taken at this moment.
-			fixedangleOut.Value = node.fixedAngle;
+			fixedangleOut.Value = rigidbody2D.fixedAngle;
 			ActivateTrigger();
 			}
 		}

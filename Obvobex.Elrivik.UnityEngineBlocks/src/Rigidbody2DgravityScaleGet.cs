@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// Unity's null check also treats a destroyed body as null. Either case ends on Error
 			// with the message set.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The float is boxed into the output. Consumers must unbox it as float.
-			gravityscaleOut.Value = node.gravityScale;
+			gravityscaleOut.Value = rigidbody2D.gravityScale;
 			ActivateTrigger();
 			}
 		}

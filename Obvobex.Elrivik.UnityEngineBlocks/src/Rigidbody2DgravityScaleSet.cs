@@ -23,21 +23,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// On a missing body the return skips the write and the normal output.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The boxed input must be a float exactly. An int or double throws on this cast.
-			node.gravityScale = (float)gravityScaleIn.Value;
+			rigidbody2D.gravityScale = (float)gravityScaleIn.Value;
 			// The input body is passed on for chaining.
-			Rigidbody2DOut.Value = node;
+			Rigidbody2DOut.Value = rigidbody2D;
 			ActivateTrigger();
 			}
 		}

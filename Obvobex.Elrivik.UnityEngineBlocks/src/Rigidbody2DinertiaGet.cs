@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// The message is written before Error fires, so anything wired to Error can read it.
 			// The return skips the normal output.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The float is boxed into the output. Consumers must unbox it as float, not as double.
-			inertiaOut.Value = node.inertia;
+			inertiaOut.Value = rigidbody2D.inertia;
 			ActivateTrigger();
 			}
 		}

@@ -23,22 +23,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// On a null or destroyed body nothing is written and only Error fires.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// Unboxing needs a boxed float exactly. An int or double input throws here instead of
 			// being converted.
-			node.inertia = (float)inertiaIn.Value;
+			rigidbody2D.inertia = (float)inertiaIn.Value;
 			// The same body instance is passed on for chaining.
-			Rigidbody2DOut.Value = node;
+			Rigidbody2DOut.Value = rigidbody2D;
 			ActivateTrigger();
 			}
 		}

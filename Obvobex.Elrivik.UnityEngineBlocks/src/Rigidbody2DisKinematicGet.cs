@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// A null, destroyed or wrongly typed input fires Error. The output is not written in
 			// that case.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The bool is boxed into the output. It reflects the body's state only at this moment.
-			iskinematicOut.Value = node.isKinematic;
+			iskinematicOut.Value = rigidbody2D.isKinematic;
 			ActivateTrigger();
 			}
 		}

@@ -23,21 +23,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// Returning here means the body is never touched when the input is missing.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The boxed input must be a bool. Any other boxed type throws on this unboxing cast.
-			node.isKinematic = (bool)isKinematicIn.Value;
+			rigidbody2D.isKinematic = (bool)isKinematicIn.Value;
 			// The same body is forwarded so further blocks can act on it.
-			Rigidbody2DOut.Value = node;
+			Rigidbody2DOut.Value = rigidbody2D;
 			ActivateTrigger();
 			}
 		}

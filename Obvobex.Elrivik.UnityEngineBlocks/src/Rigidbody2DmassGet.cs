@@ -23,21 +23,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// A missing, destroyed or wrongly typed input all end here. The message is written
 			// before Error fires, so listeners on Error can read it.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The value is read when the block runs. It is a snapshot and does not follow later
 			// changes to the body.
-			massOut.Value = node.mass;
+			massOut.Value = rigidbody2D.mass;
 			ActivateTrigger();
 			}
 		}

@@ -24,23 +24,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// Returning here means the body is left untouched and the normal output never fires on
 			// a null input.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The boxed input must be a float exactly. Unboxing an int or double with this cast
 			// throws rather than converting.
-			node.mass = (float)massIn.Value;
+			rigidbody2D.mass = (float)massIn.Value;
 			// The input body is forwarded as is, so set blocks can be chained on one body.
-			Rigidbody2DOut.Value = node;
+			Rigidbody2DOut.Value = rigidbody2D;
 			ActivateTrigger();
 			}
 		}

@@ -22,20 +22,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// Unity's null check counts a destroyed body as null. The `as` cast rejects inputs of
 			// other types. Both cases fire Error with the message set.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// The bool is boxed into the output as a snapshot taken when the block runs.
-			simulatedOut.Value = node.simulated;
+			simulatedOut.Value = rigidbody2D.simulated;
 			ActivateTrigger();
 			}
 		}

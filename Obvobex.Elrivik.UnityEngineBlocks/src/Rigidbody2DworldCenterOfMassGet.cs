@@ -21,21 +21,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var node = Rigidbody2DIn.Value as Rigidbody2D;
-			var check = node != null;
+			var rigidbody2D = Rigidbody2DIn.Value as Rigidbody2D;
+			var isNotNull = rigidbody2D != null;
 			// A null, destroyed or wrongly typed input fires Error with a message. No output value
 			// is written in that case.
-			if (!check)
+			if (!isNotNull)
 			{
 			errorMessage.Value = "Rigidbody2D is NULL";
 			ActivateTrigger("Error");
 			return;
 			}
-			else if (check)
+			else if (isNotNull)
 			{
 			// This is a Vector2 copy taken at this moment. It is in world space, unlike the local
 			// centerOfMass block.
-			worldcenterofmassOut.Value = node.worldCenterOfMass;
+			worldcenterofmassOut.Value = rigidbody2D.worldCenterOfMass;
 			ActivateTrigger();
 			}
 		}

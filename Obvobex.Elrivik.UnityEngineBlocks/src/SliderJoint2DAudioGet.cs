@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // Unity overloads != for its objects, so a destroyed joint also counts as null and
             // takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Returning early on error means the output port and the normal trigger are never
             // touched then.
-            if (isActiveSlider){
+            if (isNotNull){
                 audioOut.Value=c.audio;
                 ActivateTrigger();
             }

@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // The cast gives null for any non-joint input, so a wrong wire reads as a missing
             // joint.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Assigned before the trigger fires, so the following blocks get the current
                 // collider.
                 collider2dOut.Value=c.collider2D;

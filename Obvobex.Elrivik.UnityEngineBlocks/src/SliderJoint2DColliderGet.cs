@@ -30,13 +30,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // Each call reads the input anew, so a joint wired in later or destroyed in between is
             // handled at that call.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // On the Error path this port is not written and keeps its earlier value.
                 colliderOut.Value=c.collider;
                 ActivateTrigger();

@@ -56,9 +56,9 @@ Output parameters:
         {
             // A value of another type throws InvalidCastException here. There is no Error output
             // to route it to.
-            UnityEngine.SliderJoint2D script = (UnityEngine.SliderJoint2D)SliderJoint2DIn.Value;
+            UnityEngine.SliderJoint2D sliderJoint2D = (UnityEngine.SliderJoint2D)SliderJoint2DIn.Value;
             // The tag is compared against the joint's game object.
-            result.Value = script.CompareTag((string)tagIn.Value);
+            result.Value = sliderJoint2D.CompareTag((string)tagIn.Value);
             // The tag is passed through before branching, so both branches see it.
             tagOut.Value = tagIn.Value;
             if ((bool)result.Value)

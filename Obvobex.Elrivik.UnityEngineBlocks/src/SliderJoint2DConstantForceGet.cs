@@ -32,13 +32,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // The "as" cast gives null both for an empty input and for an object of another type,
             // so both end on the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Written only after the null check, so on error this port keeps whatever value it
                 // held before.
                 constantforceOut.Value=c.constantForce;

@@ -79,8 +79,8 @@ Output parameters:
         {
             // The "as" cast gives null for both a missing value and a value of another type, so
             // both cases end up on the same Error path.
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            if (script == null)
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 // The method returns right after firing Error, so no output below is written and
@@ -91,13 +91,13 @@ Output parameters:
             // The options input is unboxed to an enum, so a null or non-enum value throws here
             // before any output is written. A null methodName or value is passed straight through
             // to Unity.
-            script.SendMessageUpwards((string)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The outputs are copied only after the send returns, so a receiver that throws leaves
             // every output at its old value.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             // The trigger with no argument marks success. It fires only after every output has
             // been written, so blocks downstream see this run's values.
             ActivateTrigger();
@@ -160,8 +160,8 @@ Output parameters:
         public void In()
         {
             // This is the same "as" check. A non-joint value becomes null instead of throwing.
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            if (script == null)
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 // The return that follows skips the send and every output copy.
@@ -169,13 +169,13 @@ Output parameters:
                 return;
             }
             // This overload takes no options input. Unity's own default for the options is used.
-            script.SendMessageUpwards((string)methodNameIn.Value, (System.Object)valueIn.Value);
+            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value, (System.Object)valueIn.Value);
             // This runs after the send, so an exception thrown by a receiver leaves the outputs
             // unchanged.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // The joint is passed on because the call gives back nothing.
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }
@@ -224,9 +224,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // A null or mistyped joint stops here, before the message is sent.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
@@ -234,10 +234,10 @@ Output parameters:
             }
             // The methodName input is cast to string, which gives null for a null input. Unity
             // handles that case.
-            script.SendMessageUpwards((string)methodNameIn.Value);
+            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value);
             // The outputs are written only after the message call returns.
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }
@@ -296,9 +296,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // As in the other blocks, both null and a non-joint value take the Error path.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
@@ -306,11 +306,11 @@ Output parameters:
             }
             // Unboxing the options throws when the input is null or not a SendMessageOptions. This
             // happens before the outputs are touched.
-            script.SendMessageUpwards((string)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // Options are only passed through unchanged. The block never changes them.
             optionsOut.Value = optionsIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }
@@ -378,23 +378,23 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // An invalid joint fires Error and leaves the outputs as they were.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
                 return;
             }
             // The same unboxing rule applies: a null options input throws here.
-            script.SendMessage((string)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.SendMessage((string)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The pass-through happens after the call, so it reflects a completed send.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;
             // The joint is exposed so later blocks can chain on it without reading the input
             // again.
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }
@@ -453,9 +453,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // Null and mistyped inputs are reported the same way, with one fixed message.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
@@ -463,11 +463,11 @@ Output parameters:
             }
             // The value is passed as an object with no conversion, so the receiving method must
             // accept its runtime type.
-            script.SendMessage((string)methodNameIn.Value, (System.Object)valueIn.Value);
+            sliderJoint2D.SendMessage((string)methodNameIn.Value, (System.Object)valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // This is copied after the send, so it is the same reference the receivers got.
             valueOut.Value = valueIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }
@@ -516,18 +516,18 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // The check runs before anything else, so Error is the only output touched on failure.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
                 return;
             }
             // No argument is passed, so the receivers are looked up by name only.
-            script.SendMessage((string)methodNameIn.Value);
+            sliderJoint2D.SendMessage((string)methodNameIn.Value);
             methodNameOut.Value = methodNameIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }
@@ -586,20 +586,20 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // A failed cast goes to Error instead of throwing.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
                 return;
             }
             // Unboxing the options throws on a null input. It happens before any output is set.
-            script.SendMessage((string)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.SendMessage((string)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // The options are copied only after a successful send.
             optionsOut.Value = optionsIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }
@@ -667,21 +667,21 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // Both a null joint and a non-joint value end here with the same message.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
                 return;
             }
             // A null options input fails to unbox and throws here.
-            script.BroadcastMessage((string)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.BroadcastMessage((string)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // The argument is passed on unchanged after the broadcast completes.
             parameterOut.Value = parameterIn.Value;
             optionsOut.Value = optionsIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             // Success fires only after all four outputs are written.
             ActivateTrigger();
         }
@@ -741,9 +741,9 @@ Output parameters:
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.SliderJoint2D script = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+            UnityEngine.SliderJoint2D sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
             // An invalid joint fires Error and the method returns before the broadcast.
-            if (script == null)
+            if (sliderJoint2D == null)
             {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger(("Error"));
@@ -751,12 +751,12 @@ Output parameters:
             }
             // The parameter is handed over as an object, so the receivers must accept its runtime
             // type.
-            script.BroadcastMessage((string)methodNameIn.Value, (System.Object)parameterIn.Value);
+            sliderJoint2D.BroadcastMessage((string)methodNameIn.Value, (System.Object)parameterIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // This output is written after the broadcast, so a throwing receiver leaves it
             // unchanged.
             parameterOut.Value = parameterIn.Value;
-            result.Value = script;
+            result.Value = sliderJoint2D;
             ActivateTrigger();
         }
     }

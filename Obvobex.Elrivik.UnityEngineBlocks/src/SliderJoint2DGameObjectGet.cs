@@ -30,13 +30,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // A destroyed joint compares equal to null in Unity, so it is reported as missing, not
             // read.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Set before firing so the blocks that run next get this joint's object.
                 gameobjectOut.Value=c.gameObject;
                 ActivateTrigger();

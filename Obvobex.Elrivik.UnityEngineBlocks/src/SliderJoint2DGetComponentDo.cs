@@ -41,9 +41,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -51,7 +51,7 @@ Output parameters:
             }            
             // A null or non-Type input throws from this cast or lookup instead of taking the Error
             // trigger; a missing component gives a null result and still exits normally.
-            result.Value = bTypeObj.GetComponent((Type)typeIn.Value);
+            result.Value = sliderJoint2D.GetComponent((Type)typeIn.Value);
             // The type is echoed to its output only after a successful lookup, so the error path
             // never updates it.
             typeOut.Value = typeIn.Value;

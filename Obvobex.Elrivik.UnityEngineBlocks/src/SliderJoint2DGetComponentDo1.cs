@@ -41,9 +41,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -51,7 +51,7 @@ Output parameters:
             }            
             // This is the overload that looks the component up by type name, so the input must
             // hold a string; a name with no match gives a null result and still takes Exit.
-            result.Value = bTypeObj.GetComponent((string)typeIn.Value);
+            result.Value = sliderJoint2D.GetComponent((string)typeIn.Value);
             // The name is echoed only after the lookup succeeds, so the error path leaves the
             // previous value in place.
             typeOut.Value = typeIn.Value;

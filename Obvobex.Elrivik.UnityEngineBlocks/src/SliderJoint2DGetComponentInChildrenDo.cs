@@ -41,9 +41,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -51,7 +51,7 @@ Output parameters:
             }            
             // This overload is called without includeInactive, so inactive children are skipped;
             // no match gives a null result and Exit still fires.
-            result.Value = bTypeObj.GetComponentInChildren((Type)tIn.Value);
+            result.Value = sliderJoint2D.GetComponentInChildren((Type)tIn.Value);
             // The type is echoed only on success; when the joint is missing the previous output
             // value stays.
             tOut.Value = tIn.Value;

@@ -41,9 +41,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -51,7 +51,7 @@ Output parameters:
             }            
             // Only components on the joint's own GameObject are returned; when none match the
             // result is an empty array.
-            result.Value = bTypeObj.GetComponents((Type)typeIn.Value);
+            result.Value = sliderJoint2D.GetComponents((Type)typeIn.Value);
             // The type is echoed only after the call returns, so on the error path it keeps its
             // earlier value.
             typeOut.Value = typeIn.Value;

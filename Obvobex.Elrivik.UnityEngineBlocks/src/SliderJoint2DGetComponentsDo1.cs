@@ -50,9 +50,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -60,13 +60,13 @@ Output parameters:
             }
 		    // The caller's list is filled in place and no new list is made, so it must be non-null
 		    // when wired in.
-		    bTypeObj.GetComponents((Type)typeIn.Value, (List<Component>)resultsIn.Value);
+		    sliderJoint2D.GetComponents((Type)typeIn.Value, (List<Component>)resultsIn.Value);
 
             typeOut.Value = typeIn.Value;
             // The same list instance is passed on, so any later block that changes it also changes
             // the input it came from.
             resultsOut.Value = resultsIn.Value;
-		    result.Value = bTypeObj;
+		    result.Value = sliderJoint2D;
 
 		    ActivateTrigger();
 		}

@@ -41,9 +41,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -51,7 +51,7 @@ Output parameters:
             }            
             // This overload is called without includeInactive, so inactive children are left out;
             // with no match the result is an empty array, not null.
-            result.Value = bTypeObj.GetComponentsInChildren((Type)tIn.Value);
+            result.Value = sliderJoint2D.GetComponentsInChildren((Type)tIn.Value);
             // The type is echoed only after the call returns, so on the error path it keeps its
             // earlier value.
             tOut.Value = tIn.Value;

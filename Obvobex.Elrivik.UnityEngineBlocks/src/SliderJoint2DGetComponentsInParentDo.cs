@@ -41,9 +41,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -51,7 +51,7 @@ Output parameters:
             }            
             // This single-argument overload is used, so inactive ancestors are not searched; with
             // no match the result is an empty array.
-            result.Value = bTypeObj.GetComponentsInParent((Type)tIn.Value);
+            result.Value = sliderJoint2D.GetComponentsInParent((Type)tIn.Value);
             // The type is echoed only after the call returns, so on the error path it keeps its
             // earlier value.
             tOut.Value = tIn.Value;

@@ -47,9 +47,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -57,7 +57,7 @@ Output parameters:
             }            
             // Both inputs are unboxed directly; an unset includeInactive wire holding null throws
             // here instead of reporting through the Error trigger.
-            result.Value = bTypeObj.GetComponentsInParent((Type)tIn.Value, (bool)includeInactiveIn.Value);
+            result.Value = sliderJoint2D.GetComponentsInParent((Type)tIn.Value, (bool)includeInactiveIn.Value);
             // The outputs are written only after the call succeeds, so an exception in the lookup
             // leaves them unchanged.
             tOut.Value = tIn.Value;

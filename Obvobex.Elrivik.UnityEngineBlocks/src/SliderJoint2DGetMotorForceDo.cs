@@ -37,9 +37,9 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    if (bTypeObj == null)
+		    if (sliderJoint2D == null)
 		    {
                 errorMessage.Value = "SliderJoint2D Instance is NULL";
                 ActivateTrigger("Error");
@@ -47,7 +47,7 @@ Output parameters:
             }
             // The timeStep input must hold a boxed float; a double or int throws at this unboxing
             // cast instead of being converted.
-            result.Value = bTypeObj.GetMotorForce((float)timeStepIn.Value);
+            result.Value = sliderJoint2D.GetMotorForce((float)timeStepIn.Value);
             // The input is passed through unchanged so later blocks can reuse the same step
             // without wiring it again.
             timeStepOut.Value = timeStepIn.Value;

@@ -30,13 +30,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // Anything that is not a SliderJoint2D, including null, yields null and leads to
             // Error.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // The port keeps its old value when In ends on Error, since it is set only on this
                 // path.
                 guitextOut.Value=c.guiText;

@@ -30,13 +30,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // A null, destroyed or wrongly typed input all end here as null and take the Error
             // path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Only reached with a live joint, so this property read has a non-null target.
                 guitextureOut.Value=c.guiTexture;
                 // The value is stored before firing, so the next blocks see the result.

@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
         public void In(){
             // Any non-joint input, null included, becomes null and takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Set only on success; after an error the port keeps its previous value.
                 hideflagsOut.Value=c.hideFlags;
                 ActivateTrigger();

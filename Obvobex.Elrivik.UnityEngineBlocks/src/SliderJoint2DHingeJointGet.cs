@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
         public void In(){
             // Unity's null comparison also treats a destroyed joint as null, sending it to Error.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Written only on success; after an error the port still holds the previous value.
                 hingejointOut.Value=c.hingeJoint;
                 ActivateTrigger();

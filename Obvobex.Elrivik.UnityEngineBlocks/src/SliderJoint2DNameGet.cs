@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
         public void In(){
             // Null, destroyed or wrongly typed input all become null here and lead to Error.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Set only on success, so an error leaves the port's previous name in place.
                 nameOut.Value=c.name;
                 ActivateTrigger();

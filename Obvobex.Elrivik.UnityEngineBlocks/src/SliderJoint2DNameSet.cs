@@ -31,13 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // The joint is checked first, so the name input is never read when the joint is
             // missing.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // The cast throws InvalidCastException for a non-string input; a null input passes
                 // as null.
                 c.name=(string)nameIn.Value;

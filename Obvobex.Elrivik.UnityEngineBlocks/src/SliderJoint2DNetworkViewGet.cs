@@ -31,13 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // A wrong input type is not reported separately; it gives the same "SliderJoint2D is
             // NULL" message as an empty input.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Set before the trigger fires, so the blocks that run next see the fresh value.
                 networkviewOut.Value=c.networkView;
                 ActivateTrigger();

@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // Null, destroyed and wrongly typed inputs all turn into null here and share one
             // message.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Reached only with a live joint, since the null case returned above.
-            if (isActiveSlider){
+            if (isNotNull){
                 // Stored before the trigger fires, so downstream blocks see this call's value.
                 particleemitterOut.Value=c.particleEmitter;
                 ActivateTrigger();

@@ -30,15 +30,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // A value of any other type becomes null here and is reported with the same message as
             // a missing joint.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 // The message is set before the trigger fires, so handlers on Error can read it at
                 // once.
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 rendererOut.Value=c.renderer;
                 ActivateTrigger();
             }

@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
         public void In(){
             // A wrong input type gives null and the same "SliderJoint2D is NULL" message.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Written only on success; an error leaves the previous tag on the port.
                 tagOut.Value=c.tag;
                 ActivateTrigger();

@@ -31,13 +31,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
             // The joint is checked before the tag is read, so a missing joint never reaches the
             // write.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // The cast throws InvalidCastException if the input holds a non-string; a null
                 // input passes as null.
                 c.tag=(string)tagIn.Value;

@@ -32,21 +32,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
-            // Flag__1 is false both for a null input and for a value that is not a SliderJoint2D.
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            // isNotNull is false both for a null input and for a value that is not a SliderJoint2D.
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 // On the error path angleOut is not written and keeps its earlier value.
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
-                angleOut.Value = VisualScriptingModule__0.angle;
+                angleOut.Value = sliderJoint2D.angle;
                 ActivateTrigger();
             }
         }
@@ -78,23 +78,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
                 // The cast unboxes the input and needs a float. A boxed double or int throws here.
-                VisualScriptingModule__0.angle = (System.Single) angleIn.Value;
+                sliderJoint2D.angle = (System.Single) angleIn.Value;
 
                 // SliderJoint2DOut is set only after the property write succeeds.
-                SliderJoint2DOut.Value = VisualScriptingModule__0;
+                SliderJoint2DOut.Value = sliderJoint2D;
 
                 ActivateTrigger();
             }

@@ -31,10 +31,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-		    var bTypeObj = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
+		    var sliderJoint2D = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
 
-		    var bTypeNotNull = bTypeObj != null;
-		    if (!bTypeNotNull)
+		    var isNotNull = sliderJoint2D != null;
+		    if (!isNotNull)
 		    {
                 // On error the joint output is left untouched, so downstream blocks keep whatever
                 // value it held before.
@@ -45,13 +45,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 		    // This test always holds once the null check has passed; the joint is passed through
 		    // only after hideFlags has been written.
-		    if (bTypeNotNull)
+		    if (isNotNull)
 		    {
 				// The unboxing cast throws if the input holds no HideFlags value, so a null or
 				// mismatched wire fails here rather than taking the Error trigger.
-				bTypeObj.hideFlags = (HideFlags)hideFlagsIn.Value;
+				sliderJoint2D.hideFlags = (HideFlags)hideFlagsIn.Value;
 
-                SliderJoint2DOut.Value = bTypeObj;
+                SliderJoint2DOut.Value = sliderJoint2D;
                 ActivateTrigger();
             }		
 		}

@@ -30,21 +30,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
                 // The enum value is boxed into limitstateOut.
-                limitstateOut.Value = VisualScriptingModule__0.limitState;
+                limitstateOut.Value = sliderJoint2D.limitState;
                 ActivateTrigger();
             }
         }

@@ -30,22 +30,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
                 // Changes to this copy do not reach the joint unless they go through the Set
                 // block.
-                limitsOut.Value = VisualScriptingModule__0.limits;
+                limitsOut.Value = sliderJoint2D.limits;
                 ActivateTrigger();
             }
         }
@@ -74,23 +74,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
                 // The input must hold a boxed JointTranslationLimits2D. Null throws on unboxing.
-                VisualScriptingModule__0.limits = (UnityEngine.JointTranslationLimits2D) limitsIn.Value;
+                sliderJoint2D.limits = (UnityEngine.JointTranslationLimits2D) limitsIn.Value;
 
                 // SliderJoint2DOut is set only after the property write succeeds.
-                SliderJoint2DOut.Value = VisualScriptingModule__0;
+                SliderJoint2DOut.Value = sliderJoint2D;
 
                 ActivateTrigger();
             }

@@ -31,22 +31,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
                 // Changing the boxed copy later does not affect the joint. Use the Set block to
                 // apply changes.
-                motorOut.Value = VisualScriptingModule__0.motor;
+                motorOut.Value = sliderJoint2D.motor;
                 ActivateTrigger();
             }
         }
@@ -75,23 +75,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
                 // The input must hold a boxed JointMotor2D. Null throws on unboxing.
-                VisualScriptingModule__0.motor = (UnityEngine.JointMotor2D) motorIn.Value;
+                sliderJoint2D.motor = (UnityEngine.JointMotor2D) motorIn.Value;
 
                 // SliderJoint2DOut is set only after the property write succeeds.
-                SliderJoint2DOut.Value = VisualScriptingModule__0;
+                SliderJoint2DOut.Value = sliderJoint2D;
 
                 ActivateTrigger();
             }

@@ -25,13 +25,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
         public void In(){
             // Any value that is not a SliderJoint2D becomes null and takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider){
+            if (isNotNull){
                 // Only written on success, so after an error the port keeps its last value.
                 particlesystemOut.Value=c.particleSystem;
                 ActivateTrigger();

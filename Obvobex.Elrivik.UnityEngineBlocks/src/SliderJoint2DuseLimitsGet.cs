@@ -30,20 +30,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
             // A null input or a non-SliderJoint2D value both lead to the Error branch.
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
-                uselimitsOut.Value = VisualScriptingModule__0.useLimits;
+                uselimitsOut.Value = sliderJoint2D.useLimits;
                 ActivateTrigger();
             }
         }
@@ -72,24 +72,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger()]
         public void In()
         {
-            var VisualScriptingModule__0 = SliderJoint2DIn.Value as SliderJoint2D;
+            var sliderJoint2D = SliderJoint2DIn.Value as SliderJoint2D;
 
-            Boolean Flag__1 = (VisualScriptingModule__0) != null;
+            Boolean isNotNull = (sliderJoint2D) != null;
 
-            if (false == Flag__1)
+            if (false == isNotNull)
             {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            else if (Flag__1)
+            else if (isNotNull)
             {
                 // The input must hold a boxed bool. Null or another type throws before
                 // SliderJoint2DOut is set.
-                VisualScriptingModule__0.useLimits = (System.Boolean) useLimitsIn.Value;
+                sliderJoint2D.useLimits = (System.Boolean) useLimitsIn.Value;
 
                 // Later blocks receive the same joint instance that was just changed.
-                SliderJoint2DOut.Value = VisualScriptingModule__0;
+                SliderJoint2DOut.Value = sliderJoint2D;
 
                 ActivateTrigger();
             }

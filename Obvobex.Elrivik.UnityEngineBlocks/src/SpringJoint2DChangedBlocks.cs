@@ -41,10 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
 			// This compares through the typed UnityEngine reference, so the engine's overloaded
 			// null check applies and a destroyed joint also counts as null here.
-			bool actual = instance != null;
+			bool isNotNull = instance != null;
 			// On failure only errorMessage is written and "Error" fired. The joint and
 			// SpringJoint2DOut keep whatever they held before.
-			if(!actual)
+			if(!isNotNull)
 			{
 				// Blocks downstream of "Error" can read this text. It is written only on this
 				// path, so after a success the message from an earlier failure can remain.
@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 // The value is unboxed straight to bool. A null or non-bool input throws here
                 // before the joint is changed, so the Error output does not cover a bad enabledIn.
@@ -95,15 +95,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 // Reads the flag as it is at this moment. A later Set in the same graph does not
                 // update this output.
@@ -140,15 +140,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 cameraOut.Value = instance.camera;
 			
@@ -184,15 +184,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 lightOut.Value = instance.light;
 			
@@ -229,15 +229,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 animationOut.Value = instance.animation;
 			
@@ -274,15 +274,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 constantforceOut.Value = instance.constantForce;
 			
@@ -319,15 +319,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 rendererOut.Value = instance.renderer;
 			
@@ -363,15 +363,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 audioOut.Value = instance.audio;
 			
@@ -408,15 +408,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 guitextOut.Value = instance.guiText;
 			
@@ -453,15 +453,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 networkviewOut.Value = instance.networkView;
 			
@@ -498,15 +498,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 guitextureOut.Value = instance.guiTexture;
 			
@@ -543,15 +543,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 transformOut.Value = instance.transform;
 			
@@ -589,15 +589,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 rigidbodyOut.Value = instance.rigidbody;
 			
@@ -633,15 +633,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 // Holds null when the joint's object has no Rigidbody2D. Success is still reported
                 // through the normal output.
@@ -679,15 +679,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 // This is a reference cast, so a null input goes through and clears the connected
                 // body. A value of any other type throws InvalidCastException before the joint
@@ -726,15 +726,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 // Reads the current flag only. The output is not refreshed by later writes to the
                 // joint.
@@ -772,15 +772,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 			
 			UnityEngine.SpringJoint2D instance = SpringJoint2DIn.Value as UnityEngine.SpringJoint2D;
-			bool actual = instance != null;
-			if(!actual)
+			bool isNotNull = instance != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "SpringJoint2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(actual)
+			if(isNotNull)
             {
                 // The value is unboxed straight to bool. A null or non-bool input throws here
                 // instead of firing "Error", and the joint keeps its old flag.

@@ -42,9 +42,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
             // The comparison uses the UnityEngine.Object equality operator, so a joint that has
             // been destroyed also counts as null here.
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        // The output is written before the trigger fires so that blocks connected to the
 		        // exit can read the new value.
@@ -96,9 +96,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // A wrong-typed or missing input becomes null here and is reported below instead of
             // throwing.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        // This is assigned before ActivateTrigger so downstream blocks read the fresh
 		        // value.
@@ -149,9 +149,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The cast yields null on a type mismatch, so only a SpringJoint2D reaches the
             // property read.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        hingejointOut.Value =
 		                              instance.hingeJoint;
@@ -199,9 +199,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
             // Null, destroyed and wrong-typed inputs all fail the check on the next line.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        particleemitterOut.Value =
 		                                   instance.particleEmitter;
@@ -249,9 +249,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The cast and the null check keep a non-joint input from reaching the property
             // access.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        particlesystemOut.Value =
 		                                  instance.particleSystem;
@@ -300,9 +300,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // The typed null check below follows Unity's destroyed-object semantics, not only
             // plain reference null.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        gameobjectOut.Value =
 		                              instance.gameObject;
@@ -350,9 +350,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
             // A missing joint is routed to the Error trigger rather than raising an exception.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        tagOut.Value =
 		                       instance.tag;
@@ -401,9 +401,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
             // The input must be a live SpringJoint2D; anything else goes to the error branch.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        // A null tag input passes the string cast unchanged and is handed to Unity as
 		        // null.
@@ -454,9 +454,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
             // Wrong-typed or destroyed inputs fail the following check.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        nameOut.Value =
 		                        instance.name;
@@ -504,9 +504,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        // The string cast accepts null, and any non-string boxed value throws
 		        // InvalidCastException here.
@@ -557,9 +557,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
             // The input is checked before any property is read.
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        hideflagsOut.Value =
 		                             instance.hideFlags;
@@ -607,9 +607,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
             var instance = SpringJoint2DIn.Value as SpringJoint2D;
-            var process = instance != null;
+            var isNotNull = instance != null;
 
-		    if (process)
+		    if (isNotNull)
 		    {
 		        // This is an unboxing cast, so a null input throws here instead of taking the
 		        // Error trigger.

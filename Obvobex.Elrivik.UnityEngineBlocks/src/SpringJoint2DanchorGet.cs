@@ -38,12 +38,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
 			// Return after Error so Exit never fires for a missing joint.
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			                                         			return; }
 			// Vector2 is a struct, so the output holds a copy that does not track the joint.
-			anchorOut.Value = returnParam1.anchor;			 
+			anchorOut.Value = springJoint2D.anchor;			 
             ActivateTrigger();
         }
     }

@@ -37,14 +37,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			         			return; }
 			// Assigns the whole vector, since changing a component of the returned struct would
 			// not reach the joint.
-			returnParam1.anchor = (Vector2)anchorIn.Value;			
+			springJoint2D.anchor = (Vector2)anchorIn.Value;			
 			// Forwards the same joint so later nodes can keep chaining on it.
-			SpringJoint2DOut.Value = returnParam1;
+			SpringJoint2DOut.Value = springJoint2D;
 			      	           
             ActivateTrigger();
         }

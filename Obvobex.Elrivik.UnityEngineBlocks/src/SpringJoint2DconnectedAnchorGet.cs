@@ -38,12 +38,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
 			// On Error the output is left untouched, so it may hold an earlier value.
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			                                         			return; }
 			// A struct copy taken at run time, not a live link to the joint.
-			connectedanchorOut.Value = returnParam1.connectedAnchor;			 
+			connectedanchorOut.Value = springJoint2D.connectedAnchor;			 
             ActivateTrigger();
         }
     }

@@ -37,14 +37,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			         			return; }
 			// Assigned as a whole vector because changing a component of the returned struct would
 			// not reach the joint.
-			returnParam1.connectedAnchor = (Vector2)connectedAnchorIn.Value;			
+			springJoint2D.connectedAnchor = (Vector2)connectedAnchorIn.Value;			
 			// The same instance is forwarded for chaining.
-			SpringJoint2DOut.Value = returnParam1;
+			SpringJoint2DOut.Value = springJoint2D;
 			      	           
             ActivateTrigger();
         }

@@ -38,13 +38,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
 			// A null joint takes Error, while a null connected body still goes to Exit with a null
 			// output.
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			                                         			return; }
 			// Passes the body by reference, so later nodes act on the same Rigidbody2D.
-			connectedbodyOut.Value = returnParam1.connectedBody;			 
+			connectedbodyOut.Value = springJoint2D.connectedBody;			 
             ActivateTrigger();
         }
     }

@@ -38,12 +38,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
 			// Return right after Error so Exit is not fired as well.
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			                                         			return; }
 			// A one-time copy; the output does not follow later changes on the joint.
-			dampingratioOut.Value = returnParam1.dampingRatio;			 
+			dampingratioOut.Value = springJoint2D.dampingRatio;			 
             ActivateTrigger();
         }
     }

@@ -38,14 +38,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			         			return; }
 			// The engine expects a ratio from 0 to 1; this node passes the input through
 			// unchecked.
-			returnParam1.dampingRatio = (float)dampingRatioIn.Value;			
+			springJoint2D.dampingRatio = (float)dampingRatioIn.Value;			
 			// Forwards the same joint instance for chaining.
-			SpringJoint2DOut.Value = returnParam1;
+			SpringJoint2DOut.Value = springJoint2D;
 			      	           
             ActivateTrigger();
         }

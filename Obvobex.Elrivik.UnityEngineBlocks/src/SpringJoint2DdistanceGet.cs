@@ -39,13 +39,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
 			// The distance output is left unchanged on this path; downstream nodes should follow
 			// the Error trigger.
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			                                         			return; }
 			// Copies the current value; later changes on the joint do not update this output.
-			distanceOut.Value = returnParam1.distance;			 
+			distanceOut.Value = springJoint2D.distance;			 
             ActivateTrigger();
         }
     }

@@ -36,14 +36,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			         			return; }
 			// A direct cast, so an unset or non-float input throws here instead of taking the
 			// Error output.
-			returnParam1.distance = (float)distanceIn.Value;			
+			springJoint2D.distance = (float)distanceIn.Value;			
 			// Passes the same joint on so later Set nodes can chain without rewiring the input.
-			SpringJoint2DOut.Value = returnParam1;
+			SpringJoint2DOut.Value = springJoint2D;
 			      	           
             // Exit fires only after the joint has been written and forwarded.
             ActivateTrigger();

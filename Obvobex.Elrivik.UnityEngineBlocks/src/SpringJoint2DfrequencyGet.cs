@@ -38,12 +38,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
 			// On Error the output keeps its previous value, so read it only after Exit.
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			                                         			return; }
 			// Read once per run; the output is not live.
-			frequencyOut.Value = returnParam1.frequency;			 
+			frequencyOut.Value = springJoint2D.frequency;			 
             ActivateTrigger();
         }
     }

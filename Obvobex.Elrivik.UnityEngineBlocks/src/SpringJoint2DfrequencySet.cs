@@ -37,14 +37,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void In()
         {
 			// Check Object Instance
-			SpringJoint2D returnParam1 = SpringJoint2DIn.Value as SpringJoint2D;
-			if(returnParam1 == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
+			SpringJoint2D springJoint2D = SpringJoint2DIn.Value as SpringJoint2D;
+			if(springJoint2D == null) { errorMessage.Value = "SpringJoint2D is NULL"; ActivateTrigger("Error"); 
 			         			return; }
 			// Not range-checked here; what the engine does with a zero or negative frequency is
 			// left to it.
-			returnParam1.frequency = (float)frequencyIn.Value;			
+			springJoint2D.frequency = (float)frequencyIn.Value;			
 			// The same joint goes out so further Set nodes can chain on it.
-			SpringJoint2DOut.Value = returnParam1;
+			SpringJoint2DOut.Value = springJoint2D;
 			      	           
             ActivateTrigger();
         }

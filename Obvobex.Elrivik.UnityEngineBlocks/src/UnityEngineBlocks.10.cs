@@ -51,8 +51,8 @@ Output parameters:
 			// a missing instance both take the Error path. Because the local is typed as a
 			// UnityEngine object, the null test uses Unity's overloaded equality, which also
 			// treats a destroyed component as null.
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				// The message is written before the Error trigger fires so that blocks run from
 				// that trigger can already read it.
@@ -64,13 +64,13 @@ Output parameters:
 			}
 			// A methodName input that is not a string reaches the call as null, because the "as"
 			// cast never throws.
-			SpringJoint2DIn.SendMessageUpwards(methodNameIn.Value as string);
+			springJoint2D.SendMessageUpwards(methodNameIn.Value as string);
 			// The input is echoed only after the call returns, so the outputs show what was
 			// actually sent.
 			methodNameOut.Value = methodNameIn.Value;
 			// The instance is stored in a variable with no Parameter attribute, so it is kept on
 			// the block without being listed as an input or output.
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -115,8 +115,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -124,11 +124,11 @@ Output parameters:
 			}
 			// The options value is unboxed directly. A null or differently typed value throws here
 			// instead of taking the Error trigger, and nothing has been sent by then.
-			SpringJoint2DIn.SendMessageUpwards(methodNameIn.Value as string, (SendMessageOptions)optionsIn.Value);
+			springJoint2D.SendMessageUpwards(methodNameIn.Value as string, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			// Options are echoed unchanged, including any value the cast would accept.
 			optionsOut.Value = optionsIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -179,8 +179,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -188,11 +188,11 @@ Output parameters:
 			}
 			// The value goes on as an untyped object, and the cast on options throws before the
 			// message is sent if that input is null or of another type.
-			SpringJoint2DIn.SendMessage(methodNameIn.Value as string, valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			springJoint2D.SendMessage(methodNameIn.Value as string, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -237,18 +237,18 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			// The value may be null. It is passed on as given and echoed unchanged after the send.
-			SpringJoint2DIn.SendMessage(methodNameIn.Value as string, valueIn.Value);
+			springJoint2D.SendMessage(methodNameIn.Value as string, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -287,16 +287,16 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-			SpringJoint2DIn.SendMessage(methodNameIn.Value as string);
+			springJoint2D.SendMessage(methodNameIn.Value as string);
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -341,17 +341,17 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
-			SpringJoint2DIn.SendMessage(methodNameIn.Value as string, (SendMessageOptions)optionsIn.Value);
+			springJoint2D.SendMessage(methodNameIn.Value as string, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -402,8 +402,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -411,11 +411,11 @@ Output parameters:
 			}
 			// The parameter goes on as an untyped object. The options cast throws before any
 			// receiver is called if that input is null or of another type.
-			SpringJoint2DIn.BroadcastMessage(methodNameIn.Value as string, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+			springJoint2D.BroadcastMessage(methodNameIn.Value as string, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -460,18 +460,18 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			// This overload has no options input, so the library default applies.
-			SpringJoint2DIn.BroadcastMessage(methodNameIn.Value as string, parameterIn.Value);
+			springJoint2D.BroadcastMessage(methodNameIn.Value as string, parameterIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -510,17 +510,17 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			// Only the method name is sent, with no argument and the library default options.
-			SpringJoint2DIn.BroadcastMessage(methodNameIn.Value as string);
+			springJoint2D.BroadcastMessage(methodNameIn.Value as string);
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -565,18 +565,18 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
 				return;
 			}
 			// The options unbox throws on a null or mismatched input before the broadcast happens.
-			SpringJoint2DIn.BroadcastMessage(methodNameIn.Value as string, (SendMessageOptions)optionsIn.Value);
+			springJoint2D.BroadcastMessage(methodNameIn.Value as string, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = SpringJoint2DIn;
+			result.Value = springJoint2D;
 			this.ActivateTrigger();
 		}
 	}
@@ -611,8 +611,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var SpringJoint2DIn = this.SpringJoint2DIn.Value as SpringJoint2D;
-			if (SpringJoint2DIn == null)
+			var springJoint2D = this.SpringJoint2DIn.Value as SpringJoint2D;
+			if (springJoint2D == null)
 			{
 				errorMessage.Value = "SpringJoint2D Instance is NULL";
 				this.ActivateTrigger("Error");
@@ -620,7 +620,7 @@ Output parameters:
 			}
 			// The id is written only on the success path. After an Error run, result still holds
 			// the previous id.
-			result.Value = SpringJoint2DIn.GetInstanceID();
+			result.Value = springJoint2D.GetInstanceID();
 			this.ActivateTrigger();
 		}
 	}
