@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             }
 
             // The parameter may be null; it is passed to Unity without being checked.
-            boxCollider2D.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+            boxCollider2D.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
 
             methodNameOut.Value = methodNameIn.Value;
             // Written only after the broadcast returns normally.

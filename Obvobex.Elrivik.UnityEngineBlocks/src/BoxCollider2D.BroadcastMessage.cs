@@ -52,7 +52,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
             }
 
             // An exception thrown by any receiver skips the copies below and the Exit trigger.
-            boxCollider2D.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+            boxCollider2D.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 
             methodNameOut.Value = methodNameIn.Value;
             // The same reference that was broadcast is passed on; it is not a copy.

@@ -48,7 +48,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // The string cast throws only for a non-string value; a null name is passed on to
             // Unity as it is.
-            boxCollider2D.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+            boxCollider2D.SendMessage((string)methodNameIn.Value, valueIn.Value);
 
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;

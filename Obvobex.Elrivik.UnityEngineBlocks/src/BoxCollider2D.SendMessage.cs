@@ -54,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
             // The value is passed through as an object; a receiver with a mismatched parameter
             // type fails inside Unity, not here.
-            boxCollider2D.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            boxCollider2D.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 
             methodNameOut.Value = methodNameIn.Value;
             // The same object reference is handed on, so the output and the receiver share one

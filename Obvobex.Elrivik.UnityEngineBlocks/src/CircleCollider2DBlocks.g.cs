@@ -446,7 +446,7 @@ Output parameters:
 				ActivateTrigger ("Error");
 				return;
 			}
-			externalInstance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);;
+			externalInstance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);;
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -495,7 +495,7 @@ Output parameters:
 				ActivateTrigger ("Error");
 				return;
 			}
-			externalInstance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);;
+			externalInstance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);;
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = externalInstance;

@@ -38,7 +38,7 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
+UnityEngine.CircleCollider2D __instance = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
 // Unlike the property blocks, this one tests null directly. The message also differs and says
 // "Instance".
 if (__instance == null)

@@ -38,7 +38,7 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
+UnityEngine.CircleCollider2D __instance = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
 // Null guard. It returns after "Error", so result and typeOut are left untouched.
 if (__instance == null)
 {

@@ -40,7 +40,7 @@ public void In()
 {
 UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value);
 // The unboxing cast needs a boxed Vector2 in pointIn, otherwise it throws.
-result.Value = (bool)__instance.OverlapPoint((UnityEngine.Vector2)(pointIn.Value));
+result.Value = __instance.OverlapPoint((UnityEngine.Vector2)(pointIn.Value));
 // The point is echoed unchanged so a chain can reuse it without rewiring the input.
 pointOut.Value = pointIn.Value;
 if ((bool)result.Value)

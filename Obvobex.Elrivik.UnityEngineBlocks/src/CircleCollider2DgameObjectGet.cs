@@ -25,7 +25,7 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
+UnityEngine.CircleCollider2D __instance = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
 // A null collider takes the Error exit and gameobjectOut keeps its previous value.
 if (__instance == null)
 {

@@ -25,7 +25,7 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
+UnityEngine.CircleCollider2D __instance = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
 // Null guard. It returns after "Error" without writing hideflagsOut.
 if (__instance == null)
 {

@@ -27,7 +27,7 @@ RegisterOutputTrigger("Error") ;
 [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
 public void In()
 {
-UnityEngine.CircleCollider2D __instance = (UnityEngine.CircleCollider2D)(CircleCollider2DIn.Value as UnityEngine.CircleCollider2D);
+UnityEngine.CircleCollider2D __instance = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
 // Null guard. On "Error" the tag is not assigned and CircleCollider2DOut is left unchanged.
 if (__instance == null)
 {

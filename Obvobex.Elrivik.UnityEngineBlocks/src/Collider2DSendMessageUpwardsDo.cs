@@ -62,7 +62,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// must hold a SendMessageOptions or the cast throws.
 			collider2D.SendMessageUpwards(
 				(string)this.methodNameIn.Value, 
-				(object)this.valueIn.Value, 
+				this.valueIn.Value, 
 				(SendMessageOptions)this.optionsIn.Value);
 			// The outputs are set only after the send, so they stay unset if a receiver throws.
 			this.methodNameOut.Value = this.methodNameIn.Value;

@@ -54,7 +54,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// valueIn is passed as is, and it may be null.
 			collider2D.SendMessageUpwards(
 				(string)this.methodNameIn.Value, 
-				(object)this.valueIn.Value);
+				this.valueIn.Value);
 			// The echoes run after the send, so they are not written if the send throws.
 			this.methodNameOut.Value = this.methodNameIn.Value;
 			this.valueOut.Value = this.valueIn.Value;

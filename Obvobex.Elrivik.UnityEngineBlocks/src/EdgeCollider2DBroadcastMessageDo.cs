@@ -62,7 +62,7 @@ Output parameters:
 
 			// The options value must be a boxed SendMessageOptions; a null input cannot be unboxed
 			// and throws.
-			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 
 			// Outputs are written only after the broadcast returns, so an exception inside it
 			// skips them.
@@ -126,7 +126,7 @@ Output parameters:
 
 			// The argument is passed as an object without checking what the receiving method
 			// expects.
-			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value, (System.Object)parameterIn.Value);
+			edgeCollider2D.BroadcastMessage((System.String)methodNameIn.Value, parameterIn.Value);
 
 			methodNameOut.Value = methodNameIn.Value;
 			parameterOut.Value = parameterIn.Value;

@@ -59,7 +59,7 @@ Output parameters:
 
 			// A methodName that is not a string makes this cast throw before any output is written
 			// or a trigger fires.
-			edgeCollider2D.SendMessage((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+			edgeCollider2D.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
 
 			// Inputs are echoed to outputs so later blocks can reuse them without wiring the
 			// source again.

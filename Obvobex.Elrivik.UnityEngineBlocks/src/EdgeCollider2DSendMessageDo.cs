@@ -62,7 +62,7 @@ Output parameters:
 
             // SendMessage targets only this collider's own GameObject; the Upwards blocks also
             // reach its ancestors.
-            castedInstance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            castedInstance.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;

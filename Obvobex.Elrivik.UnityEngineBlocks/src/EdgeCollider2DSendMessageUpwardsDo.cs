@@ -62,7 +62,7 @@ Output parameters:
 
             // options is unboxed directly, so a null or non-SendMessageOptions value throws before
             // any message is sent.
-            castedInstance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            castedInstance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // Forwards the same object reference that was sent with the message.
             valueOut.Value = valueIn.Value;

@@ -56,7 +56,7 @@ Output parameters:
 
             // This overload takes no options argument, so the library's default message options
             // apply.
-            castedInstance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+            castedInstance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // result receives the collider, not a return value from the send.

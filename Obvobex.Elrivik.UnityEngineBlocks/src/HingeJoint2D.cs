@@ -163,7 +163,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // The object cast cannot fail, so valueIn may be null or any type. Whether the
             // receiving method accepts it is decided by the engine at call time.
-            target.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+            target.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;
@@ -212,7 +212,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // Unlike the options variants, this two-argument form leaves the delivery rule to the
             // engine's default.
-            target.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+            target.SendMessage((string)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             result.Value = target;
@@ -355,7 +355,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // Three outputs are echoed after the broadcast. All three stay stale if any receiver
             // throws.
-            target.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+            target.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             optionsOut.Value = optionsIn.Value;
@@ -403,7 +403,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // parameterIn can be any object, including null, because the object cast always
             // succeeds.
-            target.BroadcastMessage((string)methodNameIn.Value, (object)parameterIn.Value);
+            target.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             result.Value = target;

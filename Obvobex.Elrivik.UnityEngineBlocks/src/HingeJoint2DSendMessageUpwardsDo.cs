@@ -67,7 +67,7 @@ Output parameters:
 
             // optionsIn is unboxed directly to SendMessageOptions, so an unset or wrongly typed
             // value throws before the message is sent.
-            instance.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            instance.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;

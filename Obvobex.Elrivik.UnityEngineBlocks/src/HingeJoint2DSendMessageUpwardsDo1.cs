@@ -60,7 +60,7 @@ Output parameters:
             }
 
             // The value input is passed as an object, so a null value is handed to the call as is.
-            instance.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+            instance.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // result holds the joint instance, because SendMessageUpwards returns nothing.

@@ -561,7 +561,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       {
         // Only the Error trigger fires on this path, so the Exit trigger and rendermodeOut are
         // left unchanged.
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -570,7 +570,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         // The enum is boxed to object; readers of rendermodeOut must unbox it as
         // ParticleSystemRenderMode.
-        this.rendermodeOut.Value = (object) particleSystemRenderer.renderMode;
+        this.rendermodeOut.Value = particleSystemRenderer.renderMode;
         this.ActivateTrigger();
       }
     }
@@ -606,7 +606,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -618,7 +618,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         particleSystemRenderer.renderMode = (UnityEngine.ParticleSystemRenderMode) this.renderModeIn.Value;
         // The same renderer object is passed on, already changed, so later blocks see the new
         // renderMode.
-        this.ParticleSystemRendererOut.Value = (object) particleSystemRenderer;
+        this.ParticleSystemRendererOut.Value = particleSystemRenderer;
         this.ActivateTrigger();
       }
     }
@@ -653,14 +653,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         if (!isNotNull)
           return;
-        this.lengthscaleOut.Value = (object) particleSystemRenderer.lengthScale;
+        this.lengthscaleOut.Value = particleSystemRenderer.lengthScale;
         this.ActivateTrigger();
       }
     }
@@ -696,7 +696,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -707,7 +707,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // InvalidCastException, and null throws, before lengthScale is set.
         particleSystemRenderer.lengthScale = (float) this.lengthScaleIn.Value;
         // The output holds the same renderer that was just changed, not a copy.
-        this.ParticleSystemRendererOut.Value = (object) particleSystemRenderer;
+        this.ParticleSystemRendererOut.Value = particleSystemRenderer;
         this.ActivateTrigger();
       }
     }
@@ -742,14 +742,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         if (!isNotNull)
           return;
-        this.velocityscaleOut.Value = (object) particleSystemRenderer.velocityScale;
+        this.velocityscaleOut.Value = particleSystemRenderer.velocityScale;
         this.ActivateTrigger();
       }
     }
@@ -785,7 +785,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -796,7 +796,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // throws, before velocityScale is set.
         particleSystemRenderer.velocityScale = (float) this.velocityScaleIn.Value;
         // The output holds the same renderer that was just changed, not a copy.
-        this.ParticleSystemRendererOut.Value = (object) particleSystemRenderer;
+        this.ParticleSystemRendererOut.Value = particleSystemRenderer;
         this.ActivateTrigger();
       }
     }
@@ -831,14 +831,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         if (!isNotNull)
           return;
-        this.cameravelocityscaleOut.Value = (object) particleSystemRenderer.cameraVelocityScale;
+        this.cameravelocityscaleOut.Value = particleSystemRenderer.cameraVelocityScale;
         this.ActivateTrigger();
       }
     }

@@ -53,7 +53,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// PROTECTED REGION ID(inMethod) ENABLED START
 			// PROTECTED REGION END
-			result.Value = (bool)Physics2D.GetIgnoreCollision((Collider2D)collider1In.Value, (Collider2D)collider2In.Value);
+			result.Value = Physics2D.GetIgnoreCollision((Collider2D)collider1In.Value, (Collider2D)collider2In.Value);
 			// Copied after result is set, so all outputs are current before branching.
 			collider1Out.Value = collider1In.Value;
 			collider2Out.Value = collider2In.Value;

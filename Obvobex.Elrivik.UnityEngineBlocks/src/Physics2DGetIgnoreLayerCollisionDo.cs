@@ -50,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// PROTECTED REGION ID(inMethod) ENABLED START
 			// PROTECTED REGION END
-			result.Value = (bool)Physics2D.GetIgnoreLayerCollision((int)layer1In.Value, (int)layer2In.Value);
+			result.Value = Physics2D.GetIgnoreLayerCollision((int)layer1In.Value, (int)layer2In.Value);
 			// Outputs are copied after result, so everything is set before a trigger fires.
 			layer1Out.Value = layer1In.Value;
 			layer2Out.Value = layer2In.Value;

@@ -59,7 +59,7 @@ Output parameters:
 				}
 				// The options cast throws if the input does not hold a SendMessageOptions value;
 				// the parameter is passed through as an object.
-				arg.BroadcastMessage((String)methodNameIn.Value, (System.Object)parameterIn.Value, (SendMessageOptions)optionsIn.Value);
+				arg.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value, (SendMessageOptions)optionsIn.Value);
 				// The echoed outputs are written only after the broadcast returns, so a throwing
 				// receiver leaves them unchanged.
 				this.methodNameOut.Value = methodNameIn.Value;

@@ -53,7 +53,7 @@ Output parameters:
 				}
 				// The method name is cast to string, so an input of any other type throws before
 				// anything is broadcast.
-				arg.BroadcastMessage((String)methodNameIn.Value, (System.Object)parameterIn.Value);
+				arg.BroadcastMessage((String)methodNameIn.Value, parameterIn.Value);
 				// Outputs are written only after a successful broadcast.
 				this.methodNameOut.Value = methodNameIn.Value;
 				this.parameterOut.Value = parameterIn.Value;

@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // The error text here says "Instance", unlike the other blocks.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D Instance is NULL";
+        this.errorMessage.Value = "PolygonCollider2D Instance is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // The index is unboxed with a direct cast, so a null or non-int input throws. Only the
         // collider check reports through Error; an out-of-range index is left for GetPath to
         // handle.
-        this.result.Value = (object) polygonCollider2D.GetPath((int) this.indexIn.Value);
+        this.result.Value = polygonCollider2D.GetPath((int) this.indexIn.Value);
         // The index is copied only after GetPath returns, so the echo never reflects a failed
         // call.
         this.indexOut.Value = this.indexIn.Value;

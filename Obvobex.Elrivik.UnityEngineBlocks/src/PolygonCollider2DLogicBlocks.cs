@@ -338,7 +338,7 @@ Output parameters:
 			}
 			// The options value is unboxed to the enum. An empty options input throws before any
 			// message is sent.
-			Instance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			Instance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -404,7 +404,7 @@ Output parameters:
 			}
 			// With no options argument, Unity requires a receiver and logs an error when none
 			// handles the method.
-			Instance.SendMessageUpwards((string)methodNameIn.Value, (object)valueIn.Value);
+			Instance.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = Instance;
@@ -594,7 +594,7 @@ Output parameters:
 			}
 			// SendMessage reaches only components on this collider's own GameObject, not its
 			// parents.
-			Instance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			Instance.SendMessage((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
@@ -659,7 +659,7 @@ Output parameters:
 			}
 			// The argument is forwarded as object. A value type arrives boxed, and the receiver's
 			// parameter type must accept it.
-			Instance.SendMessage((string)methodNameIn.Value, (object)valueIn.Value);
+			Instance.SendMessage((string)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			result.Value = Instance;

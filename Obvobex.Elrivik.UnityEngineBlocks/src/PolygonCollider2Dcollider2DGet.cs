@@ -28,13 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // The "as" cast turns any non-collider value into null.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // The output is written before the trigger, so the next block sees it.
-        this.collider2dOut.Value = (object) polygonCollider2D.collider2D;
+        this.collider2dOut.Value = polygonCollider2D.collider2D;
         this.ActivateTrigger();
       }
     }

@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A wrongly typed input is reported with the same NULL message.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // A null result here is still passed on through Exit.
-        this.colliderOut.Value = (object) polygonCollider2D.collider;
+        this.colliderOut.Value = polygonCollider2D.collider;
         this.ActivateTrigger();
       }
     }

@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // The "as" cast folds a wrong type into the null case.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // Setting the output before firing the trigger keeps downstream reads current.
-        this.gameobjectOut.Value = (object) polygonCollider2D.gameObject;
+        this.gameobjectOut.Value = polygonCollider2D.gameObject;
         this.ActivateTrigger();
       }
     }

@@ -31,14 +31,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // the Error path.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // The output may still be null when no GUIText is attached; that counts as success, not an
         // error.
-        this.guitextOut.Value = (object) polygonCollider2D.guiText;
+        this.guitextOut.Value = polygonCollider2D.guiText;
         this.ActivateTrigger();
       }
     }

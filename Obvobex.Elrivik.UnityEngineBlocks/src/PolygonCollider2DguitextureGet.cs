@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Both a missing input and a value of the wrong type end up here.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // The output may be null when no GUITexture exists; Exit still fires.
-        this.guitextureOut.Value = (object) polygonCollider2D.guiTexture;
+        this.guitextureOut.Value = polygonCollider2D.guiTexture;
         this.ActivateTrigger();
       }
     }

@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A missing input and a mistyped input are reported the same way.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // The enum is stored boxed, so readers must unbox it as HideFlags.
-        this.hideflagsOut.Value = (object) polygonCollider2D.hideFlags;
+        this.hideflagsOut.Value = polygonCollider2D.hideFlags;
         this.ActivateTrigger();
       }
     }

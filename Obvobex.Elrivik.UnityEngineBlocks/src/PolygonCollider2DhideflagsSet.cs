@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // No assignment happens on the error path.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // reaching Error.
         polygonCollider2D.hideFlags = (HideFlags) this.hideFlagsIn.Value;
         // Forwarding comes after the set, so downstream blocks get the updated object.
-        this.PolygonCollider2DOut.Value = (object) polygonCollider2D;
+        this.PolygonCollider2DOut.Value = polygonCollider2D;
         this.ActivateTrigger();
       }
     }

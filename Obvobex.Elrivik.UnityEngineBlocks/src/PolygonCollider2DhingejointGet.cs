@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A wrongly typed input is reported as NULL.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // A missing joint gives null, which still counts as success.
-        this.hingejointOut.Value = (object) polygonCollider2D.hingeJoint;
+        this.hingejointOut.Value = polygonCollider2D.hingeJoint;
         this.ActivateTrigger();
       }
     }

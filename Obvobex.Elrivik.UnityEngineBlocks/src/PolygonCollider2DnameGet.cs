@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A wrong type fails the cast and is reported as NULL.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // The name is written before the trigger so the next block sees it.
-        this.nameOut.Value = (object) polygonCollider2D.name;
+        this.nameOut.Value = polygonCollider2D.name;
         this.ActivateTrigger();
       }
     }

@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Nothing is modified on this path.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // The direct cast throws on a non-string value, which is not caught by the Error output.
         polygonCollider2D.name = (string) this.nameIn.Value;
         // The collider is forwarded only after a successful assignment.
-        this.PolygonCollider2DOut.Value = (object) polygonCollider2D;
+        this.PolygonCollider2DOut.Value = polygonCollider2D;
         this.ActivateTrigger();
       }
     }

@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A non-collider value fails the "as" cast, so it reports NULL too.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // A null component is passed through and still counts as success.
-        this.networkviewOut.Value = (object) polygonCollider2D.networkView;
+        this.networkviewOut.Value = polygonCollider2D.networkView;
         this.ActivateTrigger();
       }
     }

@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Both an empty input and an input of the wrong type take this branch.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // The value is written before the default trigger, so downstream blocks read the new
         // value.
-        this.particleemitterOut.Value = (object) polygonCollider2D.particleEmitter;
+        this.particleemitterOut.Value = polygonCollider2D.particleEmitter;
         this.ActivateTrigger();
       }
     }

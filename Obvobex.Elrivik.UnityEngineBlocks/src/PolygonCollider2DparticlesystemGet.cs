@@ -28,13 +28,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // A non-collider input fails the cast and is reported here.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // A null result, when no such component exists, still fires Exit.
-        this.particlesystemOut.Value = (object) polygonCollider2D.particleSystem;
+        this.particlesystemOut.Value = polygonCollider2D.particleSystem;
         this.ActivateTrigger();
       }
     }

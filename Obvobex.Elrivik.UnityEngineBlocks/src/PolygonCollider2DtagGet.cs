@@ -29,13 +29,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Both an empty input and a mistyped input land in this branch.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
         // The tag is read only after the null check has passed.
-        this.tagOut.Value = (object) polygonCollider2D.tag;
+        this.tagOut.Value = polygonCollider2D.tag;
         this.ActivateTrigger();
       }
     }

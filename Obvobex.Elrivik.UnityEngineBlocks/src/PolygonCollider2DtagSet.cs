@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       // Nothing is assigned when the input is missing, so the collider is left untouched.
       if (polygonCollider2D == null)
       {
-        this.errorMessage.Value = (object) "PolygonCollider2D is NULL";
+        this.errorMessage.Value = "PolygonCollider2D is NULL";
         this.ActivateTrigger("Error");
       }
       else
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         // cast.
         polygonCollider2D.tag = (string) this.tagIn.Value;
         // The collider is forwarded only after the assignment has succeeded.
-        this.PolygonCollider2DOut.Value = (object) polygonCollider2D;
+        this.PolygonCollider2DOut.Value = polygonCollider2D;
         this.ActivateTrigger();
       }
     }

@@ -75,7 +75,7 @@ Output parameters:
 			// result (Vector2)
 			// - Output 
 			// Out resultArg = 
-			result.Value = (UnityEngine.Vector2)tmp_Rigidbody2DIn.GetRelativePointVelocity((UnityEngine.Vector2)relativePointIn.Value);
+			result.Value = tmp_Rigidbody2DIn.GetRelativePointVelocity((UnityEngine.Vector2)relativePointIn.Value);
 			
 			
 			// relativePointIn (Vector2)

@@ -91,7 +91,7 @@ Output parameters:
             // The options input is unboxed to an enum, so a null or non-enum value throws here
             // before any output is written. A null methodName or value is passed straight through
             // to Unity.
-            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The outputs are copied only after the send returns, so a receiver that throws leaves
             // every output at its old value.
             methodNameOut.Value = methodNameIn.Value;
@@ -169,7 +169,7 @@ Output parameters:
                 return;
             }
             // This overload takes no options input. Unity's own default for the options is used.
-            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value, (System.Object)valueIn.Value);
+            sliderJoint2D.SendMessageUpwards((string)methodNameIn.Value, valueIn.Value);
             // This runs after the send, so an exception thrown by a receiver leaves the outputs
             // unchanged.
             methodNameOut.Value = methodNameIn.Value;
@@ -387,7 +387,7 @@ Output parameters:
                 return;
             }
             // The same unboxing rule applies: a null options input throws here.
-            sliderJoint2D.SendMessage((string)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.SendMessage((string)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             // The pass-through happens after the call, so it reflects a completed send.
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
@@ -463,7 +463,7 @@ Output parameters:
             }
             // The value is passed as an object with no conversion, so the receiving method must
             // accept its runtime type.
-            sliderJoint2D.SendMessage((string)methodNameIn.Value, (System.Object)valueIn.Value);
+            sliderJoint2D.SendMessage((string)methodNameIn.Value, valueIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // This is copied after the send, so it is the same reference the receivers got.
             valueOut.Value = valueIn.Value;
@@ -676,7 +676,7 @@ Output parameters:
                 return;
             }
             // A null options input fails to unbox and throws here.
-            sliderJoint2D.BroadcastMessage((string)methodNameIn.Value, (System.Object)parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            sliderJoint2D.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // The argument is passed on unchanged after the broadcast completes.
             parameterOut.Value = parameterIn.Value;
@@ -751,7 +751,7 @@ Output parameters:
             }
             // The parameter is handed over as an object, so the receivers must accept its runtime
             // type.
-            sliderJoint2D.BroadcastMessage((string)methodNameIn.Value, (System.Object)parameterIn.Value);
+            sliderJoint2D.BroadcastMessage((string)methodNameIn.Value, parameterIn.Value);
             methodNameOut.Value = methodNameIn.Value;
             // This output is written after the broadcast, so a throwing receiver leaves it
             // unchanged.

@@ -58,7 +58,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
             // optionsIn is unboxed directly, so it must hold a SendMessageOptions value. valueIn
             // may be null, since it is passed as a plain object.
-            springJoint2DIn.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+            springJoint2DIn.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 
             // All three inputs are echoed only once the send has returned.
             methodNameOut.Value = methodNameIn.Value;

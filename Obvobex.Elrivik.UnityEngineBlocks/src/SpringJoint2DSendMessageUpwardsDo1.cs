@@ -50,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
 
             // With no options argument, Unity's default for this overload applies.
-            springJoint2DIn.SendMessageUpwards((System.String)methodNameIn.Value, (System.Object)valueIn.Value);
+            springJoint2DIn.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
 
             // Outputs are set only after the send completes, so an Error exit leaves them as they
             // were.

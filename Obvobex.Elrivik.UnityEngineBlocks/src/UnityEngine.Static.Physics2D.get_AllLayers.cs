@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void AllLayersOut_onGetValue(VariableEventArgs args)
         {
             // -1 has every bit set, so as a layer mask it selects all 32 layers.
-            args.variableValue = (int)-1;
+            args.variableValue = -1;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void DefaultRaycastLayersOut_onGetValue(VariableEventArgs args)
         {
             // Fixed literal layer mask supplied without reading Physics2D.
-            args.variableValue = (int)-5;
+            args.variableValue = -5;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void IgnoreRaycastLayerOut_onGetValue(VariableEventArgs args)
         {
             // This is a constant literal, not read from Physics2D at run time.
-            args.variableValue = (int)4;
+            args.variableValue = 4;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void deleteStopsCallbacksOut_onGetValue(VariableEventArgs args)
         {
             // Reads the current global setting each time the value is requested.
-            args.variableValue = (bool)UnityEngine.Physics2D.deleteStopsCallbacks;
+            args.variableValue = UnityEngine.Physics2D.deleteStopsCallbacks;
         }
     }
 }

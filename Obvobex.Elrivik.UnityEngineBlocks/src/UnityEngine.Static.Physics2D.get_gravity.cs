@@ -19,7 +19,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void gravityOut_onGetValue(VariableEventArgs args)
         {
             // Reads the live global gravity each time it is pulled.
-            args.variableValue = (Vector2)UnityEngine.Physics2D.gravity;
+            args.variableValue = UnityEngine.Physics2D.gravity;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void positionIterationsOut_onGetValue(VariableEventArgs args)
         {
             // Global setting, shared across all 2D physics.
-            args.variableValue = (int)UnityEngine.Physics2D.positionIterations;
+            args.variableValue = UnityEngine.Physics2D.positionIterations;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void raycastsHitTriggersOut_onGetValue(VariableEventArgs args)
         {
             // Global flag shared by all 2D queries.
-            args.variableValue = (bool)UnityEngine.Physics2D.raycastsHitTriggers;
+            args.variableValue = UnityEngine.Physics2D.raycastsHitTriggers;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void velocityIterationsOut_onGetValue(VariableEventArgs args)
         {
             // The value is the live Physics2D setting, shared by every scene.
-            args.variableValue = (int)UnityEngine.Physics2D.velocityIterations;
+            args.variableValue = UnityEngine.Physics2D.velocityIterations;
         }
     }
 }
