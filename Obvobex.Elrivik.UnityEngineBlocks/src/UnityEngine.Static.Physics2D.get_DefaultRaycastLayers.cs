@@ -20,7 +20,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public void DefaultRaycastLayersOut_onGetValue(VariableEventArgs args)
         {
             // Fixed literal layer mask supplied without reading Physics2D.
-            args.variableValue = -5;
+            args.variableValue = Physics2D.DefaultRaycastLayers;
         }
     }
 }
