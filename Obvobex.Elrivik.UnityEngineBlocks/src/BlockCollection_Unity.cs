@@ -37,15 +37,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			// The as-cast yields null both when nothing is connected and when the input holds a
 			// value that is not a Collider2D, so both cases take the Error path.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
 			// Because Collider2D is a UnityEngine.Object, this comparison uses Unity's overloaded
 			// equality, so a destroyed collider also counts as null here.
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				// The message is written before the trigger fires so that blocks reached through
 				// Error can read it. On success it is not cleared, so it keeps whatever an earlier
@@ -57,7 +56,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// The property read is not checked. When the game object lacks the component, the
 				// output holds null and the success exit still fires.
@@ -89,20 +88,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			// Same contract as the transform block: a missing or mistyped input fires Error with a
 			// message, and otherwise the output is written before the exit fires.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// The output is assigned before ActivateTrigger so that blocks downstream of the
 				// exit see the new value.
@@ -133,20 +131,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			// A null or non-Collider2D input sends this block to Error, and only a live collider
 			// reaches the read below.
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// A collider with no attached body leaves null in the output without raising
 				// Error.
@@ -180,18 +177,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// The output keeps its previous value when the run ends on Error, because this
 				// assignment is skipped.
@@ -223,18 +219,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// A null result means no such component was found, not a failure, so Exit still
 				// fires.
@@ -266,18 +261,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// The output is written before the exit fires, so downstream blocks see the
 				// current value.
@@ -309,18 +303,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				constantforceOut.Value = collider2DInTemp.constantForce;
 				ActivateTrigger();
@@ -350,18 +343,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// Null here only means the object has no such component; the Error exit is
 				// reserved for a missing input collider.
@@ -393,18 +385,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				audioOut.Value = collider2DInTemp.audio;
 				ActivateTrigger();
@@ -434,18 +425,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				guitextOut.Value = collider2DInTemp.guiText;
 				ActivateTrigger();
@@ -475,18 +465,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				networkviewOut.Value = collider2DInTemp.networkView;
 				ActivateTrigger();
@@ -516,18 +505,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				guitextureOut.Value = collider2DInTemp.guiTexture;
 				ActivateTrigger();
@@ -557,18 +545,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				colliderOut.Value = collider2DInTemp.collider;
 				ActivateTrigger();
@@ -601,18 +588,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// On a valid collider this reads the collider2D property of the same object, which
 				// can be null when no such component is found; Exit still fires.
@@ -644,18 +630,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				hingejointOut.Value = collider2DInTemp.hingeJoint;
 				ActivateTrigger();
@@ -685,18 +670,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				particleemitterOut.Value = collider2DInTemp.particleEmitter;
 				ActivateTrigger();
@@ -729,18 +713,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
-			if(!isSuccess)
+			var isNotNull = collider2DInTemp != null;
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				// The value is passed through unchecked; a null particle system still leads to
 				// Exit.
@@ -786,13 +769,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var isTrueTemp = true;			
 			var collider2DInTemp = Collider2DIn.Value as UnityEngine.Collider2D;
 			
-			var isSuccess = collider2DInTemp != null;
+			var isNotNull = collider2DInTemp != null;
 			// A null or mistyped collider stops here, before enabledIn is read, so in that case
 			// its value does not matter.
-			if(!isSuccess)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
@@ -802,7 +784,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The unboxing cast throws if enabledIn holds null or any non-bool value, such as an
 			// int. That exception escapes the block instead of firing Error, and the collider is
 			// left unchanged.
-			if(isSuccess == isTrueTemp)
+			if(isNotNull)
 			{
 				(collider2DInTemp as UnityEngine.Collider2D).enabled = (System.Boolean)enabledIn.Value;
 				// The collider is forwarded only after the flag has been applied, so downstream

@@ -23,15 +23,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // The "as" cast gives null both when nothing is wired in and when the input holds some
         // other type, so both cases take the Error path below.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
+        var isNotNull = inValue != null;
         // Error leaves collider2dOut untouched, so downstream blocks may still see a value from an
         // earlier run.
-        if (!statement)
+        if (!isNotNull)
         {
             errorMessage.Value = "BoxCollider2D is NULL";
           ActivateTrigger("Error");
@@ -39,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         }
 
         // Always true at this point, since the false case has already returned.
-        if (statement == expectedValue)
+        if (isNotNull)
         {
           collider2dOut.Value = inValue.collider2D;
           ActivateTrigger();

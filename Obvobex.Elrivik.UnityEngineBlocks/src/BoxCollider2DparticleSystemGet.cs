@@ -22,12 +22,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       public void In()
       {
         //Perform Read body / write operation
-        const bool expectedValue = true;
         // Both a missing input and a wrong type end up as null here.
         global::UnityEngine.BoxCollider2D inValue = BoxCollider2DIn.Value as global::UnityEngine.BoxCollider2D;
 
-        var statement = inValue != null;
-        if (!statement)
+        var isNotNull = inValue != null;
+        if (!isNotNull)
         {
             // On error, particlesystemOut is left as it was from any earlier run.
             errorMessage.Value = "BoxCollider2D is NULL";
@@ -35,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
           return;
         }
 
-        if (statement == expectedValue)
+        if (isNotNull)
         {
           // When no particle system is found this is null, yet the block still leaves by Exit.
           particlesystemOut.Value = inValue.particleSystem;

@@ -31,14 +31,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// Always true, so the else-if below is taken whenever the collider is present.
-			var checkNull = true;
 			// The "as" cast yields null for a value of any other type, so wrong input reaches the
 			// Error exit rather than throwing.
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
 			// Collider2D uses Unity's overloaded equality, so a destroyed collider also counts as
 			// null here.
-			var isValid = valueVariable != null;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				// The message is written before the trigger fires so that blocks on the Error exit
@@ -47,11 +45,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// The GameObject is read only after the null check, because reading it from a
 				// destroyed component throws.
-				gameobjectOut.Value = valueVariable.gameObject;
+				gameobjectOut.Value = collider2D.gameObject;
 				ActivateTrigger();
 				return;
 			}
@@ -80,18 +78,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
-				tagOut.Value = valueVariable.tag;
+				tagOut.Value = collider2D.tag;
 				ActivateTrigger();
 				return;
 			}
@@ -121,23 +118,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// Unity throws if the tag is not defined in the project's tag list. A null input
 				// stays null through the string cast.
-				valueVariable.tag = (System.String)tagIn.Value;
+				collider2D.tag = (System.String)tagIn.Value;
 				// The same instance is passed on unchanged, so later blocks can keep working on
 				// it.
-				Collider2DOut.Value = valueVariable;
+				Collider2DOut.Value = collider2D;
 				ActivateTrigger();
 				return;
 			}
@@ -166,18 +162,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
-				nameOut.Value = valueVariable.name;
+				nameOut.Value = collider2D.name;
 				ActivateTrigger();
 				return;
 			}
@@ -208,20 +203,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// A null input passes through the string cast as null.
-				valueVariable.name = (System.String)nameIn.Value;
-				Collider2DOut.Value = valueVariable;
+				collider2D.name = (System.String)nameIn.Value;
+				Collider2DOut.Value = collider2D;
 				ActivateTrigger();
 				return;
 			}
@@ -250,18 +244,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
-				hideflagsOut.Value = valueVariable.hideFlags;
+				hideflagsOut.Value = collider2D.hideFlags;
 				ActivateTrigger();
 				return;
 			}
@@ -291,21 +284,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var checkNull = true;
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			var isValid = valueVariable != null;
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			var isValid = collider2D != null;
 			if (!isValid)
 			{
 				errorMessage.Value = "Collider2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			else if (isValid == checkNull)
+			else if (isValid)
 			{
 				// Unboxing needs a boxed HideFlags value; an empty input throws here before
 				// anything is changed.
-				valueVariable.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-				Collider2DOut.Value = valueVariable;
+				collider2D.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+				Collider2DOut.Value = collider2D;
 				ActivateTrigger();
 				return;
 			}
@@ -346,10 +338,10 @@ Output parameters:
 		{
 			// A direct cast rather than "as", so a value of the wrong type throws
 			// InvalidCastException at this point.
-			var valueVariable = (UnityEngine.Collider2D)Collider2DIn.Value;
+			var collider2D = (UnityEngine.Collider2D)Collider2DIn.Value;
 			// Unboxing needs a boxed Vector2; a boxed Vector3 throws InvalidCastException even
 			// though Unity converts between the two in typed code.
-			result.Value = valueVariable.OverlapPoint((UnityEngine.Vector2)pointIn.Value);
+			result.Value = collider2D.OverlapPoint((UnityEngine.Vector2)pointIn.Value);
 			// The input point is copied to the output so blocks further on can reuse it without
 			// another connection.
 			pointOut.Value = pointIn.Value;
@@ -401,8 +393,8 @@ Output parameters:
 		{
 			// Here the check reports null, destroyed and wrongly typed inputs all as a missing
 			// instance.
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
@@ -410,7 +402,7 @@ Output parameters:
 			}	
 			// Finding no component is not an error: result becomes null and the flow still
 			// continues.
-			result.Value = valueVariable.GetComponent((System.Type)typeIn.Value);
+			result.Value = collider2D.GetComponent((System.Type)typeIn.Value);
 			// The requested type is copied through so later blocks can reuse it.
 			typeOut.Value = typeIn.Value;
 			this.ActivateTrigger();
@@ -452,15 +444,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// An unknown name gives a null result rather than the Error exit.
-			result.Value = valueVariable.GetComponent((System.String)typeIn.Value);
+			result.Value = collider2D.GetComponent((System.String)typeIn.Value);
 			typeOut.Value = typeIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -501,15 +493,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Only active children are searched; a match on this GameObject is returned first.
-			result.Value = valueVariable.GetComponentInChildren((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -550,15 +542,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// An empty array, not null, comes back when nothing matches.
-			result.Value = valueVariable.GetComponentsInChildren((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentsInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -605,15 +597,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Unboxing includeInactive needs a boxed bool; an empty input throws here.
-			result.Value = valueVariable.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+			result.Value = collider2D.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 			tOut.Value = tIn.Value;
 			// Both inputs are copied through so that later blocks see the exact arguments of this
 			// search.
@@ -658,15 +650,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Finding nothing leaves result null and still continues on the normal exit.
-			result.Value = valueVariable.GetComponentInParent((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentInParent((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In
@@ -707,15 +699,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			var valueVariable = Collider2DIn.Value as UnityEngine.Collider2D;
-			if(valueVariable == null)
+			var collider2D = Collider2DIn.Value as UnityEngine.Collider2D;
+			if(collider2D == null)
 			{
 				errorMessage.Value = "Collider2D Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}	
 			// Inactive parents are skipped in this overload.
-			result.Value = valueVariable.GetComponentsInParent((System.Type)tIn.Value);
+			result.Value = collider2D.GetComponentsInParent((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			this.ActivateTrigger();
 		} // In

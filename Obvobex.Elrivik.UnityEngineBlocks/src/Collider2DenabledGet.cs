@@ -21,18 +21,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	[EntryTrigger]
 	public void In()
 	{
-		bool __unity_refTest = true;
 		var loc_Collider2D = Collider2DIn.Value as global::UnityEngine.Collider2D;
 		// A destroyed collider compares equal to null under the engine's overload, so it reaches
 		// Error too.
-		var loc_unityNull = loc_Collider2D != null;
-		if (!loc_unityNull)
+		var isNotNull = loc_Collider2D != null;
+		if (!isNotNull)
 		{
 			errorMessage.Value = "Collider2D is NULL";
 			ActivateTrigger("Error");
 			return;
 		}
-		else if (loc_unityNull == __unity_refTest)
+		else if (isNotNull)
 		{
 			enabledOut.Value = loc_Collider2D.enabled;
 			ActivateTrigger();

@@ -24,13 +24,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-    		bool t_bExitFlag = true;
-    
             // Null or a non-EdgeCollider2D input makes this null and ends on the Error trigger.
-            EdgeCollider2D t_EdgeCollider2D_0 = EdgeCollider2DIn.Value as EdgeCollider2D;
-    	bool b_0 = (t_EdgeCollider2D_0 != null);
+            EdgeCollider2D edgeCollider2D = EdgeCollider2DIn.Value as EdgeCollider2D;
+    	bool isNotNull = (edgeCollider2D != null);
     
-        	if (b_0 == false)
+        	if (isNotNull == false)
         	{
         		errorMessage.Value = "EdgeCollider2D is NULL";
         		ActivateTrigger("Error");
@@ -38,10 +36,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         	}
       
         	// Always true here, because a false flag has already returned above.
-        	if (b_0 == t_bExitFlag)
+        	if (isNotNull)
         	{
     
-    		pointcountOut.Value = t_EdgeCollider2D_0.pointCount;
+    		pointcountOut.Value = edgeCollider2D.pointCount;
     		ActivateTrigger();
     	}
         }

@@ -26,13 +26,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -40,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 					joint2D.collideConnected = (System.Boolean)collideConnectedIn.Value;		
 					Joint2DOut.Value = joint2D;
@@ -71,13 +69,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -85,7 +81,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				enabledOut.Value = joint2D.enabled;
 				ActivateTrigger();	
@@ -119,13 +115,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -133,7 +127,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 					joint2D.enabled = (System.Boolean)enabledIn.Value;		
 					Joint2DOut.Value = joint2D;
@@ -164,13 +158,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -178,7 +170,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				transformOut.Value = joint2D.transform;
 				ActivateTrigger();	
@@ -208,13 +200,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -222,7 +212,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				rigidbodyOut.Value = joint2D.rigidbody;
 				ActivateTrigger();	
@@ -251,13 +241,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -265,7 +253,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				rigidbody2dOut.Value = joint2D.rigidbody2D;
 				ActivateTrigger();	
@@ -292,13 +280,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -306,7 +292,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				cameraOut.Value = joint2D.camera;
 				ActivateTrigger();	
@@ -336,13 +322,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -350,7 +334,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				lightOut.Value = joint2D.light;
 				ActivateTrigger();	
@@ -380,13 +364,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -394,7 +376,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				animationOut.Value = joint2D.animation;
 				ActivateTrigger();	
@@ -424,13 +406,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -438,7 +418,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				constantforceOut.Value = joint2D.constantForce;
 				ActivateTrigger();	
@@ -468,13 +448,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -482,7 +460,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				rendererOut.Value = joint2D.renderer;
 				ActivateTrigger();	
@@ -512,13 +490,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -526,7 +502,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				audioOut.Value = joint2D.audio;
 				ActivateTrigger();	
@@ -556,13 +532,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -570,7 +544,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				guitextOut.Value = joint2D.guiText;
 				ActivateTrigger();	
@@ -600,13 +574,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -614,7 +586,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				networkviewOut.Value = joint2D.networkView;
 				ActivateTrigger();	
@@ -644,13 +616,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -658,7 +628,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				guitextureOut.Value = joint2D.guiTexture;
 				ActivateTrigger();	
@@ -688,13 +658,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -702,7 +670,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				colliderOut.Value = joint2D.collider;
 				ActivateTrigger();	
@@ -731,13 +699,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -745,7 +711,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				collider2dOut.Value = joint2D.collider2D;
 				ActivateTrigger();	
@@ -775,13 +741,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			const bool bValue = true;
-			
 			UnityEngine.Joint2D joint2D = Joint2DIn.Value as UnityEngine.Joint2D;
 			
-			bool result = ( joint2D != null );
+			bool isNotNull = ( joint2D != null );
 			
-			if(!result)
+			if(!isNotNull)
 			{
 				errorMessage.Value = "Joint2D is NULL";
 				ActivateTrigger("Error");
@@ -789,7 +753,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 			}
 			
-			if( result == bValue)
+			if( isNotNull)
 			{
 				hingejointOut.Value = joint2D.hingeJoint;
 				ActivateTrigger();	

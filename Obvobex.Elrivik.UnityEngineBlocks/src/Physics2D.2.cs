@@ -550,7 +550,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // The as cast gives null for any value that is not a ParticleSystemRenderer, so a wrong
       // input type also goes to the Error trigger instead of throwing.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
@@ -562,16 +561,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       {
         // Only the Error trigger fires on this path, so the Exit trigger and rendermodeOut are
         // left unchanged.
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // The enum is boxed to object; readers of rendermodeOut must unbox it as
         // ParticleSystemRenderMode.
-        this.rendermodeOut.Value = (object) particleSystemRenderer.renderMode;
+        this.rendermodeOut.Value = particleSystemRenderer.renderMode;
         this.ActivateTrigger();
       }
     }
@@ -600,7 +599,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -608,19 +606,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // Unboxing requires renderModeIn to hold a boxed ParticleSystemRenderMode (or its exact
         // underlying type); any other boxed type throws before the renderer is changed.
         particleSystemRenderer.renderMode = (UnityEngine.ParticleSystemRenderMode) this.renderModeIn.Value;
         // The same renderer object is passed on, already changed, so later blocks see the new
         // renderMode.
-        this.ParticleSystemRendererOut.Value = (object) particleSystemRenderer;
+        this.ParticleSystemRendererOut.Value = particleSystemRenderer;
         this.ActivateTrigger();
       }
     }
@@ -648,7 +646,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -656,14 +653,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
-        this.lengthscaleOut.Value = (object) particleSystemRenderer.lengthScale;
+        this.lengthscaleOut.Value = particleSystemRenderer.lengthScale;
         this.ActivateTrigger();
       }
     }
@@ -692,7 +689,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -700,18 +696,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // Unboxing to float needs a boxed Single exactly; a boxed double or int throws
         // InvalidCastException, and null throws, before lengthScale is set.
         particleSystemRenderer.lengthScale = (float) this.lengthScaleIn.Value;
         // The output holds the same renderer that was just changed, not a copy.
-        this.ParticleSystemRendererOut.Value = (object) particleSystemRenderer;
+        this.ParticleSystemRendererOut.Value = particleSystemRenderer;
         this.ActivateTrigger();
       }
     }
@@ -739,7 +735,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -747,14 +742,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
-        this.velocityscaleOut.Value = (object) particleSystemRenderer.velocityScale;
+        this.velocityscaleOut.Value = particleSystemRenderer.velocityScale;
         this.ActivateTrigger();
       }
     }
@@ -783,7 +778,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -791,18 +785,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
         // Unboxing to float needs a boxed Single exactly; a boxed double or int throws, and null
         // throws, before velocityScale is set.
         particleSystemRenderer.velocityScale = (float) this.velocityScaleIn.Value;
         // The output holds the same renderer that was just changed, not a copy.
-        this.ParticleSystemRendererOut.Value = (object) particleSystemRenderer;
+        this.ParticleSystemRendererOut.Value = particleSystemRenderer;
         this.ActivateTrigger();
       }
     }
@@ -830,7 +824,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
     public void In()
     {
-      bool expected = true;
       // A null input or a value of another type gives null here and goes to the Error trigger.
       UnityEngine.ParticleSystemRenderer particleSystemRenderer = this.ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
       // The cast to UnityEngine.Object makes a destroyed renderer count as null, so it takes the
@@ -838,14 +831,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
       bool isNotNull = (UnityEngine.Object) particleSystemRenderer != (UnityEngine.Object) null;
       if (!isNotNull)
       {
-        this.errorMessage.Value = (object) "ParticleSystemRenderer is NULL";
+        this.errorMessage.Value = "ParticleSystemRenderer is NULL";
         this.ActivateTrigger("Error");
       }
       else
       {
-        if (isNotNull != expected)
+        if (!isNotNull)
           return;
-        this.cameravelocityscaleOut.Value = (object) particleSystemRenderer.cameraVelocityScale;
+        this.cameravelocityscaleOut.Value = particleSystemRenderer.cameraVelocityScale;
         this.ActivateTrigger();
       }
     }

@@ -29,16 +29,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
         [EntryTrigger]
 		public void In() {
-			bool T = true;
 			// The "as" cast gives null when the input is empty or holds some other type, so both
 			// cases take the Error path.
 			PolygonCollider2D o = PolygonCollider2DIn.Value as PolygonCollider2D;
 			// UnityEngine.Object overloads != so a destroyed collider also compares as null here.
-			bool n = (o != null);
-			if (n == false) { 
+			bool isNotNull = (o != null);
+			if (isNotNull == false) { 
 				errorMessage.Value = "PolygonCollider2D is NULL";
 				ActivateTrigger("Error");
-			} else if (n == T ) { 
+			} else if (isNotNull) { 
 				o.isTrigger = (bool)isTriggerIn.Value; 
 				PolygonCollider2DOut.Value = o;
 				ActivateTrigger();

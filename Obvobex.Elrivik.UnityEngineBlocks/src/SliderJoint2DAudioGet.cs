@@ -27,19 +27,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Unity overloads != for its objects, so a destroyed joint also counts as null and
             // takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
             // Returning early on error means the output port and the normal trigger are never
             // touched then.
-            if (isActiveSlider == status){
+            if (isNotNull){
                 audioOut.Value=c.audio;
                 ActivateTrigger();
             }

@@ -23,17 +23,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // The cast gives null for any non-joint input, so a wrong wire reads as a missing
             // joint.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isNotNull){
                 // Assigned before the trigger fires, so the following blocks get the current
                 // collider.
                 collider2dOut.Value=c.collider2D;

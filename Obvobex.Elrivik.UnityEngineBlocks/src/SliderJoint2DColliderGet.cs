@@ -27,17 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Each call reads the input anew, so a joint wired in later or destroyed in between is
             // handled at that call.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isNotNull){
                 // On the Error path this port is not written and keeps its earlier value.
                 colliderOut.Value=c.collider;
                 ActivateTrigger();

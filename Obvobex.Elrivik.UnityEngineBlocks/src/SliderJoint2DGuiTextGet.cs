@@ -27,17 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Anything that is not a SliderJoint2D, including null, yields null and leads to
             // Error.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isNotNull){
                 // The port keeps its old value when In ends on Error, since it is set only on this
                 // path.
                 guitextOut.Value=c.guiText;

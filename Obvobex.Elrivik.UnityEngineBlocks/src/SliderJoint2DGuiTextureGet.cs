@@ -27,17 +27,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // A null, destroyed or wrongly typed input all end here as null and take the Error
             // path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isNotNull){
                 // Only reached with a live joint, so this property read has a non-null target.
                 guitextureOut.Value=c.guiTexture;
                 // The value is stored before firing, so the next blocks see the result.

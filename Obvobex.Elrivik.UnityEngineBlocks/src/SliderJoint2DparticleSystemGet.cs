@@ -23,16 +23,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks{
 
         [Obvobex.Elrivik.Runtime.EntryTrigger]
         public void In(){
-            bool status = true;
             // Any value that is not a SliderJoint2D becomes null and takes the Error path.
             var c = SliderJoint2DIn.Value as UnityEngine.SliderJoint2D;
-            var isActiveSlider = c != null;
-            if (!isActiveSlider) {
+            var isNotNull = c != null;
+            if (!isNotNull) {
                 errorMessage.Value = "SliderJoint2D is NULL";
                 ActivateTrigger("Error");
                 return;
             }
-            if (isActiveSlider == status){
+            if (isNotNull){
                 // Only written on success, so after an error the port keeps its last value.
                 particlesystemOut.Value=c.particleSystem;
                 ActivateTrigger();
