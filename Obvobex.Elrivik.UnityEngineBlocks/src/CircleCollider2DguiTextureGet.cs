@@ -31,8 +31,7 @@ RegisterOutputTrigger("Error") ;
 public void In()
 {
 UnityEngine.CircleCollider2D __instance = CircleCollider2DIn.Value as UnityEngine.CircleCollider2D;
-// Comparing against a flag that is always true makes this a plain null test. Error exit and return
-// skip the property read, so guiTextureOut keeps its old value.
+// Error exit and return skip the property read, so guiTextureOut keeps its old value.
 if (__instance == null)
 {
 errorMessage.Value = "CircleCollider2D is NULL";

@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         public void DefaultRaycastLayersOut_onGetValue(VariableEventArgs args)
         {
-            // Fixed literal layer mask supplied without reading Physics2D.
             args.variableValue = Physics2D.DefaultRaycastLayers;
         }
     }
