@@ -15,7 +15,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		public void kDefaultRaycastLayersOut_onGetValue(VariableEventArgs args)
 		{
-			// -5 equals ~4 in two's complement, so every bit is set except bit 2, the
+			// The mask is -5, ~4 in two's complement: every bit is set except bit 2, the
 			// ignore-raycast bit.
 			args.variableValue = UnityEngine.Physics.DefaultRaycastLayers;
 		}

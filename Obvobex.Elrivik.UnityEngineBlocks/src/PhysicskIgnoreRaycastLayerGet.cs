@@ -15,7 +15,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		
 		public void kIgnoreRaycastLayerOut_onGetValue(VariableEventArgs args)
 		{
-			// 4 equals 1 << 2, a single-bit mask for layer 2.
+			// The mask is 4, 1 << 2, a single-bit mask for layer 2.
 			args.variableValue = UnityEngine.Physics.IgnoreRaycastLayer;
 		}
 	}
