@@ -25,14 +25,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
 			var isNotNull = (componentInstance != null);
-			var cond2 = true;
 			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((isNotNull) && cond2)
+			if (isNotNull)
 			{
 				velocityOut.Value = componentInstance.velocity;
 				ActivateTrigger();
@@ -64,14 +63,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
 			var isNotNull = (componentInstance != null);
-			var cond2 = true;
 			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((isNotNull) && cond2)
+			if (isNotNull)
 			{
 				// Needs a boxed Vector2. A null value or another type throws here, and in that
 				// case neither the Exit trigger nor the Error trigger fires.

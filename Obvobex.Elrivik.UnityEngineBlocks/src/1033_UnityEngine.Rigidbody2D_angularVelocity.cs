@@ -27,14 +27,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
 			var isNotNull = (componentInstance != null);
-			var cond2 = true;
 			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((isNotNull) && cond2)
+			if (isNotNull)
 			{
 				angularvelocityOut.Value = componentInstance.angularVelocity;
 				ActivateTrigger();

@@ -24,17 +24,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
-			// cond2 is always true, so the second check reduces to isNotNull, which the early return
-			// has already guaranteed.
+			// The second check is isNotNull, which the early return has already guaranteed.
 			var isNotNull = (componentInstance != null);
-			var cond2 = true;
 			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((isNotNull) && cond2)
+			if (isNotNull)
 			{
 				positionOut.Value = componentInstance.position;
 				ActivateTrigger();
@@ -66,14 +64,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
 			var isNotNull = (componentInstance != null);
-			var cond2 = true;
 			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((isNotNull) && cond2)
+			if (isNotNull)
 			{
 				// positionIn must hold a boxed Vector2. A null value or another vector type throws
 				// here, before the output is set or a trigger fires.

@@ -26,14 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
 			var isNotNull = (componentInstance != null);
-			var cond2 = true;
 			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((isNotNull) && cond2)
+			if (isNotNull)
 			{
 				rotationOut.Value = componentInstance.rotation;
 				ActivateTrigger();
@@ -65,14 +64,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			var componentInstance = Rigidbody2DIn.Value as UnityEngine.Rigidbody2D;
 			var isNotNull = (componentInstance != null);
-			var cond2 = true;
 			if (!isNotNull)
 			{
 				errorMessage.Value = "Rigidbody2D is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			if ((isNotNull) && cond2)
+			if (isNotNull)
 			{
 				// This is an unboxing cast, so the value must be boxed as exactly float. A boxed
 				// int or double throws InvalidCastException even though the number itself would

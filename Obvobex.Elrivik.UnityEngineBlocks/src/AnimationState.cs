@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			// The "as" cast yields null both when the input is empty and when it holds some other
 			// type, so either case takes the Error path.
 			var animationState = AnimationStateIn.Value as AnimationState;
@@ -45,7 +44,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				// before.
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.weightOut.Value = animationState.weight;
 				// The parameterless ActivateTrigger is the success path. It runs only after the
@@ -78,7 +77,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -86,7 +84,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.wrapmodeOut.Value = animationState.wrapMode;
 				this.ActivateTrigger();
@@ -119,7 +117,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -127,7 +124,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.timeOut.Value = animationState.time;
 				this.ActivateTrigger();
@@ -158,7 +155,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -166,7 +162,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.normalizedtimeOut.Value = animationState.normalizedTime;
 				this.ActivateTrigger();
@@ -197,7 +193,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -205,7 +200,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.speedOut.Value = animationState.speed;
 				this.ActivateTrigger();
@@ -236,7 +231,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -244,7 +238,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.normalizedspeedOut.Value = animationState.normalizedSpeed;
 				this.ActivateTrigger();
@@ -275,7 +269,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -283,7 +276,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.lengthOut.Value = animationState.length;
 				this.ActivateTrigger();
@@ -314,7 +307,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -322,7 +314,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.layerOut.Value = animationState.layer;
 				this.ActivateTrigger();
@@ -354,7 +346,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -362,7 +353,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.clipOut.Value = animationState.clip;
 				this.ActivateTrigger();
@@ -394,7 +385,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -402,7 +392,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.nameOut.Value = animationState.name;
 				this.ActivateTrigger();
@@ -434,7 +424,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -442,7 +431,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				this.blendmodeOut.Value = animationState.blendMode;
 				this.ActivateTrigger();
@@ -478,7 +467,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -486,7 +474,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// This is an unboxing cast, so weightIn must hold a boxed Single exactly. A boxed
 				// double or int throws InvalidCastException instead of converting, and null throws
@@ -524,7 +512,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -532,7 +519,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// Unboxing to WrapMode accepts a boxed WrapMode or a boxed Int32, since that is
 				// the enum's underlying type. Any other boxed type throws.
@@ -569,7 +556,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -577,7 +563,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// The cast unboxes, so the value must be a boxed float. For example, a boxed
 				// double 1.5 throws rather than becoming 1.5f.
@@ -613,7 +599,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -621,7 +606,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// normalizedTimeIn carries no typed Parameter attribute, so only the unboxing cast
 				// enforces that it holds a float.
@@ -656,7 +641,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -664,7 +648,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// Single and float are the same type, so this behaves like the float casts in the
 				// other setters.
@@ -699,7 +683,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -707,7 +690,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// The value must be a boxed float. A null input throws a NullReferenceException
 				// during unboxing.
@@ -742,7 +725,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -750,7 +732,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// This unboxes to int, so a boxed long or float in layerIn throws instead of being
 				// narrowed. For example, a boxed 2.0f is rejected, not turned into 2.
@@ -786,7 +768,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool c = true;
 			var animationState = AnimationStateIn.Value as AnimationState;
             if (animationState == null)
 			{
@@ -794,7 +775,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				this.ActivateTrigger("Error");
 				return;
 			}
-            if ( c && (animationState != null))
+            if (animationState != null)
 			{
 				// A reference cast, so null passes through and is assigned as the name, while a
 				// non-string value throws InvalidCastException.

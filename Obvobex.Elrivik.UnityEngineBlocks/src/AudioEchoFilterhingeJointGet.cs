@@ -34,26 +34,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				var enable = true;
 				// A value of another type, or null, becomes null here instead of throwing.
 				var aefilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
 		
 		
-				// With enable true, this is the same as aefilter == null. Unity's overloaded
-				// equality also treats a destroyed component as null, so that case reports an
-				// error too.
-				if (enable != (aefilter != null))
+				// Unity's overloaded equality also treats a destroyed component as null, so that
+				// case reports an error too.
+				if (aefilter == null)
 				{
 					errorMessage.Value = "AudioEchoFilter is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 		
-				if (enable != true)
-				{
-					return;
-				}
-
 				hingejointOut.Value = aefilter.hingeJoint;
 
 				ActivateTrigger();

@@ -34,25 +34,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				var enable = true;
 				// A value of another type, or null, becomes null here instead of throwing.
 				var aefilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
 		
 		
-				// With enable true, this is the same as aefilter == null, including a destroyed
-				// component.
-				if (enable != (aefilter != null))
+				// A destroyed component counts as null too.
+				if (aefilter == null)
 				{
 					errorMessage.Value = "AudioEchoFilter is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 		
-				if (enable != true)
-				{
-					return;
-				}
-
 				nameOut.Value = aefilter.name;
 
 				ActivateTrigger();

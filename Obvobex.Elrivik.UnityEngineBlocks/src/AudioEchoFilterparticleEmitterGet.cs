@@ -34,25 +34,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				var enable = true;
 				// A value of another type, or null, becomes null here instead of throwing.
 				var aefilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
 		
 		
-				// With enable true, this is the same as aefilter == null. A destroyed component
-				// also compares equal to null through Unity's overloaded equality.
-				if (enable != (aefilter != null))
+				// A destroyed component also compares equal to null through Unity's overloaded
+				// equality.
+				if (aefilter == null)
 				{
 					errorMessage.Value = "AudioEchoFilter is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 		
-				if (enable != true)
-				{
-					return;
-				}
-
 				particleemitterOut.Value = aefilter.particleEmitter;
 
 				ActivateTrigger();

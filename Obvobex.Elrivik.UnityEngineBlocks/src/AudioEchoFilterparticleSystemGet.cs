@@ -32,25 +32,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				var enable = true;
 				// A value of another type, or null, becomes null here instead of throwing.
 				var aefilter = AudioEchoFilterIn.Value as UnityEngine.AudioEchoFilter;
 		
 		
-				// With enable true, this is the same as aefilter == null. Unity's overloaded
-				// equality also treats a destroyed component as null.
-				if (enable != (aefilter != null))
+				// Unity's overloaded equality also treats a destroyed component as null.
+				if (aefilter == null)
 				{
 					errorMessage.Value = "AudioEchoFilter is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
 		
-				if (enable != true)
-				{
-					return;
-				}
-
 				particlesystemOut.Value = aefilter.particleSystem;
 
 				ActivateTrigger();

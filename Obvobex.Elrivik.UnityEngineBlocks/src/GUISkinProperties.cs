@@ -26,10 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			// outError is set to true and never changed, so the block after the null check always
-			// runs once a skin is found.
-			bool outError = true;
-			
 			// The "as" cast gives null both for a missing skin and for a value of another type, so
 			// either case takes the Error exit with the same message.
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
@@ -42,13 +38,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// The output is written before the trigger fires, so blocks that run next see the
-				// new value.
-				verticalscrollbarOut.Value = GUISkin.verticalScrollbar;
-				ActivateTrigger();
-			}
+			// The output is written before the trigger fires, so blocks that run next see the
+			// new value.
+			verticalscrollbarOut.Value = GUISkin.verticalScrollbar;
+			ActivateTrigger();
 		}
 	}
 
@@ -71,8 +64,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			// The same null and wrong-type rule as in the getters applies here. On that path no
 			// property is changed and GUISkinOut is left as it was.
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
@@ -83,17 +74,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// A null input casts to null and is stored as such. A value that is not a GUIStyle
-				// throws InvalidCastException instead of taking the Error exit, and then
-				// GUISkinOut is not written.
-				GUISkin.verticalScrollbar = (UnityEngine.GUIStyle)verticalScrollbarIn.Value;
-				// GUISkin is a reference type, so this passes on the same skin object that was
-				// changed. Every other holder of that skin sees the new style too.
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// A null input casts to null and is stored as such. A value that is not a GUIStyle
+			// throws InvalidCastException instead of taking the Error exit, and then
+			// GUISkinOut is not written.
+			GUISkin.verticalScrollbar = (UnityEngine.GUIStyle)verticalScrollbarIn.Value;
+			// GUISkin is a reference type, so this passes on the same skin object that was
+			// changed. Every other holder of that skin sees the new style too.
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 
@@ -115,8 +103,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -125,11 +111,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				verticalscrollbarthumbOut.Value = GUISkin.verticalScrollbarThumb;
-				ActivateTrigger();
-			}
+			verticalscrollbarthumbOut.Value = GUISkin.verticalScrollbarThumb;
+			ActivateTrigger();
 		}
 	}
 
@@ -152,8 +135,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -162,14 +143,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// This has the same cast rule as the other style setters. A null input is stored
-				// as null, and a value of another type throws before GUISkinOut is set.
-				GUISkin.verticalScrollbarThumb = (UnityEngine.GUIStyle)verticalScrollbarThumbIn.Value;
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// This has the same cast rule as the other style setters. A null input is stored
+			// as null, and a value of another type throws before GUISkinOut is set.
+			GUISkin.verticalScrollbarThumb = (UnityEngine.GUIStyle)verticalScrollbarThumbIn.Value;
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 
@@ -191,8 +169,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -201,11 +177,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				verticalscrollbarupbuttonOut.Value = GUISkin.verticalScrollbarUpButton;
-				ActivateTrigger();
-			}
+			verticalscrollbarupbuttonOut.Value = GUISkin.verticalScrollbarUpButton;
+			ActivateTrigger();
 		}
 	}
 
@@ -228,8 +201,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -238,14 +209,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// The cast is checked only at run time. A value of the wrong type throws here
-				// instead of routing to Error.
-				GUISkin.verticalScrollbarUpButton = (UnityEngine.GUIStyle)verticalScrollbarUpButtonIn.Value;
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// The cast is checked only at run time. A value of the wrong type throws here
+			// instead of routing to Error.
+			GUISkin.verticalScrollbarUpButton = (UnityEngine.GUIStyle)verticalScrollbarUpButtonIn.Value;
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 
@@ -267,8 +235,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -277,11 +243,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				verticalscrollbardownbuttonOut.Value = GUISkin.verticalScrollbarDownButton;
-				ActivateTrigger();
-			}
+			verticalscrollbardownbuttonOut.Value = GUISkin.verticalScrollbarDownButton;
+			ActivateTrigger();
 		}
 	}
 
@@ -304,8 +267,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -314,13 +275,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// The skin is changed in place. GUISkinOut carries the same object, not a copy.
-				GUISkin.verticalScrollbarDownButton = (UnityEngine.GUIStyle)verticalScrollbarDownButtonIn.Value;
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// The skin is changed in place. GUISkinOut carries the same object, not a copy.
+			GUISkin.verticalScrollbarDownButton = (UnityEngine.GUIStyle)verticalScrollbarDownButtonIn.Value;
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 
@@ -342,8 +300,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -352,11 +308,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				scrollviewOut.Value = GUISkin.scrollView;
-				ActivateTrigger();
-			}
+			scrollviewOut.Value = GUISkin.scrollView;
+			ActivateTrigger();
 		}
 	}
 
@@ -379,8 +332,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -389,14 +340,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// A null input is stored as is. A value of the wrong type throws
-				// InvalidCastException and the flow stops without reaching either exit.
-				GUISkin.scrollView = (UnityEngine.GUIStyle)scrollViewIn.Value;
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// A null input is stored as is. A value of the wrong type throws
+			// InvalidCastException and the flow stops without reaching either exit.
+			GUISkin.scrollView = (UnityEngine.GUIStyle)scrollViewIn.Value;
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 
@@ -418,8 +366,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -428,13 +374,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// The output gets whatever the customStyles property returns. If a null array is
-				// passed to the setter, it shows up here as null.
-				customstylesOut.Value = GUISkin.customStyles;
-				ActivateTrigger();
-			}
+			// The output gets whatever the customStyles property returns. If a null array is
+			// passed to the setter, it shows up here as null.
+			customstylesOut.Value = GUISkin.customStyles;
+			ActivateTrigger();
 		}
 	}
 
@@ -457,8 +400,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -467,14 +408,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// The input must be a GUIStyle[] or null. An array of another element type, or a
-				// single GUIStyle, throws InvalidCastException here.
-				GUISkin.customStyles = (UnityEngine.GUIStyle[])customStylesIn.Value;
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// The input must be a GUIStyle[] or null. An array of another element type, or a
+			// single GUIStyle, throws InvalidCastException here.
+			GUISkin.customStyles = (UnityEngine.GUIStyle[])customStylesIn.Value;
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 
@@ -496,8 +434,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -506,13 +442,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// This block has no setter counterpart in this file, so settings can only be read
-				// here.
-				settingsOut.Value = GUISkin.settings;
-				ActivateTrigger();
-			}
+			// This block has no setter counterpart in this file, so settings can only be read
+			// here.
+			settingsOut.Value = GUISkin.settings;
+			ActivateTrigger();
 		}
 	}
 
@@ -538,8 +471,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -548,13 +479,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// name comes from the base object type, which is why this block is listed under
-				// the "[Inherited]" parent.
-				nameOut.Value = GUISkin.name;
-				ActivateTrigger();
-			}
+			// name comes from the base object type, which is why this block is listed under
+			// the "[Inherited]" parent.
+			nameOut.Value = GUISkin.name;
+			ActivateTrigger();
 		}
 	}
 
@@ -581,8 +509,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -591,13 +517,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// A null input casts to null without error and is assigned as the name.
-				GUISkin.name = (string)nameIn.Value;
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// A null input casts to null without error and is assigned as the name.
+			GUISkin.name = (string)nameIn.Value;
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 
@@ -623,8 +546,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -633,13 +554,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// The value is stored as a boxed HideFlags enum, which matches the declared output
-				// type.
-				hideflagsOut.Value = GUISkin.hideFlags;
-				ActivateTrigger();
-			}
+			// The value is stored as a boxed HideFlags enum, which matches the declared output
+			// type.
+			hideflagsOut.Value = GUISkin.hideFlags;
+			ActivateTrigger();
 		}
 	}
 
@@ -666,8 +584,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool outError = true;
-			
 			UnityEngine.GUISkin GUISkin = GUISkinIn.Value as UnityEngine.GUISkin;
 			if (GUISkin == null)
 			{
@@ -676,15 +592,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 			
-			if (outError == true)
-			{
-				// Unboxing to the enum needs a non-null HideFlags value, or a value whose
-				// underlying type is the enum's. A null input throws NullReferenceException, and
-				// an unrelated type throws InvalidCastException, before GUISkinOut is written.
-				GUISkin.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-				GUISkinOut.Value = GUISkin;
-				ActivateTrigger();
-			}
+			// Unboxing to the enum needs a non-null HideFlags value, or a value whose
+			// underlying type is the enum's. A null input throws NullReferenceException, and
+			// an unrelated type throws InvalidCastException, before GUISkinOut is written.
+			GUISkin.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+			GUISkinOut.Value = GUISkin;
+			ActivateTrigger();
 		}
 	}
 }

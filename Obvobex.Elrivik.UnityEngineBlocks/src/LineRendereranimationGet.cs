@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The "as" cast folds a wrong-typed input into the same null case, which goes to
 			// Error.
@@ -43,13 +42,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The Animation output is assigned before Exit fires, so blocks triggered by Exit
-				// read the fresh value.
-				animationOut.Value = objectToFilter.animation;
-				ActivateTrigger();
-			}
+			// The Animation output is assigned before Exit fires, so blocks triggered by Exit
+			// read the fresh value.
+			animationOut.Value = objectToFilter.animation;
+			ActivateTrigger();
 			
 		}
     }

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The "as" cast yields null for a missing input or a wrong type, and both fire Error.
 			if (objectToFilter == null)
@@ -42,13 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// Null is passed through unchanged when no AudioSource is present, and Exit still
-				// fires.
-				audioOut.Value = objectToFilter.audio;
-				ActivateTrigger();
-			}
+			// Null is passed through unchanged when no AudioSource is present, and Exit still
+			// fires.
+			audioOut.Value = objectToFilter.audio;
+			ActivateTrigger();
 			
 		}
     }

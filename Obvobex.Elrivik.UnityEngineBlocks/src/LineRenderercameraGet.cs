@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// A null or wrong-typed renderer fires Error, and cameraOut is left unchanged.
 			if (objectToFilter == null)
@@ -40,12 +39,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The output is written before Exit fires, so listeners on Exit see the new value.
-				cameraOut.Value = objectToFilter.camera;
-				ActivateTrigger();
-			}
+			// The output is written before Exit fires, so listeners on Exit see the new value.
+			cameraOut.Value = objectToFilter.camera;
+			ActivateTrigger();
 			
 		}
     }

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// Both an unconnected input and a non-LineRenderer input take this Error path and
 			// return.
@@ -43,13 +42,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The value is written as read, so null is passed on when the component is
-				// missing, and Exit still fires.
-				constantforceOut.Value = objectToFilter.constantForce;
-				ActivateTrigger();
-			}
+			// The value is written as read, so null is passed on when the component is
+			// missing, and Exit still fires.
+			constantforceOut.Value = objectToFilter.constantForce;
+			ActivateTrigger();
 			
 		}
     }

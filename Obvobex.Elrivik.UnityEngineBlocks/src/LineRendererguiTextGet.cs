@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// Error fires and the block returns when the input is empty or is not a LineRenderer.
 			if (objectToFilter == null)
@@ -42,13 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The output is assigned before Exit fires. If the component is absent, it holds
-				// null.
-				guitextOut.Value = objectToFilter.guiText;
-				ActivateTrigger();
-			}
+			// The output is assigned before Exit fires. If the component is absent, it holds
+			// null.
+			guitextOut.Value = objectToFilter.guiText;
+			ActivateTrigger();
 			
 		}
     }

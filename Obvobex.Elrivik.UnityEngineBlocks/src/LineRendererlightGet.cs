@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// Error fires for both a missing input and an input that is not a LineRenderer.
 			if (objectToFilter == null)
@@ -42,13 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The output may hold null when no light is attached, because the value is passed
-				// through unchecked.
-				lightOut.Value = objectToFilter.light;
-				ActivateTrigger();
-			}
+			// The output may hold null when no light is attached, because the value is passed
+			// through unchecked.
+			lightOut.Value = objectToFilter.light;
+			ActivateTrigger();
 			
 		}
     }

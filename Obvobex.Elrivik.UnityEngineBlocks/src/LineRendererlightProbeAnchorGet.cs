@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The "as" cast gives null both for an empty input and for an object that is not a
 			// LineRenderer. Either case takes the Error path.
@@ -44,11 +43,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				lightprobeanchorOut.Value = objectToFilter.lightProbeAnchor;
-				ActivateTrigger();
-			}
+			lightprobeanchorOut.Value = objectToFilter.lightProbeAnchor;
+			ActivateTrigger();
 			
 		}
     }

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// A missing or wrong-typed renderer stops the block before anything is written.
 			if (objectToFilter == null)
@@ -42,14 +41,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				objectToFilter.lightProbeAnchor = (Transform) lightProbeAnchorIn.Value;
-				// The output is filled only after the assignment succeeds. Downstream blocks
-				// therefore see the updated renderer.
-				LineRendererOut.Value = objectToFilter;
-				ActivateTrigger();
-			}
+			objectToFilter.lightProbeAnchor = (Transform) lightProbeAnchorIn.Value;
+			// The output is filled only after the assignment succeeds. Downstream blocks
+			// therefore see the updated renderer.
+			LineRendererOut.Value = objectToFilter;
+			ActivateTrigger();
 			
 		}
     }

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// A null or wrong-typed input fires Error, and the output is left unchanged.
 			if (objectToFilter == null)
@@ -42,13 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The output is filled before Exit so that downstream blocks triggered by Exit see
-				// it.
-				rendererOut.Value = objectToFilter.renderer;
-				ActivateTrigger();
-			}
+			// The output is filled before Exit so that downstream blocks triggered by Exit see
+			// it.
+			rendererOut.Value = objectToFilter.renderer;
+			ActivateTrigger();
 			
 		}
     }

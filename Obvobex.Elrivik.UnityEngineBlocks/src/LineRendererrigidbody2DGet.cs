@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The "as" cast makes both an empty input and a wrong-typed input null, and either one
 			// goes to Error.
@@ -40,12 +39,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The value is passed through as read. A missing component still fires Exit.
-				rigidbody2dOut.Value = objectToFilter.rigidbody2D;
-				ActivateTrigger();
-			}
+			// The value is passed through as read. A missing component still fires Exit.
+			rigidbody2dOut.Value = objectToFilter.rigidbody2D;
+			ActivateTrigger();
 			
 		}
     }

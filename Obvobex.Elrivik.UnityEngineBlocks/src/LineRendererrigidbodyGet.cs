@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// Inputs that are null or that are not a LineRenderer fire Error and return early.
 			if (objectToFilter == null)
@@ -42,13 +41,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The output can hold null when no such component is attached, and Exit still
-				// fires in that case.
-				rigidbodyOut.Value = objectToFilter.rigidbody;
-				ActivateTrigger();
-			}
+			// The output can hold null when no such component is attached, and Exit still
+			// fires in that case.
+			rigidbodyOut.Value = objectToFilter.rigidbody;
+			ActivateTrigger();
 			
 		}
     }

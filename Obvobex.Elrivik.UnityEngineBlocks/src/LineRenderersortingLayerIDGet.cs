@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// Both an unconnected input and an object of a different type yield null here and go
 			// to Error.
@@ -42,11 +41,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				sortinglayeridOut.Value = objectToFilter.sortingLayerID;
-				ActivateTrigger();
-			}
+			sortinglayeridOut.Value = objectToFilter.sortingLayerID;
+			ActivateTrigger();
 			
 		}
     }

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The renderer is validated first, so the Error path fires before the input value is
 			// unboxed.
@@ -44,14 +43,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The unboxing cast requires the input to hold a boxed int. Any other boxed
-				// numeric type makes the cast throw.
-				objectToFilter.sortingLayerID = (int) sortingLayerIDIn.Value;
-				LineRendererOut.Value = objectToFilter;
-				ActivateTrigger();
-			}
+			// The unboxing cast requires the input to hold a boxed int. Any other boxed
+			// numeric type makes the cast throw.
+			objectToFilter.sortingLayerID = (int) sortingLayerIDIn.Value;
+			LineRendererOut.Value = objectToFilter;
+			ActivateTrigger();
 			
 		}
     }

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// Null also covers inputs that hold some other type, because the "as" cast fails on
 			// them.
@@ -43,11 +42,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				sortinglayernameOut.Value = objectToFilter.sortingLayerName;
-				ActivateTrigger();
-			}
+			sortinglayernameOut.Value = objectToFilter.sortingLayerName;
+			ActivateTrigger();
 			
 		}
     }

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The renderer is checked before the cast of the input value, so a missing renderer
 			// always reports through Error.
@@ -44,14 +43,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				objectToFilter.sortingLayerName = (string) sortingLayerNameIn.Value;
-				// The output is set after the assignment, so anything connected downstream
-				// observes the new layer name.
-				LineRendererOut.Value = objectToFilter;
-				ActivateTrigger();
-			}
+			objectToFilter.sortingLayerName = (string) sortingLayerNameIn.Value;
+			// The output is set after the assignment, so anything connected downstream
+			// observes the new layer name.
+			LineRendererOut.Value = objectToFilter;
+			ActivateTrigger();
 			
 		}
     }

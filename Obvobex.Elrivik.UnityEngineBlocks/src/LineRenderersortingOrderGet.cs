@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The "as" cast turns both a missing input and a non-LineRenderer input into null.
 			if (objectToFilter == null)
@@ -42,11 +41,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				sortingorderOut.Value = objectToFilter.sortingOrder;
-				ActivateTrigger();
-			}
+			sortingorderOut.Value = objectToFilter.sortingOrder;
+			ActivateTrigger();
 			
 		}
     }

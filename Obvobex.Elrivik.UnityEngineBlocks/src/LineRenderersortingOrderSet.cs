@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// The check happens before unboxing, so a missing renderer reports through Error
 			// instead of the cast.
@@ -44,14 +43,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// The unboxing cast needs a boxed int exactly. For example, a boxed long holding 3
-				// makes this cast throw.
-				objectToFilter.sortingOrder = (int) sortingOrderIn.Value;
-				LineRendererOut.Value = objectToFilter;
-				ActivateTrigger();
-			}
+			// The unboxing cast needs a boxed int exactly. For example, a boxed long holding 3
+			// makes this cast throw.
+			objectToFilter.sortingOrder = (int) sortingOrderIn.Value;
+			LineRendererOut.Value = objectToFilter;
+			ActivateTrigger();
 			
 		}
     }

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool isFullyConnected = true;
 			var objectToFilter = LineRendererIn.Value as LineRenderer;
 			// A null or wrong-typed input goes to Error before the transform is read.
 			if (objectToFilter == null)
@@ -42,12 +41,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				return;
 			}
 	
-			if(isFullyConnected == true)
-			{
-				// This reads the Transform of the GameObject that the renderer is attached to.
-				transformOut.Value = objectToFilter.transform;
-				ActivateTrigger();
-			}
+			// This reads the Transform of the GameObject that the renderer is attached to.
+			transformOut.Value = objectToFilter.transform;
+			ActivateTrigger();
 			
 		}
     }

@@ -36,7 +36,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             // The 'as' cast yields null both when nothing is wired in and when the input holds
             // some other type, so either case takes the Error path rather than throwing. Because
             // the local is typed as a UnityEngine.Object, the == null test below uses Unity's
@@ -52,18 +51,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // Unboxing requires the input to hold a boxed Vector3 exactly. A null input or a
-                // value of another type makes the cast throw instead of taking the Error path.
-                // relativeForce is applied in the object's local space, so it turns with the
-                // object.
-                ConstantForceVarValue.relativeForce = (Vector3)relativeForceIn.Value;
-                // The output is set only after the write, and it is the same component instance as
-                // the input. Blocks chained after this one therefore see the new relativeForce.
-                ConstantForceOut.Value = ConstantForceVarValue;
-                base.ActivateTrigger();
-            }
+            // Unboxing requires the input to hold a boxed Vector3 exactly. A null input or a
+            // value of another type makes the cast throw instead of taking the Error path.
+            // relativeForce is applied in the object's local space, so it turns with the
+            // object.
+            ConstantForceVarValue.relativeForce = (Vector3)relativeForceIn.Value;
+            // The output is set only after the write, and it is the same component instance as
+            // the input. Blocks chained after this one therefore see the new relativeForce.
+            ConstantForceOut.Value = ConstantForceVarValue;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -88,7 +84,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -97,13 +92,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // Vector3 is a struct, so the output holds a copy. Changing it later does not
-                // affect the component.
-                torqueOut.Value = ConstantForceVarValue.torque;
-                base.ActivateTrigger();
-            }
+            // Vector3 is a struct, so the output holds a copy. Changing it later does not
+            // affect the component.
+            torqueOut.Value = ConstantForceVarValue.torque;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -129,7 +121,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -138,16 +129,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // Same unboxing rule as the other setters: the input must hold a boxed Vector3.
-                // torque is given in world space, unlike relativeTorque.
-                ConstantForceVarValue.torque = (Vector3)torqueIn.Value;
-                // Passes on the same instance that was just changed, so downstream blocks see the
-                // new torque.
-                ConstantForceOut.Value = ConstantForceVarValue;
-                base.ActivateTrigger();
-            }
+            // Same unboxing rule as the other setters: the input must hold a boxed Vector3.
+            // torque is given in world space, unlike relativeTorque.
+            ConstantForceVarValue.torque = (Vector3)torqueIn.Value;
+            // Passes on the same instance that was just changed, so downstream blocks see the
+            // new torque.
+            ConstantForceOut.Value = ConstantForceVarValue;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -171,7 +159,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -180,13 +167,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // The vector is copied into the output. Writing it back requires the
-                // relativeTorque Set block.
-                relativetorqueOut.Value = ConstantForceVarValue.relativeTorque;
-                base.ActivateTrigger();
-            }
+            // The vector is copied into the output. Writing it back requires the
+            // relativeTorque Set block.
+            relativetorqueOut.Value = ConstantForceVarValue.relativeTorque;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -211,7 +195,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -220,16 +203,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // relativeTorque is in the object's local axes. The same input vector therefore
-                // spins the object differently depending on its current rotation.
-                ConstantForceVarValue.relativeTorque = (Vector3)relativeTorqueIn.Value;
-                // The write comes before the hand-off so chained blocks observe the updated
-                // relativeTorque.
-                ConstantForceOut.Value = ConstantForceVarValue;
-                base.ActivateTrigger();
-            }
+            // relativeTorque is in the object's local axes. The same input vector therefore
+            // spins the object differently depending on its current rotation.
+            ConstantForceVarValue.relativeTorque = (Vector3)relativeTorqueIn.Value;
+            // The write comes before the hand-off so chained blocks observe the updated
+            // relativeTorque.
+            ConstantForceOut.Value = ConstantForceVarValue;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -255,7 +235,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -264,13 +243,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // bool is a value type, so the output is a snapshot taken at the moment the block
-                // ran.
-                enabledOut.Value = ConstantForceVarValue.enabled;
-                base.ActivateTrigger();
-            }
+            // bool is a value type, so the output is a snapshot taken at the moment the block
+            // ran.
+            enabledOut.Value = ConstantForceVarValue.enabled;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -297,7 +273,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -306,16 +281,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // Unboxing to Boolean needs a boxed bool. A disabled ConstantForce stays attached
-                // but stops applying its force and torque.
-                ConstantForceVarValue.enabled = (Boolean)enabledIn.Value;
-                // The component is passed on even when it was just disabled, so later blocks can
-                // still re-enable or inspect it.
-                ConstantForceOut.Value = ConstantForceVarValue;
-                base.ActivateTrigger();
-            }
+            // Unboxing to Boolean needs a boxed bool. A disabled ConstantForce stays attached
+            // but stops applying its force and torque.
+            ConstantForceVarValue.enabled = (Boolean)enabledIn.Value;
+            // The component is passed on even when it was just disabled, so later blocks can
+            // still re-enable or inspect it.
+            ConstantForceOut.Value = ConstantForceVarValue;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -340,7 +312,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -349,13 +320,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // Once the component has passed the null check, its transform is that of its
-                // owning GameObject.
-                transformOut.Value = ConstantForceVarValue.transform;
-                base.ActivateTrigger();
-            }
+            // Once the component has passed the null check, its transform is that of its
+            // owning GameObject.
+            transformOut.Value = ConstantForceVarValue.transform;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -381,7 +349,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -390,13 +357,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // No check is made on the returned value, so downstream blocks must handle a
-                // missing body themselves.
-                rigidbodyOut.Value = ConstantForceVarValue.rigidbody;
-                base.ActivateTrigger();
-            }
+            // No check is made on the returned value, so downstream blocks must handle a
+            // missing body themselves.
+            rigidbodyOut.Value = ConstantForceVarValue.rigidbody;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -421,7 +385,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -430,11 +393,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                rigidbody2dOut.Value = ConstantForceVarValue.rigidbody2D;
-                base.ActivateTrigger();
-            }
+            rigidbody2dOut.Value = ConstantForceVarValue.rigidbody2D;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -460,7 +420,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -469,12 +428,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                // The value is passed on unchecked. Only a missing ConstantForce leads to Error.
-                cameraOut.Value = ConstantForceVarValue.camera;
-                base.ActivateTrigger();
-            }
+            // The value is passed on unchecked. Only a missing ConstantForce leads to Error.
+            cameraOut.Value = ConstantForceVarValue.camera;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -500,7 +456,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -509,11 +464,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                lightOut.Value = ConstantForceVarValue.light;
-                base.ActivateTrigger();
-            }
+            lightOut.Value = ConstantForceVarValue.light;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -539,7 +491,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -548,11 +499,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                animationOut.Value = ConstantForceVarValue.animation;
-                base.ActivateTrigger();
-            }
+            animationOut.Value = ConstantForceVarValue.animation;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -577,7 +525,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -586,11 +533,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                constantforceOut.Value = ConstantForceVarValue.constantForce;
-                base.ActivateTrigger();
-            }
+            constantforceOut.Value = ConstantForceVarValue.constantForce;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -616,7 +560,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -625,11 +568,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                rendererOut.Value = ConstantForceVarValue.renderer;
-                base.ActivateTrigger();
-            }
+            rendererOut.Value = ConstantForceVarValue.renderer;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -654,7 +594,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -663,11 +602,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                audioOut.Value = ConstantForceVarValue.audio;
-                base.ActivateTrigger();
-            }
+            audioOut.Value = ConstantForceVarValue.audio;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -692,7 +628,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -701,11 +636,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                guitextOut.Value = ConstantForceVarValue.guiText;
-                base.ActivateTrigger();
-            }
+            guitextOut.Value = ConstantForceVarValue.guiText;
+            base.ActivateTrigger();
         }
     }
     #endregion
@@ -731,7 +663,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In ()
         {
-            bool success = true;
             ConstantForce ConstantForceVarValue = ConstantForceIn.Value as ConstantForce;
             if ( ConstantForceVarValue == null )
             {
@@ -740,11 +671,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            if ( success == true )
-            {
-                networkviewOut.Value = ConstantForceVarValue.networkView;
-                base.ActivateTrigger();
-            }
+            networkviewOut.Value = ConstantForceVarValue.networkView;
+            base.ActivateTrigger();
         }
     }
     #endregion
