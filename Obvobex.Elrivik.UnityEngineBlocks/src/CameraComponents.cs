@@ -38,7 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             // The "as" cast gives null both for a missing value and for a value of another type,
             // so a wrongly typed input also takes the Error path. Unity's overloaded == treats a
             // destroyed Camera as null, so a destroyed camera is reported the same way.
@@ -87,7 +86,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -130,7 +128,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -172,7 +169,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -215,7 +211,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -258,7 +253,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -300,7 +294,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -343,7 +336,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -386,7 +378,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -438,7 +429,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -488,7 +478,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -536,7 +525,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -582,7 +570,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;
@@ -631,7 +618,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
             UnityEngine.Camera camera = CameraIn.Value as UnityEngine.Camera;
 			
 			bool notNull = camera!= null;

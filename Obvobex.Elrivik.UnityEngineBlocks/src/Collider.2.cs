@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // A missing collider and a value of another type both end here, because `as` returns
             // null for each. Unity's == also reports a destroyed collider as null.
             if ((ColliderIn.Value as Collider) == null)
@@ -77,7 +76,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -120,7 +118,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -159,7 +156,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -199,7 +195,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -240,7 +235,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -291,7 +285,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -333,7 +326,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -377,7 +369,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -419,7 +410,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";
@@ -463,7 +453,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             if ((ColliderIn.Value as Collider) == null)
             {
                 errorMessage.Value = "Collider is NULL";

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // The as cast yields null for any non-joint value, so a wrong type ends up on the
             // Error path too.
             UnityEngine.ConfigurableJoint configurableJoint = (ConfigurableJointIn.Value) as UnityEngine.ConfigurableJoint;

@@ -522,7 +522,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             // Because the variable is typed SpringJoint, the null test below uses the engine's
             // equality operator, so a destroyed joint also counts as null. An input of another
             // type fails the "as" cast and gives the same message.
@@ -592,7 +591,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             // An input of the wrong type also becomes null here and is reported as "SpringJoint is
             // NULL".
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
@@ -659,7 +657,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             // A destroyed joint compares equal to null through the engine's operator and takes the
             // Error exit.
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
@@ -722,7 +719,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
 
@@ -784,7 +780,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
 
@@ -844,7 +839,6 @@ Output parameters:
         public void In()
         {
             #region SpringJoint Check
-
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
@@ -908,7 +902,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
 
@@ -968,7 +961,6 @@ Output parameters:
         public void In()
         {
             #region SpringJoint Check
-
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
@@ -1033,7 +1025,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
 
@@ -1094,7 +1085,6 @@ Output parameters:
         public void In()
         {
             #region SpringJoint Check
-
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
@@ -1161,7 +1151,6 @@ Output parameters:
         {
             #region SpringJoint Check
 
-
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;
 
@@ -1222,7 +1211,6 @@ Output parameters:
         public void In()
         {
             #region SpringJoint Check
-
 
             var SpringJointCast = SpringJointIn.Value as SpringJoint;
             bool isNotNull = SpringJointCast != null;

@@ -28,7 +28,6 @@ public Variable errorMessage;
     [EntryTrigger]
     public void In()
     {
-        
         // The as cast yields null for a wrong type as well as an empty input, so both take the
         // Error path.
         FixedJoint obj = FixedJointIn.Value as FixedJoint;

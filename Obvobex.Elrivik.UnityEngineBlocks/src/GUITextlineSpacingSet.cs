@@ -12,7 +12,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
  			GUIText	guiText = GUITextIn.Value as GUIText;
         	bool 	isNotNull = guiText != null;
         	if (!isNotNull)

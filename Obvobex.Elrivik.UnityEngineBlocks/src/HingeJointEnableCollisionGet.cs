@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-
             // A missing joint and a value of another type both become null here and take the Error
             // path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

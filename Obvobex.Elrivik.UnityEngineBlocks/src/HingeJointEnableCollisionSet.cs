@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-
             // Null and wrong-typed inputs both turn into null through "as" and are reported as
             // errors.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

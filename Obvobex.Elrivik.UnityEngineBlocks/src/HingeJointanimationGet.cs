@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // Null and wrong-typed inputs are treated the same way: both become null and fire
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

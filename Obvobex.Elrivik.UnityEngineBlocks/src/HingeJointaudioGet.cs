@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // Null and non-HingeJoint inputs both become null and take the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
             Boolean isNotNull = (o != null);

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // The "as" cast yields null both when nothing is connected and when the input holds a
             // non-HingeJoint, so both cases take the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // A missing joint or one of another type becomes null and takes the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
             Boolean isNotNull = (o != null);

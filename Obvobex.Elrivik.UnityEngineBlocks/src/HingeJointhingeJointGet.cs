@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // Both null and non-HingeJoint inputs become null here and are reported through Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
             Boolean isNotNull = (o != null);

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // The "as" cast turns both a missing input and a wrong type into null, and both go to
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // The "as" cast makes a missing input and a wrong type indistinguishable: both become
             // null and fire Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // The "as" cast maps both a missing input and a wrong type to null, which goes to
             // Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

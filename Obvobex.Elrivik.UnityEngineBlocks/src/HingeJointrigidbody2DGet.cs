@@ -19,7 +19,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // Null and non-HingeJoint inputs both become null here and report an error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
             Boolean isNotNull = (o != null);

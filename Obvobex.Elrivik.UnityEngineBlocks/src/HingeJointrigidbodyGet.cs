@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // The "as" cast maps both an unconnected input and a wrong type to null, which leads
             // to the Error path.
             HingeJoint o = HingeJointIn.Value as HingeJoint;

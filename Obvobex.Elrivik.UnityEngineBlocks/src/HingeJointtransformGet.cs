@@ -20,7 +20,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         }
         [Obvobex.Elrivik.Runtime.EntryTriggerAttribute()]
         public void In() {
-            
             // A missing joint and an input of another type both end up null and fire Error.
             HingeJoint o = HingeJointIn.Value as HingeJoint;
             Boolean isNotNull = (o != null);

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A null input and a value of the wrong type both make this null and go to Error.
 			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			var valid = interactiveCloth != null;

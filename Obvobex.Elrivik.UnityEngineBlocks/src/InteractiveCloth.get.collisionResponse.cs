@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A null input and a value of another type both end up null here and both take the
 			// Error exit.
 			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;

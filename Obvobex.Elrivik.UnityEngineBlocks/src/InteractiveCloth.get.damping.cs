@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A missing cloth and a value of another type both become null here.
 			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			var valid = interactiveCloth != null;

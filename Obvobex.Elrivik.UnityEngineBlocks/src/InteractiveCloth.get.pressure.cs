@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// The "as" cast gives null both for an empty input and for a value of another type, so
 			// both take the Error exit.
 			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Empty inputs and values of the wrong type both give null here and go to Error.
 			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			var valid = interactiveCloth != null;

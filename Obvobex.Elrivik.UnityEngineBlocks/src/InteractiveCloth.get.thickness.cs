@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Both an empty input and a value of the wrong type give null here and go to Error.
 			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			var valid = interactiveCloth != null;

@@ -26,7 +26,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var interactiveCloth = InteractiveClothIn.Value as UnityEngine.InteractiveCloth;
 			var valid = interactiveCloth != null;
 

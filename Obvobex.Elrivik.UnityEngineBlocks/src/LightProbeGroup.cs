@@ -33,7 +33,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			
 			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool isNotNull = lightProbeGroup != null;
 			// The `as` cast yields null both when no group is wired and when the input holds some
@@ -84,7 +83,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			
 			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool isNotNull = lightProbeGroup != null;
 			if (!isNotNull)
@@ -132,7 +130,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			
 			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool isNotNull = lightProbeGroup != null;
 			if (!isNotNull)
@@ -176,7 +173,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			
 			LightProbeGroup lightProbeGroup = LightProbeGroupIn.Value as UnityEngine.LightProbeGroup;
 			bool isNotNull = lightProbeGroup != null;
 			if (!isNotNull)

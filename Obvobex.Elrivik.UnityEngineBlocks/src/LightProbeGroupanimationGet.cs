@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // A wrong type or an empty input gives null, which goes to Error below.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

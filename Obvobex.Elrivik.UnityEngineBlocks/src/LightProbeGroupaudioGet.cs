@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // An empty input or a value of the wrong type both become null here.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // The "as" cast yields null for an empty input or a value of another type, so both end
             // up on the Error path.
             var target = LightProbeGroupIn.Value as LightProbeGroup;

@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Empty input, a wrong type, or a destroyed object all give null here.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

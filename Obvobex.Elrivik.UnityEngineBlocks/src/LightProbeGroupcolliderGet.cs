@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // The cast maps wrong types and empty input to null for the Error path.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Null after the cast covers an empty input, a wrong type, and a destroyed object.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // The cast sends wrong types and empty input to the Error path as null.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // The cast gives null for a missing input or another type, so both go to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Any value that is not a LightProbeGroup becomes null and routes to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // A missing input or one of another type casts to null and goes to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Non-matching or empty input becomes null and is handled as an error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // A null result covers empty input, a wrong type, and destroyed objects alike.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

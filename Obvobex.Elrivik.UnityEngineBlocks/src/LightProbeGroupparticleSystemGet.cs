@@ -27,7 +27,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Wrong-typed or empty input becomes null and is sent to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Any non-LightProbeGroup value casts to null and is treated as missing.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Empty or wrong-typed input casts to null and goes to Error.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

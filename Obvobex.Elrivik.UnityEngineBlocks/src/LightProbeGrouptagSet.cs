@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // A missing or wrong-typed input becomes null and nothing is written.
             var target = LightProbeGroupIn.Value as LightProbeGroup;
 

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Both a null input and a wrong type give false here and are reported as NULL.
 			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// Returning here stops Exit from firing after Error.

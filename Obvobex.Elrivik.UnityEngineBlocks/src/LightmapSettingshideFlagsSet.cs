@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Input of another type is treated the same as null.
 			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// The early return keeps the setter from running on null.

@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// The as-cast yields null for both a missing input and a wrong type, so both take the
 			// Error path.
 			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A null input and an input that is not LightmapSettings both become false here.
 			var isNotNull = (LightmapSettingsIn.Value as LightmapSettings != null);
 			// The return makes sure that Error and Exit never both fire on one call.

@@ -51,7 +51,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // Null covers both a missing and a wrong-typed input.
             UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
 

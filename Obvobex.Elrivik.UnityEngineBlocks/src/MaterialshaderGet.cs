@@ -46,7 +46,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // A missing or non-Material input becomes null and goes to Error.
             UnityEngine.Material material = MaterialIn.Value as UnityEngine.Material;
 

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 // The as-cast makes a wrong-typed input null, so it takes the same Error path as a
                 // missing one. Unity's overloaded equality also treats a destroyed renderer as
                 // null.
@@ -77,7 +76,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -117,7 +115,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -155,7 +152,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -194,7 +190,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -232,7 +227,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -270,7 +264,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -309,7 +302,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -350,7 +342,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -387,7 +378,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -424,7 +414,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -463,7 +452,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -499,7 +487,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -540,7 +527,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -577,7 +563,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -613,7 +598,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)
@@ -654,7 +638,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
             public void In()
             {
-
                 var trgtObj = MeshRendererIn.Value as UnityEngine.MeshRenderer;
                 var valid = trgtObj != null;
                 if(!valid)

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var component = MonoBehaviourIn.Value as MonoBehaviour;
 			Boolean isNotNull = component != null;
 

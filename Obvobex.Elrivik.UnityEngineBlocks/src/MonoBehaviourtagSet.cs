@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var component = MonoBehaviourIn.Value as MonoBehaviour;
 			Boolean isNotNull = component != null;
 
@@ -41,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			if (isNotNull) {
 
-		
 		// Calculation
 		component.tag = (String)tagIn.Value;
 		

@@ -51,7 +51,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // The "as" cast yields null both for an unset input and for a value that is not a
             // PhysicMaterial, so either case takes the Error path.
             UnityEngine.PhysicMaterial physicMaterial = PhysicMaterialIn.Value as UnityEngine.PhysicMaterial;

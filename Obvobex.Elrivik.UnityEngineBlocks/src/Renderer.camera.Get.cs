@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A value of another type becomes null through "as" and fires Error.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Inputs that are not a Renderer turn into null and follow the Error path.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

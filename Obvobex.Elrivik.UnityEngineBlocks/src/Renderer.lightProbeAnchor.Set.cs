@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Only the renderer input is null-checked; the anchor input is not.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

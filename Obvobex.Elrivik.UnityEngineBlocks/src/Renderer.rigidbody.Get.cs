@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Non-Renderer input becomes null via "as" and is reported as a missing renderer.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

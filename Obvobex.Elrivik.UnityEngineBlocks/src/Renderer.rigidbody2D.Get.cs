@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Any input that is not a Renderer becomes null and is routed to Error.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A value that is not a Renderer becomes null and fires Error instead of Exit.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

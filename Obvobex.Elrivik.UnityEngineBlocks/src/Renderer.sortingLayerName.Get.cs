@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Non-Renderer values turn into null here and are handled as a missing renderer.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A wrong input type ends up null and routes to the Error trigger.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

@@ -31,7 +31,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Inputs that are not a Renderer become null and go to the Error trigger.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

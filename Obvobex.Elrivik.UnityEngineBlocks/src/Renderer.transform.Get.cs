@@ -30,7 +30,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// A value of any other type becomes null and takes the Error path.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

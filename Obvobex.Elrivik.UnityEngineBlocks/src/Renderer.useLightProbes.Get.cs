@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// The "as" cast yields null for any value that is not a Renderer, so a wrong type
 			// takes the same Error path as a missing one.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// Any input that is not a Renderer becomes null and leads to the Error trigger.
 			UnityEngine.Renderer renderer = RendererIn.Value as UnityEngine.Renderer;
 

@@ -47,7 +47,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         // The "as" cast also gives null when the input holds some other type. A wrong type is
         // therefore reported as "Renderer is NULL" and takes the Error path, not an exception.
         Renderer valueToTest = RendererIn.Value as Renderer;
@@ -109,7 +108,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -160,7 +158,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -211,7 +208,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -262,7 +258,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -313,7 +308,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -365,7 +359,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -416,7 +409,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         // Same null and wrong-type handling as the other getters: either case goes to Error with
         // the same message.
         Renderer valueToTest = RendererIn.Value as Renderer;
@@ -469,7 +461,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -520,7 +511,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -570,7 +560,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -623,7 +612,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -676,7 +664,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -739,7 +726,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         // This block has two inputs. Only the Renderer is checked here; the tag value is not
         // checked before the cast below.
         Renderer valueToTest = RendererIn.Value as Renderer;
@@ -799,7 +785,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         Renderer valueToTest = RendererIn.Value as Renderer;
         // Test if parameter is NULL
         bool isnotnull = valueToTest != null;
@@ -860,7 +845,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             [EntryTrigger]
         public void In()
         {
-        
         // Only the Renderer input is checked here. A missing name goes on to the cast below and is
         // not reported through Error.
         Renderer valueToTest = RendererIn.Value as Renderer;

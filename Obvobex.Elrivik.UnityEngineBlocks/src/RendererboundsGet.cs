@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // A wrong-type input becomes null and is reported the same way as a missing one.
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // A wrong-type input is treated as a missing Renderer.
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);

@@ -24,7 +24,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // A non-Renderer input takes the same error path as a null input.
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // Any non-Renderer value goes to the Error exit with the shared "Renderer is NULL"
             // message.
             Renderer rendererIn = RendererIn.Value as Renderer;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // Any input that is not a Renderer becomes null here and is reported as "Renderer is
             // NULL".
             Renderer rendererIn = RendererIn.Value as Renderer;

@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // Null and wrong-type inputs both fall through to the Error exit below.
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);

@@ -29,7 +29,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // The 'as' cast gives null for a missing input and for an object that is not a
             // Renderer, so both end on the Error exit.
             Renderer rendererIn = RendererIn.Value as Renderer;

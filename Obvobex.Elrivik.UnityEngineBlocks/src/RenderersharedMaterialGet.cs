@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // A null input and an object of the wrong type both fail here and take the Error exit.
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);

@@ -28,7 +28,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     	[EntryTrigger]
         public void In()
         {
-            
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);
             

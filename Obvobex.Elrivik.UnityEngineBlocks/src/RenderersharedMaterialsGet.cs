@@ -25,7 +25,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            
             // Any value that is not a Renderer counts as missing.
             Renderer rendererIn = RendererIn.Value as Renderer;
             bool valid = (rendererIn != null);

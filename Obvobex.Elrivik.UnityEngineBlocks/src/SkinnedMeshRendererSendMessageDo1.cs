@@ -864,7 +864,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
- 
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
 			// The "as" result is tested through Unity's null overload, so a destroyed projector
@@ -931,7 +930,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
- 
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
 			bool isNotNull = (_Projector != null);
@@ -995,7 +993,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
- 
 			Projector _Projector = ProjectorIn.Value as Projector;
 			
 			bool isNotNull = (_Projector != null);

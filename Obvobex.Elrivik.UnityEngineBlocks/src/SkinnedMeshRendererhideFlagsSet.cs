@@ -42,7 +42,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 [EntryTrigger]
                 public void In()
                 {
-
             // The "as" cast yields null for an unset input or an object of another type, so both
             // take the Error path.
             UnityEngine.SkinnedMeshRenderer render = SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer;

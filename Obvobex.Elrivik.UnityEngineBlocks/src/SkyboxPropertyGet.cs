@@ -41,7 +41,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             // Casting both sides to UnityEngine.Object makes this use Unity's overloaded
@@ -93,7 +92,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -140,7 +138,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -191,7 +188,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -469,7 +465,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -516,7 +511,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -562,7 +556,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -609,7 +602,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -655,7 +647,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);
@@ -704,7 +695,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             Skybox skyboxRef = SkyboxIn.Value as Skybox;
 
             bool nullTest = ((UnityEngine.Object)skyboxRef != (UnityEngine.Object)null);

@@ -201,7 +201,6 @@ public class OcclusionAreacenterGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -247,7 +246,6 @@ public class OcclusionAreacenterSet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -289,7 +287,6 @@ public class OcclusionAreasizeGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -333,7 +330,6 @@ public class OcclusionAreasizeSet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -376,7 +372,6 @@ public class OcclusionAreatransformGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -421,7 +416,6 @@ public class OcclusionArearigidbodyGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -464,7 +458,6 @@ public class OcclusionArearigidbody2DGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -510,7 +503,6 @@ public class OcclusionAreacameraGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -554,7 +546,6 @@ public class OcclusionArealightGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -599,7 +590,6 @@ public class OcclusionAreaanimationGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -643,7 +633,6 @@ public class OcclusionAreaconstantForceGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -687,7 +676,6 @@ public class OcclusionArearendererGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		
@@ -731,7 +719,6 @@ public class OcclusionAreaaudioGet : LogicBlock
 	[EntryTrigger]
 	public void In()
 	{
-		
 		// Access the OcclusionArea variable
 		UnityEngine.OcclusionArea  instance = OcclusionAreaIn.Value as UnityEngine.OcclusionArea;
 		

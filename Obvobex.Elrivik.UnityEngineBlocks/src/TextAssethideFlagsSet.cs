@@ -40,7 +40,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
 			// copy the data from the input
 		   TextAsset textAsset = TextAssetIn.Value as TextAsset;
 

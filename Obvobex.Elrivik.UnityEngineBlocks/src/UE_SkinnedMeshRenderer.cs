@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             // The "as" cast yields null both when nothing is connected and when the input holds
             // some other type, so either case takes the error path below rather than throwing.
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
@@ -85,7 +84,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             // A destroyed renderer or an input of the wrong type ends up on the error path, the
             // same as a missing one.
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
@@ -131,7 +129,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -173,7 +170,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -215,7 +211,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -257,7 +252,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -298,7 +292,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -340,7 +333,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -382,7 +374,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -423,7 +414,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -465,7 +455,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -507,7 +496,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -557,7 +545,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -605,7 +592,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -655,7 +641,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             
@@ -703,7 +688,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     [EntryTrigger]
         public void In ()
         {
-            
             var SkinnedMeshRenderer = SkinnedMeshRendererIn.Value as SkinnedMeshRenderer;
             var check = SkinnedMeshRenderer != null;
             

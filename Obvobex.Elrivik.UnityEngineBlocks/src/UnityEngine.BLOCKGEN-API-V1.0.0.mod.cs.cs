@@ -38,7 +38,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			// The "as" cast gives null both when nothing is wired and when the input holds
 			// something other than a HingeJoint, so a value of the wrong type also ends up on the
 			// Error path.
@@ -96,7 +95,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -146,7 +144,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -199,7 +196,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -250,7 +246,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -301,7 +296,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -351,7 +345,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -406,7 +399,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -457,7 +449,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -510,7 +501,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -561,7 +551,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -613,7 +602,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			// An unassigned input and a destroyed joint both count as invalid here, because of the
@@ -664,7 +652,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -719,7 +706,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -768,7 +754,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -820,7 +805,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			// The null check covers only the joint. The Boolean input is checked only by the cast
@@ -871,7 +855,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -926,7 +909,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;
@@ -979,7 +961,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-
 			var HingeJointInObject = HingeJointIn.Value as UnityEngine.HingeJoint;
 
 			var isValid = HingeJointInObject != null;

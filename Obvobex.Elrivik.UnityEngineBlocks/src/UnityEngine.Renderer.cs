@@ -35,7 +35,6 @@ public class SpriteRenderersharedMaterialsSet : LogicBlock
     public void In()
     {
         
-
         // The "as" cast also yields null when the input holds an object of some other type, so a
         // wrong type takes the same "SpriteRenderer is NULL" error path as a missing value.
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
@@ -93,7 +92,6 @@ public class SpriteRenderermaterialsGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -142,7 +140,6 @@ public class SpriteRenderermaterialsSet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -188,7 +185,6 @@ public class SpriteRendererboundsGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -234,7 +230,6 @@ public class SpriteRendererlightmapIndexGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -280,7 +275,6 @@ public class SpriteRendererlightmapIndexSet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -326,7 +320,6 @@ public class SpriteRendererlightmapTilingOffsetGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -372,7 +365,6 @@ public class SpriteRendererlightmapTilingOffsetSet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -418,7 +410,6 @@ public class SpriteRendererisVisibleGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -463,7 +454,6 @@ public class SpriteRendereruseLightProbesGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -509,7 +499,6 @@ public class SpriteRendereruseLightProbesSet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -556,7 +545,6 @@ public class SpriteRendererlightProbeAnchorGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -603,7 +591,6 @@ public class SpriteRendererlightProbeAnchorSet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -649,7 +636,6 @@ public class SpriteRenderersortingLayerNameGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -696,7 +682,6 @@ public class SpriteRenderersortingLayerNameSet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -742,7 +727,6 @@ public class SpriteRenderersortingLayerIDGet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)
@@ -789,7 +773,6 @@ public class SpriteRenderersortingLayerIDSet : LogicBlock
     public void In()
     {
         
-
         var spriteRenderer = SpriteRendererIn.Value as SpriteRenderer;
         bool isNotNull = (spriteRenderer != null);
         if (isNotNull)

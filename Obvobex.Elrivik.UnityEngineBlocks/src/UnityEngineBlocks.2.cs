@@ -434,7 +434,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In ()
 		{						
-
 			// A non-Texture2D value or a destroyed texture becomes null here or compares equal to
 			// null, and goes to Error.
 			var Texture2DInTexture2D = Texture2DIn.Value as Texture2D;

@@ -176,7 +176,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			// A wrong input type gives null from "as", just as an empty input does. A destroyed
 			// collider also compares equal to null through Unity's overloaded equality.
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
@@ -230,7 +229,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -281,7 +279,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -330,7 +327,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -382,7 +378,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -430,7 +425,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -480,7 +474,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -531,7 +524,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -583,7 +575,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -633,7 +624,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -683,7 +673,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -733,7 +722,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -785,7 +773,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -835,7 +822,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)
@@ -885,7 +871,6 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			
 			MeshCollider MeshColliderInInstance = MeshColliderIn.Value as MeshCollider;
 			bool isNotNull = MeshColliderInInstance != null;
 			if (!isNotNull)

@@ -32,7 +32,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             // The `as` cast yields a reference typed as SkinnedMeshRenderer, so this comparison
             // uses UnityEngine.Object's overloaded inequality. A renderer that has been destroyed
             // but is still referenced therefore counts as null and takes the Error path. So does a
@@ -87,7 +86,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -130,7 +128,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -172,7 +169,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -214,7 +210,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -256,7 +251,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -299,7 +293,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -339,7 +332,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -382,7 +374,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -421,7 +412,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -462,7 +452,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -504,7 +493,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -544,7 +532,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -586,7 +573,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -626,7 +612,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
@@ -667,7 +652,6 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-
             bool c = (SkinnedMeshRendererIn.Value as UnityEngine.SkinnedMeshRenderer != null);
             if (!c)
             {
