@@ -16,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable weightOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		/// <summary>
 		/// Both output triggers are registered here so the editor can wire them before the block
@@ -66,7 +66,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable wrapmodeOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -104,9 +104,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	public class AnimationStatetimeGet : LogicBlock 
 	{
 		public Variable AnimationStateIn;
-		[Parameter(VariableType.InstanceInput, typeof(float), Name = "time")]
+		[Parameter(VariableType.Output, typeof(float), Name = "time")]
 		public Variable timeOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -144,7 +144,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable normalizedtimeOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -182,7 +182,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable speedOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -220,7 +220,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable normalizedspeedOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -258,7 +258,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable lengthOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -296,7 +296,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable layerOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -335,7 +335,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable clipOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -372,9 +372,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	public class AnimationStatenameGet : LogicBlock 
 	{
 		public Variable AnimationStateIn;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "name")]
+		[Parameter(VariableType.Output, typeof(string), Name = "name")]
 		public Variable nameOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -413,7 +413,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		public Variable AnimationStateIn;
 		public Variable blendmodeOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -456,7 +456,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable AnimationStateIn;
 		public Variable weightIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -501,7 +501,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable AnimationStateIn;
 		public Variable wrapModeIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -545,7 +545,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Parameter(VariableType.Input, typeof(float), Name = "time")]
 		public Variable timeIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -588,7 +588,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable AnimationStateIn;
 		public Variable normalizedTimeIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -630,7 +630,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable AnimationStateIn;
 		public Variable speedIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -672,7 +672,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable AnimationStateIn;
 		public Variable normalizedSpeedIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -714,7 +714,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable AnimationStateIn;
 		public Variable layerIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{
@@ -757,7 +757,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Parameter(VariableType.Input, typeof(string), Name = "name")]
 		public Variable nameIn;
 		public Variable AnimationStateOut;
-		[Parameter(VariableType.InstanceInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		public override void OnInitializeDefaultData()
 		{

@@ -13,9 +13,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	public class AudioReverbFilterenabledGet : LogicBlock
 	{
 		public Variable AudioReverbFilterIn;
-		[Parameter (VariableType.Input, typeof(bool), Name="enabled")]
+		[Parameter (VariableType.Output, typeof(bool), Name="enabled")]
 		public Variable enabledOut;
-		[Parameter (VariableType.Input, typeof(string), Name="Error Message")]
+		[Parameter (VariableType.Output, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData ()

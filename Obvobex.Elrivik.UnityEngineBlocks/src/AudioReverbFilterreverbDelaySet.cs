@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable AudioReverbFilterIn;
 		public Variable reverbDelayIn;
 		public Variable AudioReverbFilterOut;
-		[Parameter (VariableType.Input, typeof(string), Name="Error Message")]
+		[Parameter (VariableType.Output, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData ()

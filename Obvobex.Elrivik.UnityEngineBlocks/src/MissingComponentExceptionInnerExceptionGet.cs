@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable MissingComponentExceptionIn;
         public Variable innerexceptionOut;
-        [Parameter(VariableType.Ingoing, typeof(System.String), Name="Error Message")]
+        [Parameter(VariableType.Outgoing, typeof(System.String), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()

@@ -15,7 +15,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable pathstatusOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable pathendpositionOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -98,7 +98,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable pathOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -138,7 +138,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable NavMeshAgentIn;
         public Variable pathIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -178,7 +178,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable walkablemaskOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -218,7 +218,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable NavMeshAgentIn;
         public Variable walkableMaskIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -255,7 +255,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable speedOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -291,7 +291,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable NavMeshAgentIn;
         public Variable speedIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -327,7 +327,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable angularspeedOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -363,7 +363,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable NavMeshAgentIn;
         public Variable angularSpeedIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -399,7 +399,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable accelerationOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -435,7 +435,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable NavMeshAgentIn;
         public Variable accelerationIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -471,7 +471,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable updatepositionOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -507,7 +507,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable NavMeshAgentIn;
         public Variable updatePositionIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -543,7 +543,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable NavMeshAgentIn;
         public Variable updaterotationOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -579,7 +579,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable NavMeshAgentIn;
         public Variable updateRotationIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -614,9 +614,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class NavMeshAgentradiusGet: LogicBlock
     {
         public Variable NavMeshAgentIn;
-        [ParameterAttribute(VariableType.Input, typeof(Single), Name="radius")]
+        [ParameterAttribute(VariableType.Output, typeof(Single), Name="radius")]
         public Variable radiusOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -653,10 +653,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class NavMeshAgentradiusSet: LogicBlock
     {
         public Variable NavMeshAgentIn;
-        [ParameterAttribute(VariableType.Output, typeof(Single), Name="radius")]
+        [ParameterAttribute(VariableType.Input, typeof(Single), Name="radius")]
         public Variable radiusIn;
         public Variable NavMeshAgentOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()
@@ -694,9 +694,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class NavMeshAgentheightGet: LogicBlock
     {
         public Variable NavMeshAgentIn;
-        [ParameterAttribute(VariableType.Input, typeof(Single), Name="height")]
+        [ParameterAttribute(VariableType.Output, typeof(Single), Name="height")]
         public Variable heightOut;
-        [ParameterAttribute(VariableType.Input, typeof(string), Name="Error Message")]
+        [ParameterAttribute(VariableType.Output, typeof(string), Name="Error Message")]
         public Variable errorMessage;  
 
         public override void OnInitializeDefaultData()

@@ -12,7 +12,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     {
         public Variable lhs;
         public Variable rhs;
-        [Parameter(VariableType.Ingoing, typeof(System.Boolean), Name = "result")]
+        [Parameter(VariableType.Outgoing, typeof(System.Boolean), Name = "result")]
         public Variable result;
 
         public override void OnInitializeDefaultData()

@@ -12,7 +12,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class NetworkMessageInfonetworkViewGet : LogicBlock
     {
         public Variable NetworkMessageInfoIn;
-        [Parameter(VariableType.Ingoing, typeof(UnityEngine.NetworkView), Name="networkView")]
+        [Parameter(VariableType.Outgoing, typeof(UnityEngine.NetworkView), Name="networkView")]
         public Variable networkviewOut;
 
         public override void OnInitializeDefaultData()

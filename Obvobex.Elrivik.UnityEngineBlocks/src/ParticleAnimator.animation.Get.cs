@@ -13,9 +13,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		#region Declarations
 		public Variable ParticleAnimatorIn;
-		[Parameter(VariableType.UnspecifiedInput, typeof(Animation), Name = "animation")]
+		[Parameter(VariableType.Output, typeof(Animation), Name = "animation")]
 		public Variable animationOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

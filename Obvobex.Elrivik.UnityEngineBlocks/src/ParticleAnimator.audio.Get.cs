@@ -13,9 +13,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		#region Declarations
 		public Variable ParticleAnimatorIn;
-		[Parameter(VariableType.UnspecifiedInput, typeof(AudioSource), Name = "audio")]
+		[Parameter(VariableType.Output, typeof(AudioSource), Name = "audio")]
 		public Variable audioOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

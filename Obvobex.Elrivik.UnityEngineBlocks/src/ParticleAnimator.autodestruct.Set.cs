@@ -15,7 +15,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable ParticleAnimatorIn;
 		public Variable autodestructIn;
 		public Variable ParticleAnimatorOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

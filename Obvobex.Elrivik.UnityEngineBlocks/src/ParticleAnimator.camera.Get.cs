@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		#region Declarations
 		public Variable ParticleAnimatorIn;
 		public Variable cameraOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

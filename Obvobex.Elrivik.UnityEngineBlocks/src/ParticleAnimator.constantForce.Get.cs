@@ -13,9 +13,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		#region Declarations
 		public Variable ParticleAnimatorIn;
-		[Parameter(VariableType.UnspecifiedInput, typeof(ConstantForce), Name = "constantForce")]
+		[Parameter(VariableType.Output, typeof(ConstantForce), Name = "constantForce")]
 		public Variable constantforceOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

@@ -14,7 +14,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable ParticleAnimatorIn;
 		public Variable forceIn;
 		public Variable ParticleAnimatorOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

@@ -13,9 +13,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		#region Declarations
 		public Variable ParticleAnimatorIn;
-		[Parameter(VariableType.UnspecifiedInput, typeof(Light), Name = "light")]
+		[Parameter(VariableType.Output, typeof(Light), Name = "light")]
 		public Variable lightOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

@@ -13,9 +13,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		#region Declarations
 		public Variable ParticleAnimatorIn;
-		[Parameter(VariableType.UnspecifiedInput, typeof(Rigidbody), Name = "rigidbody")]
+		[Parameter(VariableType.Output, typeof(Rigidbody), Name = "rigidbody")]
 		public Variable rigidbodyOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

@@ -12,9 +12,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 	{
 		#region Declarations
 		public Variable ParticleAnimatorIn;
-		[Parameter(VariableType.UnspecifiedInput, typeof(Rigidbody2D), Name = "rigidbody2D")]
+		[Parameter(VariableType.Output, typeof(Rigidbody2D), Name = "rigidbody2D")]
 		public Variable rigidbody2dOut;
-		[Parameter(VariableType.UnspecifiedInput, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 		#endregion //Declarations
 

@@ -17,7 +17,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable ParticleSystemIn;
         public Variable isplayingOut;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
     

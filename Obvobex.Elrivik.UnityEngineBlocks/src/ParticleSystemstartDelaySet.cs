@@ -18,7 +18,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable startDelayIn;
         public Variable ParticleSystemOut;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
     

@@ -23,7 +23,7 @@ Output parameters:
         public Variable addressIn;
         public Variable addressOut;
         public Variable result;
-        [Parameter(VariableType.Ingoing, typeof(System.String), Name="Error Message")]
+        [Parameter(VariableType.Outgoing, typeof(System.String), Name="Error Message")]
         public Variable errorMessage;   
 
         public override void OnInitializeDefaultData()

@@ -18,7 +18,7 @@ Input parameters:
     public class PingDestroyPingDo : LogicBlock
     {
         public Variable PingIn;
-        [Parameter(VariableType.Ingoing, typeof(System.String), Name="Error Message")]
+        [Parameter(VariableType.Outgoing, typeof(System.String), Name="Error Message")]
         public Variable errorMessage;          
         public Variable result;  
 

@@ -13,9 +13,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class PingipGet : LogicBlock
     {
         public Variable PingIn;
-        [Parameter(VariableType.Ingoing, typeof(System.String), Name="ip")]
+        [Parameter(VariableType.Outgoing, typeof(System.String), Name="ip")]
         public Variable ipOut;
-        [Parameter(VariableType.Ingoing, typeof(System.String), Name="Error Message")]
+        [Parameter(VariableType.Outgoing, typeof(System.String), Name="Error Message")]
         public Variable errorMessage; 
 
         public override void OnInitializeDefaultData()

@@ -20,7 +20,7 @@ Output parameters:
     {
         public Variable keyIn;
         public Variable keyOut;
-        [Parameter(VariableType.Ingoing, typeof(System.String), Name = "result")]
+        [Parameter(VariableType.Outgoing, typeof(System.String), Name = "result")]
         public Variable result;
 
         public override void OnInitializeDefaultData()

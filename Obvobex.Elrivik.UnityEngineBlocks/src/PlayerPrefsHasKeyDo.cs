@@ -20,7 +20,7 @@ Output parameters:
     {
         public Variable keyIn;
         public Variable keyOut;
-        [Parameter(VariableType.Ingoing, typeof(System.Boolean), Name = "result")]
+        [Parameter(VariableType.Outgoing, typeof(System.Boolean), Name = "result")]
         public Variable result;
 
         public override void OnInitializeDefaultData()

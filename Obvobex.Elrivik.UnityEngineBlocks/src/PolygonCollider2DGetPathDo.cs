@@ -12,15 +12,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DGetPathDo : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     /// <summary>
-    /// The input port is indexIn and the output port is indexOut; the attributes pair Out with
-    /// input and In with output, consistently with the other blocks.
+    /// The input port is indexIn and the output port is indexOut.
     /// </summary>
-    [Parameter(VariableType.Out, typeof(int), Name = "index")]
-    public Variable indexIn;
     [Parameter(VariableType.In, typeof(int), Name = "index")]
+    public Variable indexIn;
+    [Parameter(VariableType.Out, typeof(int), Name = "index")]
     public Variable indexOut;
     public Variable result;
 

@@ -11,9 +11,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2Dcollider2DGet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(Collider2D), Name = "collider2D")]
+    [Parameter(VariableType.Out, typeof(Collider2D), Name = "collider2D")]
     public Variable collider2dOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -12,9 +12,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DcolliderGet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(Collider), Name = "collider")]
+    [Parameter(VariableType.Out, typeof(Collider), Name = "collider")]
     public Variable colliderOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -12,9 +12,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DhingeJointGet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(HingeJoint), Name = "hingeJoint")]
+    [Parameter(VariableType.Out, typeof(HingeJoint), Name = "hingeJoint")]
     public Variable hingejointOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -12,10 +12,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DnameSet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.Out, typeof(string), Name = "name")]
+    [Parameter(VariableType.In, typeof(string), Name = "name")]
     public Variable nameIn;
     public Variable PolygonCollider2DOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

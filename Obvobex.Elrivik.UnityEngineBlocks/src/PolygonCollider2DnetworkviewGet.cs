@@ -12,9 +12,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DnetworkViewGet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(NetworkView), Name = "networkView")]
+    [Parameter(VariableType.Out, typeof(NetworkView), Name = "networkView")]
     public Variable networkviewOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -12,9 +12,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DparticleEmitterGet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(ParticleEmitter), Name = "particleEmitter")]
+    [Parameter(VariableType.Out, typeof(ParticleEmitter), Name = "particleEmitter")]
     public Variable particleemitterOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -11,9 +11,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DparticleSystemGet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(ParticleSystem), Name = "particleSystem")]
+    [Parameter(VariableType.Out, typeof(ParticleSystem), Name = "particleSystem")]
     public Variable particlesystemOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -12,9 +12,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DtagGet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.In, typeof(string), Name = "tag")]
+    [Parameter(VariableType.Out, typeof(string), Name = "tag")]
     public Variable tagOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -12,10 +12,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
   public class PolygonCollider2DtagSet : LogicBlock
   {
     public Variable PolygonCollider2DIn;
-    [Parameter(VariableType.Out, typeof(string), Name = "tag")]
+    [Parameter(VariableType.In, typeof(string), Name = "tag")]
     public Variable tagIn;
     public Variable PolygonCollider2DOut;
-    [Parameter(VariableType.In, typeof(string), Name = "Error Message")]
+    [Parameter(VariableType.Out, typeof(string), Name = "Error Message")]
     public Variable errorMessage;
     public override void OnInitializeDefaultData()
     {

@@ -19,7 +19,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable rhs;
     
     
-        [Parameter(VariableType.Input, typeof(bool), Name = "result")]
+        [Parameter(VariableType.Output, typeof(bool), Name = "result")]
         public Variable result;
     
     

@@ -20,10 +20,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public Variable SphereColliderIn;
 		
 		// Output Params
-		[Parameter(VariableType.In, typeof(Vector3), Name="center")]
+		[Parameter(VariableType.Out, typeof(Vector3), Name="center")]
 		public Variable centerOut;
 		
-		[Parameter(VariableType.In, typeof(string), Name="Error Message")]
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
 		
 		public override void OnInitializeDefaultData() {

@@ -19,13 +19,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 		public Variable SphereColliderIn;
 		
 		// Input Params
-		[Parameter(VariableType.Out, typeof(Vector3), Name="center")]
+		[Parameter(VariableType.In, typeof(Vector3), Name="center")]
 		public Variable centerIn;
 		
 		// Instance Output
 		public Variable SphereColliderOut;
 		
-		[Parameter(VariableType.In, typeof(string), Name="Error Message")]
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
 		
 		public override void OnInitializeDefaultData() {

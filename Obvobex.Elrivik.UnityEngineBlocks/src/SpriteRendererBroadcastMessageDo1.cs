@@ -29,15 +29,15 @@ Output parameters:
 	public class SpriteRendererBroadcastMessageDo1 : LogicBlock {
 		
 		public Variable SpriteRendererIn;
-		[Parameter(VariableType.In, typeof(string), Name="Error Message")]
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
-		[Parameter(VariableType.Out, typeof(string), Name="methodName")]
-		public Variable methodNameIn;
 		[Parameter(VariableType.In, typeof(string), Name="methodName")]
+		public Variable methodNameIn;
+		[Parameter(VariableType.Out, typeof(string), Name="methodName")]
 		public Variable methodNameOut;
-		[Parameter(VariableType.Out, typeof(object), Name="parameter")]
-		public Variable parameterIn;
 		[Parameter(VariableType.In, typeof(object), Name="parameter")]
+		public Variable parameterIn;
+		[Parameter(VariableType.Out, typeof(object), Name="parameter")]
 		public Variable parameterOut;
 		public Variable result;
 		

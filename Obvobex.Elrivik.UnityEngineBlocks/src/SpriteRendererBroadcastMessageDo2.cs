@@ -27,11 +27,11 @@ Output parameters:
 	public class SpriteRendererBroadcastMessageDo2 : LogicBlock {
 		
 		public Variable SpriteRendererIn;
-		[Parameter(VariableType.In, typeof(string), Name="Error Message")]
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
-		[Parameter(VariableType.Out, typeof(string), Name="methodName")]
-		public Variable methodNameIn;
 		[Parameter(VariableType.In, typeof(string), Name="methodName")]
+		public Variable methodNameIn;
+		[Parameter(VariableType.Out, typeof(string), Name="methodName")]
 		public Variable methodNameOut;
 		public Variable result;
 		

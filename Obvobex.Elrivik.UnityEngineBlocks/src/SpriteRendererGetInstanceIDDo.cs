@@ -25,9 +25,9 @@ Output parameters:
 	public class SpriteRendererGetInstanceIDDo : LogicBlock {
 		
 		public Variable SpriteRendererIn;
-		[Parameter(VariableType.In, typeof(string), Name="Error Message")]
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
-		[Parameter(VariableType.In, typeof(int), Name="result")]
+		[Parameter(VariableType.Out, typeof(int), Name="result")]
 		public Variable result;
 		
 		public override void OnInitializeDefaultData() {

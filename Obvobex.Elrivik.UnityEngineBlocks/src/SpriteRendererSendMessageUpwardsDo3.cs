@@ -30,15 +30,15 @@ Output parameters:
 	public class SpriteRendererSendMessageUpwardsDo3 : LogicBlock {
 		
 		public Variable SpriteRendererIn;
-		[Parameter(VariableType.In, typeof(string), Name="Error Message")]
+		[Parameter(VariableType.Out, typeof(string), Name="Error Message")]
 		public Variable errorMessage;
-		[Parameter(VariableType.Out, typeof(string), Name="methodName")]
-		public Variable methodNameIn;
 		[Parameter(VariableType.In, typeof(string), Name="methodName")]
+		public Variable methodNameIn;
+		[Parameter(VariableType.Out, typeof(string), Name="methodName")]
 		public Variable methodNameOut;
-		[Parameter(VariableType.Out, typeof(SendMessageOptions), Name="options")]
-		public Variable optionsIn;
 		[Parameter(VariableType.In, typeof(SendMessageOptions), Name="options")]
+		public Variable optionsIn;
+		[Parameter(VariableType.Out, typeof(SendMessageOptions), Name="options")]
 		public Variable optionsOut;
 		public Variable result;
 		

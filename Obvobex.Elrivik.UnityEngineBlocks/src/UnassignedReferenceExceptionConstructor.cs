@@ -19,7 +19,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         /// </summary>
         public Variable result;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
     

@@ -25,7 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable messageOut;
         public Variable result;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
     

@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable innerExceptionOut;
         public Variable result;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
     

@@ -22,7 +22,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         /// </summary>
         public Variable UnassignedReferenceExceptionIn;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
         public Variable result;

@@ -17,7 +17,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable UnassignedReferenceExceptionIn;
         public Variable messageOut;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
     

@@ -16,7 +16,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         public Variable UnassignedReferenceExceptionIn;
         public Variable stacktraceOut;
     
-        [Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+        [Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
     
     

@@ -21,7 +21,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable angularyzdriveOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		/// <summary>
@@ -76,7 +76,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable angularYZDriveIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -124,7 +124,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable slerpdriveOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -171,7 +171,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable slerpDriveIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -220,7 +220,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable projectionmodeOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -267,7 +267,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable projectionModeIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -316,7 +316,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable projectiondistanceOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -362,7 +362,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable projectionDistanceIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -410,7 +410,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable projectionangleOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -456,7 +456,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable projectionAngleIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -504,7 +504,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable configuredinworldspaceOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -550,7 +550,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable configuredInWorldSpaceIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -598,7 +598,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable swapbodiesOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -644,7 +644,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable swapBodiesIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -693,7 +693,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable connectedbodyOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -740,7 +740,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable connectedBodyIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -785,7 +785,7 @@ ActivateTrigger();
 		/// </summary>
 		public Variable ConfigurableJointIn;
 		public Variable axisOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -831,7 +831,7 @@ ActivateTrigger();
 		public Variable ConfigurableJointIn;
 		public Variable axisIn;
 		public Variable ConfigurableJointOut;
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()

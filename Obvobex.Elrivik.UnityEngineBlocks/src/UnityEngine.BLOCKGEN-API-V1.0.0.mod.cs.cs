@@ -23,7 +23,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable uselimitsOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -132,7 +132,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable usespringOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -184,7 +184,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -234,7 +234,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable velocityOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -280,11 +280,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointIn;
 
 		// Outputs
-		[Parameter(VariableType.Input, typeof(float), Name = "angle")]
+		[Parameter(VariableType.Output, typeof(float), Name = "angle")]
 		public Variable angleOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -333,7 +333,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable connectedbodyOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -387,7 +387,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -437,7 +437,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable axisOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -489,7 +489,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -539,7 +539,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable anchorOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -590,7 +590,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -640,7 +640,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable connectedanchorOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -694,7 +694,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -742,7 +742,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable autoconfigureconnectedanchorOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -793,7 +793,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -843,7 +843,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable breakforceOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -897,7 +897,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable HingeJointOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()
@@ -949,7 +949,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public Variable breaktorqueOut;
 
 		// Parameters
-		[Parameter(VariableType.Input, typeof(string), Name = "Error Message")]
+		[Parameter(VariableType.Output, typeof(string), Name = "Error Message")]
 		public Variable errorMessage;
 
 		public override void OnInitializeDefaultData()

@@ -9,9 +9,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainparticleSystemGet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(UnityEngine.ParticleSystem), Name = "particleSystem")]
+        [ParameterAttribute(VariableType.Out, typeof(UnityEngine.ParticleSystem), Name = "particleSystem")]
         public Variable particlesystemOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -56,9 +56,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerraingameObjectGet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(UnityEngine.GameObject), Name = "gameObject")]
+        [ParameterAttribute(VariableType.Out, typeof(UnityEngine.GameObject), Name = "gameObject")]
         public Variable gameobjectOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -94,9 +94,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerraintagGet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "tag")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "tag")]
         public Variable tagOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -132,10 +132,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerraintagSet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.Out, typeof(string), Name = "tag")]
+        [ParameterAttribute(VariableType.In, typeof(string), Name = "tag")]
         public Variable tagIn;
         public Variable TerrainOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -175,9 +175,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainnameGet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "name")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "name")]
         public Variable nameOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -213,10 +213,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainnameSet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.Out, typeof(string), Name = "name")]
+        [ParameterAttribute(VariableType.In, typeof(string), Name = "name")]
         public Variable nameIn;
         public Variable TerrainOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -255,9 +255,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainhideFlagsGet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(UnityEngine.HideFlags), Name = "hideFlags")]
+        [ParameterAttribute(VariableType.Out, typeof(UnityEngine.HideFlags), Name = "hideFlags")]
         public Variable hideflagsOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -293,10 +293,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
     public class TerrainhideFlagsSet : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.Out, typeof(UnityEngine.HideFlags), Name = "hideFlags")]
+        [ParameterAttribute(VariableType.In, typeof(UnityEngine.HideFlags), Name = "hideFlags")]
         public Variable hideFlagsIn;
         public Variable TerrainOut;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public override void OnInitializeDefaultData()
         {
@@ -391,7 +391,7 @@ Output parameters:
     public class TerrainSampleHeightDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public Variable worldPositionIn;
         public Variable worldPositionOut;
@@ -443,7 +443,7 @@ Output parameters:
     public class TerrainAddTreeInstanceDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public Variable instanceIn;
         public Variable instanceOut;
@@ -499,7 +499,7 @@ Output parameters:
     public class TerrainSetNeighborsDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public Variable leftIn;
         public Variable leftOut;
@@ -561,9 +561,9 @@ Output parameters:
     public class TerrainGetPositionDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
-        [ParameterAttribute(VariableType.In, typeof(UnityEngine.Vector3), Name = "result")]
+        [ParameterAttribute(VariableType.Out, typeof(UnityEngine.Vector3), Name = "result")]
         public Variable result;
         public override void OnInitializeDefaultData()
         {
@@ -603,7 +603,7 @@ Input parameters:
     public class TerrainFlushDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public Variable result;
         public override void OnInitializeDefaultData()
@@ -651,15 +651,15 @@ Output parameters:
     public class TerrainInvokeDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
-        [ParameterAttribute(VariableType.Out, typeof(string), Name = "methodName")]
-        public Variable methodNameIn;
         [ParameterAttribute(VariableType.In, typeof(string), Name = "methodName")]
+        public Variable methodNameIn;
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "methodName")]
         public Variable methodNameOut;
-        [ParameterAttribute(VariableType.Out, typeof(float), Name = "time")]
-        public Variable timeIn;
         [ParameterAttribute(VariableType.In, typeof(float), Name = "time")]
+        public Variable timeIn;
+        [ParameterAttribute(VariableType.Out, typeof(float), Name = "time")]
         public Variable timeOut;
         public Variable result;
         public override void OnInitializeDefaultData()
@@ -714,15 +714,15 @@ Output parameters:
     public class TerrainInvokeRepeatingDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
-        [ParameterAttribute(VariableType.Out, typeof(string), Name = "methodName")]
-        public Variable methodNameIn;
         [ParameterAttribute(VariableType.In, typeof(string), Name = "methodName")]
+        public Variable methodNameIn;
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "methodName")]
         public Variable methodNameOut;
-        [ParameterAttribute(VariableType.Out, typeof(float), Name = "time")]
-        public Variable timeIn;
         [ParameterAttribute(VariableType.In, typeof(float), Name = "time")]
+        public Variable timeIn;
+        [ParameterAttribute(VariableType.Out, typeof(float), Name = "time")]
         public Variable timeOut;
         public Variable repeatRateIn;
         public Variable repeatRateOut;
@@ -772,7 +772,7 @@ Input parameters:
     public class TerrainCancelInvokeDo : LogicBlock
     {
         public Variable TerrainIn;
-        [ParameterAttribute(VariableType.In, typeof(string), Name = "Error Message")]
+        [ParameterAttribute(VariableType.Out, typeof(string), Name = "Error Message")]
         public Variable errorMessage;
         public Variable result;
         public override void OnInitializeDefaultData()
